@@ -1,0 +1,159 @@
+namespace ASP {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Web;
+    using System.Web.UI;
+    using System.Web.SessionState;
+    using System.Web.Security;
+    using System.Web.Profile;
+    using Velrarix.CMS.Web.Controls.Filters;
+    using System.Diagnostics;
+    using Velrarix.CMS.Web.Controls;
+    using System.Web.UI.WebControls;
+    
+    
+    [CompilerGlobalScopeAttribute()]
+    public partial class controls_filters_roletypefilter_ascx : RoleTypeFilter {
+        
+        private static bool @__initialized;
+        
+        [DebuggerNonUserCodeAttribute()]
+        public controls_filters_roletypefilter_ascx() {
+            // The app-relative path lets the control resolve relative URLs and local resources
+            // against the .ascx location.
+            this.AppRelativeVirtualPath = "~/Controls/Filters/RoleTypeFilter.ascx";
+            if ((controls_filters_roletypefilter_ascx.@__initialized == false)) {
+                controls_filters_roletypefilter_ascx.@__initialized = true;
+            }
+        }
+        
+        protected global::System.Web.Profile.DefaultProfile Profile {
+            get {
+                return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
+            }
+        }
+        
+        protected global::global_asax ApplicationInstance {
+            get {
+                return ((global::global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+        
+        /// <summary>
+        /// Builds the caption label for the role type filter and stores it in lblFilter.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblFilter() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            // When a WebObjectActivator is registered, it supplies the label instance so
+            // dependency injection can take part; otherwise a plain Label is created.
+            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((global::System.Web.UI.WebControls.Label)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Label))));
+            }
+            else {
+                @__ctrl = new global::System.Web.UI.WebControls.Label();
+            }
+            
+            #line 68 "/Controls/Filters/RoleTypeFilter.ascx"
+            // lblFilter is set before any property, so it refers to this label even while the
+            // label is being configured.
+            this.lblFilter = @__ctrl;
+            
+            #line default
+            #line hidden
+            // The skin is applied first so that the ID, CssClass and theming values set below
+            // override whatever the skin sets.
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "lblFilter";
+            @__ctrl.CssClass = "filterLabel";
+            @__ctrl.EnableTheming = false;
+            
+            #line 185 "/Controls/Filters/RoleTypeFilter.ascx"
+            // The caption comes from the FilterBar global resource in the current UI culture. A
+            // missing resource entry gives an empty caption rather than an exception, because
+            // Convert.ToString turns null into an empty string.
+            @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("FilterBar", "RoleTypeFilterText"), global::System.Globalization.CultureInfo.CurrentCulture);
+            
+            #line default
+            #line hidden
+            // This reaches Browser Link only when its tracing assembly is loaded; otherwise it
+            // does nothing.
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        185,
+                        148,
+                        false});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Returns null when the tracing assembly cannot be loaded, because GetType is called with
+        /// throwOnError false. Tracing is then switched off for the whole type.
+        /// </summary>
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
+            System.Type tracer = System.Type.GetType("Microsoft.WebTools.BrowserLink.Runtime.WebForms.TraceHelpers, Microsoft.WebTools.BrowserLink.Tracing, Version=17.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+
+            if (tracer != null) {
+                return tracer.GetMethod(helperName);
+            }
+
+            return null;
+        }
+        
+        /// <summary>
+        /// This does nothing when the helper was not found, so pages still render without the
+        /// tracing assembly.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if (__PageInspector_SetTraceDataMethod != null) {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
+        }
+        
+        /// <summary>
+        /// The line break keeps the label and the drop-down on separate source lines in the
+        /// rendered markup.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control2() {
+            global::System.Web.UI.LiteralControl @__ctrl = new global::System.Web.UI.LiteralControl("\r\n");
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        333,
+                        2,
+                        true});
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// The order in which children are added is the render order: label, line break, then
+        /// drop-down. Changing this order changes the layout.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(controls_filters_roletypefilter_ascx @__ctrl) {
+            global::System.Web.UI.WebControls.Label @__ctrl1 = this.@__BuildControllblFilter();
+            @__ctrl.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.LiteralControl @__ctrl2 = this.@__BuildControl__control2();
+            @__ctrl.AddParsedSubObject(@__ctrl2);
+            global::Velrarix.CMS.Web.Controls.CMSDropDownList @__ctrl3 = this.@__BuildControlddlFilter();
+            @__ctrl.AddParsedSubObject(@__ctrl3);
+        }
+        
+        /// <summary>
+        /// base.FrameworkInitialize runs before the child tree is built, so the base class setup is
+        /// in place when the children are added.
+        /// </summary>
+        [DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        /// <summary>
+        /// This is resolved once per type, when the type is first used, not once per request.
+        /// </summary>
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
+    }
+}

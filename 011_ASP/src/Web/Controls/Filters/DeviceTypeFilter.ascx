@@ -1,0 +1,4 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Velrarix.CMS.Web.Controls.Filters.DeviceTypeFilter" %>
+<%@ Register TagPrefix="cms" Namespace="Velrarix.CMS.Web.Controls" %>
+<asp:Label ID="lblFilter" runat="server" CssClass="filterLabel" EnableTheming="false" Text="<%$ Resources:FilterBar, DeviceTypeFilterText %>" />
+<cms:CMSDropDownList ID="ddlFilter" runat="server" />

@@ -1,0 +1,85 @@
+using Velrarix.CMS.BusinessLogicLayer;
+using Velrarix.CMS.Web.Controls;
+using Velrarix.CMS.Web.Security;
+using Velrarix.Components.IManager;
+using Velrarix.Components.Log;
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace Velrarix.CMS.Web.Security
+{
+	public partial class ChangePasswordWindow : CMSWindow
+	{
+		#region Properties
+
+        public override string HeaderText
+        {
+            get { return Localize1.Text; }
+        }
+
+		#endregion
+
+		#region Events
+
+		protected void Page_Load(object sender, EventArgs e)
+		{
+			if (!IsPostBack)
+			{
+				// Set only on first load so a postback keeps the posted value.
+				txtUsername.Text = Master.Page.User.Identity.Name;
+				((TextBox)passwordDEC.FindControl("txtNewPassword")).Focus();
+			}
+		}
+
+		protected void Page_PreRender(object sender, EventArgs e)
+		{
+            // PreRender runs on every request, so each postback narrows these boxes by a further 6
+            // units; a width left unset in the markup has value 0 and becomes -6.
+            txtUsername.Width = new Unit(txtUsername.Width.Value - 6);
+            txtCurrentPassword.Width = new Unit(txtCurrentPassword.Width.Value - 6);
+		}
+
+		protected void UpdatePassword_Click(Object sender, EventArgs e)
+		{
+			// Validate the password.
+			Page.Validate();
+
+			if (Page.IsValid)
+			{
+                // The current password is checked against the username held in the text box, which
+                // is only filled from the signed-in identity on first load.
+                if (ManageAdmin.CheckPassword(txtUsername.Text, txtCurrentPassword.Text))
+                {
+                    try
+                    {
+                        var admin = Admin.GetByUsername(txtUsername.Text);
+                        admin.UpdatePassword((((TextBox)passwordDEC.FindControl("txtNewPassword"))).Text);
+                        RefreshClose(null);
+                    }
+                    catch (Exception)
+                    {
+                        // Any failure while saving, including a new password rejected by the
+                        // rules, surfaces only through this validator; the exception itself is
+                        // discarded.
+                        validExceptionThrown.IsValid = false;
+                    }
+                }
+                else
+                    validCurrentPasswordError.IsValid = false;
+			}
+		}
+
+		protected void CancelButton_Click(Object sender, EventArgs e)
+		{
+            RefreshClose(null);
+		}
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,8 @@
+using System.Web.UI;
+
+namespace Velrarix.CMS.Web.Security
+{
+	public partial class AdministratorsNavigationBar : UserControl
+	{
+	}
+}

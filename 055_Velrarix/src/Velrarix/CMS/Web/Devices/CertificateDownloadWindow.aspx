@@ -1,0 +1,86 @@
+<%@ Page Language="C#" MasterPageFile="~/CMSWindow.master" AutoEventWireup="true" CodeBehind="CertificateDownloadWindow.aspx.cs" Inherits="Velrarix.CMS.Web.Devices.CertificateDownloadWindow" Theme="CMS" %>
+<%@ Register Src="~/Controls/CMSTextBox.ascx" TagName="CMSTextBox" TagPrefix="uc" %>
+
+<asp:Content ID="headContent" ContentPlaceHolderID="headContentPH" runat="server">
+    <asp:Localize ID="Localize1" runat="server" Text="<%$ Resources:TitleText %>" />
+</asp:Content>
+<asp:Content ID="mainContent" ContentPlaceHolderID="inputContentPH" runat="server">
+    <tr>
+        <td>
+            <asp:Label ID="lblFileServer" runat="server" Text="<%$ Resources:FileServerText %>" />
+        </td>
+        <td>
+            <cms:FileServerAddressDropDownList ID="ddlFileServer" runat="server" EnableNoSelectionItem="true" Width="220px" OnClientSelectedIndexChanged="FileServerChanged(this)" AutoPostBack="true" />
+            <asp:CustomValidator ID="validExceptionThrown" runat="server" EnableTheming="false" Display="Dynamic" EnableClientScript="false" />
+            <cms:CMSSqlDataSource ID="FileServerList_SqlDS" runat="server" OnSelecting="SqlDS_Selecting_IP6Enabled"
+                SelectCommand="
+                    SELECT fsa.[Address] + ',' + CONVERT(varchar(5), fs.[ServerPort]) AS IPAddress , ([Name] + ' (' + fsa.[Address] + ':' + CONVERT(varchar(5), fs.[ServerPort]) + ')') AS Name
+                    FROM [FileServer] fs
+                        JOIN [FileServerAddress] fsa ON fsa.[FileServerID] = fs.[ID]
+                    WHERE fsa.[Address] IS NOT NULL
+                        AND ((@IPv6Enabled = 1) OR (@IPv6Enabled = 0 AND fs.[Type] != [dbo].[IP6AddressType]()))
+                        AND fs.[Type] = [dbo].[FileServerTypeTFTP]()
+                    ORDER BY [Name]">
+                <SelectParameters>
+                    <asp:Parameter Name="IPv6Enabled" Type="Int32" />
+                </SelectParameters>
+            </cms:CMSSqlDataSource> 
+        </td>
+    </tr>
+    <tr id="trCustomServerProtocol" runat="server">
+        <td><asp:Label ID="lblProtocol" runat="server" Text="<%$ Resources:FileServerProtocolType %>" /></td>
+        <td>
+            <cms:DeviceFileTransferProtocolDropDownList ID="ddlFileServerProtocol" runat="server" Width="220px" OnClientSelectedIndexChanged="OnFileServerProtocolChanged(this)" />
+        </td>
+    </tr>
+    <tr id="trCustomFileServer" runat="server">
+        <td><asp:Label ID="lblCustomFileServer" runat="server" Text="<%$ Resources:FileServerIPAddressText %>" /></td>
+        <td>
+            <uc:CMSTextBox ID="txtFileServer" runat="server" MaxLength="15" Width="220px" />
+            <asp:RequiredFieldValidator ID="validRequireFileServer" runat="server" EnableClientScript="false" Display="None" ControlToValidate="txtFileServer" ErrorMessage="<%$ Resources:Error, FileServerRequiredError %>" />
+            <asp:RegularExpressionValidator ID="validIPAddress" runat="server" EnableClientScript="false" ControlToValidate="txtFileServer" Display="None" ErrorMessage="<%$ Resources:Error, InvalidIP %>" />
+        </td>
+    </tr>
+    <tr id="trCustomFileServerPort" runat="server">
+        <td><asp:Label ID="lblPort" runat="server" Text="<%$ Resources:FileServerPortText %>" /></td>
+        <td>
+            <uc:CMSTextBox ID="txtPort" runat="server" MaxLength="5" Width="220px" />
+             <asp:RequiredFieldValidator ID="reqPort" runat="server" EnableClientScript="false" Display="None" ControlToValidate="txtPort" ErrorMessage="<%$ Resources:Error, FileServerPortRequiredError %>" />
+
+              <asp:RangeValidator ID="rngPort" runat="server" EnableClientScript="false" Display="None" ControlToValidate="txtPort" Type="Integer" />
+        </td>
+    </tr>
+    <tr id="trCustomServerUsername" runat="server">
+        <td><asp:Label ID="lblUsername" runat="server" Text="<%$ Resources:FileServerUsernameText %>" /></td>
+        <td>
+            <uc:CMSTextBox ID="txtUsername" runat="server" Width="220px" />
+            <asp:CustomValidator ID="validUsername" runat="server" OnServerValidate="ValidateSFTPCredentials" />
+        </td>
+    </tr>
+    <tr id="trCustomServerPassword" runat="server">
+        <td><asp:Label ID="lblPassword" runat="server" Text="<%$ Resources:FileServerPasswordText %>" /></td>
+        <td>
+            <uc:CMSTextBox ID="txtPassword" runat="server" Width="220px" TextMode="Password" AutoCompleteType="Disabled" />
+            <asp:CustomValidator ID="validPassword" runat="server" OnServerValidate="ValidateSFTPCredentials" />
+        </td>
+    </tr>
+    <tr>
+        <td><asp:Label ID="lblCount" runat="server" Text="<%$ Resources:CountText %>" /></td>
+        <td><uc:CMSTextBox ID="txtCount" runat="server" ReadOnly="true" Width="220px" /></td>
+    </tr>
+    <tr id="trCertificateFilename" runat="server">
+        <td><asp:Label ID="lblCertificateFilename" runat="server" Text="<%$ Resources:CertificateFilenameText %>" /></td>
+        <td>
+            <uc:CMSTextBox ID="txtCertificateFilename" runat="server" Width="220px" PlaceholderText="<%$ Resources:CertificateFilenamePlaceholderText %>" />
+            <asp:RequiredFieldValidator ID="valRequiredFilename" runat="server" ControlToValidate="txtCertificateFilename" Display="None" EnableClientScript="false" />
+        </td>
+    </tr>
+    <tr id="trWarningLabel" runat="server">
+        <td colspan="2" class="cmsWarningLabel">
+            <asp:Label ID="lblWarning" runat="server" CssClass="cmsWarningLabel" EnableTheming="false" Text="<%$ Resources:iManager, SFTPNotSupportedWarningLabelText %>" />
+        </td>
+    </tr>
+    <asp:HiddenField ID="hdnAllDevicesSupportSFTPProtocol" runat="server" />
+    <asp:HiddenField ID="hdnLastEnteredSFTPPort" runat="server" />
+    <asp:HiddenField ID="hdnLastEnteredTFTPPort" runat="server" />
+</asp:Content>

@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+
+namespace Velrarix.CMS.ApiWeb.Models.Authentication;
+
+public class SoftClientDeviceCodeTokenData
+{
+    [JsonProperty("client_id")]
+    [Required]
+    public string ClientId { get; set; }
+    [JsonProperty("scope")]
+    [Required]
+    public string Scope { get; set; }
+    [JsonProperty("device_code")]
+    [Required]
+    public string DeviceCode { get; set; }
+}

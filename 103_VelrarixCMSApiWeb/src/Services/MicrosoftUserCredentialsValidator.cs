@@ -1,0 +1,32 @@
+using Velrarix.CMS.ApiWeb.Models.Authentication;
+using Velrarix.CMS.BusinessProcess;
+
+
+namespace Velrarix.CMS.ApiWeb.Services
+{
+    public sealed class MicrosoftUserCredentialsValidator : IUserCredentialsValidator
+    {
+        public MicrosoftUserCredentialsValidator()
+        {
+        }
+
+        public bool IsValid(SoftClientAuthData authData)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                User userDomain = settings.GetUserDomain();
+                ExternalAccounts.UserAccountMapDomain userAccountMapDomain = settings.GetUserAccountMapDomain();
+                string domainAccountName = authData.Username;
+
+                int? userId = userAccountMapDomain.GetUserIdByMicrosoftAccount(domainAccountName);
+                if (!userId.HasValue)
+                {
+                    return false;                                            
+                }
+
+                bool isAllowedToLogon = userDomain.IsUserAllowedToLogonUsingMicrosoftCredentials(userId.Value, authData.ApplicationType);
+                return isAllowedToLogon;
+            }            
+        }
+    }
+}

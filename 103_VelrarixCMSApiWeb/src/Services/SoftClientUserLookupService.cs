@@ -1,0 +1,157 @@
+using Velrarix.CMS.BusinessProcess;
+using Velrarix.CMS.BusinessProcess.ExternalAccounts;
+using Velrarix.CMS.Common;
+using Velrarix.CMS.Common.Exceptions;
+using Microsoft.Extensions.DependencyInjection;
+using System;
+using System.Linq;
+
+namespace Velrarix.CMS.ApiWeb.Services
+{
+    [Service(lifetime: ServiceLifetime.Scoped)]
+    public class SoftClientUserLookupService
+    {
+        #region "ITurret logon"
+
+        public string GetITurretLogonNameFromSignIn(CmsApiAuthenticationType? signinType, string signinName)
+        {
+            if (String.IsNullOrWhiteSpace(signinName))
+            {
+                throw new BadLogicException("Attempting to get the iTurret Logon Name for a user without a signin name.");
+            }
+
+            if (signinType == null)
+            {
+                return signinName;
+            }
+
+            switch (signinType)
+            {
+                case CmsApiAuthenticationType.Swagger:
+                    throw new BadLogicException("Attempting to get the iTurret Logon Name for a SWAGGER user.");
+                case CmsApiAuthenticationType.ITurret:
+                    return signinName;
+                case CmsApiAuthenticationType.Intercom:
+                    return GetITurretLogonNameFromIntercomLogonID(signinName);
+                case CmsApiAuthenticationType.ActiveDirectory:
+                    return GetITurretLogonNameFromActiveDirectoryAccount(signinName);
+                case CmsApiAuthenticationType.MicrosoftAccount:
+                    return GetITurretLogonNameFromMicrosoftAccount(signinName);
+            }
+
+            return signinName;
+        }
+
+        private string GetITurretLogonNameFromActiveDirectoryAccount(string domainAccountName)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
+
+                string turretLogonName = uamDomain.GetTurretLogonNameByActiveDirectoryAccount(domainAccountName);
+                return turretLogonName;
+            }
+        }
+
+        private string GetITurretLogonNameFromIntercomLogonID(string intercomId)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                User uams = settings.GetUserDomain();
+
+                string turretLogonName = uams.GetTurretLogonNameByIntercomLogon(intercomId);
+                return turretLogonName;
+            }
+        }
+
+        private string GetITurretLogonNameFromMicrosoftAccount(string accountName)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
+
+                string turretLogonName = uamDomain.GetTurretLogonNameByMicrosoftAccount(accountName);
+                return turretLogonName;
+            }
+        }
+
+        #endregion
+
+        #region "Lookup SMS user by different methods"
+
+        public int? GetUserIdFromSignIn(CmsApiAuthenticationType? signinType, string signinName)
+        {
+            if (String.IsNullOrWhiteSpace(signinName))
+            {
+                throw new BadLogicException("Attempting to get the user ID for a user without a signin name.");
+            }
+
+            if (signinType == null)
+            {
+                return null;
+            }
+
+            switch (signinType)
+            {
+                case CmsApiAuthenticationType.Swagger:
+                    throw new BadLogicException("Attempting to get the User ID for a SWAGGER user.");
+                case CmsApiAuthenticationType.ITurret:
+                    return GetUserIdFromTurretLogonID(signinName);
+                case CmsApiAuthenticationType.Intercom:
+                    return GetUserIdFromIntercomLogonID(signinName);
+                case CmsApiAuthenticationType.ActiveDirectory:
+                    return GetUserIdFromActiveDirectoryAccount(signinName);
+                case CmsApiAuthenticationType.MicrosoftAccount:
+                    return GetUserIdFromMicrosoftAccount(signinName);
+            }
+
+            return null;
+        }
+
+        private int? GetUserIdFromActiveDirectoryAccount(string domainAccountName)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
+
+                int? userId = uamDomain.GetUserIdByActiveDirectoryAccount(domainAccountName);
+                return userId;
+            }
+        }
+
+        private int? GetUserIdFromIntercomLogonID(string intercomId)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                User uams = settings.GetUserDomain();
+
+                int? userId = uams.GetUserIdByIntercomLogon(intercomId);
+                return userId;
+            }
+        }
+
+        private int? GetUserIdFromTurretLogonID(string turretLogonName)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                User uams = settings.GetUserDomain();
+
+                int? userId = uams.GetUserIdByTurretLogonName(turretLogonName);
+                return userId;
+            }
+        }
+
+        private int? GetUserIdFromMicrosoftAccount(string accountName)
+        {
+            using (RequestSettings settings = new RequestSettings())
+            {
+                UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
+
+                int? userId = uamDomain.GetUserIdByMicrosoftAccount(accountName);
+                return userId;
+            }
+        }
+
+        #endregion
+    }
+}

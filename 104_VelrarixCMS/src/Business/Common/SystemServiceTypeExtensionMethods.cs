@@ -1,0 +1,25 @@
+using Velrarix.CMS.BusinessModel.SystemServices;
+using Velrarix.CMS.Common;
+using Velrarix.CMS.Common.Exceptions;
+
+namespace Velrarix.CMS.Business.Common
+{
+	public static class SystemServiceTypeExtensionMethods
+	{
+		/// <summary>
+		/// Only these four kinds have record types; any other value throws. CMSCommunicationsServer
+		/// maps to CMSServer, as in the network service mapping.
+		/// </summary>
+		public static CMSRecordType ConvertSystemServiceTypeToCMSRecordType(this SystemServiceType systemServiceType)
+		{
+			switch (systemServiceType)
+			{
+				case SystemServiceType.CMSCommunicationsServer: return CMSRecordType.CMSServer;
+				case SystemServiceType.CMSSchedulerServer: return CMSRecordType.CMSSchedulerServer;
+				case SystemServiceType.IntegrationServer: return CMSRecordType.IntegrationServer;
+				case SystemServiceType.MaintenanceServer: return CMSRecordType.MaintenanceServer;
+				default: throw new BadLogicException("Tried to convert an unrecognised SystemServiceType to a CMSRecordType.");
+			}
+		}
+	}
+}

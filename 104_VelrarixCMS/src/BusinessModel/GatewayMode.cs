@@ -1,0 +1,95 @@
+namespace Velrarix.CMS.BusinessModel
+{
+    /// <summary>
+    /// Each DeviceAttribute lists a device type allowed this mode; VoiceServiceMode lists the
+    /// allowed voice service modes.
+    /// </summary>
+    public enum GatewayMode
+    {
+        /// <summary>
+        /// Off has no explicit number but takes zero as the first member.
+        /// </summary>
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayModeOff")]
+        [CommsValue("OFF")]
+        [DeviceAttribute(DeviceType.ID101)]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG214)]
+        [VoiceServiceMode(eVoiceServiceMode.Hoot)]
+        [VoiceServiceMode(eVoiceServiceMode.ARD)]
+        [VoiceServiceMode(eVoiceServiceMode.MRD)]
+        [VoiceServiceMode(eVoiceServiceMode.AudioFeed)]
+        Off,
+
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayMode5HUB")]
+        [CommsValue("5HUB")]
+        [DeviceAttribute(DeviceType.ID101)]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        [VoiceServiceMode(eVoiceServiceMode.Hoot)]
+        [VoiceServiceMode(eVoiceServiceMode.ARD)]
+        [VoiceServiceMode(eVoiceServiceMode.MRD)]
+        [VoiceServiceMode(eVoiceServiceMode.AudioFeed)]
+        OneVoiceServiceFourSitesHub = 1,
+
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayMode5MESH")]
+        [CommsValue("5MESH")]
+        [DeviceAttribute(DeviceType.ID101)]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        [VoiceServiceMode(eVoiceServiceMode.Hoot)]
+        [VoiceServiceMode(eVoiceServiceMode.ARD)]
+        [VoiceServiceMode(eVoiceServiceMode.MRD)]
+        [VoiceServiceMode(eVoiceServiceMode.AudioFeed)]
+        OneVoiceServiceFiveSitesMesh = 2,
+
+        /// <summary>
+        /// No VoiceServiceMode attributes are listed here, unlike the single voice service modes.
+        /// </summary>
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayMode3MESH")]
+        [CommsValue("3MESH")]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        TwoVoiceServicesThreeSitesMesh = 3,
+
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayMode3HUB")]
+        [CommsValue("3HUB")]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        TwoVoiceServicesTwoSitesHub = 4,
+
+        /// <summary>
+        /// Only this mode lists ID100 among its device types.
+        /// </summary>
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayModeTwo")]
+        [CommsValue("TWO")]
+        [DeviceAttribute(DeviceType.ID100)]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        FourVoiceServicesTwoSites = 5,
+
+        /// <summary>
+        /// Relay lists only the Hoot and AudioFeed voice service modes.
+        /// </summary>
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "GatewayModeRelay")]
+        [CommsValue("RELAY")]
+        [DeviceAttribute(DeviceType.ID101)]
+        [DeviceAttribute(DeviceType.ID114)]
+        [DeviceAttribute(DeviceType.IG114)]
+        [DeviceAttribute(DeviceType.IG124)]
+        [DeviceAttribute(DeviceType.IG214)]
+        [VoiceServiceMode(eVoiceServiceMode.Hoot)]
+        [VoiceServiceMode(eVoiceServiceMode.AudioFeed)]
+        Relay = 6
+    }
+}

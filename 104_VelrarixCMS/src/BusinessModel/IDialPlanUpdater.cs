@@ -1,0 +1,12 @@
+using System;
+
+namespace Velrarix.CMS.BusinessModel
+{
+    /// <summary>
+    /// Internal to this assembly, since it has no access modifier.
+    /// </summary>
+    interface IDialPlanUpdater
+    {
+        event EventHandler<DialPlanUpdateEventArgs> DialPlanUpdate;
+    }
+}

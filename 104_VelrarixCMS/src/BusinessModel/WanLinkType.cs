@@ -1,0 +1,39 @@
+using CMSData = Velrarix.CMS.DataAccess.CMS;
+using LogicalTrunk = Velrarix.CMS.DataAccess.LogicalTrunk;
+using Logger = Velrarix.CMS.Common.Logger;
+using Velrarix.CMS.ExceptionService.Exceptions;
+using Generic = System.Collections.Generic;
+using Linq = System.Linq;
+using Velrarix.CMS.Common.Data.WAN;
+using Velrarix.CMS.Common;
+using Implementation = Velrarix.CMS.BusinessModel.Configuration;
+
+namespace Velrarix.CMS.BusinessModel
+{
+    /// <summary>
+    /// Indicates the type of Wan Link.
+    /// </summary>
+    public enum WanLinkType
+    {
+        /// <summary>
+        /// Indicates that the Link is a Gateway.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "WanLinkTypeGateway")]
+        iSeriesGateway = 0,
+        /// <summary>
+        /// Indicates that the Link is a Relay.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "WanLinkTypeRelay")]
+        Relay = 1,
+        /// <summary>
+        /// Indicates that the Link is a Third Party Device.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "WanLinkType3rdParty")]
+        ThirdParty = 2,
+        /// <summary>
+        /// Indicates that the Link is a Receiver.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "WanLinkTypeReceiver")]
+        iSeriesReceiver = 3
+    }
+}

@@ -1,0 +1,36 @@
+using Velrarix.CMS.Common;
+
+namespace Velrarix.CMS.BusinessModel;
+
+/// <summary>
+/// Several members share or lack device values; StandardGroup, MixingGroup and AnswerbackGroup have
+/// no CommsValue.
+/// </summary>
+public enum eVoiceServiceMode
+{
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeOff")]
+    [CommsValue("OFF")]
+    Off,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeHoot")]
+    [CommsValue("HOOT")]
+    Hoot,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeArd")]
+    [CommsValue("ARD")]
+    ARD,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeMrd")]
+    [CommsValue("MRD")]
+    MRD,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeStandardGroup")]
+    StandardGroup,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeMixingGroup")]
+    MixingGroup,
+    /// <summary>
+    /// AudioFeed sends "HOOT", the same text as Hoot, so mapping a device value back to a member
+    /// cannot tell these two apart.
+    /// </summary>
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeAudioFeed")]
+    [CommsValue("HOOT")]
+    AudioFeed,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeAnswerbackGroup")]
+    AnswerbackGroup
+}

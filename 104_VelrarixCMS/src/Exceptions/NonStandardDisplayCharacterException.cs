@@ -1,0 +1,9 @@
+namespace Velrarix.CMS.Exceptions
+{
+    /// <summary>
+    /// It carries no message of its own.
+    /// </summary>
+    public class NonStandardDisplayCharacterException : CharacterEncodingException
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Velrarix.CMS.Common
+{
+    public enum CmsApiAuthenticationType
+    {
+        /// <summary>
+        /// Uses int.MinValue so it can never clash with the positive values below.
+        /// </summary>
+        Swagger = int.MinValue,
+        Iturret = 1,
+        Intercom = 2,
+        ActiveDirectory = 3,
+        Microsoft = 4,
+    }
+}

@@ -1,0 +1,15 @@
+using Velrarix.CMS.BusinessModel;
+using Velrarix.CMS.BusinessModel.Licences;
+using Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling.CloudBaseServerStatusHandling;
+
+namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
+{
+    /// <summary>
+    /// What a key update does to the stored key.
+    /// </summary>
+    enum KeyUpdateType
+    {
+        Delete,
+        InsertOrUpdate
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrarix.CMS.DataAccess.Models
+{
+    public class ReportContentsItem
+    {
+        public string ColumnName { get; set; }
+
+        public object Value { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Velrarix.CMS.Common;
+
+namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Authentication
+{
+    public interface IGrantResourceOwnerCredentialsFactory
+    {
+        IGrantResourceOwnerCredentials Create(CmsApiAuthenticationType authenticationTypeKey);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi
+{
+    interface IConfigure
+    {
+        void Configure();
+    }
+}

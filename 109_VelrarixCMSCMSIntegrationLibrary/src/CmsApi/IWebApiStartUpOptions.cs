@@ -1,0 +1,9 @@
+namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi
+{
+    using Owin;
+
+    interface IWebApiStartUpOptions
+    {
+        void Configuration(IAppBuilder appBuilder);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.JsonValidators
+{
+    using Velrarix.CMS.Common.SoftClient;
+
+    interface IJsonValidator
+    {
+        OperationResponse Validate();
+    }
+}

@@ -1,0 +1,59 @@
+using Velrarix.CMS.Business.Audit;
+using System;
+
+namespace Velrarix.CMS.Web.Controls.Filters
+{
+    /// <summary>
+    /// Drop-down filter on audit action category; each item's text doubles as its value.
+    /// </summary>
+    public class AuditLogActionFilter : DropDownListFilterControl
+    {
+        #region Controls
+
+        protected System.Web.UI.WebControls.Label lblFilter;
+        protected CMSDropDownList ddlFilter;
+
+        #endregion
+
+        #region Properties and Fields
+
+        protected override CMSDropDownList ddlControl
+        {
+            get { return this.ddlFilter; }
+        }
+
+        public override string FilterLabel
+        {
+            get { return this.lblFilter.Text; }
+            set { this.lblFilter.Text = value; }
+        }
+
+        #endregion
+        #region Methods
+
+        #region Protected Methods
+
+        #region Overridden Methods - The ASP.NET Page Life Cycle
+
+        protected override void OnInit(EventArgs e)
+        {
+            // ensure the filter items are only added once
+            if (this.ddlFilter.Items.Count == 1)
+            {
+                // add the action filter items
+                this.ddlFilter.AddItem(AuditLog.AuditLogActionsSecurityText);
+                this.ddlFilter.AddItem(AuditLog.AuditLogActionsModificationsText);
+                this.ddlFilter.AddItem(AuditLog.AuditLogActionsExportsText);
+            }
+
+            // call the base method, otherwise we won't get Page.Init() event
+            base.OnInit(e);
+        }
+
+        #endregion Overridden Methods - The ASP.NET Page Life Cycle
+
+        #endregion Protected Methods
+
+        #endregion Methods
+    }
+}

@@ -1,0 +1,21 @@
+namespace Velrarix.CMS.Web.CorporateDirectory
+{
+    public partial class MergeAllUsersWindow
+    {
+        protected global::System.Web.UI.WebControls.Localize Localize1;
+
+        protected global::System.Web.UI.WebControls.Label lblAddEntryCount;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSTextBox txtAddEntryCount;
+
+        protected global::System.Web.UI.WebControls.CustomValidator validExceptionThrown;
+
+        protected global::System.Web.UI.WebControls.Label lblAddSubEntryCount;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSTextBox txtAddSubEntryCount;
+
+        protected global::System.Web.UI.WebControls.Label lblUpdateSubEntryCount;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSTextBox txtUpdateSubEntryCount;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrarix.CMS.Web.Security
+{
+    public partial class MyAccountRole
+    {
+        protected global::System.Web.UI.WebControls.Label lblRoleName;
+
+        protected global::System.Web.UI.WebControls.Label lblMappings;
+    }
+}

@@ -1,0 +1,21 @@
+namespace Velrarix.CMS.Web.UserPolicies.KeyPages
+{
+    public partial class DeleteKeyPageWindow
+    {
+        protected global::System.Web.UI.WebControls.Localize Localize1;
+
+        protected global::System.Web.UI.WebControls.Label lblCopyPolicyKeys;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSRadioButton btnCopyPolicyKeys;
+
+        protected global::System.Web.UI.WebControls.CustomValidator validExceptionThrown;
+
+        protected global::System.Web.UI.WebControls.Label lblClearPolicyKeys;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSRadioButton btnClearPolicykeys;
+
+        protected global::System.Web.UI.WebControls.Label lblClearPolicyKeysKeepAliases;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSRadioButton btnClearPolicyKeysKeepAliases;
+    }
+}

@@ -1,0 +1,35 @@
+namespace Velrarix.CMS.Web.UserPolicies.KeyPages
+{
+    public partial class Users
+    {
+        protected global::Telerik.Web.UI.RadSplitter UsersSplitter;
+
+        protected global::Telerik.Web.UI.RadPane UsersGridPane;
+
+        protected UserPoliciesNavigationBar UsersNavBar;
+
+        protected global::Velrarix.CMS.Web.Controls.ToolbarControl UsersToolbar;
+
+        protected global::Velrarix.CMS.Web.Controls.ToolbarButton AssignButton;
+
+        protected global::Velrarix.CMS.Web.Controls.ToolbarButton ClearButton;
+
+        protected global::Velrarix.CMS.Web.Controls.FilterBarControl UsersFilterBar;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.GroupFilter groupFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.DomainFilter domainFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.SiteFilter siteFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.RegionFilter regionFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.UserTypeFilter typeFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.Filters.MembershipFilter membershipFilter;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSGrid UsersGrid;
+
+        protected global::Velrarix.CMS.Web.Controls.CMSSqlDataSource UsersGrid_SqlDS;
+    }
+}
