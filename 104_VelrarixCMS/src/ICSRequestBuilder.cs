@@ -8,6 +8,8 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using System.Data.Common;
 using System.Linq;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using Region = Velrarix.CMS.BusinessModel.Region;
 
 namespace Velrarix.CMS
 {

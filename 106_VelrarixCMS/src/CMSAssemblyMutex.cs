@@ -49,6 +49,13 @@ namespace Velrarix.CMS
 
             string mutexId = string.Format("Global\\{{{0}}}", appGuid);
 
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                // Access rules exist only on Windows; elsewhere the named mutex alone keeps one instance.
+                _mutex = new Mutex(false, mutexId);
+                return;
+            }
+
             var allowEveryoneRule = new System.Security.AccessControl.MutexAccessRule(
               new System.Security.Principal.SecurityIdentifier(System.Security.Principal.WellKnownSidType.WorldSid, null),
               System.Security.AccessControl.MutexRights.FullControl,

@@ -1,6 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
-using Velrarix.CMS.Business.DataAccess.DeviceDataSet;
+using static Velrarix.CMS.Business.DataAccess.DeviceDataSet;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
 

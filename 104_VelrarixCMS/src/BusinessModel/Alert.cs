@@ -1,5 +1,5 @@
 using System;
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
+using static Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 

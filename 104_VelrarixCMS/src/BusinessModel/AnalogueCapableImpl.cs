@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Velrarix.CMS.Business.DataAccess.DeviceDataSet;
+using static Velrarix.CMS.Business.DataAccess.DeviceDataSet;
 using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.BusinessModel

@@ -6,9 +6,7 @@ using System.Security.Principal;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Comms;
-using Velrarix.CMS.Common.Configuration;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Security;
 
 namespace Velrarix.CMS.BusinessModel
 {

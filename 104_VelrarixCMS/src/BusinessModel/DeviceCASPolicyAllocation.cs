@@ -1,6 +1,5 @@
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Data;
 
 namespace Velrarix.CMS.BusinessModel;
 

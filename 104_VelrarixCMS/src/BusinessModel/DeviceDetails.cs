@@ -1,6 +1,5 @@
 using System.Net.NetworkInformation;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
-using Velrarix.CMS.Data;
 
 namespace Velrarix.CMS.BusinessModel;
 

@@ -1,6 +1,5 @@
 using System.Net;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.Data;
 
 namespace Velrarix.CMS.BusinessModel;
 

@@ -4,7 +4,6 @@ using System.Net.NetworkInformation;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Data;
 
 namespace Velrarix.CMS.BusinessModel;
 

@@ -7,7 +7,6 @@ using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Data;
 
 namespace Velrarix.CMS.BusinessModel;
 

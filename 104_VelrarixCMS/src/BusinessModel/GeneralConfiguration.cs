@@ -1,6 +1,4 @@
 using Velrarix.CMS.Common;
-using Implementation = Velrarix.CMS.BusinessModel.Configuration;
-using LogicalTrunk = Velrarix.CMS.DataAccess.LogicalTrunk;
 
 
 namespace Velrarix.CMS.BusinessModel

@@ -4,7 +4,6 @@ using System.Xml.XPath;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Logging;
 
 namespace Velrarix.CMS.BusinessModel
 {

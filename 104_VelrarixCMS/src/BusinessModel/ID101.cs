@@ -3,19 +3,11 @@ using System.Collections.ObjectModel;
 using System.Collections.Generic;
 
 using Velrarix.CMS.BusinessModel.UserDevicePreferences;
-using Velrarix.CMS.BusinessModel.Factories;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Collections;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.BusinessModel.Repositories;
-using Velrarix.CMS.BusinessModel.Services;
-using Velrarix.CMS.Business.Factories;
-using Velrarix.CMS.Enumerations;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Business.Utilities;
 using Velrarix.CMS.Business.Properties;
-using Velrarix.CMS.Business.BLL;
 
 namespace Velrarix.CMS.BusinessModel
 {

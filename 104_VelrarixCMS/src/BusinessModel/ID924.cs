@@ -1,6 +1,5 @@
 using System;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.Business.DataAccess.UserDeviceSettingsTableAdapters;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.BusinessModel.DevicePolicies;

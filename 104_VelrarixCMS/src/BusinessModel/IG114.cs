@@ -7,7 +7,6 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Exceptions;
-using Velrarix.Common.Utility.Logging;
 using Velrarix.CMS.BusinessModel.Devices;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,7 +1,5 @@
 using System;
-using Velrarix.CMS.Business.DataAccess.TableAdapters;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.EntityManagement;
 using Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.BusinessModel

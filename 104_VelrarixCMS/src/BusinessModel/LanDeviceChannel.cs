@@ -2,9 +2,7 @@ using System;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
-using Velrarix.CMS.BusinessModel.RTPDestinations;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Properties;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,5 +1,4 @@
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Properties;
 
 namespace Velrarix.CMS.BusinessModel
 {

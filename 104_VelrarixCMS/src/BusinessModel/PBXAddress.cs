@@ -3,7 +3,6 @@ using System.Net;
 using System.Runtime.CompilerServices;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Resources.Logging;
 
 namespace Velrarix.CMS.BusinessModel
 {

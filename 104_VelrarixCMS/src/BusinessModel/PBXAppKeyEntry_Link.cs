@@ -2,9 +2,7 @@ using System.Data;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.Resources.Logging;
 using Velrarix.CMS.Business.Api.Attributes;
-using Velrarix.CMS.BusinessModel.Helpers;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,7 +1,6 @@
 using System;
 using Velrarix.CMS.Business.DataAccess.SIP_PBXDataSetTableAdapters;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Business.Importers;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Business.Properties;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess;
-using Velrarix.CMS.DataAccess.Properties;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,4 +1,3 @@
-using Velrarix.CMS.Business.DataAccess.MiscellaneousTableAdapters;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Business.Api.Attributes;
 using Velrarix.CMS.Common.Exceptions;

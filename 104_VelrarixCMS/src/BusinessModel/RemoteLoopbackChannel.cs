@@ -1,5 +1,4 @@
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Configuration.Comms;
 using Velrarix.CMS.Business.DataAccess;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,10 +1,5 @@
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Configuration.Comms;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.RequestBuilding.CommsBuilder;
-using Velrarix.CMS.RequestBuilding.XmlFileBuilder;
-using Velrarix.CMS.BusinessModel.ID3CommsBuilderModel;
-using Velrarix.CMS.Operation;
 using Velrarix.CMS.Business.DataAccess;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,14 +1,10 @@
 using System;
 using System.Text;
-using Quartz;
 using System.DirectoryServices;
 using System.DirectoryServices.ActiveDirectory;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Business.Jobs;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.Resources.Logging;
-using Velrarix.CMS.Business.Data;
 using Velrarix.CMS.Business;
 using Velrarix.CMS.BusinessProcess;
 

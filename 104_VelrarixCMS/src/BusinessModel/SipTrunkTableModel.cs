@@ -1,6 +1,6 @@
 using System;
 using System.Net.Sockets;
-using Velrarix.CMS.Business.DataAccess.SIP_PBXDataSet;
+using static Velrarix.CMS.Business.DataAccess.SIP_PBXDataSet;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 

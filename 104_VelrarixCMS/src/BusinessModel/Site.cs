@@ -2,8 +2,7 @@ using System;
 using System.Data;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Business.DataAccess.SiteDataSet;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
+using static Velrarix.CMS.Business.DataAccess.SiteDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

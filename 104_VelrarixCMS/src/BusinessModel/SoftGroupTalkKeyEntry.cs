@@ -1,8 +1,5 @@
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectorySetupDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

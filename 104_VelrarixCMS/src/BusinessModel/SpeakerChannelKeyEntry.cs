@@ -1,7 +1,4 @@
 using System;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectorySetupDataSet;
 using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
+using static Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
 using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,7 +1,5 @@
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectorySetupDataSet;
+using static Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,5 +1,4 @@
 using System;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
 
 
 namespace Velrarix.CMS.BusinessModel

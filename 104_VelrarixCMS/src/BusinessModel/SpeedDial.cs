@@ -1,4 +1,4 @@
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
+using static Velrarix.CMS.Business.DataAccess.UserDataSet;
 using System;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,6 +1,3 @@
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectorySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Common.Exceptions;
 using System;
 

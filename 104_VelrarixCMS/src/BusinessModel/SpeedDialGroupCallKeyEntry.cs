@@ -1,6 +1,3 @@
-using Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.DirectorySetupDataSet;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,9 +1,6 @@
 using Generic = System.Collections.Generic;
 using Linq = System.Linq;
-using CMSData = Velrarix.CMS.DataAccess.CMS;
-using LogicalTrunk = Velrarix.CMS.DataAccess.LogicalTrunk;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.ExceptionService.Exceptions;
 
 namespace Velrarix.CMS.BusinessModel
 {

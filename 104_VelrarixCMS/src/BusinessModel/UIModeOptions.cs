@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Xml.Serialization;
 using Velrarix.CMS.Common;
-using Logger = Velrarix.CMS.Common.Logger;
 
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,6 +1,5 @@
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
+using static Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.DataAccess.Converters;
 using System;
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,6 +1,5 @@
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
+using static Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.DataAccess.Converters;
 
 namespace Velrarix.CMS.BusinessModel
 {

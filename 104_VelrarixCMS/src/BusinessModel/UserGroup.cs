@@ -1,7 +1,6 @@
 using System;
 using Velrarix.CMS.Business.Api.Attributes;
-using Velrarix.CMS.Business.DataAccess.UserGroupDataSet;
-using Velrarix.CMS.DataAccess.Converters;
+using static Velrarix.CMS.Business.DataAccess.UserGroupDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

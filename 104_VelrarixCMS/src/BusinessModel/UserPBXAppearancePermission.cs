@@ -1,8 +1,7 @@
 using System;
 using Velrarix.CMS.Business.Api.Attributes;
-using Velrarix.CMS.Business.DataAccess.PBXAppPermissionsDataSet;
+using static Velrarix.CMS.Business.DataAccess.PBXAppPermissionsDataSet;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.DataAccess.Converters;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,8 +1,7 @@
 using System;
-using Velrarix.CMS.Business.DataAccess.UserDataSet;
+using static Velrarix.CMS.Business.DataAccess.UserDataSet;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.DataAccess.Converters;
 
 namespace Velrarix.CMS.BusinessModel
 {

@@ -1,4 +1,4 @@
-using Velrarix.CMS.Business.DataAccess.DeviceDataSet;
+using static Velrarix.CMS.Business.DataAccess.DeviceDataSet;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 

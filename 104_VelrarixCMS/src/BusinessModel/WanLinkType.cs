@@ -1,12 +1,6 @@
-using CMSData = Velrarix.CMS.DataAccess.CMS;
-using LogicalTrunk = Velrarix.CMS.DataAccess.LogicalTrunk;
-using Logger = Velrarix.CMS.Common.Logger;
-using Velrarix.CMS.ExceptionService.Exceptions;
 using Generic = System.Collections.Generic;
 using Linq = System.Linq;
-using Velrarix.CMS.Common.Data.WAN;
 using Velrarix.CMS.Common;
-using Implementation = Velrarix.CMS.BusinessModel.Configuration;
 
 namespace Velrarix.CMS.BusinessModel
 {

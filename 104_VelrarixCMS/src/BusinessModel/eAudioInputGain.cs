@@ -1,5 +1,3 @@
-using CMSData = Velrarix.CMS.DataAccess.CMS;
-using LogicalTrunk = Velrarix.CMS.DataAccess.LogicalTrunk;
 using Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.BusinessModel

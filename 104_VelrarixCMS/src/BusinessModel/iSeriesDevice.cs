@@ -2,8 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Logging;
-using Velrarix.CMS.Business.DataAccess.DeviceDataSet;
 
 
 namespace Velrarix.CMS.BusinessModel

@@ -1,7 +1,5 @@
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Logging;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Business.DataAccess.DeviceDataSet;
 
 namespace Velrarix.CMS.BusinessModel
 {

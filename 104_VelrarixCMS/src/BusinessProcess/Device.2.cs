@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections.ObjectModel;
-using CMSCommon;
 using log4net;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.Business.DataAccess;
-using Velrarix.CMS.BusinessModel.xCPResponses;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Business.Domains.Listeners;
-using Velrarix.CMS.Business.Domains;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Common.Exceptions;
 

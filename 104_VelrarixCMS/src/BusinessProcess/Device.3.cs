@@ -7,28 +7,14 @@ namespace Velrarix.CMS.BusinessProcess
     using System.Collections.ObjectModel;
     using Velrarix.CMS.Business.DataAccess;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Collections.ObjectModel;
-    using Velrarix.CMS.Common.Collections.General;
     using Velrarix.CMS.Common.Exceptions;
     using Velrarix.CMS.Business;
     using Velrarix.CMS.BusinessModel;
-    using Velrarix.CMS.DataAccess.Interfaces;
-    using Velrarix.CMS.Common.Security;
-    using Velrarix.CMS.Common.Collections.Generic;
-    using Velrarix.CMS.BusinessModel.RoutingPolicies;
     using Velrarix.CMS.BusinessModel.Devices;
     using Velrarix.CMS.BusinessModel.DevicePolicies;
-    using Velrarix.CMS.BusinessModel.Sip;
     using Velrarix.CMS.BusinessModel.Devices.Defaults;
     using Velrarix.CMS.BusinessModel.Users;
-    using Velrarix.CMS.BusinessModel.Regions;
     using Velrarix.CMS.BusinessModel.DeviceChannels;
-    using Velrarix.CMS.BusinessProcess.Authentication;
-    using Velrarix.CMS.BusinessModel.Common;
-    using Velrarix.CMS.BusinessModel.PublicAddressRanges;
-    using Velrarix.CMS.Common.Threading;
-    using Velrarix.CMS.BusinessModel.Groups;
-    using Velrarix.CMS.BusinessModel.Diagnostics;
     #endregion // Using Directives
 
     #region Device

@@ -5,36 +5,18 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Net;
 using System.Xml;
-using Velrarix.CMS.Common.Collections;
-using Velrarix.CMS.Common.ItemStructures;
 
 using Velrarix.CMS.Business.Common;
-using Velrarix.CMS.Business.Diagnostics;
-using Velrarix.CMS.Business.Logging;
 using Velrarix.CMS.Business.Properties;
-using Velrarix.CMS.Business.Requests;
-using Velrarix.CMS.Business.Search;
-using Velrarix.CMS.Business.SiC;
-using Velrarix.CMS.Business.Utilities;
-using Velrarix.CMS.BusinessModel.AudioSources;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessModel.Devices;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
-using Velrarix.CMS.BusinessModel.DeviceRecordings;
-using Velrarix.CMS.BusinessModel.ItemHandlers;
-using Velrarix.CMS.BusinessModel.Reporting;
-using Velrarix.CMS.BusinessModel.StandardAudio;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.ChangeTrackers;
-using Velrarix.CMS.Common.Configuration;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Exceptions.SiC;
-using Velrarix.CMS.Common.Privileges;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.Common.Reboot;
 #endregion
 
 namespace Velrarix.CMS.BusinessProcess

@@ -1,24 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Velrarix.CMS.BusinessProcess.ChannelModel;
-using Velrarix.CMS.BusinessProcess.Translator;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Translator;
-using Velrarix.CMS.Wrapper;
 using Velrarix.CMS.Business.Properties;
-using Velrarix.Comms;
-using Velrarix.Comms.Client;
-using Velrarix.Comms.Contract;
-using Velrarix.Comms.Contract.Request;
-using Velrarix.Comms.Contract.Request.VoiceRecorder;
-using Velrarix.Comms.Contract.Response;
-using Velrarix.Comms.Contract.Response.VoiceRecorder;
-using Velrarix.Common;
-using Velrarix.CMS.Presenter.Response;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Business.Translator;
-using Velrarix.Common.Util;
 
 namespace Velrarix.CMS.BusinessProcess
 {

@@ -6,33 +6,12 @@ using System.Collections.ObjectModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.SnmpSubAgentCommon;
 using Velrarix.CMS.BusinessModel.Devices;
-using Velrarix.CMS.Business.Persistance.Schemas;
-using Velrarix.CMS.BusinessModel.Devices.AudioDeviceModels;
 using Velrarix.CMS.BusinessModel.Devices.Defaults;
-using Velrarix.CMS.PropertyBag;
-using Velrarix.CMS.Communications.Common;
 using Velrarix.CMS.Common;
-using Call.Centre.Common.Interfaces;
-using Velrarix.CMS.Exceptions.ChannelExceptions;
-using Velrarix.CMS.Exceptions.CloudBase;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.BusinessModel.CloudBase;
-using Velrarix.CMS.BusinessModel.LDAP;
-using Velrarix.CMS.BusinessModel.IVC;
-using Velrarix.CMS.BusinessModel.AuditModels;
-using Velrarix.CMS.BusinessModel.ETL;
-using Velrarix.CMS.Exceptions.Licensing;
-using Velrarix.CMS.BusinessModel.ControlCenter;
-using Velrarix.CMS.BusinessModel.Logging;
-using Velrarix.CMS.BusinessModel.Configuration;
-using Velrarix.CMS.BusinessModel.EventLogging;
-using Velrarix.CMS.BusinessModel.Instant.Messaging;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.BusinessModel.Paging.CommonMessagingLibrary.GroupSync;
-using Velrarix.CMS.Activation;
-using Velrarix.CMS.BusinessModel.QuantumCore;
 
 namespace Velrarix.CMS.BusinessProcess
 {

@@ -10,7 +10,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.UnitOfWork;
 using Velrarix.CMS.Exceptions;
 
 namespace Velrarix.CMS.BusinessProcess

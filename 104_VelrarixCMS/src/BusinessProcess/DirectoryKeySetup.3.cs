@@ -10,13 +10,10 @@ namespace Velrarix.CMS.BusinessProcess
     using Velrarix.CMS.Business.DataAccess;
     using Velrarix.CMS.Business.Properties;
     using Velrarix.CMS.BusinessModel;
-    using Velrarix.CMS.BusinessModel.Interfaces;
-    using Velrarix.CMS.BusinessModel.KeySettings;
     using Velrarix.CMS.BusinessModel.Users;
     using Velrarix.CMS.BusinessProcess.Parameters;
     using Velrarix.CMS.Common;
     using Velrarix.CMS.Common.Exceptions;
-    using Velrarix.CMS.ConnectionHelper;
 
     public partial class DirectoryKeySetup : BusinessProcessUpdater
     {

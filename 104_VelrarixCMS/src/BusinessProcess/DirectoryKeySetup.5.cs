@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.System;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;

@@ -1,4 +1,3 @@
-using CMSBusiness.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.Business.DataAccess;

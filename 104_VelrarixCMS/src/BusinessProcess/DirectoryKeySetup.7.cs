@@ -7,7 +7,6 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.BusinessProcess.Parameters;
-using Velrarix.CMS.Common.Extensions;
 
 namespace Velrarix.CMS.BusinessProcess
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessProcess.Domains;
 using Velrarix.CMS.Exceptions;
 
 namespace Velrarix.CMS.BusinessProcess

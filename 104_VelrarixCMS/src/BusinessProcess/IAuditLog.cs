@@ -16,7 +16,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="recordID">The record ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditDeleteRecord(String ipaddress, string account, string action, string recordTable, int recordID, string source);
+        BusinessModel.AuditLog AuditDeleteRecord(String ipaddress, string account, string action, string recordTable, int recordID, string source);
 
         /// <summary>
         /// Audits the amend record.
@@ -29,7 +29,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="recordID">The record ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditAmendRecord(String ipaddress, string account, string action, bool success, string recordTable, int recordID, string source);
+        BusinessModel.AuditLog AuditAmendRecord(String ipaddress, string account, string action, bool success, string recordTable, int recordID, string source);
 
         /// <summary>
         /// Audits the create record.
@@ -42,7 +42,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="recordID">The record ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditCreateRecord(String ipaddress, string account, string action, bool success, string recordTable, int recordID, string source);
+        BusinessModel.AuditLog AuditCreateRecord(String ipaddress, string account, string action, bool success, string recordTable, int recordID, string source);
 
         /// <summary>
         /// Audits the apply template to record.
@@ -57,7 +57,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="templateID">The template ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditApplyTemplateToRecord(String ipaddress, string account, string action, bool result, string recordTable, int recordID, string templateTable, int templateID, string source);
+        BusinessModel.AuditLog AuditApplyTemplateToRecord(String ipaddress, string account, string action, bool result, string recordTable, int recordID, string templateTable, int templateID, string source);
 
         /// <summary>
         /// Audits the create template from record.
@@ -72,7 +72,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="recordID">The record ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns> 
-        AuditLog AuditCreateTemplateFromRecord(String ipaddress, string account, string action, bool result, string templateTable, int templateID, string recordTable, int recordID, string source);
+        BusinessModel.AuditLog AuditCreateTemplateFromRecord(String ipaddress, string account, string action, bool result, string templateTable, int templateID, string recordTable, int recordID, string source);
 
         /// <summary>
         /// Audits the permission change.
@@ -87,7 +87,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="record2ID">The record2 ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns> 
-        AuditLog AuditPermissionChange(String ipaddress, string account, string action, bool success, string record1Table, int record1ID, string record2Table, int record2ID, string source);
+        BusinessModel.AuditLog AuditPermissionChange(String ipaddress, string account, string action, bool success, string record1Table, int record1ID, string record2Table, int record2ID, string source);
 
         /// <summary>
         /// Audits the user seating.
@@ -100,7 +100,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="deviceid">The device id.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns> 
-        AuditLog AuditUserSeating(String ipaddress, string account, string action, bool result, int userid, int deviceid, string source);
+        BusinessModel.AuditLog AuditUserSeating(String ipaddress, string account, string action, bool result, int userid, int deviceid, string source);
 
         /// <summary>
         /// Audits the compliant call forwarding toggle.
@@ -113,7 +113,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="deviceid">The device id.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns> 
-        AuditLog AuditCompliantCallForwardingToggle(String ipaddress, string account, string action, bool result, int userid, int deviceid, string source);
+        BusinessModel.AuditLog AuditCompliantCallForwardingToggle(String ipaddress, string account, string action, bool result, int userid, int deviceid, string source);
 
         /// <summary>
         /// Updates the audit log.
@@ -122,7 +122,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="source">the job reference</param>
         /// <param name="result">if set to <c>true</c> [result].</param>
         /// <returns>The AuditLog.</returns> 
-        AuditLog UpdateAuditLog(int Id, string source, bool result);
+        BusinessModel.AuditLog UpdateAuditLog(int Id, string source, bool result);
 
         /// <summary>
         /// Audits a general action.
@@ -134,7 +134,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="success">if set to <c>true</c> [success].</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog Audit(String ipaddress, string account, string action, string details, bool success, string source);
+        BusinessModel.AuditLog Audit(String ipaddress, string account, string action, string details, bool success, string source);
 
         /// <summary>
         /// Audits the key page policy assignment.
@@ -148,7 +148,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="pageNumber">The page number.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditKeyPagePolicyAssignment(String ipaddress, string account, string action, bool result, int policyId, int userId, short pageNumber, string source);
+        BusinessModel.AuditLog AuditKeyPagePolicyAssignment(String ipaddress, string account, string action, bool result, int policyId, int userId, short pageNumber, string source);
 
         /// <summary>
         /// Audits the policy assignment.
@@ -163,6 +163,6 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="record2ID">The record2 ID.</param>
         /// <param name="source">the job reference</param>
         /// <returns>The AuditLog.</returns>
-        AuditLog AuditPolicyAssignment(String ipaddress, string account, string action, bool success, string record1Table, int record1ID, string record2Table, int record2ID, string source);
+        BusinessModel.AuditLog AuditPolicyAssignment(String ipaddress, string account, string action, bool success, string record1Table, int record1ID, string record2Table, int record2ID, string source);
     }
 }

@@ -10,7 +10,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Exceptions;
-using Domains = Velrarix.CMS.Business.Domain;
 
 namespace Velrarix.CMS.BusinessProcess
 {

@@ -7,7 +7,6 @@ using System.Net;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Business.Properties;
-using Velrarix.CMS.Domains;
 using Velrarix.CMS.Exceptions;
 
 namespace Velrarix.CMS.BusinessProcess

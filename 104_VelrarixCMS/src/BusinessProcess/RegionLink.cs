@@ -2,8 +2,6 @@ using System.Data.Common;
 using System.Net;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.SIP;
-using Velrarix.CMS.Domains;
 
 namespace Velrarix.CMS.BusinessProcess
 {

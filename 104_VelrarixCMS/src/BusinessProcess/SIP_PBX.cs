@@ -13,8 +13,7 @@ using Velrarix.CMS.BusinessProcess.Pbxs;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.RequestBuilding.XmlFileBuilder;
-using Velrarix.CMS.RequestBuilding.XmlFiles.ICS;
+using static Velrarix.CMS.RequestBuilding.XmlFileBuilder;
 using Properties = Velrarix.CMS.Business.Properties;
 using DialPlan = Velrarix.CMS.BusinessModel.DialPlan;
 

@@ -11,7 +11,6 @@ using Velrarix.CMS.Common.Exceptions;
 
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
-using Velrarix.CMS.BusinessModel.SoundBuilder;
 
 
 namespace Velrarix.CMS.BusinessProcess

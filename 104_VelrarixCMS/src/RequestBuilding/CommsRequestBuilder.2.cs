@@ -5,7 +5,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Velrarix.CMS.BusinessModel.NetworkServices;
-using Velrarix.CMS.BusinessModel.Config;
 using Velrarix.CMS.BusinessModel.Devices.Defaults;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessModel.DevicePolicies;

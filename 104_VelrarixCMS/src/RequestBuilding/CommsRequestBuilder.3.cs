@@ -11,6 +11,8 @@ using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Comms;
 using Velrarix.CMS.RequestBuilding.Contributors;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using User = Velrarix.CMS.BusinessModel.User;
 using static Velrarix.CMS.Business.RequestBuilding.DataAccess.DeviceDataAccess;
 
 namespace Velrarix.CMS.RequestBuilding

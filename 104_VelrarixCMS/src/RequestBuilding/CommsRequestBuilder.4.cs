@@ -7,7 +7,6 @@ using Velrarix.CMS.RequestBuilding.Contributors.Profiles;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.NetworkServices;
-using Velrarix.CMS.BusinessModel.SnmpPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Device = Velrarix.CMS.BusinessModel.Device;

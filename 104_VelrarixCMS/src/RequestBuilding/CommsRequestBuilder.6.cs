@@ -13,6 +13,7 @@ namespace Velrarix.CMS.RequestBuilding
     
     using BusinessModel = Velrarix.CMS.BusinessModel;
     using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
+    using Device = Velrarix.CMS.BusinessModel.Device;
     
     internal partial class CommsRequestBuilder : BusinessProcessBase, IXmlBuilder
     {

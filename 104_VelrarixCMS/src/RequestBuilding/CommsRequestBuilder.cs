@@ -11,11 +11,10 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessProcess.Responses;
-using Velrarix.CMS.BusinessProcess.Responses.RegionResponse;
 using Velrarix.CMS.RequestBuilding.Contributors;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Device = Velrarix.CMS.BusinessModel.Device;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.RequestBuilding
 {

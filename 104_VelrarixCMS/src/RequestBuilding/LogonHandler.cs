@@ -6,6 +6,8 @@ namespace Velrarix.CMS.RequestBuilding
     using Velrarix.CMS.BusinessModel;
     using Velrarix.CMS.BusinessProcess;
     using DataAccess.Exceptions;
+    using Device = Velrarix.CMS.BusinessModel.Device;
+    using User = Velrarix.CMS.BusinessModel.User;
 
     internal class LogonHandler : BusinessProcessBase, IExistingTransactionContributor
     {

@@ -12,9 +12,9 @@ using Velrarix.CMS.BusinessModel.CloudBase;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessProcess.RequestBuilding;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Device = Velrarix.CMS.BusinessModel.Device;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.RequestBuilding
 {

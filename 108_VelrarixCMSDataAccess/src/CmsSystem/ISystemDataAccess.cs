@@ -7,7 +7,7 @@ namespace Velrarix.CMS.DataAccess.CmsSystem
    /// <summary>
    /// Data access interface for general system tasks.
    /// </summary>
-   public interface ISystemDataAccess
+   public partial interface ISystemDataAccess
    {
       /// <summary>
       /// Triggers a database compatibility test and returns result. The database compatibility respects the major version of the DB, the delta version and the hotfix version.

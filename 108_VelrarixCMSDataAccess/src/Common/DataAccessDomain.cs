@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.DataAccess.Helper;
 using Velrarix.CMS.Common;
 using System.Data.Common;
 using Microsoft.Extensions.DependencyInjection;

@@ -12,7 +12,7 @@ using System.Threading.Tasks;
 
 namespace Velrarix.CMS.DataAccess.ExternalAccounts
 {
-    [Service]
+    [Service(ServiceLifetime.Transient)]
     public class ActiveDirectoryDomainDataAccess : ApiDataAccessDomain<ActiveDirectoryDomain>
     {
         public ActiveDirectoryDomainDataAccess(DbConnection netFrameworkDbConnection) : base(netFrameworkDbConnection)

@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace Velrarix.CMS.DataAccess.ExternalAccounts
 {
-    [Service]
+    [Service(ServiceLifetime.Transient)]
     public class UserAccountMapDataAccess : ApiDataAccessDomain<UserAccountMap>
     {
         public UserAccountMapDataAccess(DbConnection netFrameworkDbConnection) : base(netFrameworkDbConnection)

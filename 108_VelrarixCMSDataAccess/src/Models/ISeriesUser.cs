@@ -49,7 +49,7 @@ namespace Velrarix.CMS.DataAccess.Models
         [ForeignKey("UserId")]
         [InverseProperty("ISeriesUser")]
         public virtual User User { get; set; }
-        [InverseProperty(nameof(UserVoiceService.User))]
+        [InverseProperty(nameof(Models.UserVoiceService.User))]
         public virtual ICollection<UserVoiceService> UserVoiceService { get; set; }
     }
 }

@@ -108,7 +108,7 @@ namespace Velrarix.CMS.DataAccess.Models
         public virtual User User { get; set; }
         [InverseProperty(nameof(IntercomUser.CallForwardingUser))]
         public virtual ICollection<IntercomUser> InverseCallForwardingUser { get; set; }
-        [InverseProperty(nameof(PrivateDirectory.User))]
+        [InverseProperty(nameof(Models.PrivateDirectory.User))]
         public virtual ICollection<PrivateDirectory> PrivateDirectory { get; set; }
     }
 }

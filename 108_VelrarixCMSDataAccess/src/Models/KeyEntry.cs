@@ -96,7 +96,7 @@ namespace Velrarix.CMS.DataAccess.Models
         /// </summary>
         [InverseProperty("KeyEntry")]
         public virtual ICollection<KeyPosition> KeyPosition { get; set; }
-        [InverseProperty(nameof(SpeakerKeyAssociatedKey.AssociatedKeyNavigation))]
+        [InverseProperty(nameof(Models.SpeakerKeyAssociatedKey.AssociatedKeyNavigation))]
         public virtual ICollection<SpeakerKeyAssociatedKey> SpeakerKeyAssociatedKey { get; set; }
     }
 }

@@ -32,7 +32,7 @@ namespace Velrarix.CMS.DataAccess.Models
         /// <summary>
         /// The layouts that SystemPreferences names as their default.
         /// </summary>
-        [InverseProperty(nameof(SystemPreferences.DefaultKeyLayoutNavigation))]
+        [InverseProperty(nameof(Models.SystemPreferences.DefaultKeyLayoutNavigation))]
         public virtual ICollection<SystemPreferences> SystemPreferences { get; set; }
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.Json;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Common;
-using Velrarix.CMS.DataAccess.Helpers;
 using Velrarix.CMS.DataAccess.Localisation;
 using Velrarix.CMS.DataAccess.Models;
 using Microsoft.EntityFrameworkCore;

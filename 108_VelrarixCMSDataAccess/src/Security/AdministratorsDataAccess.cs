@@ -3,7 +3,6 @@ using System.Linq;
 using Velrarix.CMS.DataAccess.Common;
 using Velrarix.CMS.DataAccess.Localisation;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.DataAccess.Utils;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Common;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.Helpers;
 using Velrarix.CMS.DataAccess.Localisation;
 using Velrarix.CMS.DataAccess.Models;
 using Microsoft.EntityFrameworkCore;

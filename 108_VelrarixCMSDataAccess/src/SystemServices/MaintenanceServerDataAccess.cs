@@ -7,7 +7,6 @@ using Velrarix.CMS.DataAccess.Common;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Localisation;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.Helpers;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -55,6 +55,7 @@ namespace Velrarix.CMS.DataAccess.Users
         /// </summary>
         Task<UserDeviceSeatMap> LoadUserDeviceSeatMapByUserIdAndDeskstationDeviceIdAsync(int userId, int? deskstationDeviceId, bool withTracking = false);
 
+#if SIP_REGISTRATION_MODEL
         /// <summary>
         /// The device type and external account type codes come from the caller, so this lookup
         /// depends on no fixed values.
@@ -65,6 +66,7 @@ namespace Velrarix.CMS.DataAccess.Users
         int iDucxDeviceType,
         int externalAccountTypeActiveDirectory,
         int externalAccountTypeMicrosoft);
+#endif
 
         UserDeviceSeatMap LoadUserDeviceSeatMapByUserId(int userId, bool withTracking = false);
           

@@ -478,6 +478,7 @@ namespace Velrarix.CMS.DataAccess.Users
             return null;
         }
 
+#if SIP_REGISTRATION_MODEL // written against SipUser/DTO members and constants the repository lacks; see README
         /// <summary>
         /// Returns the data needed by Velrarix turrets and soft clients to 
         /// register with the Velrarix service. This involves changing
@@ -561,6 +562,7 @@ namespace Velrarix.CMS.DataAccess.Users
 
             return null;
         }
+#endif
         #endregion
 
         /// <summary>

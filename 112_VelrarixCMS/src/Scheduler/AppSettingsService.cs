@@ -1,5 +1,4 @@
 using Microsoft.Extensions.Configuration;
-using Velrarix.CMS.Logging;
 using Velrarix.CMS.Scheduler.Exceptions;
 using System;
 

@@ -12,15 +12,11 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.CMSBusiness.Sql;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Collections;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.Mappers;
-using Velrarix.CMS.DeviceCommunications;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.ObjectCaching;
 
 namespace Velrarix.CMS.Business.DataAccess
 {

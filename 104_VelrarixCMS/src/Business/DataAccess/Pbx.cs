@@ -8,7 +8,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.CMSBusiness.Sql;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Logs;
 using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;

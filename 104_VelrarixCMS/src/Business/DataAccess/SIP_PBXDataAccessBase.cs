@@ -12,7 +12,6 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Logging;
 
 namespace Velrarix.CMS.Business.DataAccess
 {

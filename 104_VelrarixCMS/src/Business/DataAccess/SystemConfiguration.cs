@@ -4,12 +4,7 @@ using System.Linq;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.Business.RefData;
-using Velrarix.CMS.Business.Utilities;
-using Velrarix.CMS.BusinessModel.Utilities;
-using Velrarix.CMS.Common.RefData;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Security;
 
 namespace Velrarix.CMS.Business.DataAccess
 {

@@ -12,7 +12,6 @@ using Velrarix.CMS.Business.DataAccess.UserDataSetTableAdapters;
 
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DataSets;
-using Velrarix.CMS.BusinessModel.Extensions;
 using Velrarix.CMS.BusinessModel.Users;
 
 using Velrarix.CMS.BusinessProcess;
@@ -845,12 +844,12 @@ namespace Velrarix.CMS.Business.DataAccess
         /// </summary>
         public IEnumerable<int> ListAlwaysRecordSeatedUsersIdByDeviceRecordingPolicy(int recordingId)
         {
-            return _userTA.GetUserListBySeatedAndDeviceRecordingPolicy(recordingId).AsEnumerable().Where(m=> m.RecordingMode == (int)UserTAGetUserListBySeatedAndDeviceRecordingPolicy.RecordingMode.AlwaysRecord).Select(x => x.ID);
+            return _userTA.GetUserListBySeatedAndDeviceRecordingPolicy(recordingId).AsEnumerable().Where(m=> m.RecordingMode == (int)BusinessModel.RecordingMode.AlwaysRecord).Select(x => x.ID);
         }
 
         public IEnumerable<int> ListAlwaysRecordSeatedUsersIdByUserRecordingPolicy(int recordingId)
         {
-            return _userTA.GetUserListBySeatedAndUserRecordingPolicy(recordingId).AsEnumerable().Where(m => m.RecordingMode == (int)UserTAGetUserListBySeatedAndUserRecordingPolicy.RecordingMode.AlwaysRecord).Select(x => x.ID);
+            return _userTA.GetUserListBySeatedAndUserRecordingPolicy(recordingId).AsEnumerable().Where(m => m.RecordingMode == (int)BusinessModel.RecordingMode.AlwaysRecord).Select(x => x.ID);
         }
 
         public int CountAlwaysRecordSeatedUsersByUserList(SqlConnection connection, SqlTransaction transaction, IEnumerable<int> userIds)

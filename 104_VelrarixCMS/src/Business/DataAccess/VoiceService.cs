@@ -8,7 +8,6 @@ using System.Linq;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Utility;
 using Velrarix.CMS.Business.Properties;
 
 namespace Velrarix.CMS.Business.DataAccess

@@ -1,4 +1,3 @@
-using Velrarix.CMS.BusinessModel.Interfaces;
 using Velrarix.CMS.DataAccess.Models;
 using System;
 

@@ -1,4 +1,3 @@
-using Velrarix.CMS.BusinessModel.Interfaces;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Models;

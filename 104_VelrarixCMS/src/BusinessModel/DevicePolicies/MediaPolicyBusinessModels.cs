@@ -4,8 +4,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using System;
 
-using Velrarix.CMS.Singletons;
-using Velrarix.CMS.BusinessModel.Interfaces;
 
 namespace Velrarix.CMS.BusinessModel.DevicePolicies
 {

@@ -1,4 +1,4 @@
-using Velrarix.CMS.Business.DataAccess.DevicePoliciesDataSet;
+using static Velrarix.CMS.Business.DataAccess.DevicePoliciesDataSet;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Common;
 using System;

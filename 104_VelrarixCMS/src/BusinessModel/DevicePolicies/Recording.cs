@@ -1,4 +1,4 @@
-using Velrarix.CMS.Business.DataAccess.DevicePoliciesDataSet;
+using static Velrarix.CMS.Business.DataAccess.DevicePoliciesDataSet;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using System;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 
-using Velrarix.CMS.Business.DataAccess.NetworkServicesDataSet;
+using static Velrarix.CMS.Business.DataAccess.NetworkServicesDataSet;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;

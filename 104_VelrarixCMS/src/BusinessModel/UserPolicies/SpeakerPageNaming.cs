@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Velrarix.CMS.BusinessModel.DeviceInterfaces;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;

@@ -1,5 +1,4 @@
 using System;
-using Velrarix.CMS.BusinessModel.DeviceInterfaces;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;

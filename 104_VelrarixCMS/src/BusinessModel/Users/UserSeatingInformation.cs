@@ -1,7 +1,6 @@
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Comms;
-using Velrarix.CMS.Common.Utilities;
 
 namespace Velrarix.CMS.BusinessModel.Users
 {

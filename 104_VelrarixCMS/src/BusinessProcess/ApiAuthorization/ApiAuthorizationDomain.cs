@@ -4,7 +4,6 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Linq;
 using System.Security.Claims;
 using Velrarix.CMS.DataAccess.ApiAuthorization;
-using Velrarix.CMS.DataAccess.Database;
 using Velrarix.CMS.DataAccess.Models;
 
 namespace Velrarix.CMS.BusinessProcess.ApiAuthorization

@@ -1,6 +1,5 @@
 namespace Velrarix.CMS.BusinessProcess.DevicePolicies;
 
-using Velrarix.CMS.Business.HelperClasses;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
@@ -11,10 +10,7 @@ using Velrarix.CMS.BusinessProcess.DevicePolicies;
 using Velrarix.CMS.BusinessProcess.Parameters;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Types;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.ExceptionSupport;
-using Velrarix.CMS.DataAccess.Device;
 using Velrarix.CMS.DataAccess.DevicePolicies;
 using System;
 using System.Collections.Generic;

@@ -5,8 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Builders;
-using Velrarix.CMS.BusinessModel.Helpers;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Common;

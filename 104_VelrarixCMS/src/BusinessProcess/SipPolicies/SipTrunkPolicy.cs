@@ -5,7 +5,6 @@ using Velrarix.CMS.Business.DataAccess.SipPolicies;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SipPolicies;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Extensions;
 using SipTrunkPolicyModel = Velrarix.CMS.BusinessModel.SipPolicies.SipTrunkPolicy;
 
 namespace Velrarix.CMS.BusinessProcess.SipPolicies

@@ -1,5 +1,4 @@
 using System;
-using Velrarix.CMS.BusinessModel.DBModels;
 
 namespace Velrarix.CMS.Common.SoftClient
 {

@@ -29,5 +29,10 @@ namespace Velrarix.CMS.DataAccess.Users.Groups
         {
             return DbContext.Group.AsQueryable();
         }
+
+        public IQueryable<User> ListUsersByUserGroupId(int id)
+        {
+            return DbContext.GroupMembers.Where(gm => gm.GroupId == id).Select(gm => gm.User);
+        }
     }
 }

@@ -1,12 +1,10 @@
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Devices;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.Management;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.DevicePolicies;
 using System;
 using System.Collections.Generic;
-using static Velrarix.CMS.CommsLib.Constants;
 using Microsoft.Extensions.DependencyInjection;
 
 

@@ -1,4 +1,3 @@
-using Log4NetLogging;
 
 namespace Velrarix.CMS.Scheduler.Exceptions
 {

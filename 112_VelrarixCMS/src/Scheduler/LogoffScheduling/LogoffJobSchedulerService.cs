@@ -1,5 +1,4 @@
 using Quartz;
-using Log4NetLogging;
 using Velrarix.CMS.DataAccess.Models;
 
 namespace Velrarix.CMS.Scheduler.LogoffScheduling

@@ -1,4 +1,3 @@
-using Log4NetLogging;
 using Microsoft.Extensions.DependencyInjection;
 using Velrarix.CMS.DataAccess.DevicePolicies;
 using Velrarix.CMS.DataAccess.Exceptions;

@@ -1,4 +1,3 @@
-using Velrarix.CMS.Scheduler.Logging;
 using System;
 using System.Net.Sockets;
 

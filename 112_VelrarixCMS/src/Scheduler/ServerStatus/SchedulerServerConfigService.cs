@@ -2,7 +2,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.SystemServices;
-using Velrarix.CMS.Scheduler.Logging;
 using System;
 
 namespace Velrarix.CMS.Scheduler.ServerStatus

@@ -6,7 +6,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.SystemServices;
 using Velrarix.CMS.Scheduler.Exceptions;
-using Velrarix.CMS.Scheduler.Logging;
+using static Velrarix.CMS.Scheduler.Logging;
 using System;
 
 namespace Velrarix.CMS.Scheduler.ServerStatus

@@ -1,7 +1,4 @@
 using System.Data.SqlClient;
-using Velrarix.CMS.Business.Actimad.DataAccess;
-using Velrarix.CMS.Business.IterimFiles.DataAccess;
-using Velrarix.CMS.Business.TeacherCalendar.DataAccess;
 
 namespace Velrarix.CMS.Business.RequestBuilding.DataAccess
 {

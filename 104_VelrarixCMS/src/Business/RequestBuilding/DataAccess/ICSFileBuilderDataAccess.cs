@@ -1,6 +1,6 @@
 namespace Velrarix.CMS.Business.RequestBuilding.DataAccess
 {
-    using Velrarix.CMS.RequestBuilding.XmlFileBuilder;
+    using static Velrarix.CMS.RequestBuilding.XmlFileBuilder;
     using System.Data;
     using System.Data.Common;
     using System.Data.SqlClient;

@@ -4,6 +4,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
+using RegionLink = Velrarix.CMS.BusinessModel.RegionLink;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Device
 {

@@ -5,6 +5,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessProcess;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Device
 {

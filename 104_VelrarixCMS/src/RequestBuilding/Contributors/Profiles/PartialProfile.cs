@@ -10,6 +10,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {
     using Device = Velrarix.CMS.BusinessModel.Device;
     using User = Velrarix.CMS.BusinessModel.User;
+    using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
     /// <summary>
     /// Sends only part of a profile, choosing the fields by device family: iSeries, nGen

@@ -2,7 +2,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserDevicePreferences;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Logging;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.RequestBuilding.Contributors.Device;
 using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies;

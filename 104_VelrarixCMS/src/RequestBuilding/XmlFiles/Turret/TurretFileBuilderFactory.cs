@@ -2,7 +2,6 @@ using System.Data;
 
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Builders;
 
 namespace Velrarix.CMS.RequestBuilding.XmlFiles.Turret
 {

@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+
+namespace Velrarix.CMS.Business.DataAccess
+{
+    public partial class DomainDataSet : DataSet
+    {
+        public DomainDataSet()
+        {
+            DataSetName = "DomainDataSet";
+            Tables.Add(new DomainDataTable());
+            Tables.Add(new DomainDomainMembersDataTable());
+            Tables.Add(new DomainUserMembersDataTable());
+        }
+
+        public DomainDataTable Domain => (DomainDataTable)Tables["Domain"];
+        public DomainDomainMembersDataTable DomainDomainMembers => (DomainDomainMembersDataTable)Tables["DomainDomainMembers"];
+        public DomainUserMembersDataTable DomainUserMembers => (DomainUserMembersDataTable)Tables["DomainUserMembers"];
+
+        public partial class DomainDataTable : TypedTableBase<DomainRow>
+        {
+            public DomainDataTable()
+            {
+                TableName = "Domain";
+                DataColumn id = Columns.Add("ID", typeof(int));
+                id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
+                id.ReadOnly = true;
+                Columns.Add("Name", typeof(string));
+                PrimaryKey = new[] { id };
+            }
+
+            public DataColumn IDColumn => Columns["ID"];
+            public DataColumn NameColumn => Columns["Name"];
+            public DomainRow this[int index] => (DomainRow)Rows[index];
+            public DomainRow NewDomainRow() => (DomainRow)NewRow();
+            public void AddDomainRow(DomainRow row) => Rows.Add(row);
+            public DomainRow FindByID(int ID) => (DomainRow)Rows.Find(ID);
+            protected override DataTable CreateInstance() => new DomainDataTable();
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DomainRow(builder);
+            protected override Type GetRowType() => typeof(DomainRow);
+        }
+
+        public partial class DomainRow : TypedRowBase
+        {
+            internal DomainRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public string Name { get => GetValue<string>("Name"); set => SetValue("Name", value); }
+        }
+
+        public partial class DomainDomainMembersDataTable : TypedTableBase<DomainDomainMembersRow>
+        {
+            public DomainDomainMembersDataTable()
+            {
+                TableName = "DomainDomainMembers";
+                DataColumn domainID = Columns.Add("DomainID", typeof(int));
+                DataColumn memberDomainID = Columns.Add("MemberDomainID", typeof(int));
+                PrimaryKey = new[] { domainID, memberDomainID };
+            }
+
+            public DataColumn DomainIDColumn => Columns["DomainID"];
+            public DataColumn MemberDomainIDColumn => Columns["MemberDomainID"];
+            public DomainDomainMembersRow this[int index] => (DomainDomainMembersRow)Rows[index];
+            public DomainDomainMembersRow NewDomainDomainMembersRow() => (DomainDomainMembersRow)NewRow();
+            public void AddDomainDomainMembersRow(DomainDomainMembersRow row) => Rows.Add(row);
+            public DomainDomainMembersRow FindByDomainIDMemberDomainID(int DomainID, int MemberDomainID) => (DomainDomainMembersRow)Rows.Find(new object[] { DomainID, MemberDomainID });
+            protected override DataTable CreateInstance() => new DomainDomainMembersDataTable();
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DomainDomainMembersRow(builder);
+            protected override Type GetRowType() => typeof(DomainDomainMembersRow);
+        }
+
+        public partial class DomainDomainMembersRow : TypedRowBase
+        {
+            internal DomainDomainMembersRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public int DomainID { get => GetValue<int>("DomainID"); set => SetValue("DomainID", value); }
+            public int MemberDomainID { get => GetValue<int>("MemberDomainID"); set => SetValue("MemberDomainID", value); }
+        }
+
+        public partial class DomainUserMembersDataTable : TypedTableBase<DomainUserMembersRow>
+        {
+            public DomainUserMembersDataTable()
+            {
+                TableName = "DomainUserMembers";
+                DataColumn domainID = Columns.Add("DomainID", typeof(int));
+                DataColumn userID = Columns.Add("UserID", typeof(int));
+                PrimaryKey = new[] { domainID, userID };
+            }
+
+            public DataColumn DomainIDColumn => Columns["DomainID"];
+            public DataColumn UserIDColumn => Columns["UserID"];
+            public DomainUserMembersRow this[int index] => (DomainUserMembersRow)Rows[index];
+            public DomainUserMembersRow NewDomainUserMembersRow() => (DomainUserMembersRow)NewRow();
+            public void AddDomainUserMembersRow(DomainUserMembersRow row) => Rows.Add(row);
+            public DomainUserMembersRow FindByDomainIDUserID(int DomainID, int UserID) => (DomainUserMembersRow)Rows.Find(new object[] { DomainID, UserID });
+            protected override DataTable CreateInstance() => new DomainUserMembersDataTable();
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DomainUserMembersRow(builder);
+            protected override Type GetRowType() => typeof(DomainUserMembersRow);
+        }
+
+        public partial class DomainUserMembersRow : TypedRowBase
+        {
+            internal DomainUserMembersRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public int DomainID { get => GetValue<int>("DomainID"); set => SetValue("DomainID", value); }
+            public int UserID { get => GetValue<int>("UserID"); set => SetValue("UserID", value); }
+        }
+    }
+}
+
+namespace Velrarix.CMS.Business.DataAccess.DomainDataSetTableAdapters
+{
+    public partial class DomainTableAdapter : TableAdapterBase<DomainDataSet.DomainDataTable>
+    {
+        protected override string TableName => "Domain";
+
+        public virtual int FillByID(DomainDataSet.DomainDataTable dataTable, int ID) => FillBy(dataTable, "DomainSelectByID", "@ID", ID);
+    }
+
+    public partial class DomainDomainMembersTableAdapter : TableAdapterBase<DomainDataSet.DomainDomainMembersDataTable>
+    {
+        protected override string TableName => "DomainDomainMembers";
+
+        public virtual int Fill(DomainDataSet.DomainDomainMembersDataTable dataTable, int DomainID, int MemberDomainID) => FillBy(dataTable, "DomainDomainMembersSelect", "@DomainID", DomainID, "@MemberDomainID", MemberDomainID);
+    }
+
+    public partial class DomainUserMembersTableAdapter : TableAdapterBase<DomainDataSet.DomainUserMembersDataTable>
+    {
+        protected override string TableName => "DomainUserMembers";
+
+        public virtual int FillByUserID(DomainDataSet.DomainUserMembersDataTable dataTable, int UserID) => FillBy(dataTable, "DomainUserMembersSelectByUserID", "@UserID", UserID);
+    }
+}

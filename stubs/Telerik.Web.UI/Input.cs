@@ -1,0 +1,327 @@
+// A stand-in for the input controls of the Telerik.Web.UI suite, written from the web site's callers only:
+// text, numeric, masked and date inputs are text boxes whose typed values (Value, SelectedDate …) come from
+// the posted text; the date-time picker is a date input with the browser's own date-time field.
+using System;
+using System.Globalization;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public enum InputMode
+    {
+        SingleLine,
+        MultiLine,
+        Password
+    }
+
+    public enum NumericType
+    {
+        Number,
+        Currency,
+        Percent
+    }
+
+    /// <summary>The base of the inputs: a text box (posting, TextChanged, AutoPostBack, MaxLength …).</summary>
+    public abstract class RadInputControl : TextBox
+    {
+        /// <summary>The text shown greyed while the box is empty.</summary>
+        public string EmptyMessage
+        {
+            get { return (string)ViewState["EmptyMessage"] ?? string.Empty; }
+            set { ViewState["EmptyMessage"] = value; }
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (EmptyMessage.Length > 0)
+            {
+                writer.AddAttribute("placeholder", EmptyMessage);
+            }
+            base.AddAttributesToRender(writer);
+        }
+    }
+
+    public class RadTextBox : RadInputControl
+    {
+        public new InputMode TextMode
+        {
+            get
+            {
+                switch (base.TextMode)
+                {
+                    case TextBoxMode.MultiLine:
+                        return InputMode.MultiLine;
+                    case TextBoxMode.Password:
+                        return InputMode.Password;
+                    default:
+                        return InputMode.SingleLine;
+                }
+            }
+            set
+            {
+                switch (value)
+                {
+                    case InputMode.MultiLine:
+                        base.TextMode = TextBoxMode.MultiLine;
+                        break;
+                    case InputMode.Password:
+                        base.TextMode = TextBoxMode.Password;
+                        break;
+                    default:
+                        base.TextMode = TextBoxMode.SingleLine;
+                        break;
+                }
+            }
+        }
+    }
+
+    /// <summary>How a numeric box shows its number.</summary>
+    public class NumberFormatSettings
+    {
+        public int DecimalDigits { get; set; } = 2;
+
+        public string GroupSeparator { get; set; } = ",";
+
+        public string DecimalSeparator { get; set; } = ".";
+
+        public int GroupSizes { get; set; } = 3;
+
+        public bool AllowRounding { get; set; } = true;
+
+        internal string Format(double value)
+        {
+            var format = new NumberFormatInfo
+            {
+                NumberDecimalDigits = DecimalDigits,
+                NumberGroupSeparator = GroupSeparator ?? string.Empty,
+                NumberDecimalSeparator = string.IsNullOrEmpty(DecimalSeparator) ? "." : DecimalSeparator,
+                NumberGroupSizes = new[] { GroupSizes },
+                NegativeSign = "-"
+            };
+            return value.ToString("N", format);
+        }
+
+        internal double? Parse(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return null;
+            }
+            string plain = text.Trim();
+            if (!string.IsNullOrEmpty(GroupSeparator))
+            {
+                plain = plain.Replace(GroupSeparator, string.Empty);
+            }
+            if (!string.IsNullOrEmpty(DecimalSeparator) && DecimalSeparator != ".")
+            {
+                plain = plain.Replace(DecimalSeparator, ".");
+            }
+            double value;
+            return double.TryParse(plain, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : (double?)null;
+        }
+    }
+
+    public class RadNumericTextBox : RadInputControl
+    {
+        private readonly NumberFormatSettings _numberFormat = new NumberFormatSettings();
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public NumberFormatSettings NumberFormat
+        {
+            get { return _numberFormat; }
+        }
+
+        public NumericType Type { get; set; }
+
+        public double MinValue
+        {
+            get { return (double?)ViewState["MinValue"] ?? -70368744177664; }
+            set { ViewState["MinValue"] = value; }
+        }
+
+        public double MaxValue
+        {
+            get { return (double?)ViewState["MaxValue"] ?? 70368744177664; }
+            set { ViewState["MaxValue"] = value; }
+        }
+
+        public bool ShowSpinButtons { get; set; }
+
+        /// <summary>The number in the box, or null when it is empty or no number.</summary>
+        public double? Value
+        {
+            get { return NumberFormat.Parse(Text); }
+            set { Text = value.HasValue ? NumberFormat.Format(value.Value) : string.Empty; }
+        }
+
+        public object DbValue
+        {
+            get { return Value.HasValue ? (object)Value.Value : DBNull.Value; }
+            set { Value = value == null || value == DBNull.Value ? (double?)null : Convert.ToDouble(value, CultureInfo.InvariantCulture); }
+        }
+    }
+
+    /// <summary>A text box for input of a fixed shape; the mask is kept for the markup, the posted text is the value.</summary>
+    public class RadMaskedTextBox : RadInputControl
+    {
+        public string Mask
+        {
+            get { return (string)ViewState["Mask"] ?? string.Empty; }
+            set { ViewState["Mask"] = value; }
+        }
+
+        public string PromptChar { get; set; } = "_";
+
+        public string TextWithLiterals
+        {
+            get { return Text; }
+        }
+    }
+
+    /// <summary>A text box holding a date and time.</summary>
+    public class RadDateInput : RadInputControl
+    {
+        /// <summary>The HTML5 local date-time value format, which the picker's field posts.</summary>
+        internal const string IsoFormat = "yyyy-MM-ddTHH:mm";
+
+        public string DateFormat
+        {
+            get { return (string)ViewState["DateFormat"] ?? string.Empty; }
+            set { ViewState["DateFormat"] = value; }
+        }
+
+        public string DisplayDateFormat
+        {
+            get { return (string)ViewState["DisplayDateFormat"] ?? string.Empty; }
+            set { ViewState["DisplayDateFormat"] = value; }
+        }
+
+        internal bool Iso { get; set; }
+
+        public DateTime? SelectedDate
+        {
+            get
+            {
+                DateTime value;
+                if (DateTime.TryParseExact(Text, IsoFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out value)
+                    || (DateFormat.Length > 0 && DateTime.TryParseExact(Text, DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out value))
+                    || DateTime.TryParse(Text, CultureInfo.CurrentCulture, DateTimeStyles.None, out value))
+                {
+                    return value;
+                }
+                return null;
+            }
+            set
+            {
+                Text = !value.HasValue
+                    ? string.Empty
+                    : Iso ? value.Value.ToString(IsoFormat, CultureInfo.InvariantCulture)
+                    : value.Value.ToString(DateFormat.Length > 0 ? DateFormat : "g", CultureInfo.CurrentCulture);
+            }
+        }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            if (Iso)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "datetime-local");
+            }
+            base.AddAttributesToRender(writer);
+        }
+    }
+
+    public class RadDateTimePicker : WebControl, INamingContainer
+    {
+        private RadDateInput _dateInput;
+
+        public RadDateTimePicker()
+            : base(HtmlTextWriterTag.Span)
+        {
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public RadDateInput DateInput
+        {
+            get
+            {
+                if (_dateInput == null)
+                {
+                    _dateInput = new RadDateInput { Iso = true };
+                    Controls.Add(_dateInput);
+                }
+                return _dateInput;
+            }
+        }
+
+        public DateTime? SelectedDate
+        {
+            get
+            {
+                DateTime? value = DateInput.SelectedDate;
+                return value.HasValue && (value.Value < MinDate || value.Value > MaxDate) ? null : value;
+            }
+            set { DateInput.SelectedDate = value; }
+        }
+
+        public object DbSelectedDate
+        {
+            get { return SelectedDate.HasValue ? (object)SelectedDate.Value : null; }
+            set { SelectedDate = value == null || value == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(value, CultureInfo.CurrentCulture); }
+        }
+
+        public DateTime MinDate
+        {
+            get { return (DateTime?)ViewState["MinDate"] ?? new DateTime(1980, 1, 1); }
+            set { ViewState["MinDate"] = value; }
+        }
+
+        public DateTime MaxDate
+        {
+            get { return (DateTime?)ViewState["MaxDate"] ?? new DateTime(2099, 12, 31); }
+            set { ViewState["MaxDate"] = value; }
+        }
+
+        public bool AutoPostBack
+        {
+            get { return DateInput.AutoPostBack; }
+            set { DateInput.AutoPostBack = value; }
+        }
+
+        public override bool Enabled
+        {
+            get { return base.Enabled; }
+            set
+            {
+                base.Enabled = value;
+                DateInput.Enabled = value;
+            }
+        }
+
+        protected override void CreateChildControls()
+        {
+            // The date input is made on first use, so that it exists before its posted value loads.
+            _ = DateInput;
+        }
+
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            EnsureChildControls();
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            if (!Width.IsEmpty && DateInput.Width.IsEmpty)
+            {
+                DateInput.Width = Width;
+            }
+            base.RenderContents(writer);
+        }
+    }
+
+    /// <summary>A push button (the site only names the type).</summary>
+    public class RadButton : Button
+    {
+    }
+}
