@@ -19,11 +19,6 @@ namespace ASP {
     using Velrarix.CMS;
     using Velrarix.CMS.Configuration;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.Calendar;
-    using Telerik.Web.UI.GridExcelBuilder;
-    using Telerik.Web.UI.GridJsonSerializer;
-    using Telerik.Web.UI.HtmlChart;
-    using Telerik.Web.UI.HtmlChart.Enums;
     
     public partial class devices_deskstations_deskstations_ascx : Velrarix.CMS.Web.Devices.Deskstations {
         /// <summary>

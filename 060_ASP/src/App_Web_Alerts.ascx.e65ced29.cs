@@ -18,7 +18,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.HtmlChart;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -10,9 +10,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Telerik.Web.UI;
     using Velrarix.CMS.Web.Users;
-    using Telerik.Web.UI.HtmlChart;
-    using Telerik.Web.UI.Widgets;
-    using Telerik.Web.UI.Calendar;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.TurretLayout;
     using Velrarix.CMS.Web.Users.TurretLayout;

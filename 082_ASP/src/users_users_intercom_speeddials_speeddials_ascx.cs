@@ -17,9 +17,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.GridInternals;
-    using Telerik.Web.UI.GridInternals.DataSources;
-    using Telerik.Web.UI.Zip;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -23,7 +23,7 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class RadScriptManager : ScriptManager
+    public partial class RadScriptManager : ScriptManager
     {
         private readonly List<ScriptReferenceGroup> _groups = new List<ScriptReferenceGroup>();
         private bool _groupsAdded;
@@ -54,8 +54,12 @@ namespace Telerik.Web.UI
                 }
                 _groupsAdded = true;
             }
+            RenderHistory();
             base.OnPreRender(e);
         }
+
+        /// <summary>Registers the browser history script where this class supplies history (see MonoHistory.cs).</summary>
+        partial void RenderHistory();
     }
 
     public class StyleSheetReference

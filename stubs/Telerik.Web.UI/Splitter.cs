@@ -190,6 +190,9 @@ namespace Telerik.Web.UI
 
         public bool EnableResize { get; set; } = true;
 
+        /// <summary>The step in pixels a drag resizes by.</summary>
+        public int ResizeStep { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);

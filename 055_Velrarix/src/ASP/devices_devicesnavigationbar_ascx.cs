@@ -20,10 +20,6 @@ namespace ASP {
     using Velrarix.CMS.Web.Services;
     using Velrarix.CMS.Web.Security;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.Skins;
-    using Telerik.Web.UI.GridExcelBuilder;
-    using Telerik.Web.UI.PersistenceFramework;
-    using Telerik.Web.UI.Upload;
     /// <summary>
     /// User control for the devices navigation bar. It builds one NavigationBarControl holding the
     /// devices, channels and connections buttons, and exposes each one through fields declared in

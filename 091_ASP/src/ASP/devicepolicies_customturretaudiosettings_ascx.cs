@@ -13,7 +13,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Reports;
-    using Telerik.ReportViewer.WebForms;
     using WMS.CMS.Web.Controls;
     using WMS.CMS.Web.Reports;
     using iManager.CMS.Web.Controls;

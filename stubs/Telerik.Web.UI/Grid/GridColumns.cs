@@ -61,7 +61,7 @@ namespace Telerik.Web.UI
                         CommandName = RadGrid.SortCommandName,
                         CommandArgument = SortExpression,
                         CausesValidation = false,
-                        Text = HttpUtility.HtmlEncode(HeaderText),
+                        Text = HeaderText,
                         ToolTip = OwnerTableView.OwnerGrid.SortingSettings.SortToolTip
                     };
                     cell.Controls.Add(link);
@@ -73,7 +73,7 @@ namespace Telerik.Web.UI
                 }
                 else
                 {
-                    cell.Text = HttpUtility.HtmlEncode(HeaderText);
+                    cell.Text = HeaderText;
                 }
                 if (!string.IsNullOrEmpty(HeaderTooltip))
                 {

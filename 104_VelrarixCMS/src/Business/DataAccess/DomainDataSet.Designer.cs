@@ -66,6 +66,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public DomainDomainMembersRow NewDomainDomainMembersRow() => (DomainDomainMembersRow)NewRow();
             public void AddDomainDomainMembersRow(DomainDomainMembersRow row) => Rows.Add(row);
             public DomainDomainMembersRow FindByDomainIDMemberDomainID(int DomainID, int MemberDomainID) => (DomainDomainMembersRow)Rows.Find(new object[] { DomainID, MemberDomainID });
+            public DomainDomainMembersRow AddDomainDomainMembersRow(int DomainID, int MemberDomainID) => (DomainDomainMembersRow)Rows.Add(DomainID, MemberDomainID);
             protected override DataTable CreateInstance() => new DomainDomainMembersDataTable();
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DomainDomainMembersRow(builder);
             protected override Type GetRowType() => typeof(DomainDomainMembersRow);
@@ -97,6 +98,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public DomainUserMembersRow NewDomainUserMembersRow() => (DomainUserMembersRow)NewRow();
             public void AddDomainUserMembersRow(DomainUserMembersRow row) => Rows.Add(row);
             public DomainUserMembersRow FindByDomainIDUserID(int DomainID, int UserID) => (DomainUserMembersRow)Rows.Find(new object[] { DomainID, UserID });
+            public DomainUserMembersRow AddDomainUserMembersRow(int DomainID, int UserID) => (DomainUserMembersRow)Rows.Add(DomainID, UserID);
             protected override DataTable CreateInstance() => new DomainUserMembersDataTable();
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new DomainUserMembersRow(builder);
             protected override Type GetRowType() => typeof(DomainUserMembersRow);

@@ -23,7 +23,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("PCName", typeof(string));
+                DataColumn pcName = Columns.Add("PCName", typeof(string));
+                pcName.MaxLength = 32;
                 Columns.Add("PollingInterval", typeof(int));
                 Columns.Add("LastContacted", typeof(DateTime));
                 PrimaryKey = new[] { id };

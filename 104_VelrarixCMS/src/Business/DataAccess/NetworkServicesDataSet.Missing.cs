@@ -119,7 +119,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -173,6 +174,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 columnCDSServerID = Columns.Add("CDSServerID", typeof(int));
                 columnType = Columns.Add("Type", typeof(int));
                 columnAddress = Columns.Add("Address", typeof(string));
+                columnAddress.MaxLength = 255;
                 columnPort = Columns.Add("Port", typeof(int));
                 columnrv = Columns.Add("rv", typeof(byte[]));
                 columnrv.ReadOnly = true;
@@ -235,8 +237,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("Hostname", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn hostname = Columns.Add("Hostname", typeof(string));
+                hostname.MaxLength = 63;
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
@@ -320,7 +324,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("CMSServerID", typeof(int));
                 Columns.Add("Type", typeof(int));
-                Columns.Add("IPAddress", typeof(string));
+                DataColumn ipAddress = Columns.Add("IPAddress", typeof(string));
+                ipAddress.MaxLength = 39;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 Columns.Add("Port", typeof(int));
@@ -381,7 +386,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -439,7 +445,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("DNSServerID", typeof(int));
                 Columns.Add("Type", typeof(int));
-                Columns.Add("IPAddress", typeof(string));
+                DataColumn ipAddress = Columns.Add("IPAddress", typeof(string));
+                ipAddress.MaxLength = 39;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -499,7 +506,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -553,7 +561,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("NTPServerID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -630,8 +639,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Community", typeof(string));
-                Columns.Add("Name", typeof(string));
+                DataColumn community = Columns.Add("Community", typeof(string));
+                community.MaxLength = 16;
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -703,7 +714,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("SNMPManagerID", typeof(int));
                 Columns.Add("Type", typeof(int));
-                Columns.Add("IPAddress", typeof(string));
+                DataColumn ipAddress = Columns.Add("IPAddress", typeof(string));
+                ipAddress.MaxLength = 39;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -764,11 +776,14 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("IPAddress", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn ipAddress = Columns.Add("IPAddress", typeof(string));
+                ipAddress.MaxLength = 39;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("IP6Address", typeof(string));
+                DataColumn iP6Address = Columns.Add("IP6Address", typeof(string));
+                iP6Address.MaxLength = 39;
                 PrimaryKey = new[] { id };
             }
 
@@ -824,7 +839,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 Columns.Add("MinPortOverride", typeof(int));
                 Columns.Add("MaxPortOverride", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -887,7 +903,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("VoiceRecorderID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -964,7 +981,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -1018,7 +1036,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("TranslationServiceID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 Columns.Add("Port", typeof(int));
@@ -1231,12 +1250,16 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("SenderEmailAddress", typeof(string));
-                Columns.Add("Address", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn senderEmailAddress = Columns.Add("SenderEmailAddress", typeof(string));
+                senderEmailAddress.MaxLength = 256;
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("Port", typeof(int));
                 Columns.Add("UseSSL", typeof(bool));
-                Columns.Add("Login", typeof(string));
+                DataColumn login = Columns.Add("Login", typeof(string));
+                login.MaxLength = 256;
                 Columns.Add("Password", typeof(byte[]));
                 Columns.Add("PasswordSecurityStamp", typeof(byte[]));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -1316,21 +1339,34 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("Login", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn login = Columns.Add("Login", typeof(string));
+                login.MaxLength = 256;
                 Columns.Add("Password", typeof(byte[]));
                 Columns.Add("PasswordSecurityStamp", typeof(byte[]));
-                Columns.Add("SearchRoot", typeof(string));
-                Columns.Add("Filter", typeof(string));
-                Columns.Add("ShortLabelMapping", typeof(string));
-                Columns.Add("LongLabelMapping", typeof(string));
-                Columns.Add("GeneralMapping", typeof(string));
-                Columns.Add("MainOfficeMapping", typeof(string));
-                Columns.Add("DDIMapping", typeof(string));
-                Columns.Add("MobileMapping", typeof(string));
-                Columns.Add("HomeMapping", typeof(string));
-                Columns.Add("IntercomMapping", typeof(string));
-                Columns.Add("ToneToLineMapping", typeof(string));
+                DataColumn searchRoot = Columns.Add("SearchRoot", typeof(string));
+                searchRoot.MaxLength = 256;
+                DataColumn filter = Columns.Add("Filter", typeof(string));
+                filter.MaxLength = 256;
+                DataColumn shortLabelMapping = Columns.Add("ShortLabelMapping", typeof(string));
+                shortLabelMapping.MaxLength = 50;
+                DataColumn longLabelMapping = Columns.Add("LongLabelMapping", typeof(string));
+                longLabelMapping.MaxLength = 50;
+                DataColumn generalMapping = Columns.Add("GeneralMapping", typeof(string));
+                generalMapping.MaxLength = 256;
+                DataColumn mainOfficeMapping = Columns.Add("MainOfficeMapping", typeof(string));
+                mainOfficeMapping.MaxLength = 256;
+                DataColumn ddiMapping = Columns.Add("DDIMapping", typeof(string));
+                ddiMapping.MaxLength = 256;
+                DataColumn mobileMapping = Columns.Add("MobileMapping", typeof(string));
+                mobileMapping.MaxLength = 256;
+                DataColumn homeMapping = Columns.Add("HomeMapping", typeof(string));
+                homeMapping.MaxLength = 256;
+                DataColumn intercomMapping = Columns.Add("IntercomMapping", typeof(string));
+                intercomMapping.MaxLength = 256;
+                DataColumn toneToLineMapping = Columns.Add("ToneToLineMapping", typeof(string));
+                toneToLineMapping.MaxLength = 256;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -1439,7 +1475,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("LDAPDirectoryID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -1522,7 +1559,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -1576,7 +1614,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("SystemLogServerID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -1653,8 +1692,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("Community", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn community = Columns.Add("Community", typeof(string));
+                community.MaxLength = 16;
                 Columns.Add("Version", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
@@ -1715,7 +1756,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("SNMPRelayID", typeof(int));
                 Columns.Add("Type", typeof(int));
-                Columns.Add("IPAddress", typeof(string));
+                DataColumn ipAddress = Columns.Add("IPAddress", typeof(string));
+                ipAddress.MaxLength = 39;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -1776,11 +1818,16 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("PrimaryDomainName", typeof(string));
-                Columns.Add("BackupDomainName", typeof(string));
-                Columns.Add("PrimaryServerIPAddress", typeof(string));
-                Columns.Add("Name", typeof(string));
-                Columns.Add("Password", typeof(string));
+                DataColumn primaryDomainName = Columns.Add("PrimaryDomainName", typeof(string));
+                primaryDomainName.MaxLength = 255;
+                DataColumn backupDomainName = Columns.Add("BackupDomainName", typeof(string));
+                backupDomainName.MaxLength = 255;
+                DataColumn primaryServerIPAddress = Columns.Add("PrimaryServerIPAddress", typeof(string));
+                primaryServerIPAddress.MaxLength = 39;
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn password = Columns.Add("Password", typeof(string));
+                password.MaxLength = 255;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -1857,8 +1904,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("AuthenticationName", typeof(string));
-                Columns.Add("Name", typeof(string));
+                DataColumn authenticationName = Columns.Add("AuthenticationName", typeof(string));
+                authenticationName.MaxLength = 255;
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 Columns.Add("AuthenticationPassword", typeof(byte[]));
                 Columns.Add("AuthenticationPasswordSecurityStamp", typeof(byte[]));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -1941,7 +1990,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 Columns.Add("WebRTCGatewayID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
@@ -2131,8 +2181,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("Id", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
-                Columns.Add("AyreUrl", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
+                DataColumn ayreUrl = Columns.Add("AyreUrl", typeof(string));
+                ayreUrl.MaxLength = 255;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -2190,7 +2242,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("SoftClientWebServerId", typeof(int));
                 Columns.Add("Type", typeof(int));
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -2355,7 +2408,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "CDSServer";
 
         public virtual int FillByID(NetworkServicesDataSet.CDSServerDataTable dataTable, int ID) => FillBy(dataTable, "CDSServerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("CDSServerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("CDSServerGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class CDSServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.CDSServerAddressDataTable>
@@ -2372,8 +2425,8 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         public virtual int FillByID(NetworkServicesDataSet.CMSServerDataTable dataTable, int ID) => FillBy(dataTable, "CMSServerSelectByID", "@ID", ID);
         public virtual int FillByHostname(NetworkServicesDataSet.CMSServerDataTable dataTable, string Hostname) => FillBy(dataTable, "CMSServerSelectByHostname", "@Hostname", Hostname);
         public virtual NetworkServicesDataSet.CMSServerDataTable GetDataByID(int ID) => GetDataBy("CMSServerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("CMSServerGetIDFromAddress", "@AddressID", AddressID);
-        public virtual object CanDelete(int ID) => (object)Scalar("CMSServerCanDelete", "@ID", ID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("CMSServerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object CanDelete(int ID) => Scalar("CMSServerCanDelete", "@ID", ID);
     }
 
     public partial class CMSServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.CMSServerAddressDataTable>
@@ -2382,7 +2435,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
 
         public virtual int FillByCMSServer(NetworkServicesDataSet.CMSServerAddressDataTable dataTable, int CMSServerID) => FillBy(dataTable, "CMSServerAddressSelectByCMSServer", "@CMSServerID", CMSServerID);
         public virtual NetworkServicesDataSet.CMSServerAddressDataTable GetDataByCMSServer(int CMSServerID) => GetDataBy("CMSServerAddressSelectByCMSServer", "@CMSServerID", CMSServerID);
-        public virtual object CanDelete(int ID) => (object)Scalar("CMSServerAddressCanDelete", "@ID", ID);
+        public virtual object CanDelete(int ID) => Scalar("CMSServerAddressCanDelete", "@ID", ID);
     }
 
     public partial class DNSServerTableAdapter : TableAdapterBase<NetworkServicesDataSet.DNSServerDataTable>
@@ -2390,8 +2443,8 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "DNSServer";
 
         public virtual int FillByID(NetworkServicesDataSet.DNSServerDataTable dataTable, int ID) => FillBy(dataTable, "DNSServerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("DNSServerGetIDFromAddress", "@AddressID", AddressID);
-        public virtual object CanDelete(int ID) => (object)Scalar("DNSServerCanDelete", "@ID", ID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("DNSServerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object CanDelete(int ID) => Scalar("DNSServerCanDelete", "@ID", ID);
     }
 
     public partial class DNSServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.DNSServerAddressDataTable>
@@ -2399,7 +2452,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "DNSServerAddress";
 
         public virtual int FillByDNSServer(NetworkServicesDataSet.DNSServerAddressDataTable dataTable, int DNSServerID) => FillBy(dataTable, "DNSServerAddressSelectByDNSServer", "@DNSServerID", DNSServerID);
-        public virtual object CanDelete(int ID) => (object)Scalar("DNSServerAddressCanDelete", "@ID", ID);
+        public virtual object CanDelete(int ID) => Scalar("DNSServerAddressCanDelete", "@ID", ID);
     }
 
     public partial class NTPServerTableAdapter : TableAdapterBase<NetworkServicesDataSet.NTPServerDataTable>
@@ -2407,7 +2460,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "NTPServer";
 
         public virtual int FillByID(NetworkServicesDataSet.NTPServerDataTable dataTable, int ID) => FillBy(dataTable, "NTPServerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("NTPServerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("NTPServerGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class NTPServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.NTPServerAddressDataTable>
@@ -2422,7 +2475,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "SNMPManager";
 
         public virtual int FillByID(NetworkServicesDataSet.SNMPManagerDataTable dataTable, int ID) => FillBy(dataTable, "SNMPManagerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("SNMPManagerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("SNMPManagerGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class SNMPManagerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.SNMPManagerAddressDataTable>
@@ -2437,7 +2490,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "DefaultGateway";
 
         public virtual int FillByID(NetworkServicesDataSet.DefaultGatewayDataTable dataTable, int ID) => FillBy(dataTable, "DefaultGatewaySelectByID", "@ID", ID);
-        public virtual object CanDelete(int ID) => (object)Scalar("DefaultGatewayCanDelete", "@ID", ID);
+        public virtual object CanDelete(int ID) => Scalar("DefaultGatewayCanDelete", "@ID", ID);
     }
 
     public partial class VoiceRecorderTableAdapter : TableAdapterBase<NetworkServicesDataSet.VoiceRecorderDataTable>
@@ -2445,8 +2498,8 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "VoiceRecorder";
 
         public virtual int FillByID(NetworkServicesDataSet.VoiceRecorderDataTable dataTable, int ID) => FillBy(dataTable, "VoiceRecorderSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("VoiceRecorderGetIDFromAddress", "@AddressID", AddressID);
-        public virtual object VoiceRecorderCheckCanBeDeleted(int ID) => (object)Scalar("VoiceRecorderCheckCanBeDeleted", "@ID", ID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("VoiceRecorderGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object VoiceRecorderCheckCanBeDeleted(int ID) => Scalar("VoiceRecorderCheckCanBeDeleted", "@ID", ID);
     }
 
     public partial class VoiceRecorderAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.VoiceRecorderAddressDataTable>
@@ -2454,7 +2507,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "VoiceRecorderAddress";
 
         public virtual int FillByVoiceRecorder(NetworkServicesDataSet.VoiceRecorderAddressDataTable dataTable, int VoiceRecorderID) => FillBy(dataTable, "VoiceRecorderAddressSelectByVoiceRecorder", "@VoiceRecorderID", VoiceRecorderID);
-        public virtual object VoiceRecorderAddressCheckCanBeCleared(int ID) => (object)Scalar("VoiceRecorderAddressCheckCanBeCleared", "@ID", ID);
+        public virtual object VoiceRecorderAddressCheckCanBeCleared(int ID) => Scalar("VoiceRecorderAddressCheckCanBeCleared", "@ID", ID);
     }
 
     public partial class TranslationServiceTableAdapter : TableAdapterBase<NetworkServicesDataSet.TranslationServiceDataTable>
@@ -2462,7 +2515,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "TranslationService";
 
         public virtual int FillByID(NetworkServicesDataSet.TranslationServiceDataTable dataTable, int ID) => FillBy(dataTable, "TranslationServiceSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("TranslationServiceGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("TranslationServiceGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class TranslationServiceAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.TranslationServiceAddressDataTable>
@@ -2477,7 +2530,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "RTPConnection";
 
         public virtual int FillByID(NetworkServicesDataSet.RTPConnectionDataTable dataTable, int ID) => FillBy(dataTable, "RTPConnectionSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("RTPConnectionGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("RTPConnectionGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class RTPConnectionAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.RTPConnectionAddressDataTable>
@@ -2500,7 +2553,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
 
         public virtual int Fill(NetworkServicesDataSet.LDAPDirectoryDataTable dataTable) => FillBy(dataTable, "LDAPDirectorySelect");
         public virtual int FillByID(NetworkServicesDataSet.LDAPDirectoryDataTable dataTable, int ID) => FillBy(dataTable, "LDAPDirectorySelectByID", "@ID", ID);
-        public virtual object Count() => (object)Scalar("LDAPDirectoryCount");
+        public virtual object Count() => Scalar("LDAPDirectoryCount");
     }
 
     public partial class LDAPServerTableAdapter : TableAdapterBase<NetworkServicesDataSet.LDAPServerDataTable>
@@ -2516,7 +2569,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "SystemLogServer";
 
         public virtual int FillByID(NetworkServicesDataSet.SystemLogServerDataTable dataTable, int ID) => FillBy(dataTable, "SystemLogServerSelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("SystemLogServerGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("SystemLogServerGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class SystemLogServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.SystemLogServerAddressDataTable>
@@ -2531,7 +2584,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "SNMPRelay";
 
         public virtual int FillByID(NetworkServicesDataSet.SNMPRelayDataTable dataTable, int ID) => FillBy(dataTable, "SNMPRelaySelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("SNMPRelayGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("SNMPRelayGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class SNMPRelayAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.SNMPRelayAddressDataTable>
@@ -2553,7 +2606,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "WebRTCGateway";
 
         public virtual int FillByID(NetworkServicesDataSet.WebRTCGatewayDataTable dataTable, int ID) => FillBy(dataTable, "WebRTCGatewaySelectByID", "@ID", ID);
-        public virtual object GetIDFromAddress(int AddressID) => (object)Scalar("WebRTCGatewayGetIDFromAddress", "@AddressID", AddressID);
+        public virtual object GetIDFromAddress(int AddressID) => Scalar("WebRTCGatewayGetIDFromAddress", "@AddressID", AddressID);
     }
 
     public partial class WebRTCGatewayAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.WebRTCGatewayAddressDataTable>
@@ -2586,7 +2639,7 @@ namespace Velrarix.CMS.Business.DataAccess.NetworkServicesDataSetTableAdapters
         protected override string TableName => "SoftClientWebServer";
 
         public virtual int Fill(NetworkServicesDataSet.SoftClientWebServerDataTable dataTable, int Id) => FillBy(dataTable, "SoftClientWebServerSelect", "@Id", Id);
-        public virtual object GetIDFromAddress(int AddressId) => (object)Scalar("SoftClientWebServerGetIDFromAddress", "@AddressId", AddressId);
+        public virtual object GetIDFromAddress(int AddressId) => Scalar("SoftClientWebServerGetIDFromAddress", "@AddressId", AddressId);
     }
 
     public partial class SoftClientWebServerAddressTableAdapter : TableAdapterBase<NetworkServicesDataSet.SoftClientWebServerAddressDataTable>

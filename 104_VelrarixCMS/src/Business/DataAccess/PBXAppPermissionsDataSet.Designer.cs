@@ -29,7 +29,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn groupID = Columns.Add("GroupID", typeof(int));
                 DataColumn pbxappearanceID = Columns.Add("PBXAppearanceID", typeof(int));
                 Columns.Add("Permission", typeof(int));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { groupID, pbxappearanceID };
             }
 
@@ -68,7 +69,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn userID = Columns.Add("UserID", typeof(int));
                 DataColumn pbxappearanceID = Columns.Add("PBXAppearanceID", typeof(int));
                 Columns.Add("Permission", typeof(int));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { userID, pbxappearanceID };
             }
 

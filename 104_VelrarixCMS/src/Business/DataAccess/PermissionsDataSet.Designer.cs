@@ -29,7 +29,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn groupID = Columns.Add("GroupID", typeof(int));
                 DataColumn voiceServiceID = Columns.Add("VoiceServiceID", typeof(int));
                 Columns.Add("Permission", typeof(int));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { groupID, voiceServiceID };
             }
 
@@ -68,7 +69,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn userID = Columns.Add("UserID", typeof(int));
                 DataColumn voiceServiceID = Columns.Add("VoiceServiceID", typeof(int));
                 Columns.Add("Permission", typeof(int));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { userID, voiceServiceID };
             }
 

@@ -26,14 +26,17 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("MediaSbRTPID", typeof(int));
-                Columns.Add("ControlChannelIP6Address", typeof(string));
+                DataColumn controlChannelIP6Address = Columns.Add("ControlChannelIP6Address", typeof(string));
+                controlChannelIP6Address.MaxLength = 39;
                 Columns.Add("ControlChannelPort", typeof(int));
                 Columns.Add("ControlChannelTTL", typeof(byte));
                 Columns.Add("ControlChannelDSCP", typeof(byte));
-                Columns.Add("MulticastPoolStartAddress", typeof(string));
+                DataColumn multicastPoolStartAddress = Columns.Add("MulticastPoolStartAddress", typeof(string));
+                multicastPoolStartAddress.MaxLength = 39;
                 Columns.Add("MulticastPoolSize", typeof(int));
                 Columns.Add("MulticastPoolPort", typeof(int));
                 Columns.Add("DomainChecking", typeof(bool));
@@ -48,7 +51,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("TranslationServiceAddressID", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("ControlChannelAddress", typeof(string));
+                DataColumn controlChannelAddress = Columns.Add("ControlChannelAddress", typeof(string));
+                controlChannelAddress.MaxLength = 39;
                 PrimaryKey = new[] { id };
             }
 

@@ -309,24 +309,31 @@ namespace Velrarix.CMS.Business.DataAccess
                 columnID.AutoIncrement = true; columnID.AutoIncrementSeed = -1; columnID.AutoIncrementStep = -1;
                 columnID.ReadOnly = true;
                 columnAddress = Columns.Add("Address", typeof(string));
+                columnAddress.MaxLength = 255;
                 columnGroupID = Columns.Add("GroupID", typeof(short));
                 columnLongLabel = Columns.Add("LongLabel", typeof(string));
+                columnLongLabel.MaxLength = 40;
                 columnPBX_ID = Columns.Add("PBX_ID", typeof(int));
                 columnScheme = Columns.Add("Scheme", typeof(int));
                 columnShortLabel = Columns.Add("ShortLabel", typeof(string));
+                columnShortLabel.MaxLength = 20;
                 columnType = Columns.Add("Type", typeof(int));
                 columnrv = Columns.Add("rv", typeof(byte[]));
                 columnrv.ReadOnly = true;
                 columnAudioCodec = Columns.Add("AudioCodec", typeof(int));
                 columnAuthenticationName = Columns.Add("AuthenticationName", typeof(string));
+                columnAuthenticationName.MaxLength = 255;
                 columnJitterBufferSize = Columns.Add("JitterBufferSize", typeof(short));
                 columnOwnerID = Columns.Add("OwnerID", typeof(int));
                 columnPacketSize = Columns.Add("PacketSize", typeof(short));
                 columnMaxAppearances = Columns.Add("MaxAppearances", typeof(short));
                 columnRecieveMessageWaitingIndication = Columns.Add("RecieveMessageWaitingIndication", typeof(bool));
                 columnDestinationAddress = Columns.Add("DestinationAddress", typeof(string));
+                columnDestinationAddress.MaxLength = 255;
                 columnDestinationShortLabel = Columns.Add("DestinationShortLabel", typeof(string));
+                columnDestinationShortLabel.MaxLength = 20;
                 columnDestinationLongLabel = Columns.Add("DestinationLongLabel", typeof(string));
+                columnDestinationLongLabel.MaxLength = 40;
                 columnOutboundCalls = Columns.Add("OutboundCalls", typeof(int));
                 columnCallPickup = Columns.Add("CallPickup", typeof(bool));
                 columnGlobalMuting = Columns.Add("GlobalMuting", typeof(bool));
@@ -421,7 +428,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
                 Columns.Add("PBXID", typeof(int));
-                Columns.Add("Address", typeof(string));
+                DataColumn address = Columns.Add("Address", typeof(string));
+                address.MaxLength = 255;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -532,10 +540,12 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("UseIP6Address", typeof(bool));
                 Columns.Add("DestinationType", typeof(int));
                 Columns.Add("Priority", typeof(int));
-                Columns.Add("Label", typeof(string));
+                DataColumn label = Columns.Add("Label", typeof(string));
+                label.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("DestinationAddress", typeof(string));
+                DataColumn destinationAddress = Columns.Add("DestinationAddress", typeof(string));
+                destinationAddress.MaxLength = 255;
                 Columns.Add("DestinationPort", typeof(int));
                 PrimaryKey = new[] { id };
             }
@@ -672,7 +682,7 @@ namespace Velrarix.CMS.Business.DataAccess.SIP_PBXDataSetTableAdapters
         public virtual SIP_PBXDataSet.PBXDataTable GetDataByWebRTCGatewayID(int WebRTCGatewayID) => GetDataBy("PBXSelectByWebRTCGatewayID", "@WebRTCGatewayID", WebRTCGatewayID);
         public virtual SIP_PBXDataSet.PBXDataTable GetDataByWebRTCGatewayAddressID(int WebRTCGatewayAddressID) => GetDataBy("PBXSelectByWebRTCGatewayAddressID", "@WebRTCGatewayAddressID", WebRTCGatewayAddressID);
         public virtual SIP_PBXDataSet.PBXDataTable GetDataByRTPConnectionAddressID(int RTPConnectionAddressID) => GetDataBy("PBXSelectByRTPConnectionAddressID", "@RTPConnectionAddressID", RTPConnectionAddressID);
-        public virtual object CheckCanBeDeleted(int ID) => (object)Scalar("PBXCheckCanBeDeleted", "@ID", ID);
+        public virtual object CheckCanBeDeleted(int ID) => Scalar("PBXCheckCanBeDeleted", "@ID", ID);
         public new DbTransaction Transaction { get => base.Transaction; set => base.Transaction = (SqlTransaction)value; }
     }
 
@@ -681,7 +691,7 @@ namespace Velrarix.CMS.Business.DataAccess.SIP_PBXDataSetTableAdapters
         protected override string TableName => "PBXAppearance";
 
         public virtual int FillByID(SIP_PBXDataSet.PBXAppearanceDataTable dataTable, int ID) => FillBy(dataTable, "PBXAppearanceSelectByID", "@ID", ID);
-        public virtual object PBXAppearanceCountByPBX(int PBX_ID) => (object)Scalar("PBXAppearanceCountByPBX", "@PBX_ID", PBX_ID);
+        public virtual object PBXAppearanceCountByPBX(int PBX_ID) => Scalar("PBXAppearanceCountByPBX", "@PBX_ID", PBX_ID);
         public new DbTransaction Transaction { get => base.Transaction; set => base.Transaction = (SqlTransaction)value; }
     }
 

@@ -24,7 +24,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 Columns.Add("RemoteSite", typeof(bool));
                 PrimaryKey = new[] { id };
             }

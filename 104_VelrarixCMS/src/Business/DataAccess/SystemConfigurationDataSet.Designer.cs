@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace Velrarix.CMS.Business.DataAccess
 {
@@ -29,10 +30,21 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "SystemPreferences";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                Columns.Add("DefaultKeyLayout", typeof(int));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
+                Columns.Add("ExpansionUnitType1", typeof(int));
+                Columns.Add("ExpansionUnitType2", typeof(int));
+                Columns.Add("ExpansionUnitType3", typeof(int));
                 PrimaryKey = new[] { id };
             }
 
             public DataColumn IDColumn => Columns["ID"];
+            public DataColumn DefaultKeyLayoutColumn => Columns["DefaultKeyLayout"];
+            public DataColumn rvColumn => Columns["rv"];
+            public DataColumn ExpansionUnitType1Column => Columns["ExpansionUnitType1"];
+            public DataColumn ExpansionUnitType2Column => Columns["ExpansionUnitType2"];
+            public DataColumn ExpansionUnitType3Column => Columns["ExpansionUnitType3"];
             public SystemPreferencesRow this[int index] => (SystemPreferencesRow)Rows[index];
             public SystemPreferencesRow NewSystemPreferencesRow() => (SystemPreferencesRow)NewRow();
             public void AddSystemPreferencesRow(SystemPreferencesRow row) => Rows.Add(row);
@@ -48,6 +60,11 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public int DefaultKeyLayout { get => GetValue<int>("DefaultKeyLayout"); set => SetValue("DefaultKeyLayout", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public int ExpansionUnitType1 { get => GetValue<int>("ExpansionUnitType1"); set => SetValue("ExpansionUnitType1", value); }
+            public int ExpansionUnitType2 { get => GetValue<int>("ExpansionUnitType2"); set => SetValue("ExpansionUnitType2", value); }
+            public int ExpansionUnitType3 { get => GetValue<int>("ExpansionUnitType3"); set => SetValue("ExpansionUnitType3", value); }
         }
 
         public partial class AutoSyncDataTable : TypedTableBase<AutoSyncRow>
@@ -83,10 +100,18 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "SB534NSync";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                Columns.Add("FailureEmailNotificationEnabled", typeof(bool));
+                Columns.Add("FailureRecipientEmailAddress", typeof(string));
+                Columns.Add("SMTPServerID", typeof(int));
+                Columns.Add("rv", typeof(byte[]));
                 PrimaryKey = new[] { id };
             }
 
             public DataColumn IDColumn => Columns["ID"];
+            public DataColumn FailureEmailNotificationEnabledColumn => Columns["FailureEmailNotificationEnabled"];
+            public DataColumn FailureRecipientEmailAddressColumn => Columns["FailureRecipientEmailAddress"];
+            public DataColumn SMTPServerIDColumn => Columns["SMTPServerID"];
+            public DataColumn rvColumn => Columns["rv"];
             public SB534NSyncRow this[int index] => (SB534NSyncRow)Rows[index];
             public SB534NSyncRow NewSB534NSyncRow() => (SB534NSyncRow)NewRow();
             public void AddSB534NSyncRow(SB534NSyncRow row) => Rows.Add(row);
@@ -102,6 +127,14 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public bool FailureEmailNotificationEnabled { get => GetValue<bool>("FailureEmailNotificationEnabled"); set => SetValue("FailureEmailNotificationEnabled", value); }
+            public string FailureRecipientEmailAddress { get => GetValue<string>("FailureRecipientEmailAddress"); set => SetValue("FailureRecipientEmailAddress", value); }
+            public bool IsFailureRecipientEmailAddressNull() => IsNull("FailureRecipientEmailAddress");
+            public void SetFailureRecipientEmailAddressNull() => SetValue("FailureRecipientEmailAddress", null);
+            public int SMTPServerID { get => GetValue<int>("SMTPServerID"); set => SetValue("SMTPServerID", value); }
+            public bool IsSMTPServerIDNull() => IsNull("SMTPServerID");
+            public void SetSMTPServerIDNull() => SetValue("SMTPServerID", null);
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class SyncDurationDataTable : TypedTableBase<SyncDurationRow>
@@ -110,10 +143,16 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "SyncDuration";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                Columns.Add("LastSB534NSyncDuration", typeof(int));
+                Columns.Add("LastAutoMaintenance", typeof(DateTime));
+                Columns.Add("LastLDAPSync", typeof(DateTime));
                 PrimaryKey = new[] { id };
             }
 
             public DataColumn IDColumn => Columns["ID"];
+            public DataColumn LastSB534NSyncDurationColumn => Columns["LastSB534NSyncDuration"];
+            public DataColumn LastAutoMaintenanceColumn => Columns["LastAutoMaintenance"];
+            public DataColumn LastLDAPSyncColumn => Columns["LastLDAPSync"];
             public SyncDurationRow this[int index] => (SyncDurationRow)Rows[index];
             public SyncDurationRow NewSyncDurationRow() => (SyncDurationRow)NewRow();
             public void AddSyncDurationRow(SyncDurationRow row) => Rows.Add(row);
@@ -129,6 +168,15 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public int LastSB534NSyncDuration { get => GetValue<int>("LastSB534NSyncDuration"); set => SetValue("LastSB534NSyncDuration", value); }
+            public bool IsLastSB534NSyncDurationNull() => IsNull("LastSB534NSyncDuration");
+            public void SetLastSB534NSyncDurationNull() => SetValue("LastSB534NSyncDuration", null);
+            public DateTime LastAutoMaintenance { get => GetValue<DateTime>("LastAutoMaintenance"); set => SetValue("LastAutoMaintenance", value); }
+            public bool IsLastAutoMaintenanceNull() => IsNull("LastAutoMaintenance");
+            public void SetLastAutoMaintenanceNull() => SetValue("LastAutoMaintenance", null);
+            public DateTime LastLDAPSync { get => GetValue<DateTime>("LastLDAPSync"); set => SetValue("LastLDAPSync", value); }
+            public bool IsLastLDAPSyncNull() => IsNull("LastLDAPSync");
+            public void SetLastLDAPSyncNull() => SetValue("LastLDAPSync", null);
         }
 
         public partial class MaintenanceDataTable : TypedTableBase<MaintenanceRow>
@@ -137,10 +185,33 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "Maintenance";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                Columns.Add("DatabaseBackupFileRetention", typeof(int));
+                Columns.Add("DatabaseBackupCurrentFileNumber", typeof(int));
+                Columns.Add("DailyMaintenanceTime", typeof(DateTime));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
+                Columns.Add("AutoMaintenanceEnabled", typeof(bool));
+                Columns.Add("FailureEmailNotificationEnabled", typeof(bool));
+                Columns.Add("FailureRecipientEmailAddresses", typeof(string));
+                Columns.Add("SMTPServerID", typeof(int));
+                Columns.Add("AuditLogRetention", typeof(int));
+                Columns.Add("CommsRequestsRetention", typeof(int));
+                Columns.Add("TrackingStatsRetention", typeof(int));
                 PrimaryKey = new[] { id };
             }
 
             public DataColumn IDColumn => Columns["ID"];
+            public DataColumn DatabaseBackupFileRetentionColumn => Columns["DatabaseBackupFileRetention"];
+            public DataColumn DatabaseBackupCurrentFileNumberColumn => Columns["DatabaseBackupCurrentFileNumber"];
+            public DataColumn DailyMaintenanceTimeColumn => Columns["DailyMaintenanceTime"];
+            public DataColumn rvColumn => Columns["rv"];
+            public DataColumn AutoMaintenanceEnabledColumn => Columns["AutoMaintenanceEnabled"];
+            public DataColumn FailureEmailNotificationEnabledColumn => Columns["FailureEmailNotificationEnabled"];
+            public DataColumn FailureRecipientEmailAddressesColumn => Columns["FailureRecipientEmailAddresses"];
+            public DataColumn SMTPServerIDColumn => Columns["SMTPServerID"];
+            public DataColumn AuditLogRetentionColumn => Columns["AuditLogRetention"];
+            public DataColumn CommsRequestsRetentionColumn => Columns["CommsRequestsRetention"];
+            public DataColumn TrackingStatsRetentionColumn => Columns["TrackingStatsRetention"];
             public MaintenanceRow this[int index] => (MaintenanceRow)Rows[index];
             public MaintenanceRow NewMaintenanceRow() => (MaintenanceRow)NewRow();
             public void AddMaintenanceRow(MaintenanceRow row) => Rows.Add(row);
@@ -156,6 +227,21 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public int DatabaseBackupFileRetention { get => GetValue<int>("DatabaseBackupFileRetention"); set => SetValue("DatabaseBackupFileRetention", value); }
+            public int DatabaseBackupCurrentFileNumber { get => GetValue<int>("DatabaseBackupCurrentFileNumber"); set => SetValue("DatabaseBackupCurrentFileNumber", value); }
+            public DateTime DailyMaintenanceTime { get => GetValue<DateTime>("DailyMaintenanceTime"); set => SetValue("DailyMaintenanceTime", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public bool AutoMaintenanceEnabled { get => GetValue<bool>("AutoMaintenanceEnabled"); set => SetValue("AutoMaintenanceEnabled", value); }
+            public bool FailureEmailNotificationEnabled { get => GetValue<bool>("FailureEmailNotificationEnabled"); set => SetValue("FailureEmailNotificationEnabled", value); }
+            public string FailureRecipientEmailAddresses { get => GetValue<string>("FailureRecipientEmailAddresses"); set => SetValue("FailureRecipientEmailAddresses", value); }
+            public bool IsFailureRecipientEmailAddressesNull() => IsNull("FailureRecipientEmailAddresses");
+            public void SetFailureRecipientEmailAddressesNull() => SetValue("FailureRecipientEmailAddresses", null);
+            public int SMTPServerID { get => GetValue<int>("SMTPServerID"); set => SetValue("SMTPServerID", value); }
+            public bool IsSMTPServerIDNull() => IsNull("SMTPServerID");
+            public void SetSMTPServerIDNull() => SetValue("SMTPServerID", null);
+            public int AuditLogRetention { get => GetValue<int>("AuditLogRetention"); set => SetValue("AuditLogRetention", value); }
+            public int CommsRequestsRetention { get => GetValue<int>("CommsRequestsRetention"); set => SetValue("CommsRequestsRetention", value); }
+            public int TrackingStatsRetention { get => GetValue<int>("TrackingStatsRetention"); set => SetValue("TrackingStatsRetention", value); }
         }
 
         public partial class SystemDataTable : TypedTableBase<SystemRow>
@@ -235,7 +321,71 @@ namespace Velrarix.CMS.Business.DataAccess.SystemConfigurationDataSetTableAdapte
     {
         protected override string TableName => "Maintenance";
 
-        public virtual int Fill(SystemConfigurationDataSet.MaintenanceDataTable dataTable) => FillBy(dataTable, "MaintenanceSelect");
+        private int? _commandTimeout;
+        
+        public virtual void ConfigureSqlCommandTimeout(int? timeout)
+        {
+            _commandTimeout = timeout;
+            foreach (SqlCommand command in new[] { Adapter.InsertCommand, Adapter.UpdateCommand, Adapter.DeleteCommand })
+            {
+                command.CommandTimeout = timeout ?? new SqlCommand().CommandTimeout;
+            }
+        }
+        
+        public virtual int Fill(SystemConfigurationDataSet.MaintenanceDataTable dataTable)
+        {
+            if (ClearBeforeFill)
+            {
+                dataTable.Clear();
+            }
+            using (SqlDataAdapter adapter = new SqlDataAdapter(CreateTimedCommand("MaintenanceSelect")))
+            {
+                return adapter.Fill(dataTable);
+            }
+        }
+        
+        public virtual int RunBackupDatabase(bool? CompleteMaintenance)
+        {
+            SqlCommand command = CreateTimedCommand("MaintenanceRunBackupDatabase");
+            command.Parameters.AddWithValue("@CompleteMaintenance", (object)CompleteMaintenance ?? DBNull.Value);
+            return RunTimedCommand(command);
+        }
+        
+        public virtual int RunDataMaintenance() => RunTimedCommand(CreateTimedCommand("MaintenanceRunDataMaintenance"));
+        public virtual int RunCompleteMaintenance() => RunTimedCommand(CreateTimedCommand("MaintenanceRunCompleteMaintenance"));
+        
+        private SqlCommand CreateTimedCommand(string procedure)
+        {
+            SqlCommand command = new SqlCommand(procedure, Connection);
+            command.Transaction = (SqlTransaction)Transaction;
+            command.CommandType = CommandType.StoredProcedure;
+            if (_commandTimeout.HasValue)
+            {
+                command.CommandTimeout = _commandTimeout.Value;
+            }
+            return command;
+        }
+        
+        private static int RunTimedCommand(SqlCommand command)
+        {
+            ConnectionState previousState = command.Connection.State;
+            if ((previousState & ConnectionState.Open) != ConnectionState.Open)
+            {
+                command.Connection.Open();
+            }
+            try
+            {
+                return command.ExecuteNonQuery();
+            }
+            finally
+            {
+                if (previousState == ConnectionState.Closed)
+                {
+                    command.Connection.Close();
+                }
+                command.Dispose();
+            }
+        }
     }
 
     public partial class SystemTableAdapter : TableAdapterBase<SystemConfigurationDataSet.SystemDataTable>

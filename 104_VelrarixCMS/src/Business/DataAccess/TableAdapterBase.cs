@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Common;
 using System.Data.SqlClient;
 
 namespace Velrarix.CMS.Business.DataAccess
@@ -43,25 +44,31 @@ namespace Velrarix.CMS.Business.DataAccess
             }
         }
 
-        public SqlTransaction Transaction
+        public DbTransaction Transaction
         {
             get { return _transaction; }
             set
             {
-                _transaction = value;
+                _transaction = (SqlTransaction)value;
                 if (value != null)
                 {
-                    _connection = value.Connection;
+                    _connection = _transaction.Connection;
                 }
                 if (_adapter != null)
                 {
                     foreach (SqlCommand command in ActionCommands())
                     {
                         command.Connection = _connection;
-                        command.Transaction = value;
+                        command.Transaction = _transaction;
                     }
                 }
             }
+        }
+
+        public DbTransaction DBTransaction
+        {
+            get { return Transaction; }
+            set { Transaction = value; }
         }
 
         public SqlDataAdapter Adapter

@@ -1118,7 +1118,8 @@ namespace Velrarix.CMS.Business.DataAccess.UserDataSetTableAdapters
         public virtual int FillByDefaultAppearance(UserDataSet.UserDataTable dataTable, int? PBXAppearanceID) => FillBy(dataTable, "UserSelectByDefaultAppearance", "@PBXAppearanceID", PBXAppearanceID);
         public virtual int FillByDevice(UserDataSet.UserDataTable dataTable, int? DeviceID, ref int? UserID)
         {
-            SqlCommand command = new SqlCommand("UserSelectByDevice", Connection, Transaction);
+            SqlCommand command = new SqlCommand("UserSelectByDevice", Connection);
+            command.Transaction = (SqlTransaction)Transaction;
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@DeviceID", (object)DeviceID ?? DBNull.Value);
             SqlParameter userId = command.Parameters.Add("@UserID", SqlDbType.Int);
@@ -1224,7 +1225,15 @@ namespace Velrarix.CMS.Business.DataAccess.UserDataSetTableAdapters
         public virtual int FillByUserAndKeyIndex(UserDataSet.SpeedDialDataTable dataTable, int UserID, int KeyIndex) => FillBy(dataTable, "SpeedDialSelectByUserAndKeyIndex", "@UserID", UserID, "@KeyIndex", KeyIndex);
         public virtual int FillByUserAndTargetVoiceService(UserDataSet.SpeedDialDataTable dataTable, int UserID, int TargetVoiceServiceID) => FillBy(dataTable, "SpeedDialSelectByUserAndTargetVoiceService", "@UserID", UserID, "@TargetVoiceServiceID", TargetVoiceServiceID);
         public virtual UserDataSet.SpeedDialDataTable Move(int UserID, int OldKeyIndex, int NewKeyIndex) => GetDataBy("SpeedDialMove", "@UserID", UserID, "@OldKeyIndex", OldKeyIndex, "@NewKeyIndex", NewKeyIndex);
-        public virtual int ReconfigureInsertStoredProcedure(bool ShuffleExisting) => Execute("SpeedDialReconfigureInsertStoredProcedure", "@ShuffleExisting", ShuffleExisting);
+        public virtual void ReconfigureInsertStoredProcedure(bool shuffleExisting)
+        {
+            SqlCommand command = Adapter.InsertCommand;
+            if (!command.Parameters.Contains("@ShuffleExisting"))
+            {
+                command.Parameters.Add("@ShuffleExisting", SqlDbType.Bit);
+            }
+            command.Parameters["@ShuffleExisting"].Value = shuffleExisting;
+        }
     }
 
     public partial class PrivateDirectoryTableAdapter : TableAdapterBase<UserDataSet.PrivateDirectoryDataTable>

@@ -57,11 +57,13 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "GroupNonMembers";
                 DataColumn userID = Columns.Add("UserID", typeof(int));
                 Columns.Add("Name", typeof(string));
+                Columns.Add("ID", typeof(int));
                 PrimaryKey = new[] { userID };
             }
 
             public DataColumn UserIDColumn => Columns["UserID"];
             public DataColumn NameColumn => Columns["Name"];
+            public DataColumn IDColumn => Columns["ID"];
             public GroupNonMembersRow this[int index] => (GroupNonMembersRow)Rows[index];
             public GroupNonMembersRow NewGroupNonMembersRow() => (GroupNonMembersRow)NewRow();
             public void AddGroupNonMembersRow(GroupNonMembersRow row) => Rows.Add(row);
@@ -78,6 +80,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public int UserID { get => GetValue<int>("UserID"); set => SetValue("UserID", value); }
             public string Name { get => GetValue<string>("Name"); set => SetValue("Name", value); }
+            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
         }
 
         public partial class UserGroupDataTable : TypedTableBase<UserGroupRow>
@@ -87,11 +90,16 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "UserGroup";
                 DataColumn id = Columns.Add("ID", typeof(int));
                 Columns.Add("Name", typeof(string));
+                Columns.Add("Guid", typeof(Guid));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
             public DataColumn IDColumn => Columns["ID"];
             public DataColumn NameColumn => Columns["Name"];
+            public DataColumn GuidColumn => Columns["Guid"];
+            public DataColumn rvColumn => Columns["rv"];
             public UserGroupRow this[int index] => (UserGroupRow)Rows[index];
             public UserGroupRow NewUserGroupRow() => (UserGroupRow)NewRow();
             public void AddUserGroupRow(UserGroupRow row) => Rows.Add(row);
@@ -108,6 +116,8 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public string Name { get => GetValue<string>("Name"); set => SetValue("Name", value); }
+            public Guid Guid { get => GetValue<Guid>("Guid"); set => SetValue("Guid", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
     }
 }

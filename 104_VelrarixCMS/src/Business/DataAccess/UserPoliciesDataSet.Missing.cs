@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
+using Velrarix.CMS.BusinessModel;
 
 namespace Velrarix.CMS.Business.DataAccess
 {
@@ -146,7 +148,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("AriaITurretLogonAllowed", typeof(bool));
                 Columns.Add("AriaActiveDirectoryAllowed", typeof(bool));
                 Columns.Add("AriaMicrosoftAllowed", typeof(bool));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -227,7 +230,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Guid", typeof(Guid));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 Columns.Add("PrivateWireMode", typeof(int));
                 Columns.Add("HootLatchingTimeout", typeof(bool));
                 Columns.Add("HootLatchingTimeoutPeriod", typeof(int));
@@ -360,7 +364,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("VoicemailAddress", typeof(string));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -407,7 +412,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Page2Name", typeof(string));
                 Columns.Add("Page3Name", typeof(string));
                 Columns.Add("Page4Name", typeof(string));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -455,7 +461,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("PageName", typeof(string));
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Guid", typeof(Guid));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 Columns.Add("AllowAlertEditing", typeof(bool));
                 PrimaryKey = new[] { id };
             }
@@ -535,7 +542,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("Type", typeof(byte));
                 Columns.Add("RecordOnDemandMode", typeof(byte));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -576,7 +584,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "UserRecordingAudioSource";
                 DataColumn userRecordingID = Columns.Add("UserRecordingID", typeof(int));
-                DataColumn streamNumber = Columns.Add("StreamNumber", typeof(int));
+                DataColumn streamNumber = Columns.Add("StreamNumber", typeof(byte));
                 DataColumn audioSource = Columns.Add("AudioSource", typeof(int));
                 PrimaryKey = new[] { userRecordingID, streamNumber, audioSource };
             }
@@ -599,7 +607,7 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int UserRecordingID { get => GetValue<int>("UserRecordingID"); set => SetValue("UserRecordingID", value); }
-            public int StreamNumber { get => GetValue<int>("StreamNumber"); set => SetValue("StreamNumber", value); }
+            public byte StreamNumber { get => GetValue<byte>("StreamNumber"); set => SetValue("StreamNumber", value); }
             public int AudioSource { get => GetValue<int>("AudioSource"); set => SetValue("AudioSource", value); }
         }
 
@@ -611,7 +619,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn userRecordingID = Columns.Add("UserRecordingID", typeof(int));
                 DataColumn streamNumber = Columns.Add("StreamNumber", typeof(int));
                 Columns.Add("Enabled", typeof(bool));
-                Columns.Add("rv", typeof(byte[]));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { userRecordingID, streamNumber };
             }
 
@@ -683,6 +692,15 @@ namespace Velrarix.CMS.Business.DataAccess.UserPoliciesDataSetTableAdapters
         public virtual UserPoliciesDataSet.KeyPageDataTable GetCopy(int ID) => GetDataBy("KeyPageCopy", "@ID", ID);
         public virtual UserPoliciesDataSet.KeyPageDataTable FindByPolicyKeyId(int PolicyKeyID) => GetDataBy("KeyPageSelectByPolicyKeyID", "@PolicyKeyID", PolicyKeyID);
         public virtual int CreateKeysFromUser(int KeyPageID, int UserID, int PageNumber) => Execute("KeyPageCreateKeysFromUser", "@KeyPageID", KeyPageID, "@UserID", UserID, "@PageNumber", PageNumber);
+        public virtual void ReconfigureDeleteStoredProcedure(KeyPagePolicyActionType actionType)
+        {
+            SqlCommand command = Adapter.DeleteCommand;
+            if (!command.Parameters.Contains("@ActionType"))
+            {
+                command.Parameters.Add("@ActionType", SqlDbType.Int);
+            }
+            command.Parameters["@ActionType"].Value = (int)actionType;
+        }
     }
 
     public partial class UserKeyPageTableAdapter : TableAdapterBase<UserPoliciesDataSet.UserKeyPageDataTable>
@@ -691,6 +709,15 @@ namespace Velrarix.CMS.Business.DataAccess.UserPoliciesDataSetTableAdapters
 
         public virtual int Fill(UserPoliciesDataSet.UserKeyPageDataTable dataTable, int UserID, int KeyPageID) => FillBy(dataTable, "UserKeyPageSelect", "@UserID", UserID, "@KeyPageID", KeyPageID);
         public virtual UserPoliciesDataSet.UserKeyPageDataTable GetDataByUserAndPage(int UserID, int PageNumber) => GetDataBy("UserKeyPageSelectByUserAndPage", "@UserID", UserID, "@PageNumber", PageNumber);
+        public virtual void ReconfigureDeleteStoredProcedure(KeyPagePolicyActionType actionType)
+        {
+            SqlCommand command = Adapter.DeleteCommand;
+            if (!command.Parameters.Contains("@ActionType"))
+            {
+                command.Parameters.Add("@ActionType", SqlDbType.Int);
+            }
+            command.Parameters["@ActionType"].Value = (int)actionType;
+        }
     }
 
     public partial class UserRecordingTableAdapter : TableAdapterBase<UserPoliciesDataSet.UserRecordingDataTable>

@@ -12,9 +12,9 @@ internal class NetworkServiceAddressUpdater : INetworkServiceAddressUpdater
     private NetworkServiceType _type;
     private int _id;
     private int _addressId;
-    private Velrarix.CMS.Common.AddressType _addressType;
+    private AddressType _addressType;
 
-    public NetworkServiceAddressUpdater(NetworkServiceType type, int id, int addressId, Velrarix.CMS.Common.AddressType addressType)
+    public NetworkServiceAddressUpdater(NetworkServiceType type, int id, int addressId, AddressType addressType)
     {
         _type = type;
         _id = id;

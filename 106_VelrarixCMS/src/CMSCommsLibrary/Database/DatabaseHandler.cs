@@ -5,7 +5,7 @@ using Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling;
 using Velrarix.CMS.CMSCommsLibrary.Database.Exceptions;
 using Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
-using Velrarix.CMS.CMSCommsLibrary.Interface.CommsQueues;
+using static Velrarix.CMS.CMSCommsLibrary.Interface.CommsQueues;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.ServiceProcess;

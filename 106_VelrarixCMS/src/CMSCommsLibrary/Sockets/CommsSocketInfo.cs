@@ -1,6 +1,5 @@
 using System.Net.Sockets;
 using System.Xml.Schema;
-using Velrarix.CMS.BusinessModel.Messages;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 

@@ -4,7 +4,6 @@ using System.Net.Sockets;
 using System.Collections.Generic;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.CMSDataAccess;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Sockets
 {

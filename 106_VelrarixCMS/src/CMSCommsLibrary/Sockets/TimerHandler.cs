@@ -6,7 +6,6 @@ using Velrarix.CMS.Collections.Generic;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using System.Net;
 using Velrarix.CMS.CMSCommsLibrary.Sockets;
-using Velrarix.CMS.CMSDataAccess;
 using Velrarix.CMS.CMSCommsLibrary;
 using Velrarix.CMS.CMSBusiness;
 using Velrarix.CMS.Common;

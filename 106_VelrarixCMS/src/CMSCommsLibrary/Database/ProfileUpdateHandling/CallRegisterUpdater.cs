@@ -6,8 +6,6 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling.CallRegisterHandling;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
-using Velrarix.CMS.BusinessProcess.PAInterface;
-using Velrarix.CMS.Logging;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

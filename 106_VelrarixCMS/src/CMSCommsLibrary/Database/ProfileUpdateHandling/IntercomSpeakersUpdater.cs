@@ -3,7 +3,6 @@ using Velrarix.CMS.Common.Exceptions;
 using System.Xml;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessProcess.UserInterface;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using log4net;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Resource;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.BusinessProcess;

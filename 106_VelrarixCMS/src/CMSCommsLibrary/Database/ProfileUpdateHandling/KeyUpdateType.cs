@@ -1,5 +1,4 @@
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Licences;
 using Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling.CloudBaseServerStatusHandling;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling

@@ -1,0 +1,26 @@
+using System.Data;
+using Velrarix.CMS.Common.Exceptions;
+using Velrarix.CMS.DataAccess.Exceptions;
+using Velrarix.CMS.DataAccess.Localisation;
+using Xunit;
+
+namespace Velrarix.CMS.DataAccess.Tests
+{
+    public class ErrorTranslationTests
+    {
+        [Fact]
+        public void ConcurrencyFailureBecomesConcurrencyExceptionWithItsMessage()
+        {
+            var ex = Assert.Throws<ConcurrencyException>(
+                () => SqlExceptionHelper.HandleException(new DBConcurrencyException(), true));
+
+            Assert.Contains("modified or deleted", ex.Message);
+        }
+
+        [Fact]
+        public void DataAccessMessagesComeFromTheEmbeddedResources()
+        {
+            Assert.Equal("Logoff schedule does not exist.", Assets.LogoffScheduleDoesNotExist);
+        }
+    }
+}
