@@ -190,29 +190,9 @@ namespace Telerik.Web.UI
             get { return _responseScripts; }
         }
 
-        public bool EnableAJAX { get; set; } = true;
-
         public int RequestQueueSize { get; set; }
 
         public UpdatePanelRenderMode UpdatePanelsRenderMode { get; set; }
-
-        public string DefaultLoadingPanelID { get; set; }
-
-        public void Alert(string message)
-        {
-            ResponseScripts.Add("alert(" + System.Web.HttpUtility.JavaScriptStringEncode(message, true) + ");");
-        }
-
-        public void Redirect(string url)
-        {
-            ResponseScripts.Add("window.location.href = " + System.Web.HttpUtility.JavaScriptStringEncode(ResolveClientUrl(url), true) + ";");
-        }
-
-        /// <summary>The client call that posts the page back to this control with the given argument.</summary>
-        public string GetAjaxEventReference(string argument)
-        {
-            return Page.ClientScript.GetPostBackEventReference(this, argument);
-        }
 
         internal void OnAjaxSettingCreating(AjaxSettingCreatingEventArgs e)
         {
@@ -295,12 +275,6 @@ namespace Telerik.Web.UI
             : base(HtmlTextWriterTag.Div)
         {
         }
-
-        public bool Transparency { get; set; }
-
-        public int MinDisplayTime { get; set; }
-
-        public bool IsSticky { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {

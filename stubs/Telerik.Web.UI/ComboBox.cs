@@ -3,6 +3,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 using System.Collections.Specialized;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -46,76 +48,29 @@ namespace Telerik.Web.UI
         }
     }
 
-    public class RadComboBoxItemCollection : IEnumerable<RadComboBoxItem>, IEnumerable
+    public class RadComboBoxItemCollection : Collection<RadComboBoxItem>
     {
         private readonly RadComboBox _owner;
-        private readonly List<RadComboBoxItem> _items = new List<RadComboBoxItem>();
 
         internal RadComboBoxItemCollection(RadComboBox owner)
         {
             _owner = owner;
         }
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
-        public RadComboBoxItem this[int index]
-        {
-            get { return _items[index]; }
-        }
-
-        public void Add(RadComboBoxItem item)
+        protected override void InsertItem(int index, RadComboBoxItem item)
         {
             item.ComboBoxParent = _owner;
-            _items.Add(item);
-        }
-
-        public void Insert(int index, RadComboBoxItem item)
-        {
-            item.ComboBoxParent = _owner;
-            _items.Insert(index, item);
-        }
-
-        public void Remove(RadComboBoxItem item)
-        {
-            _items.Remove(item);
-        }
-
-        public void RemoveAt(int index)
-        {
-            _items.RemoveAt(index);
-        }
-
-        public void Clear()
-        {
-            _items.Clear();
-        }
-
-        public int IndexOf(RadComboBoxItem item)
-        {
-            return _items.IndexOf(item);
+            base.InsertItem(index, item);
         }
 
         public RadComboBoxItem FindItemByValue(string value)
         {
-            return _items.Find(i => i.Value == value);
+            return this.FirstOrDefault(i => i.Value == value);
         }
 
         public RadComboBoxItem FindItemByText(string text)
         {
-            return _items.Find(i => i.Text == text);
-        }
-
-        public IEnumerator<RadComboBoxItem> GetEnumerator()
-        {
-            return _items.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            return this.FirstOrDefault(i => i.Text == text);
         }
     }
 
@@ -259,14 +214,6 @@ namespace Telerik.Web.UI
         public RadComboBoxItem FindItemByText(string text)
         {
             return Items.FindItemByText(text);
-        }
-
-        public void ClearSelection()
-        {
-            foreach (RadComboBoxItem item in Items)
-            {
-                item.Selected = false;
-            }
         }
 
         protected override object SaveViewState()

@@ -23,6 +23,9 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>The base of the inputs: a text box (posting, TextChanged, AutoPostBack, MaxLength …).</summary>
+    [ParseChildren(true)]
+    [PersistChildren(false)]
+    [ControlBuilder(typeof(ControlBuilder))]
     public abstract class RadInputControl : TextBox
     {
         /// <summary>The text shown greyed while the box is empty.</summary>
@@ -148,11 +151,26 @@ namespace Telerik.Web.UI
 
         public bool ShowSpinButtons { get; set; }
 
-        /// <summary>The number in the box, or null when it is empty or no number.</summary>
+        /// <summary>The number in the box (rounded to DecimalDigits), or null when it is empty or no number.</summary>
         public double? Value
         {
-            get { return NumberFormat.Parse(Text); }
+            get
+            {
+                double? value = NumberFormat.Parse(Text);
+                return value.HasValue && NumberFormat.AllowRounding ? Math.Round(value.Value, NumberFormat.DecimalDigits, MidpointRounding.AwayFromZero) : value;
+            }
             set { Text = value.HasValue ? NumberFormat.Format(value.Value) : string.Empty; }
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            // The box shows its number in the number format.
+            double? value = Value;
+            if (value.HasValue)
+            {
+                Text = NumberFormat.Format(value.Value);
+            }
         }
 
         public object DbValue
@@ -221,13 +239,44 @@ namespace Telerik.Web.UI
             }
         }
 
-        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        protected override void Render(HtmlTextWriter writer)
         {
-            if (Iso)
+            if (!Iso)
             {
-                writer.AddAttribute(HtmlTextWriterAttribute.Type, "datetime-local");
+                base.Render(writer);
+                return;
             }
-            base.AddAttributesToRender(writer);
+            // The browser's own date-time field, which posts IsoFormat.
+            if (Page != null)
+            {
+                Page.VerifyRenderingInServerForm(this);
+            }
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "datetime-local");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
+            if (!IsEnabled)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
+            }
+            if (ReadOnly)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
+            }
+            if (AutoPostBack && Page != null)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(new PostBackOptions(this, string.Empty) { AutoPostBack = true, PerformValidation = CausesValidation, ValidationGroup = ValidationGroup }, true));
+            }
+            if (CssClass.Length > 0)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, CssClass);
+            }
+            if (!Width.IsEmpty)
+            {
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString(CultureInfo.InvariantCulture));
+            }
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
         }
     }
 

@@ -17,17 +17,6 @@ namespace Telerik.Web.UI
         {
         }
 
-        public RadTab(string text)
-        {
-            Text = text;
-        }
-
-        public RadTab(string text, string value)
-        {
-            Text = text;
-            Value = value;
-        }
-
         /// <summary>The ID of the page view that this tab shows.</summary>
         public string PageViewID
         {
@@ -97,7 +86,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>The tabs of a tab strip: they are the strip's child controls.</summary>
-    public class RadTabCollection : IEnumerable<RadTab>, IEnumerable
+    public class RadTabCollection : IList, IEnumerable<RadTab>
     {
         private readonly Control _owner;
 
@@ -161,14 +150,79 @@ namespace Telerik.Web.UI
             return Tabs.IndexOf(tab);
         }
 
-        public RadTab FindTabByValue(string value)
-        {
-            return Tabs.Find(t => t.Value == value);
-        }
-
         public RadTab FindTabByText(string text)
         {
             return Tabs.Find(t => t.Text == text);
+        }
+
+        int IList.Add(object value)
+        {
+            Add((RadTab)value);
+            return Count - 1;
+        }
+
+        bool IList.Contains(object value)
+        {
+            return IndexOf(value as RadTab) >= 0;
+        }
+
+        int IList.IndexOf(object value)
+        {
+            return IndexOf(value as RadTab);
+        }
+
+        void IList.Insert(int index, object value)
+        {
+            Insert(index, (RadTab)value);
+        }
+
+        void IList.Remove(object value)
+        {
+            Remove((RadTab)value);
+        }
+
+        void IList.RemoveAt(int index)
+        {
+            Remove(this[index]);
+        }
+
+        void IList.Clear()
+        {
+            foreach (RadTab item in Tabs)
+            {
+                Remove(item);
+            }
+        }
+
+        object IList.this[int index]
+        {
+            get { return this[index]; }
+            set { throw new NotSupportedException(); }
+        }
+
+        bool IList.IsReadOnly
+        {
+            get { return false; }
+        }
+
+        bool IList.IsFixedSize
+        {
+            get { return false; }
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            ((ICollection)Tabs).CopyTo(array, index);
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
         }
 
         public IEnumerator<RadTab> GetEnumerator()
@@ -292,12 +346,6 @@ namespace Telerik.Web.UI
                 Page.RegisterRequiresPostBack(this);
                 ClientScriptHelper.RegisterCoreScript(Page);
             }
-            RadMultiPage multiPage = MultiPage;
-            RadTab selected = SelectedTab;
-            if (multiPage != null && selected != null && selected.PageView != null)
-            {
-                multiPage.SelectedIndex = multiPage.PageViews.IndexOf(selected.PageView);
-            }
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
@@ -388,7 +436,7 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>The page views of a multi-page: they are its child controls.</summary>
-    public class RadPageViewCollection : IEnumerable<RadPageView>, IEnumerable
+    public class RadPageViewCollection : IList, IEnumerable<RadPageView>
     {
         private readonly Control _owner;
 
@@ -436,6 +484,76 @@ namespace Telerik.Web.UI
         public int IndexOf(RadPageView pageView)
         {
             return PageViews.IndexOf(pageView);
+        }
+
+        int IList.Add(object value)
+        {
+            Add((RadPageView)value);
+            return Count - 1;
+        }
+
+        bool IList.Contains(object value)
+        {
+            return IndexOf(value as RadPageView) >= 0;
+        }
+
+        int IList.IndexOf(object value)
+        {
+            return IndexOf(value as RadPageView);
+        }
+
+        void IList.Insert(int index, object value)
+        {
+            _owner.Controls.AddAt(index, (RadPageView)value);
+        }
+
+        void IList.Remove(object value)
+        {
+            Remove((RadPageView)value);
+        }
+
+        void IList.RemoveAt(int index)
+        {
+            Remove(this[index]);
+        }
+
+        void IList.Clear()
+        {
+            foreach (RadPageView item in PageViews)
+            {
+                Remove(item);
+            }
+        }
+
+        object IList.this[int index]
+        {
+            get { return this[index]; }
+            set { throw new NotSupportedException(); }
+        }
+
+        bool IList.IsReadOnly
+        {
+            get { return false; }
+        }
+
+        bool IList.IsFixedSize
+        {
+            get { return false; }
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            ((ICollection)PageViews).CopyTo(array, index);
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return this; }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return false; }
         }
 
         public IEnumerator<RadPageView> GetEnumerator()

@@ -8,6 +8,8 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Web;
 using System.Web.Compilation;
+using System.Web.Configuration;
+using System.Web.Hosting;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -30,11 +32,6 @@ namespace Telerik.Web.UI
         public UploadedFile(HttpPostedFile postedFile)
         {
             _postedFile = postedFile;
-        }
-
-        public static UploadedFile FromHttpPostedFile(HttpPostedFile postedFile)
-        {
-            return new UploadedFile(postedFile);
         }
 
         /// <summary>The file's name without the client's folder.</summary>
@@ -65,21 +62,6 @@ namespace Telerik.Web.UI
                 }
                 return stream;
             }
-        }
-
-        public string GetExtension()
-        {
-            return Path.GetExtension(FileName);
-        }
-
-        public string GetName()
-        {
-            return FileName;
-        }
-
-        public string GetNameWithoutExtension()
-        {
-            return Path.GetFileNameWithoutExtension(FileName);
         }
 
         public void SaveAs(string fileName)
@@ -208,10 +190,6 @@ namespace Telerik.Web.UI
     public class AsyncUploadLocalization
     {
         public string Select { get; set; } = "Select";
-
-        public string Remove { get; set; } = "Remove";
-
-        public string Cancel { get; set; } = "Cancel";
     }
 
     public class RadAsyncUpload : WebControl, IPostBackDataHandler
@@ -318,13 +296,38 @@ namespace Telerik.Web.UI
             return Array.Exists(AllowedFileExtensions, a => string.Equals(a, extension, StringComparison.OrdinalIgnoreCase));
         }
 
+        /// <summary>
+        /// The handler at HttpHandlerUrl: the compiled handler file when there is one, else the type mapped to
+        /// that path in system.web/httpHandlers; without either, the plain AsyncUploadHandler.
+        /// </summary>
         private AsyncUploadHandler CreateHandler()
         {
             if (string.IsNullOrEmpty(HttpHandlerUrl))
             {
                 return new AsyncUploadHandler();
             }
-            return BuildManager.CreateInstanceFromVirtualPath(HttpHandlerUrl, typeof(IHttpHandler)) as AsyncUploadHandler ?? new AsyncUploadHandler();
+            string virtualPath = VirtualPathUtility.ToAbsolute(ResolveUrl(HttpHandlerUrl));
+            if (HostingEnvironment.VirtualPathProvider != null && HostingEnvironment.VirtualPathProvider.FileExists(virtualPath))
+            {
+                return BuildManager.CreateInstanceFromVirtualPath(virtualPath, typeof(IHttpHandler)) as AsyncUploadHandler ?? new AsyncUploadHandler();
+            }
+            var handlers = WebConfigurationManager.GetSection("system.web/httpHandlers") as HttpHandlersSection;
+            if (handlers != null)
+            {
+                string fileName = VirtualPathUtility.GetFileName(virtualPath);
+                foreach (HttpHandlerAction action in handlers.Handlers)
+                {
+                    if (string.Equals(action.Path, fileName, StringComparison.OrdinalIgnoreCase) || string.Equals(VirtualPathUtility.GetFileName(action.Path), fileName, StringComparison.OrdinalIgnoreCase))
+                    {
+                        Type type = BuildManager.GetType(action.Type, false);
+                        if (type != null && typeof(AsyncUploadHandler).IsAssignableFrom(type))
+                        {
+                            return (AsyncUploadHandler)Activator.CreateInstance(type);
+                        }
+                    }
+                }
+            }
+            return new AsyncUploadHandler();
         }
 
         bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)

@@ -66,8 +66,6 @@ namespace Telerik.Web.UI
 
         public bool VisibleStatusbar { get; set; } = true;
 
-        public bool VisibleTitlebar { get; set; } = true;
-
         public bool EnableShadow { get; set; }
 
         public bool ShowContentDuringLoad { get; set; } = true;
@@ -75,8 +73,6 @@ namespace Telerik.Web.UI
         public bool KeepInScreenBounds { get; set; }
 
         public bool ReloadOnShow { get; set; }
-
-        public bool DestroyOnClose { get; set; }
 
         public string OnClientShow { get; set; }
 

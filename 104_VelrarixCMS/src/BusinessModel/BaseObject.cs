@@ -38,4 +38,15 @@ namespace Velrarix.CMS.BusinessModel
             CheckRowVersionsEqual(ConvertRowVersionToString(rowVersion1), ConvertRowVersionToString(rowVersion2));
         }
     }
+
+    public static class RowVersionExtensionMethods
+    {
+        /// <summary>
+        /// The text form of a rowversion value, as BaseObject.ConvertRowVersionToString gives it.
+        /// </summary>
+        public static string ConvertRowVersionToString(this byte[] rowVersion)
+        {
+            return BaseObject.ConvertRowVersionToString(rowVersion);
+        }
+    }
 }

@@ -13,6 +13,7 @@ namespace Velrarix.CMS.BusinessModel
     using Velrarix.CMS.DataAccess.Models;
 
     using Newtonsoft.Json;
+    using Pbx = Velrarix.CMS.DataAccess.Models.Pbx;
 
     /// <summary>
     /// Business wrapper over one PBX data row. Setters write to the row only when the value

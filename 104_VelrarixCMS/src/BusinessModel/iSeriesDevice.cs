@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 

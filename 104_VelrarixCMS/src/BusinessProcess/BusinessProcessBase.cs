@@ -36,6 +36,14 @@ namespace Velrarix.CMS.BusinessProcess
 
         protected BusinessProcessFactory Domains { get { return handler.Factory; } }
 
+        private protected RequestBuilding.CommsRequestBuilder RequestBuilder { get { return Domains.RequestBuilder; } }
+
+        private protected RequestBuilding.XmlFileBuilder FileBuilder { get { return Domains.FileBuilder; } }
+
+        private protected ICSRequestBuilder ICSFileBuilder { get { return Domains.ICSFileBuilder; } }
+
+        private protected RequestBuilding.OutOfSyncHandler OutOfSyncHandler { get { return Domains.OutOfSyncHandler; } }
+
         public bool RequestBuilderEnabled
         {
             get { return handler.RequestBuilderEnabled; }

@@ -13,6 +13,7 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessModel.UserDevicePreferences;
 using Velrarix.CMS.Business.DataAccess;
+using DeviceRecordingStream = Velrarix.CMS.BusinessModel.DeviceRecordingStream;
 
 namespace Velrarix.CMS.BusinessProcess
 {

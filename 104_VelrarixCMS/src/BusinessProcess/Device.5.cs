@@ -9,7 +9,7 @@ using RBC = Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.BusinessProcess
 {
-    public partial class Device : BusinessProcessUpdater, RBC.Interface.ICommsClientDomain
+    public partial class Device : BusinessProcessUpdater, ICommsClientDomain
     {
         /// <summary>
         /// Streams returned here have update events wired, so changes to them are picked up by

@@ -17,6 +17,9 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.BusinessModel;
+using DeviceRedundancy = Velrarix.CMS.BusinessModel.DeviceRedundancy;
+using RemoteLoopbackChannel = Velrarix.CMS.BusinessModel.RemoteLoopbackChannel;
+using ToggleOutOfServiceHelper = Velrarix.CMS.Business.Common.ToggleOutOfServiceHelper;
 #endregion
 
 namespace Velrarix.CMS.BusinessProcess

@@ -12,6 +12,6 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <param name="id">The Region ID.</param>
         /// <returns>The Region BusinessModel.</returns>
-        Region LoadRegion(int id);
+        BusinessModel.Region LoadRegion(int id);
     }
 }

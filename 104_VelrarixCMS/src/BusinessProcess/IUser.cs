@@ -15,7 +15,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <param name="userId">The user identifier.</param>
         /// <returns>The user</returns>
-        User LoadUser(int userId);
+        BusinessModel.User LoadUser(int userId);
 
         /// <summary>
         /// Updates the specified user.
@@ -27,7 +27,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <returns>
         /// The user
         /// </returns>
-        User UpdateUserDetailsFromApi(int userId, string rowVersion, string sipRowVersion, UserGeneralParams userGeneralParams);
+        BusinessModel.User UpdateUserDetailsFromApi(int userId, string rowVersion, string sipRowVersion, UserGeneralParams userGeneralParams);
 
         /// <summary>
         /// Updates the user turret from API.
@@ -35,7 +35,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="userId">The user identifier.</param>
         /// <param name="turretParams">The turret parameters.</param>
         /// <returns>The user</returns>
-        User UpdateUserTurretFromApi(int userId, UserTurretParams turretParams);
+        BusinessModel.User UpdateUserTurretFromApi(int userId, UserTurretParams turretParams);
 
         /// <summary>
         /// Updates the turret credentials from API.
@@ -45,7 +45,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="LogonName">Name of the logon.</param>
         /// <param name="LogonPassword">The logon password.</param>
         /// <returns>The user</returns>
-        User UpdateTurretCredentialsFromApi(int userId, string rowVersion, string LogonName, string LogonPassword);
+        BusinessModel.User UpdateTurretCredentialsFromApi(int userId, string rowVersion, string LogonName, string LogonPassword);
 
         /// <summary>
         /// Updates the intercom credentials from API.
@@ -55,7 +55,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="logonId">The logon identifier.</param>
         /// <param name="logonPin">The logon pin.</param>
         /// <returns>The user</returns>
-        User UpdateIntercomCredentialsFromApi(int userId, string rowVersion, string logonId, string logonPin);
+        BusinessModel.User UpdateIntercomCredentialsFromApi(int userId, string rowVersion, string logonId, string logonPin);
 
         /// <summary>
         /// updates the user record to match the device record the user is seating with
@@ -64,7 +64,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="intercomParams">intercom params</param>
         /// <param name="excludeNonApiSettings">True-User settings exluding non api settings will be updated/False-Exact Functionality as current</param>
         /// <returns>the updated user</returns>
-        User UpdateUserIntercomFromApi(int userId, UserIntercomParams intercomParams, bool excludeNonApiSettings = false);
+        BusinessModel.User UpdateUserIntercomFromApi(int userId, UserIntercomParams intercomParams, bool excludeNonApiSettings = false);
 
         /// <summary>
         /// Updates the user recording settings.
@@ -84,7 +84,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <param name="userParams">The user params.</param>
         /// <returns>The user</returns>
-        User CreateUser(UserParams userParams);
+        BusinessModel.User CreateUser(UserParams userParams);
 
         /// <summary>
         /// Creates the user template from user. Uses all the defaults except name, ownership and alias which are copied from the user.
@@ -93,7 +93,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="templateName">Name of the template.</param>
         /// <param name="userTemplateTimeout">User Template Timeout value.</param>
         /// <returns>The user template</returns>
-        User CreateUserTemplateFromUser(int userId, string templateName, int userTemplateTimeout);
+        BusinessModel.User CreateUserTemplateFromUser(int userId, string templateName, int userTemplateTimeout);
 
         /// <summary>
         /// Applies the user template to existing user.
@@ -149,7 +149,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="additionalInformationTwo">The additional information two.</param>
         /// <param name="userTemplateTimeout">User Template Timeout Value</param>
         /// <returns>The user</returns>
-        User CreateUserFromUserTemplateFromApi(int userTemplateId, string name, string logonName, string logonPassword, string intercomLogonId, string intercomLogonPin, string intercomDialNumber, string ciscoDeviceNamePrefix, string additionalInformationOne, string additionalInformationTwo, int userTemplateTimeout);
+        BusinessModel.User CreateUserFromUserTemplateFromApi(int userTemplateId, string name, string logonName, string logonPassword, string intercomLogonId, string intercomLogonPin, string intercomDialNumber, string ciscoDeviceNamePrefix, string additionalInformationOne, string additionalInformationTwo, int userTemplateTimeout);
 
         /// <summary>
         /// Deletes the user template.
@@ -182,7 +182,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="signinName">only api seatings will pass auth type parameters</param>
         /// <param name="browserAddress">browser address used if a virtual turret, eg, web or tablet</param>
         /// <returns>the seated device</returns>
-        Device Seat(int userId, int deviceId, int cloudBaseCollectionId, CmsApiAuthenticationType? signinType, string signinName, string browserAddress);
+        BusinessModel.Device Seat(int userId, int deviceId, int cloudBaseCollectionId, CmsApiAuthenticationType? signinType, string signinName, string browserAddress);
 
         /// <summary>
         /// unseats a user from a device

@@ -13,13 +13,13 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <param name="voiceServiceId">The voice service id.</param>
         /// <returns>The VoiceService BusinessModel</returns>
-        VoiceService LoadVoiceService(int voiceServiceId);
+        BusinessModel.VoiceService LoadVoiceService(int voiceServiceId);
 
         /// <summary>
         /// Lists the by region.
         /// </summary>
         /// <param name="regionId">The region id.</param>
         /// <returns>An IEnumerable of VoSErvice</returns>
-        ReadOnlyCollection<VoiceService> ListByRegion(int regionId);
+        ReadOnlyCollection<BusinessModel.VoiceService> ListByRegion(int regionId);
     }
 }

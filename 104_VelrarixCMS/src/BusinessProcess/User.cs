@@ -24,6 +24,7 @@ using Velrarix.CMS.DataAccess.Users;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.BusinessModel.UserDevicePreferences;
+using CallRegister = Velrarix.CMS.BusinessModel.Users.CallRegister;
 
 namespace Velrarix.CMS.BusinessProcess
 {

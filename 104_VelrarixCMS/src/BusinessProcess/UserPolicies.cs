@@ -11,6 +11,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
+using SpeakerPage = Velrarix.CMS.BusinessModel.SpeakerPage;
 
 namespace Velrarix.CMS.BusinessProcess
 {

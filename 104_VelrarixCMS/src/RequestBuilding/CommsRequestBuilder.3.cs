@@ -14,6 +14,7 @@ using Velrarix.CMS.RequestBuilding.Contributors;
 using Device = Velrarix.CMS.BusinessModel.Device;
 using User = Velrarix.CMS.BusinessModel.User;
 using static Velrarix.CMS.Business.RequestBuilding.DataAccess.DeviceDataAccess;
+using CommsRequest = Velrarix.CMS.BusinessProcess.CommsRequest;
 
 namespace Velrarix.CMS.RequestBuilding
 {
@@ -602,7 +603,7 @@ namespace Velrarix.CMS.RequestBuilding
                 // Removing the profile tag leaves just the inner content to append; an empty
                 // result adds nothing, so a device whose transform yields no content contributes
                 // no text to the combined request.
-                String xmlProfileString = CommsRequest.RemoveProfileTag(xmlDocumentCopy, deviceDetails.DeviceType);
+                String xmlProfileString = CommsRequest.RemoveProfileTag(xmlDocumentCopy.OuterXml, deviceDetails.DeviceType);
                 if (xmlProfileString != String.Empty)
                 {
                     xmlProfile.Append(xmlProfileString);

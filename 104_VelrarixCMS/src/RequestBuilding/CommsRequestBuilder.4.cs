@@ -10,6 +10,7 @@ using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Device = Velrarix.CMS.BusinessModel.Device;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.RequestBuilding
 {

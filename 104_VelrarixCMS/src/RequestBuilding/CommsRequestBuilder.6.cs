@@ -14,6 +14,7 @@ namespace Velrarix.CMS.RequestBuilding
     using BusinessModel = Velrarix.CMS.BusinessModel;
     using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
     using Device = Velrarix.CMS.BusinessModel.Device;
+    using User = Velrarix.CMS.BusinessModel.User;
     
     internal partial class CommsRequestBuilder : BusinessProcessBase, IXmlBuilder
     {

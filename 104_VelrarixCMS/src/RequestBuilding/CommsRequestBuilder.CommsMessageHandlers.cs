@@ -11,6 +11,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.RequestBuilding.Contributors;
 using Device = Velrarix.CMS.BusinessModel.Device;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.RequestBuilding
 { 

@@ -15,6 +15,7 @@ using Velrarix.CMS.RequestBuilding.Contributors;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Device = Velrarix.CMS.BusinessModel.Device;
 using User = Velrarix.CMS.BusinessModel.User;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.RequestBuilding
 {

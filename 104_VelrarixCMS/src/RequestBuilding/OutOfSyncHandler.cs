@@ -7,6 +7,7 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.RequestBuilding
 {

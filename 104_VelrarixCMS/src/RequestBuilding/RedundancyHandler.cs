@@ -8,6 +8,7 @@ using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.RequestBuilding.Contributors.Profiles;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.RequestBuilding
 {

@@ -145,7 +145,7 @@ namespace Velrarix.CMS.CMSCommsLibrary
 				// because the the CMSServer and its devices might not be correct
 				using (Settings cmsApi = new Settings())
 				{
-					NetworkServicesDomain domain = (NetworkServicesDomain)cmsApi.GetNetworkServiceDomainByType(NetworkServiceType.CmsCommunications);
+					NetworkServicesDomain domain = (NetworkServicesDomain)cmsApi.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer);
 					CMSCommunicationsServer _cmsCommunicationsServer = domain.LoadOrCreateCMSCommunicationsServer(Environment.MachineName, GetLocalIPv4Address);
 
 					ServiceIdentity.Create(_cmsCommunicationsServer.ID, _cmsCommunicationsServer.Hostname);

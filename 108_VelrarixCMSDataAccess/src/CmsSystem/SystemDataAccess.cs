@@ -16,6 +16,8 @@ namespace Velrarix.CMS.DataAccess.CmsSystem
    [Service(ServiceLifetime.Transient, typeof(ISystemDataAccess))]
    public class SystemDataAccess : DataAccessDomain, ISystemDataAccess, IDisposable
    {
+      public const int SUPPORTED_DATABASE_VERSION = 4403;
+
       #region private constants
 
       private const string kCompatibilityUnexpectedErrorText = "Failed to check the compatibility of the database due to an unexpected error.";

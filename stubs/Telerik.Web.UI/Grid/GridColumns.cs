@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Web;
 using System.Web.UI;
@@ -171,56 +172,25 @@ namespace Telerik.Web.UI
     }
 
     /// <summary>The columns of a table view, in display order.</summary>
-    public class GridColumnCollection : IEnumerable<GridColumn>, IEnumerable
+    public class GridColumnCollection : Collection<GridColumn>
     {
         private readonly GridTableView _owner;
-        private readonly List<GridColumn> _columns = new List<GridColumn>();
 
         public GridColumnCollection(GridTableView owner)
         {
             _owner = owner;
         }
 
-        public int Count
-        {
-            get { return _columns.Count; }
-        }
-
-        public GridColumn this[int index]
-        {
-            get { return _columns[index]; }
-        }
-
-        public void Add(GridColumn column)
-        {
-            Insert(_columns.Count, column);
-        }
-
-        public void Insert(int index, GridColumn column)
+        protected override void InsertItem(int index, GridColumn column)
         {
             column.OwnerTableView = _owner;
             if (string.IsNullOrEmpty(column.UniqueName))
             {
                 column.UniqueName = column is GridBoundColumn bound && !string.IsNullOrEmpty(bound.DataField)
                     ? bound.DataField
-                    : "column" + _columns.Count.ToString(CultureInfo.InvariantCulture);
+                    : "column" + Count.ToString(CultureInfo.InvariantCulture);
             }
-            _columns.Insert(index, column);
-        }
-
-        public void Remove(GridColumn column)
-        {
-            _columns.Remove(column);
-        }
-
-        public void Clear()
-        {
-            _columns.Clear();
-        }
-
-        public int IndexOf(GridColumn column)
-        {
-            return _columns.IndexOf(column);
+            base.InsertItem(index, column);
         }
 
         /// <summary>The column with the given unique name; throws a GridException when there is none.</summary>
@@ -237,17 +207,14 @@ namespace Telerik.Web.UI
         /// <summary>The column with the given unique name, or null.</summary>
         public GridColumn FindByUniqueNameSafe(string uniqueName)
         {
-            return _columns.Find(c => c.UniqueName == uniqueName);
-        }
-
-        public IEnumerator<GridColumn> GetEnumerator()
-        {
-            return _columns.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            foreach (GridColumn column in this)
+            {
+                if (column.UniqueName == uniqueName)
+                {
+                    return column;
+                }
+            }
+            return null;
         }
     }
 }

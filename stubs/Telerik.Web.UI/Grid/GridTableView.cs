@@ -181,11 +181,6 @@ namespace Telerik.Web.UI
             return RenderColumns.Find(c => c.UniqueName == columnUniqueName);
         }
 
-        public GridColumn GetColumnSafe(string columnUniqueName)
-        {
-            return GetColumn(columnUniqueName);
-        }
-
         public void Rebind()
         {
             OwnerGrid.Rebind();
@@ -348,7 +343,8 @@ namespace Telerik.Web.UI
 
             if (ShowHeader)
             {
-                var header = new GridHeaderItem(this);
+                // Items get fixed IDs, so that the items made again on a post-back have the IDs they were rendered with.
+                var header = new GridHeaderItem(this) { ID = "Header" };
                 InitializeCells(header, columns);
                 OwnerGrid.RaiseItemCreated(new GridItemEventArgs(header));
                 Rows.Add(header);
@@ -356,7 +352,7 @@ namespace Telerik.Web.UI
 
             for (int i = 0; i < rows.Count; i++)
             {
-                var item = new GridDataItem(this, i, i % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem);
+                var item = new GridDataItem(this, i, i % 2 == 0 ? GridItemType.Item : GridItemType.AlternatingItem) { ID = "Item" + i.ToString(CultureInfo.InvariantCulture) };
                 InitializeCells(item, columns);
                 OwnerGrid.RaiseItemCreated(new GridItemEventArgs(item));
                 Rows.Add(item);
@@ -375,14 +371,14 @@ namespace Telerik.Web.UI
 
             if (rows.Count == 0)
             {
-                var noRecords = new GridNoRecordsItem(this);
+                var noRecords = new GridNoRecordsItem(this) { ID = "NoRecords" };
                 noRecords.Cells.Add(new TableCell { Text = NoMasterRecordsText, ColumnSpan = Math.Max(columns.Count, 1) });
                 Rows.Add(noRecords);
             }
 
             if (AllowPaging && (PageCount > 1 || OwnerGrid.PagerStyle.AlwaysVisible))
             {
-                var pager = new GridPagerItem(this);
+                var pager = new GridPagerItem(this) { ID = "Pager" };
                 pager.PagerContentCell.ColumnSpan = Math.Max(columns.Count, 1);
                 OwnerGrid.CreatePagerContent(pager);
                 OwnerGrid.RaiseItemCreated(new GridItemEventArgs(pager));

@@ -111,13 +111,11 @@ namespace Velrarix.CMS.Business.DataAccess
             public AutoMatchUserNumbersDataTable()
             {
                 TableName = "AutoMatchUserNumbers";
-                Columns.Add("ID", typeof(int));
                 Columns.Add("IsIntercomNumber", typeof(bool));
                 Columns.Add("UserID", typeof(int));
                 Columns.Add("Number", typeof(string));
             }
 
-            public DataColumn IDColumn => Columns["ID"];
             public DataColumn IsIntercomNumberColumn => Columns["IsIntercomNumber"];
             public DataColumn UserIDColumn => Columns["UserID"];
             public DataColumn NumberColumn => Columns["Number"];
@@ -135,7 +133,6 @@ namespace Velrarix.CMS.Business.DataAccess
             {
             }
 
-            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public bool IsIntercomNumber { get => GetValue<bool>("IsIntercomNumber"); set => SetValue("IsIntercomNumber", value); }
             public int UserID { get => GetValue<int>("UserID"); set => SetValue("UserID", value); }
             public string Number { get => GetValue<string>("Number"); set => SetValue("Number", value); }
@@ -178,13 +175,11 @@ namespace Velrarix.CMS.Business.DataAccess
             public AutoMatchSubEntriesDataTable()
             {
                 TableName = "AutoMatchSubEntries";
-                Columns.Add("ID", typeof(int));
                 Columns.Add("Type", typeof(int));
                 Columns.Add("CorporateDirectoryID", typeof(int));
                 Columns.Add("Address", typeof(string));
             }
 
-            public DataColumn IDColumn => Columns["ID"];
             public DataColumn TypeColumn => Columns["Type"];
             public DataColumn CorporateDirectoryIDColumn => Columns["CorporateDirectoryID"];
             public DataColumn AddressColumn => Columns["Address"];
@@ -202,7 +197,6 @@ namespace Velrarix.CMS.Business.DataAccess
             {
             }
 
-            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public int Type { get => GetValue<int>("Type"); set => SetValue("Type", value); }
             public int CorporateDirectoryID { get => GetValue<int>("CorporateDirectoryID"); set => SetValue("CorporateDirectoryID", value); }
             public string Address { get => GetValue<string>("Address"); set => SetValue("Address", value); }

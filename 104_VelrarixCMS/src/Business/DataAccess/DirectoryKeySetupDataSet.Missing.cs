@@ -27,6 +27,30 @@ namespace Velrarix.CMS.Business.DataAccess
             Tables.Add(new SpeakerPageDataTable());
             Tables.Add(new KeyEntryDefaultsDataTable());
             Relations.Add("FK_KeyPosition_KeyEntry", KeyEntry.IDColumn, KeyPosition.KeyEntryIDColumn, false);
+            KeyPosition.Constraints.Add(new ForeignKeyConstraint("FK_KeyPosition_KeyEntry", KeyEntry.IDColumn, KeyPosition.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_PDKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, PDKeyEntry_Link.KeyEntryIDColumn, false);
+            PDKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_PDKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, PDKeyEntry_Link.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_CDKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, CDKeyEntry_Link.KeyEntryIDColumn, false);
+            CDKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_CDKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, CDKeyEntry_Link.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_PBXAppKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, PBXAppKeyEntry_Link.KeyEntryIDColumn, false);
+            PBXAppKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_PBXAppKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, PBXAppKeyEntry_Link.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_VoiceServiceKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, VoiceServiceKeyEntry_Link.KeyEntryIDColumn, false);
+            VoiceServiceKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_VoiceServiceKeyEntry_Link_KeyEntry", KeyEntry.IDColumn, VoiceServiceKeyEntry_Link.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_SpeakerKey_KeyEntry", KeyEntry.IDColumn, SpeakerKey.KeyEntryIDColumn, false);
+            SpeakerKey.Constraints.Add(new ForeignKeyConstraint("FK_SpeakerKey_KeyEntry", KeyEntry.IDColumn, SpeakerKey.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_SpeakerKeyAssociatedKey_KeyEntry", KeyEntry.IDColumn, SpeakerKeyAssociatedKey.KeyEntryIDColumn, false);
+            SpeakerKeyAssociatedKey.Constraints.Add(new ForeignKeyConstraint("FK_SpeakerKeyAssociatedKey_KeyEntry", KeyEntry.IDColumn, SpeakerKeyAssociatedKey.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_SpeakerGroup_KeyEntry", KeyEntry.IDColumn, SpeakerGroup.KeyEntryIDColumn, false);
+            SpeakerGroup.Constraints.Add(new ForeignKeyConstraint("FK_SpeakerGroup_KeyEntry", KeyEntry.IDColumn, SpeakerGroup.KeyEntryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_CorporateDirectorySubEntry_CorporateDirectory", CorporateDirectory.IDColumn, CorporateDirectorySubEntry.CorporateDirectoryIDColumn, false);
+            CorporateDirectorySubEntry.Constraints.Add(new ForeignKeyConstraint("FK_CorporateDirectorySubEntry_CorporateDirectory", CorporateDirectory.IDColumn, CorporateDirectorySubEntry.CorporateDirectoryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_PersonalDirectorySubEntry_PersonalDirectory", PersonalDirectory.IDColumn, PersonalDirectorySubEntry.PersonalDirectoryIDColumn, false);
+            PersonalDirectorySubEntry.Constraints.Add(new ForeignKeyConstraint("FK_PersonalDirectorySubEntry_PersonalDirectory", PersonalDirectory.IDColumn, PersonalDirectorySubEntry.PersonalDirectoryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_CDKeyEntry_Link_CorporateDirectory", CorporateDirectory.IDColumn, CDKeyEntry_Link.CorporateDirectoryIDColumn, false);
+            CDKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_CDKeyEntry_Link_CorporateDirectory", CorporateDirectory.IDColumn, CDKeyEntry_Link.CorporateDirectoryIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_PDKeyEntry_Link_PersonalDirectory", PersonalDirectory.IDColumn, PDKeyEntry_Link.PersonalDirectoryIDColumn, false);
+            PDKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_PDKeyEntry_Link_PersonalDirectory", PersonalDirectory.IDColumn, PDKeyEntry_Link.PersonalDirectoryIDColumn) { DeleteRule = Rule.None });
+            EnforceConstraints = false;
         }
 
         public CorporateDirectoryDataTable CorporateDirectory => (CorporateDirectoryDataTable)Tables["CorporateDirectory"];
@@ -492,10 +516,15 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "CDKeyEntry_Link";
                 DataColumn keyEntryID = Columns.Add("KeyEntryID", typeof(int));
+                Columns.Add("CorporateDirectoryID", typeof(int));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { keyEntryID };
             }
 
             public DataColumn KeyEntryIDColumn => Columns["KeyEntryID"];
+            public DataColumn CorporateDirectoryIDColumn => Columns["CorporateDirectoryID"];
+            public DataColumn rvColumn => Columns["rv"];
             public CDKeyEntry_LinkRow this[int index] => (CDKeyEntry_LinkRow)Rows[index];
             public CDKeyEntry_LinkRow NewCDKeyEntry_LinkRow() => (CDKeyEntry_LinkRow)NewRow();
             public void AddCDKeyEntry_LinkRow(CDKeyEntry_LinkRow row) => Rows.Add(row);
@@ -512,6 +541,10 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int KeyEntryID { get => GetValue<int>("KeyEntryID"); set => SetValue("KeyEntryID", value); }
+            public int CorporateDirectoryID { get => GetValue<int>("CorporateDirectoryID"); set => SetValue("CorporateDirectoryID", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public bool IsrvNull() => IsNull("rv");
+            public void SetrvNull() => SetValue("rv", null);
         }
 
         public partial class PBXAppKeyEntry_LinkDataTable : TypedTableBase<PBXAppKeyEntry_LinkRow>
@@ -679,14 +712,12 @@ namespace Velrarix.CMS.Business.DataAccess
             public SpeakerKeyLinkedAppearanceDataTable()
             {
                 TableName = "SpeakerKeyLinkedAppearance";
-                Columns.Add("ID", typeof(int));
                 Columns.Add("KeyEntryID", typeof(int));
                 Columns.Add("EntryType", typeof(int));
                 Columns.Add("NameArgs2", typeof(int));
                 Columns.Add("NameArgs1", typeof(string));
             }
 
-            public DataColumn IDColumn => Columns["ID"];
             public DataColumn KeyEntryIDColumn => Columns["KeyEntryID"];
             public DataColumn EntryTypeColumn => Columns["EntryType"];
             public DataColumn NameArgs2Column => Columns["NameArgs2"];
@@ -705,7 +736,6 @@ namespace Velrarix.CMS.Business.DataAccess
             {
             }
 
-            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public int KeyEntryID { get => GetValue<int>("KeyEntryID"); set => SetValue("KeyEntryID", value); }
             public int EntryType { get => GetValue<int>("EntryType"); set => SetValue("EntryType", value); }
             public int NameArgs2 { get => GetValue<int>("NameArgs2"); set => SetValue("NameArgs2", value); }
@@ -718,8 +748,8 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "SpeakerGroup";
                 DataColumn keyEntryID = Columns.Add("KeyEntryID", typeof(int));
-                Columns.Add("Group", typeof(int));
-                PrimaryKey = new[] { keyEntryID };
+                DataColumn group = Columns.Add("Group", typeof(int));
+                PrimaryKey = new[] { keyEntryID, group };
             }
 
             public DataColumn KeyEntryIDColumn => Columns["KeyEntryID"];

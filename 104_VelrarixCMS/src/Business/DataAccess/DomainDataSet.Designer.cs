@@ -11,6 +11,13 @@ namespace Velrarix.CMS.Business.DataAccess
             Tables.Add(new DomainDataTable());
             Tables.Add(new DomainDomainMembersDataTable());
             Tables.Add(new DomainUserMembersDataTable());
+            Relations.Add("FK_DomainDomainMembers_Domain", Domain.IDColumn, DomainDomainMembers.DomainIDColumn, false);
+            DomainDomainMembers.Constraints.Add(new ForeignKeyConstraint("FK_DomainDomainMembers_Domain", Domain.IDColumn, DomainDomainMembers.DomainIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_DomainDomainMembers_MemberDomain", Domain.IDColumn, DomainDomainMembers.MemberDomainIDColumn, false);
+            DomainDomainMembers.Constraints.Add(new ForeignKeyConstraint("FK_DomainDomainMembers_MemberDomain", Domain.IDColumn, DomainDomainMembers.MemberDomainIDColumn) { DeleteRule = Rule.None });
+            Relations.Add("FK_DomainUserMembers_Domain", Domain.IDColumn, DomainUserMembers.DomainIDColumn, false);
+            DomainUserMembers.Constraints.Add(new ForeignKeyConstraint("FK_DomainUserMembers_Domain", Domain.IDColumn, DomainUserMembers.DomainIDColumn) { DeleteRule = Rule.None });
+            EnforceConstraints = false;
         }
 
         public DomainDataTable Domain => (DomainDataTable)Tables["Domain"];

@@ -321,17 +321,18 @@ namespace Velrarix.CMS.Business.DataAccess.SystemConfigurationDataSetTableAdapte
     {
         protected override string TableName => "Maintenance";
 
+        private const int DefaultCommandTimeout = 30;
         private int? _commandTimeout;
-        
+
         public virtual void ConfigureSqlCommandTimeout(int? timeout)
         {
             _commandTimeout = timeout;
             foreach (SqlCommand command in new[] { Adapter.InsertCommand, Adapter.UpdateCommand, Adapter.DeleteCommand })
             {
-                command.CommandTimeout = timeout ?? new SqlCommand().CommandTimeout;
+                command.CommandTimeout = timeout ?? DefaultCommandTimeout;
             }
         }
-        
+
         public virtual int Fill(SystemConfigurationDataSet.MaintenanceDataTable dataTable)
         {
             if (ClearBeforeFill)
@@ -343,17 +344,17 @@ namespace Velrarix.CMS.Business.DataAccess.SystemConfigurationDataSetTableAdapte
                 return adapter.Fill(dataTable);
             }
         }
-        
+
         public virtual int RunBackupDatabase(bool? CompleteMaintenance)
         {
             SqlCommand command = CreateTimedCommand("MaintenanceRunBackupDatabase");
             command.Parameters.AddWithValue("@CompleteMaintenance", (object)CompleteMaintenance ?? DBNull.Value);
             return RunTimedCommand(command);
         }
-        
+
         public virtual int RunDataMaintenance() => RunTimedCommand(CreateTimedCommand("MaintenanceRunDataMaintenance"));
         public virtual int RunCompleteMaintenance() => RunTimedCommand(CreateTimedCommand("MaintenanceRunCompleteMaintenance"));
-        
+
         private SqlCommand CreateTimedCommand(string procedure)
         {
             SqlCommand command = new SqlCommand(procedure, Connection);
@@ -365,7 +366,7 @@ namespace Velrarix.CMS.Business.DataAccess.SystemConfigurationDataSetTableAdapte
             }
             return command;
         }
-        
+
         private static int RunTimedCommand(SqlCommand command)
         {
             ConnectionState previousState = command.Connection.State;

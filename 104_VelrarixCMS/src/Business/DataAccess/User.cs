@@ -11,7 +11,6 @@ using System.Linq;
 using Velrarix.CMS.Business.DataAccess.UserDataSetTableAdapters;
 
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.DataSets;
 using Velrarix.CMS.BusinessModel.Users;
 
 using Velrarix.CMS.BusinessProcess;

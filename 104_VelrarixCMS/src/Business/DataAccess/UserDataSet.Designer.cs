@@ -24,6 +24,17 @@ namespace Velrarix.CMS.Business.DataAccess
             Tables.Add(new QueryRecordDataTable());
             Tables.Add(new CallRegisterDataTable());
             Tables.Add(new UserVoiceServicePermissionDataTable());
+            Relations.Add("FK_iSeriesUser_User", User.IDColumn, iSeriesUser.UserIdColumn, false);
+            iSeriesUser.Constraints.Add(new ForeignKeyConstraint("FK_iSeriesUser_User", User.IDColumn, iSeriesUser.UserIdColumn));
+            Relations.Add("FK_SipUser_User", User.IDColumn, SipUser.UserIdColumn, false);
+            SipUser.Constraints.Add(new ForeignKeyConstraint("FK_SipUser_User", User.IDColumn, SipUser.UserIdColumn));
+            Relations.Add("FK_iE801User_User", User.IDColumn, iE801User.UserIDColumn, false);
+            iE801User.Constraints.Add(new ForeignKeyConstraint("FK_iE801User_User", User.IDColumn, iE801User.UserIDColumn));
+            Relations.Add("FK_IntercomUser_User", User.IDColumn, IntercomUser.UserIDColumn, false);
+            IntercomUser.Constraints.Add(new ForeignKeyConstraint("FK_IntercomUser_User", User.IDColumn, IntercomUser.UserIDColumn));
+            Relations.Add("FK_SoftClientUser_User", User.IDColumn, SoftClientUser.UserIDColumn, false);
+            SoftClientUser.Constraints.Add(new ForeignKeyConstraint("FK_SoftClientUser_User", User.IDColumn, SoftClientUser.UserIDColumn));
+            EnforceConstraints = false;
         }
 
         public UserDataTable User => (UserDataTable)Tables["User"];
@@ -809,10 +820,15 @@ namespace Velrarix.CMS.Business.DataAccess
             public PrivateDirectoryDataTable()
             {
                 TableName = "PrivateDirectory";
+                DataColumn id = Columns.Add("ID", typeof(int));
+                id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
+                id.ReadOnly = true;
                 Columns.Add("UserID", typeof(int));
                 Columns.Add("TargetVoiceServiceID", typeof(int));
+                PrimaryKey = new[] { id };
             }
 
+            public DataColumn IDColumn => Columns["ID"];
             public DataColumn UserIDColumn => Columns["UserID"];
             public DataColumn TargetVoiceServiceIDColumn => Columns["TargetVoiceServiceID"];
             public PrivateDirectoryRow this[int index] => (PrivateDirectoryRow)Rows[index];
@@ -829,6 +845,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
             }
 
+            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public int UserID { get => GetValue<int>("UserID"); set => SetValue("UserID", value); }
             public int TargetVoiceServiceID { get => GetValue<int>("TargetVoiceServiceID"); set => SetValue("TargetVoiceServiceID", value); }
         }
@@ -1261,8 +1278,8 @@ namespace Velrarix.CMS.Business.DataAccess.UserDataSetTableAdapters
     {
         protected override string TableName => "QueryRecord";
 
-        public virtual UserDataSet.QueryRecordDataTable GetAvailableSpeedDialUsers() => GetDataBy("UserSelectAvailableSpeedDialUsers");
-        public virtual UserDataSet.QueryRecordDataTable GetAvailableSpeedDialGroupCalls(int UserID) => GetDataBy("UserSelectAvailableSpeedDialGroupCalls", "@UserID", UserID);
+        public virtual UserDataSet.QueryRecordDataTable GetAvailableSpeedDialUsers() => GetDataBy("SpeedDialSelectAvailableUsers");
+        public virtual UserDataSet.QueryRecordDataTable GetAvailableSpeedDialGroupCalls(int UserID) => GetDataBy("SpeedDialSelectAvailableGroupCalls", "@UserID", UserID);
     }
 
     public partial class CallRegisterTableAdapter : TableAdapterBase<UserDataSet.CallRegisterDataTable>

@@ -10,6 +10,7 @@ using Velrarix.CMS.Common.Exceptions;
 using System.Data.Common;
 using Velrarix.CMS.Business.DataAccess.UserPoliciesDataSetTableAdapters;
 using Velrarix.CMS.BusinessProcess.Parameters;
+using SpeakerPage = Velrarix.CMS.BusinessModel.SpeakerPage;
 
 namespace Velrarix.CMS.Business.DataAccess
 {

@@ -11,7 +11,7 @@ namespace Velrarix.CMS.CMSBusiness.Sql
         /// on, and null leaves the choice to the base helper.
         /// </summary>
         public static DataTable ExecuteQueryProcedure(SqlConnection connection, string storedProcedureName,
-            SqlParameter[] parameters, SqlTransaction transaction, int? timeout = null)
+            SqlParameter[] parameters, SqlTransaction transaction = null, int? timeout = null)
         {
             // The two nulls fill unused parameters of the base helper.
             return ExecuteQuery(connection, CommandType.StoredProcedure, storedProcedureName, parameters, null, null, transaction, timeout);

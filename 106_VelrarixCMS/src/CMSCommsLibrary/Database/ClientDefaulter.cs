@@ -2,6 +2,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
+using CommsRequest = Velrarix.CMS.BusinessModel.CommsRequest;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

@@ -6,6 +6,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Database.Exceptions;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
+using CommsRequest = Velrarix.CMS.BusinessModel.CommsRequest;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

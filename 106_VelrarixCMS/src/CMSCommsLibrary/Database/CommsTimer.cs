@@ -1,5 +1,6 @@
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.NetworkServices;
+using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.ServiceProcess;
 using Velrarix.CMS.Timers;
 using System;

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {
@@ -34,7 +35,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
         {
             try
             {
-                eDeviceType deviceType = InboundMessageHelper.GetDeviceTypeFromMessage(message);
+                DeviceType deviceType = InboundMessageHelper.GetDeviceTypeFromMessage(message);
 
                 if (CommsClientTypeAttribute.GetCommsClientType(deviceType) == CommsClientType.Handset && InboundMessageHelper.IsResponseMessage(message))
                 {

@@ -9,6 +9,9 @@ using static Velrarix.CMS.CMSCommsLibrary.Interface.CommsQueues;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.ServiceProcess;
+using CommsRequest = Velrarix.CMS.BusinessModel.CommsRequest;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using CommsActions = Velrarix.CMS.CMSCommsLibrary.Interface.ElementValues.Action;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {
@@ -468,7 +471,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 		private void ProcessInboundRequestMessage(InboundCommsMessage message)
 		{
 			var deviceType = InboundMessageHelper.GetDeviceTypeFromMessage(message);
-			var swVersion = InboundMessageHelper.GetValueFromHeaderElement(message, MessageElement.SOFTWARE_VERSION);
+			var swVersion = InboundMessageHelper.GetValueFromHeaderElement(message, ElementNames.hSOFTWARE_VERSION);
 
 			var validVersionForRequest = IsInboundRequestVersionCompatible(deviceType, swVersion);
 
@@ -576,8 +579,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 				//
 				string eventText = null;
 				string eventType = null;
-				var textAvailable = message.Message.GetFirstElementValue(MessageElement.EVENT, ref eventText);
-				var typeAvailable = message.Message.GetFirstElementValue(MessageElement.EVENT_TYPE, ref eventType);
+				var textAvailable = message.Message.GetFirstElementValue(ElementNames.EventMessage, ref eventText);
+				var typeAvailable = message.Message.GetFirstElementValue(ElementNames.EventType, ref eventType);
 				// Both elements are needed. A missing one, or an unknown event type, is logged as
 				// an error by the catch below, not thrown to the caller.
 				if (textAvailable && typeAvailable)
@@ -586,13 +589,13 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 					//
 					switch (eventType)
 					{
-						case EventType.ERROR:
+						case ElementValues.EventType.Error:
 							CommsHandlerLogger.Log.Error(eventText);
 							break;
-						case EventType.INFO:
+						case ElementValues.EventType.Info:
 							CommsHandlerLogger.Log.Info(eventText);
 							break;
-						case EventType.WARNING:
+						case ElementValues.EventType.Warning:
 							CommsHandlerLogger.Log.Warn(eventText);
 							break;
 						default:
@@ -1357,9 +1360,9 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 
 							if (messageIPMode == IPAllocationMode.Manual)
 							{
-								var subnetMask = InboundMessageHelper.GetValueFromHeaderElement(message, MessageElement.SUBNET_MASK);
+								var subnetMask = InboundMessageHelper.GetValueFromHeaderElement(message, ElementNames.hSUBNET_MASK);
 								device.SubnetMask = System.Net.IPAddress.Parse(subnetMask);
-								var prefixLen = InboundMessageHelper.GetPrefixLenFromMessageHeader(message, MessageElement.IP6_PREFIXLEN);
+								var prefixLen = InboundMessageHelper.GetPrefixLenFromMessageHeader(message, ElementNames.hIP6_PREFIXLEN);
 								device.ConfiguredPrefixLength = prefixLen;
 							}
 						}
@@ -1410,7 +1413,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 				var elementName = string.Format("IE801_{0}_IP_ADDRESS", (int)expansionUnitType);
 				var newIPAddress = string.Empty;
 
-				if (InboundMessageHelper.TryGetValueFromHeaderElement(message, elementName, out newIPAddress))
+				if (InboundMessageHelper.TryGetValueFromHeaderElement(message, elementName, ref newIPAddress))
 				{
 					var settings = ((Turret)sipDevice).GetiE801Settings(expansionUnitType);
 

@@ -5,6 +5,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.ServiceProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
+using CommsRequest = Velrarix.CMS.BusinessModel.CommsRequest;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Threading;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
+using CommsAction = Velrarix.CMS.BusinessModel.CommsAction;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

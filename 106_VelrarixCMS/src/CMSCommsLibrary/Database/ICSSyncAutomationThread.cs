@@ -8,6 +8,7 @@ using System;
 using System.Threading;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.NetworkServices;
+using CommsAction = Velrarix.CMS.BusinessModel.CommsAction;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

@@ -9,6 +9,8 @@ using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using CommsRequest = Velrarix.CMS.BusinessModel.CommsRequest;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {
@@ -46,7 +48,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                         // to the device, so they can be dispatched after the logon finishes.
                         commsRequestDomain.CommsRequestAdded += (sender, e) => addedRequests.Add(e.Request);
 
-                        LogOnOffStatus logOnOffStatus = settings.GetUserDomain().Logon(device, logonName, logonPassword, out userId);
+                        LogOnOffStatus logOnOffStatus = settings.GetUserDomain().Logon(device, logonName, logonPassword, ref userId);
                         if (logOnOffStatus == LogOnOffStatus.Successful)
                         {
                             success = true;

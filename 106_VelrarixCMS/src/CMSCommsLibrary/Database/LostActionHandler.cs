@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Comms;
 using Velrarix.CMS.Common.Exceptions;
+using CommsAction = Velrarix.CMS.BusinessModel.CommsAction;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database
 {

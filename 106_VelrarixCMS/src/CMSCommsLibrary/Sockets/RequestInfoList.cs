@@ -112,7 +112,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                         if (RequestCanUseThisSocket(cRequestInfo, socketInfo))
                         {
                             // Removes only the first close socket request for this socket.
-                            if (cRequestInfo.CMSMessage is CMSCommsLibrary.Interface.CloseSocketRequestMessage)
+                            if (cRequestInfo.CMSMessage is Velrarix.CMS.CMSCommsLibrary.Interface.CloseSocketRequestMessage)
                             {
                                 CommsSocketsLogger.Log.DebugFormat("{0}: Request removed from the request list : request ID = {1}, status = {2}",
                                     cRequestInfo.CMSMessage.IPAddress, cRequestInfo.CMSMessage.RequestId, cRequestInfo.Status.ToString());

@@ -32,7 +32,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
             }
 
             // no lock on this subsequent call, but closing the socket on any error will deal with any lock failures
-            request = RequestInfoList.GetRequestToSendToSocket(aSocketInfo, out aCurrentRequestStatus);
+            request = RequestInfoList.GetRequestToSendToSocket(aSocketInfo, ref aCurrentRequestStatus);
 
             // A null request from the list comes back as NothingToSend, so an empty queue needs no
             // check here.
@@ -58,7 +58,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
 
             // ReadyToSend reports the current status through the out value, so an ownership
             // failure can restore it.
-            if (requestInfo.ReadyToSend(out aCurrentRequestStatus))
+            if (requestInfo.ReadyToSend(ref aCurrentRequestStatus))
             {
                 // The status must be BeingSent before SendThisRequest, which rejects any other
                 // status as a logic error.

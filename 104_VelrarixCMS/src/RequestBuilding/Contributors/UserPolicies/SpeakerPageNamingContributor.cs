@@ -1,6 +1,7 @@
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
+using SpeakerPage = Velrarix.CMS.BusinessModel.SpeakerPage;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.UserPolicies;
 

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
+using SpeakerPage = Velrarix.CMS.BusinessModel.SpeakerPage;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.UserPolicies
 {

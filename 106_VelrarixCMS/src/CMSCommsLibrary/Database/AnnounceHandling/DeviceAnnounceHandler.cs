@@ -203,7 +203,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
         private void UpdateIPMode(BusinessModel.Device device, InboundCommsMessage message)
         {
             IPAllocationMode ipMode = IPAllocationMode.Static;
-            if (InboundMessageHelper.GetIPModeFromMessageHeader(message, out ipMode))
+            if (InboundMessageHelper.GetIPModeFromMessageHeader(message, ref ipMode))
             {
                 if (ipMode != device.IPMode)
                 {
@@ -338,7 +338,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                                 // Stays empty when the header has no current user, which selects
                                 // the thin-client logon branch.
                                 string currentUserId = String.Empty;
-                                InboundMessageHelper.TryGetValueFromHeaderElement(message, "UI_CURRENT_USER_ID", out currentUserId);
+                                InboundMessageHelper.TryGetValueFromHeaderElement(message, "UI_CURRENT_USER_ID", ref currentUserId);
 
                                 //...and it is already known to be out of sync
                                 if (InboundMessageHelper.GetOutOfSyncFromMessageHeader(message) || isDevice.OutOfSync)

@@ -1,6 +1,6 @@
 namespace Velrarix.CMS.CMSCommsLibrary.Database.Exceptions
 {
-	using CMSCommsLibrary.Interface;
+	using Velrarix.CMS.CMSCommsLibrary.Interface;
 
 	/// <summary>
 	/// Abstract, so only specific wrong-client cases can be thrown.

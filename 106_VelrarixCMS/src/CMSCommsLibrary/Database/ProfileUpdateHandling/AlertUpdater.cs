@@ -3,6 +3,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

@@ -66,7 +66,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             if (ToDelete.Count() + ToAdd.Count() == 0)
 
             {
-				LibraryLogger.Warn("Call Register Update - Warning : no changes found - this is unusual unless there has been an outage");
+				Logging.LibraryLogger.Warn("Call Register Update - Warning : no changes found - this is unusual unless there has been an outage");
 			}
 
             // Deletes run before adds, so a key that the comparer treats as changed is removed

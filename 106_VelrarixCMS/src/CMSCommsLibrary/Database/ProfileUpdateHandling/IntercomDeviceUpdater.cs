@@ -1,6 +1,7 @@
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

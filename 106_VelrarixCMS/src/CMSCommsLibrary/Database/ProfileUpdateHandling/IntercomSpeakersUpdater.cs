@@ -80,7 +80,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                     int voiceServiceId = int.Parse(currentSpeaker.Attributes["ae1"].Value);
                     settings.GetUserDomain().AssignVoiceServiceToUserChannel(userId, i, voiceServiceId);
 
-                    VoiceService voiceService = settings.GetUserDomain().LoadUserVoiceService(userId, voiceServiceId);
+                    UserVoiceService voiceService = settings.GetUserDomain().LoadUserVoiceService(userId, voiceServiceId);
                     voiceService.RingVolume = ExtractRingVolume(currentSpeaker);
                 }
                 else

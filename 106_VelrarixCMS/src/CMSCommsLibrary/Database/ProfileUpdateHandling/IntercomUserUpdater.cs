@@ -2,6 +2,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
+using User = Velrarix.CMS.BusinessModel.User;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

@@ -10,6 +10,8 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.Parameters;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.DataAccess.Exceptions;
+using User = Velrarix.CMS.BusinessModel.User;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
+using User = Velrarix.CMS.BusinessModel.User;
 
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling

@@ -4,6 +4,7 @@ using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
 using System.Collections;
 using System.Collections.Generic;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {

@@ -3,6 +3,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.BusinessProcess;
+using User = Velrarix.CMS.BusinessModel.User;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {
