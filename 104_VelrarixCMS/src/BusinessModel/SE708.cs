@@ -1,5 +1,6 @@
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessProcess;
+using Velrarix.CMS.RequestBuilding;
 using Velrarix.CMS.Business.DataAccess;
 
 namespace Velrarix.CMS.BusinessModel

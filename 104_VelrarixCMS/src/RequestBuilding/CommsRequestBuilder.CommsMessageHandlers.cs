@@ -559,7 +559,7 @@ namespace Velrarix.CMS.RequestBuilding
 
             // Switching to static mode must resend the gateway and DNS settings, because the
             // device no longer gets them from DHCP. Only ID808 also gets the backup DNS server.
-            if (device.IPMode == IPMode.Static)
+            if (device.IPMode == IPAllocationMode.Static)
             {
                 var contributor = _contributorFactory.GetNetworkServiceContributor(
                     DeviceNetworkServiceType.DefaultGateway,

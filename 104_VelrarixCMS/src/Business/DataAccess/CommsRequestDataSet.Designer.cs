@@ -95,6 +95,7 @@ namespace Velrarix.CMS.Business.DataAccess.CommsRequestDataSetTableAdapters
         public virtual CommsRequestDataSet.CommsRequestDataTable GetDataByDeviceAndOutstandingRequests(int DeviceID) => GetDataBy("CommsRequestSelectByDeviceAndOutstandingRequests", "@DeviceID", DeviceID);
         public virtual int DeleteAll() => Execute("CommsRequestDeleteAll");
         public virtual object IsID808Device(int DeviceID) => Scalar("CommsRequestIsID808Device", "@DeviceID", DeviceID);
+
         public virtual void SetUpdateProcedureToDefault() => Adapter.UpdateCommand.CommandText = "CommsRequestUpdate";
         public virtual void SetUpdateProcedureToUpdateRequest() => Adapter.UpdateCommand.CommandText = "CommsRequestUpdateRequest";
         public virtual void SetUpdateProcedureToUpdateResponse() => Adapter.UpdateCommand.CommandText = "CommsRequestUpdateResponse";

@@ -943,7 +943,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 ColumnChanging += ValidateProposedCharacters;
             }
-            
+
             // Device settings are sent to the unit as text, so every text column must hold ASCII only.
             private void ValidateProposedCharacters(object sender, DataColumnChangeEventArgs e)
             {
@@ -2158,8 +2158,9 @@ namespace Velrarix.CMS.Business.DataAccess.DeviceDataSetTableAdapters
         public virtual int DeviceMove(int DeviceID, int? NewSiteID, int? NewRegionID) => Execute("DeviceMove", "@DeviceID", DeviceID, "@NewSiteID", NewSiteID, "@NewRegionID", NewRegionID);
         public virtual int DeviceSetAllSeatedIntercomsOutOfSync() => Execute("DeviceSetAllSeatedIntercomsOutOfSync");
         public virtual int DeviceSetIntercomsOutOfSyncWhereSeatedAndNoCommsService(string DeviceIdsToExclude) => Execute("DeviceSetIntercomsOutOfSyncWhereSeatedAndNoCommsService", "@DeviceIdsToExclude", DeviceIdsToExclude);
+
         public string IPAddressBeingUpdated { get; private set; }
-        
+
         /// <summary>Notes the address of each row as it is written, so a failed write can name it.</summary>
         public void RegisterEvents()
         {
@@ -2269,8 +2270,9 @@ namespace Velrarix.CMS.Business.DataAccess.DeviceDataSetTableAdapters
         public virtual int FillByWanLink(DeviceDataSet.WANLinkDataTable dataTable, int ID) => FillBy(dataTable, "WANLinkSelectByID", "@ID", ID);
         public virtual DeviceDataSet.WANLinkDataTable GetDataByDevice(int DeviceID) => GetDataBy("WANLinkSelectByDevice", "@DeviceID", DeviceID);
         public virtual DeviceDataSet.WANLinkDataTable GetDataByChannelGroup(int ChannelGroupID) => GetDataBy("WANLinkSelectByChannelGroup", "@ChannelGroupID", ChannelGroupID);
+
         public string IPAddressBeingUpdated { get; private set; }
-        
+
         /// <summary>Notes the relay address of each row as it is written, so a failed write can name it.</summary>
         public void RegisterEvents()
         {
@@ -2283,8 +2285,9 @@ namespace Velrarix.CMS.Business.DataAccess.DeviceDataSetTableAdapters
         protected override string TableName => "iE801Device";
 
         public virtual int FillByDevice(DeviceDataSet.iE801DeviceDataTable dataTable, int DeviceID) => FillBy(dataTable, "iE801DeviceSelectByDevice", "@DeviceID", DeviceID);
+
         public string IPAddressBeingUpdated { get; private set; }
-        
+
         /// <summary>Notes the address of each row as it is written, so a failed write can name it.</summary>
         public void RegisterEvents()
         {

@@ -91,6 +91,5 @@ namespace Velrarix.CMS.Business.DataAccess.ServerCommsDataSetTableAdapters
         public virtual int FillByID(ServerCommsDataSet.ServerCommsDataTable dataTable, int ID) => FillBy(dataTable, "ServerCommsSelectByID", "@ID", ID);
         public virtual int ServerCommsUpdateSyncInProgress(int CloudBaseServerID, bool SyncInProgress) => Execute("ServerCommsUpdateSyncInProgress", "@CloudBaseServerID", CloudBaseServerID, "@SyncInProgress", SyncInProgress);
         public virtual int ServerCommsCloudBaseServerUpdateStatus(int ID, int DeviceServerStatus, int DspServerStatus, int CodecServerStatus) => Execute("ServerCommsCloudBaseServerUpdateStatus", "@ID", ID, "@DeviceServerStatus", DeviceServerStatus, "@DspServerStatus", DspServerStatus, "@CodecServerStatus", CodecServerStatus);
-        public System.Data.Common.DbTransaction DBTransaction { set => Transaction = (System.Data.SqlClient.SqlTransaction)value; }
     }
 }

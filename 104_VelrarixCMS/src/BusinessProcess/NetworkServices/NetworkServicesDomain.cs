@@ -2178,7 +2178,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
 
         private static void EnsureStaticIPMode(Device device, NetworkServiceType networkServiceType)
         {
-            if( device.IPMode != IPMode.StaticManual )
+            if( device.IPMode != IPAllocationMode.Static )
             {
                 throw new InvalidIpModeException(string.Format(Properties.Resources.StaticIpOnlyNetworkService, device.UnitName, networkServiceType.GetString()));
             }

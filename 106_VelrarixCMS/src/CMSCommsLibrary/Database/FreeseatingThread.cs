@@ -131,7 +131,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             {
                 switch (action.ActionType)
                 {
-                    case CommsActionType.LogOffRequest:
+                    case CommsActionType.LogoffRequest:
                         ProcessLogoffRequestAction(action);
                         break;
 

@@ -146,15 +146,15 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Core
 						ProcessBackup(action.XmlData);
 						break;
 
-					case MaintenanceActionType.Maintenance:
+					case MaintenanceActionType.DataMaintenance:
 						ProcessDataMaintenance();
 						break;
 
-					case MaintenanceActionType.Complete:
+					case MaintenanceActionType.CompleteMaintenance:
 						ProcessCompleteMaintenance(false);
 						break;
 
-					case MaintenanceActionType.TestEmail:
+					case MaintenanceActionType.MaintenanceFailureEmailTest:
 						// The test mail goes through the same path as real failure mails, so it
 						// also obeys the notification switch and recipient list.
 						SendFailureEmail(Properties.Resources.TestEmailSubject, Properties.Resources.MaintenanceTestEmailBody);

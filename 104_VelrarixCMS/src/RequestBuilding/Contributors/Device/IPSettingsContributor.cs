@@ -21,7 +21,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Device
         {
             builder.Invoke("DHCP_ON", CommsValueAttribute.GetString(_device.IPMode));
 
-            if (_device.IPMode == eIPMode.Static)
+            if (_device.IPMode == IPAllocationMode.Static)
             {
                 builder.Invoke("IP_ADDRESS", _device.IPAddress.ToString());
                 builder.Invoke("SUBNET_MASK", _device.SubnetMask.ToString());

@@ -175,7 +175,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
         /// </summary>
         private IEnumerable<IContributor> AddDnsContributers()
         {
-            if (this._id924Device.IPMode == IPModeType.NETStatic)
+            if (this._id924Device.IPMode == IPAllocationMode.Static)
             {
                 return StaticDnsContributers();
             }

@@ -46,7 +46,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 
             // For a static IP only the default gateway and primary DNS are added. No backup DNS
             // contributor is added here.
-            if (_ig330Device.IPMode == IPModeType.NETStatic)
+            if (_ig330Device.IPMode == IPAllocationMode.Static)
             {
                 _backupProfileContributors.Add(new DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices, _ig330Device.Type, _ig330Device.FirmwareVersion));
                 _backupProfileContributors.Add(new PrimaryDNSServerContributor(device.DNSServerAddressID, factory.NetworkServices, _ig330Device.Type, _ig330Device.FirmwareVersion));

@@ -64,7 +64,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 
             // Gateway and DNS settings are only emitted for static addressing; in any other mode
             // they are left out entirely.
-            if (_ig330Device.IPMode == IPModeEnum.Static)
+            if (_ig330Device.IPMode == IPAllocationMode.Static)
             {
                 _additionalContributors.Add(new DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices, device.Type, device.FirmwareVersion));
                 _additionalContributors.Add(new PrimaryDNSServerContributor(device.DNSServerAddressID, factory.NetworkServices, device.Type, device.FirmwareVersion));

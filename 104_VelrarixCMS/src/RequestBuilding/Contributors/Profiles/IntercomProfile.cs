@@ -56,7 +56,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
                 device.Type, device.FirmwareVersion));
             // Gateway and DNS settings are sent only for static addressing. Under any other IP
             // mode none of these three contributors run.
-            if (device.IPMode == IPMode.Static)
+            if (device.IPMode == IPAllocationMode.Static)
             {
                 _additionalContributors.Add(new NetworkServices.DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices,
                     device.Type, device.FirmwareVersion));

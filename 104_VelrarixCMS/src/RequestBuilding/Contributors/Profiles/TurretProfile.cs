@@ -63,7 +63,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 
             // Gateway and DNS entries are sent only for a statically addressed device. With any
             // other IP mode these keys are left out of the list, not sent empty.
-            if (device.IPMode == IPMode.Static)
+            if (device.IPMode == IPAllocationMode.Static)
             {
                 _additionalContributors.Add(new DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices, device.Type, device.FirmwareVersion));               
                 _additionalContributors.Add(new PrimaryDNSServerContributor(device.DNSServerAddressID, factory.NetworkServices, device.Type, device.FirmwareVersion));
@@ -164,7 +164,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             {
                 // As with gateway and DNS, expansion unit addresses are sent only in static IP
                 // mode.
-                if (id808Device.IPMode == IPMode.Static)
+                if (id808Device.IPMode == IPAllocationMode.Static)
                 {
                     // The unit number is cast to int to build the key, so with FirstUnit equal to
                     // 1 the tag would be "IE801_1_IP_ADDRESS". Changing the enum values changes

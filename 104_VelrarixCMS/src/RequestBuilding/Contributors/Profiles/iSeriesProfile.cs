@@ -56,7 +56,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             this._additionalContributors.Add(new CMSCommunicationsServerContributor(device.Id, _factory.Device, factory.NetworkServices, device.Type, device.FirmwareVersion));
             this._additionalContributors.Add(new DevicePolicies.SnmpContributors.SnmpPolicyOneManagerContributor(device.SnmpId, factory, null, device.Type, device.FirmwareVersion));
             // Network service configurations are not included for devices with fixed network settings
-            if(device.IPMode == IPMode.DHCP)
+            if(device.IPMode == IPAllocationMode.Dhcp)
             {
                 this._additionalContributors.Add(new DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices, device.Type, device.FirmwareVersion));
                 this._additionalContributors.Add(new PrimaryDNSServerContributor(device.DNSServerAddressID, factory.NetworkServices, device.Type, device.FirmwareVersion));
