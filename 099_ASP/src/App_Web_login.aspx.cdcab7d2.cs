@@ -130,13 +130,13 @@ namespace ASP {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::controls_widgetbanner_ascx @__BuildControlwidgetBanner() {
-            global::controls_widgetbanner_ascx @__ctrl;
+        private global::ASP.controls_widgetbanner_ascx @__BuildControlwidgetBanner() {
+            global::ASP.controls_widgetbanner_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::controls_widgetbanner_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::controls_widgetbanner_ascx))));
+                @__ctrl = ((global::ASP.controls_widgetbanner_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.controls_widgetbanner_ascx))));
             }
             else {
-                @__ctrl = new global::controls_widgetbanner_ascx();
+                @__ctrl = new global::ASP.controls_widgetbanner_ascx();
             }
             this.widgetBanner = @__ctrl;
             // A user control must be initialized against the hosting page before it joins the
@@ -309,7 +309,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control2();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::controls_widgetbanner_ascx @__ctrl2;
+            global::ASP.controls_widgetbanner_ascx @__ctrl2;
             @__ctrl2 = this.@__BuildControlwidgetBanner();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;

@@ -35,7 +35,6 @@ using Velrarix.CMS.ApiWeb.Helpers.Authentication;
 using Velrarix.CMS.ApiWeb.Helpers.Swagger;
 using Velrarix.CMS.DataAccess.Users;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.DataAccess.RedundantGenerated.SPandFn;
 using Microsoft.Extensions.FileProviders;
 using Microsoft.AspNetCore.Http.Features;
 using Velrarix.CMS.BusinessProcess;

@@ -18,7 +18,6 @@ using Velrarix.CMS.CMSMaintenanceLibrary.Sql;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.Maintenance.Properties;
-using Velrarix.CMS.Version;
 
 namespace Velrarix.CMS.Maintenance
 {

@@ -3,8 +3,6 @@ using System.Security;
 using System.Security.Principal;
 
 using Velrarix.CMS;
-using Velrarix.CMS.Diagnostics;
-using Velrarix.CMS.Configuration;
 
 namespace Velrarix.CMS.Maintenance
 {

@@ -5,7 +5,6 @@ namespace __ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     internal class FastObjectFactory_app_theme_cms {
         
         private FastObjectFactory_app_theme_cms() {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace ASP {
-    using System.Web.Design;
     using System.Web.SessionState;
     using System.Web.Security;
     using System.Web.Profile;
@@ -10,11 +9,9 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Globalization;
-    using iMIS.Utility.Web.Controls;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Pages;
-    using Velrarix.CMS.Web.Pages.Widgets;
     
     using System;
     using System.Diagnostics;

@@ -11,5 +11,6 @@ public enum ErrorType
     Unexpected,
     Validation,
     Conflict,
-    NotFound
+    NotFound,
+    NotFoundPartial
 }

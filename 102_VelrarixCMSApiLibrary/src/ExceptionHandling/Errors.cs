@@ -1,7 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using Velrarix.CMS.ApiLibrary.Localisation;
-using Velrarix.CMS.ApiLibrary.Mapping;
-using Velrarix.CMS.ApiLibrary.Validators.Common;
 
 namespace Velrarix.CMS.ApiLibrary.ExceptionHandling;
 

@@ -11,6 +11,11 @@ namespace Velrarix.CMS.ApiLibrary.Libraries
 {
     public abstract class ApiLibraryBase : IDisposable
     {
+        /// <summary>
+        /// What GetRealId returns for a public identifier that matches no record.
+        /// </summary>
+        protected const int NONEXISTANT_ID = -1;
+
         protected readonly ILogger _log;
         protected readonly IServiceProvider _serviceProvider;
         protected readonly ISettings _settings;

@@ -19,7 +19,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             using (RequestSettings settings = new RequestSettings())
             {
                 User userDomain = settings.GetUserDomain();
-                ExternalAccounts.UserAccountMapDomain userAccountMapDomain = settings.GetUserAccountMapDomain();
+                BusinessProcess.ExternalAccounts.UserAccountMapDomain userAccountMapDomain = settings.GetUserAccountMapDomain();
                 string domainAccountName = authData.Username;
 
                 int? userId = userAccountMapDomain.GetUserIdByActiveDirectoryAccount(domainAccountName);

@@ -1,16 +1,14 @@
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
-using Velrarix.CMS.ApiLibrary.Models;
-using Velrarix.CMS.ApiLibrary.Services.RedundantGenerated;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Models.Authentication;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessProcess;
+using Device = Velrarix.CMS.BusinessProcess.Device;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Helpers;
 using Velrarix.CMS.Common.SoftClient;
-using Velrarix.CMS.DataAccess.Contracts;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.Users;
 

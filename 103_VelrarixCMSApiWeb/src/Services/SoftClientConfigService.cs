@@ -4,15 +4,13 @@ using Velrarix.CMS.ApiWeb.Models.Authentication;
 using Velrarix.CMS.ApiWeb.Services;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SoftClient;
-using Velrarix.CMS.BusinessModel.SoftClient.Model;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessProcess.Enum;
+using Device = Velrarix.CMS.BusinessProcess.Device;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.SoftClient;
 using Velrarix.CMS.DataAccess.CloudBase;
 using Velrarix.CMS.DataAccess.Devices;
 using Velrarix.CMS.DataAccess.ExternalAccounts;
-using Velrarix.CMS.DataAccess.Model;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.Users;
 

@@ -22,7 +22,7 @@ namespace Velrarix.CMS.ApiWeb.Services
   /// Seats a browser soft-client user on a pooled iDUCX host from a CloudBase collection, reusing
   /// the user's current host where it still qualifies.
   /// </summary>
-  [Service]
+  [Service(ServiceLifetime.Scoped)]
   public class SoftClientSeatOnIducxService : SoftClientSeatService
   {
     public SoftClientSeatOnIducxService(IDependancyAggregate dependancyAggregate, SoftClientUserLookupService userLookupService) : base(dependancyAggregate, userLookupService) { }
@@ -207,7 +207,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             return;
 
           var isCurrentSeatingAThinClient = !string.IsNullOrWhiteSpace(_seatingParameters.ThinClientMACAddress);
-          var isSeatedAtThinClient = seatedDevice.Type == DeviceType.ThinClient;
+          var isSeatedAtThinClient = seatedDevice.Type == DeviceType.ID924;
 
           if (isCurrentSeatingAThinClient != isSeatedAtThinClient)
           {

@@ -4,6 +4,7 @@ using Serilog;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessProcess;
@@ -20,7 +21,7 @@ namespace Velrarix.CMS.ApiWeb.Services
   /// <summary>
   /// Seats a browser soft-client user back on the turret they last used.
   /// </summary>
-  [Service]
+  [Service(ServiceLifetime.Scoped)]
   public class SoftClientSeatOnIturretService : SoftClientSeatService
   {
     public SoftClientSeatOnIturretService(IDependancyAggregate dependancyAggregate, SoftClientUserLookupService userLookupService) : base(dependancyAggregate, userLookupService) { }
@@ -132,7 +133,7 @@ namespace Velrarix.CMS.ApiWeb.Services
           // Azure sign-in requires a user account map. If none exists, RowDoesNotExistException is
           // thrown to the caller rather than mapped to a response. Other sign-in types set
           // UserAccountMapId to null.
-          if (_seatingParameters.SigninType == CmsApiAuthenticationType.AzureSignin)
+          if (_seatingParameters.SigninType == CmsApiAuthenticationType.ActiveDirectory)
           {
             var accountMapModel = requestSettings.GetUserAccountMapDomain();
             newId = accountMapModel.GetUserAccountMapIdByActiveDirectoryAccount(_seatingParameters.SigninName);

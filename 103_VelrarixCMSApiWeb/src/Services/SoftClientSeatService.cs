@@ -1,11 +1,9 @@
-using CMSBusiness.NetCore;
-using CMSCommon.NetCore;
-using CMSDataAccess.NetCore;
 using Microsoft.Extensions.DependencyInjection;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Common.SoftClient;
 using Velrarix.CMS.BusinessProcess;

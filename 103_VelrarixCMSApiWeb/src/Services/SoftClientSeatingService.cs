@@ -6,6 +6,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.SoftClient;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.BusinessModel.Users;
 

@@ -1,4 +1,3 @@
-using CMSCommon.NetCore;
 using Microsoft.Extensions.DependencyInjection;
 using Serilog;
 using Velrarix.CMS.ApiWeb.Helpers;
@@ -123,7 +122,7 @@ namespace Velrarix.CMS.ApiWeb.Services
                 AuthenticationType = unlockParameters.AuthType.Value,
                 Username = unlockParameters.LogonName,
                 Password = unlockParameters.UnlockPassword,
-                PasswordType = SoftClientCmsApiPasswordType.Sha512
+                PasswordType = SoftClientCmsApiPasswordType.Encrypted
             };
 
             IUserCredentialsValidator validator;
@@ -134,8 +133,8 @@ namespace Velrarix.CMS.ApiWeb.Services
                     break;
 
                 // Local and Hybrid share one validator.
-                case CmsApiAuthenticationType.Local:
-                case CmsApiAuthenticationType.Hybrid:
+                case CmsApiAuthenticationType.Iturret:
+                case CmsApiAuthenticationType.Intercom:
                     validator = new UserCredentialsValidator();
                     break;
 

@@ -20,7 +20,7 @@ using Serilog;
 
 namespace Velrarix.CMS.ApiWeb.Services
 {
-    [Service(lifetime: ServiceLifetime.Scoped)]
+    [Service(serviceLifetime: ServiceLifetime.Scoped)]
     public class SoftClientUserAuthenticationService
     {
         private readonly IJwtSettings _jwtSettings;
@@ -48,7 +48,7 @@ namespace Velrarix.CMS.ApiWeb.Services
                 switch (authData.AuthenticationType)
                 {
                     case CmsApiAuthenticationType.Intercom:
-                    case CmsApiAuthenticationType.ITurret:
+                    case CmsApiAuthenticationType.Iturret:
                         validator = new UserCredentialsValidator();
                         break;
                     case CmsApiAuthenticationType.ActiveDirectory:

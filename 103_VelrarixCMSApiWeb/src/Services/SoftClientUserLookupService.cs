@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace Velrarix.CMS.ApiWeb.Services
 {
-    [Service(lifetime: ServiceLifetime.Scoped)]
+    [Service(serviceLifetime: ServiceLifetime.Scoped)]
     public class SoftClientUserLookupService
     {
         #region "ITurret logon"
@@ -29,13 +29,13 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 case CmsApiAuthenticationType.Swagger:
                     throw new BadLogicException("Attempting to get the iTurret Logon Name for a SWAGGER user.");
-                case CmsApiAuthenticationType.ITurret:
+                case CmsApiAuthenticationType.Iturret:
                     return signinName;
                 case CmsApiAuthenticationType.Intercom:
                     return GetITurretLogonNameFromIntercomLogonID(signinName);
                 case CmsApiAuthenticationType.ActiveDirectory:
                     return GetITurretLogonNameFromActiveDirectoryAccount(signinName);
-                case CmsApiAuthenticationType.MicrosoftAccount:
+                case CmsApiAuthenticationType.Microsoft:
                     return GetITurretLogonNameFromMicrosoftAccount(signinName);
             }
 
@@ -95,13 +95,13 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 case CmsApiAuthenticationType.Swagger:
                     throw new BadLogicException("Attempting to get the User ID for a SWAGGER user.");
-                case CmsApiAuthenticationType.ITurret:
+                case CmsApiAuthenticationType.Iturret:
                     return GetUserIdFromTurretLogonID(signinName);
                 case CmsApiAuthenticationType.Intercom:
                     return GetUserIdFromIntercomLogonID(signinName);
                 case CmsApiAuthenticationType.ActiveDirectory:
                     return GetUserIdFromActiveDirectoryAccount(signinName);
-                case CmsApiAuthenticationType.MicrosoftAccount:
+                case CmsApiAuthenticationType.Microsoft:
                     return GetUserIdFromMicrosoftAccount(signinName);
             }
 

@@ -1,14 +1,8 @@
 using Microsoft.AspNetCore.Mvc;
 using Newtonsoft.Json.Linq;
 using Serilog;
-using Velrarix.CMS.ApiWeb.Authorization.Attributes;
-using Velrarix.CMS.ApiWeb.Enumerations;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Models.Authentication;
-using Velrarix.CMS.BusinessModel.Access;
-using Velrarix.CMS.BusinessModel.Headsets;
-using Velrarix.CMS.BusinessModel.HeadsetInfo;
-using Velrarix.CMS.BusinessModel.Printers;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
@@ -22,7 +16,7 @@ namespace Velrarix.CMS.ApiWeb.Services;
 /// <summary>
 /// This class should only include methods that support end points
 /// </summary>
-[Service]
+[Service(ServiceLifetime.Scoped)]
 public class SoftClientUserSettingsService : SoftClientServiceBase
 {
     public SoftClientUserSettingsService(IDependancyAggregate dependancyAggregate
@@ -51,21 +45,21 @@ public class SoftClientUserSettingsService : SoftClientServiceBase
             SoftClientUserModel detail = await LoadSoftClientUserSettings(userId.Value);
 
             switch(signinData.ApplicationType) {
-                case SoftClientApplicationType.DeskClient:
+                case SoftClientApplicationType.Iducd:
                     // use .Add to maintain the order of the properties
                     result.Add(new JProperty("preferences", detail.IducdPreferences));
                     result.Add(new JProperty("layout", detail.IducdLayout));
                     break;
-                case SoftClientApplicationType.PatientInformationTool:
+                case SoftClientApplicationType.Iduct:
                     result.Add(new JProperty("preferences", detail.IductPreferences));
                     break;
-                case SoftClientApplicationType.PatientMobilePhoneSimulator:
+                case SoftClientApplicationType.Iduch:
                     result.Add(new JProperty("preferences", detail.IduchPreferences));
                     break;
-                case SoftClientApplicationType.DeskClientStudent:
+                case SoftClientApplicationType.Iducs:
                     result.Add(new JProperty("preferences", detail.IducsPreferences));
                     break;
-                case SoftClientApplicationType.Intercom:
+                case SoftClientApplicationType.Iduci:
                     result.Add(new JProperty("preferences", detail.IduciPreferences));
                     break;
                 default:
@@ -102,7 +96,7 @@ public class SoftClientUserSettingsService : SoftClientServiceBase
             // All SoftClient user settings are submitted as a JObject with {"preferences": {...}}. Layout is
             // undefined for most applications.
             ValidateSettingsProperty(userSettings, "preferences");
-            if (signinData.ApplicationType == SoftClientApplicationType.DeskClient) {
+            if (signinData.ApplicationType == SoftClientApplicationType.Iducd) {
                 ValidateSettingsProperty(userSettings, "layout");
             }
 
@@ -116,20 +110,20 @@ public class SoftClientUserSettingsService : SoftClientServiceBase
 
             // build the domain object with the client provided data
             switch(signinData.ApplicationType) {
-                case SoftClientApplicationType.DeskClient:
+                case SoftClientApplicationType.Iducd:
                     detail.IducdLayout = userSettings.ParseObject("layout");
                     detail.IducdPreferences = userSettings.ParseObject("preferences");
                     break;
-                case SoftClientApplicationType.PatientInformationTool:
+                case SoftClientApplicationType.Iduct:
                     detail.IductPreferences = userSettings.ParseObject("preferences");
                     break;
-                case SoftClientApplicationType.PatientMobilePhoneSimulator:
+                case SoftClientApplicationType.Iduch:
                     detail.IduchPreferences = userSettings.ParseObject("preferences");
                     break;
-                case SoftClientApplicationType.DeskClientStudent:
+                case SoftClientApplicationType.Iducs:
                     detail.IducsPreferences = userSettings.ParseObject("preferences");
                     break;
-                case SoftClientApplicationType.Intercom:
+                case SoftClientApplicationType.Iduci:
                     detail.IduciPreferences = userSettings.ParseObject("preferences");
                     break;
                 default:

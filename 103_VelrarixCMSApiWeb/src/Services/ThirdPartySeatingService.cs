@@ -12,7 +12,7 @@ using Velrarix.CMS.Exceptions;
 
 namespace Velrarix.CMS.ApiWeb.Services;
 
-[Common.ServiceAttribute]
+[Common.ServiceAttribute(ServiceLifetime.Scoped)]
 public class ThirdPartySeatingService
 {
     private readonly IDependancyAggregate _dependancyAggregate;
@@ -47,7 +47,7 @@ public class ThirdPartySeatingService
                     .Valid(new ThirdPartySeatingStatus("User already seated at this deskstation."));
             }
 
-            Device device;
+            BusinessModel.Device device;
             try
             {
                 device = settings.GetUserDomain().Seat(userId, deskstationId);

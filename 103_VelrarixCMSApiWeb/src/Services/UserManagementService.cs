@@ -249,7 +249,7 @@ namespace Velrarix.CMS.ApiWeb.Services
 
 			var productKeyState = productKey.GetProductKeyState();
 
-			if (productKeyState is ProductKeyState.Outdated or ProductKeyState.Unknown or ProductKeyState.Invalid)
+			if (productKeyState is ProductKeyState.ExpiredProductKey or ProductKeyState.NoProductKey or ProductKeyState.InvalidProductKey)
 			{
 				return new ErrorResponse<AuthResponse>(Errors.Licence.Invalid);
 			}

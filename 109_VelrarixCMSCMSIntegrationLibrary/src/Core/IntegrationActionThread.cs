@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Threading;
-using CMSIntegrationLibrary;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using CMSIntegrationLibrary;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Threading;
@@ -107,7 +106,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
                     if (settings.GetSystemConfigurationDomain().CheckDatabaseCompatability(out versionMatchesSource, true) && !versionMatchesSource)
                     {
                         IntegrationLibraryLogger.Log.ErrorFormat("An incompatible database version has been detected.");
-                        ServerStopHandler.Invoke();
+                        CMSIntegrationLibrary.ServerStopHandler.Invoke();
                         valid = false;
                     }
                 }
@@ -132,7 +131,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
                 // Unlike other errors, this one is logged and stops the server on every
                 // occurrence, with no once-only flag.
                 IntegrationLibraryLogger.Log.ErrorFormat("The integration server settings no longer match this server: {0}", ex.Message);
-                ServerStopHandler.Invoke();
+                CMSIntegrationLibrary.ServerStopHandler.Invoke();
                 valid = false;
             }
             catch (Exception ex)

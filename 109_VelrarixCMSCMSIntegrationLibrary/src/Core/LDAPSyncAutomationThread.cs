@@ -170,7 +170,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
             {
                 switch (action.ActionType)
                 {
-                    case IntegrationActionType.SendLDAPSyncTestEmail:
+                    case IntegrationActionType.LDAPSyncFailureEmailTest:
                         SendFailureEmail(Resources.TestEmailSubject, Resources.LDAPSyncTestEmailBody);
                         break;
 

@@ -217,19 +217,19 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
             {
                 switch (action.ActionType)
                 {
-                    case IntegrationActionType.Integrate:
+                    case IntegrationActionType.SB534Integrate:
                         ProcessIntegrate();
                         break;
 
-                    case IntegrationActionType.BreakIntegration:
+                    case IntegrationActionType.BreakSB534Integration:
                         ProcessBreakIntegration();
                         break;
 
-                    case IntegrationActionType.Synchronise:
+                    case IntegrationActionType.SB534Synchronise:
                         ProcessSynchronise(false); 
                         break;
 
-                    case IntegrationActionType.SendTestEmail:
+                    case IntegrationActionType.SB534SynchroniseFailureEmailTest:
                         SendFailureEmail(Resources.TestEmailSubject, Resources.SB534nSyncTestEmailBody);
                         break;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataStore;
 using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataStore.Records;
-using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.Get;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync
 {

@@ -310,8 +310,8 @@ namespace Velrarix.CMS.Web.Pages
 
 				// While the licence state is invalid, only these pages stay reachable; every other
 				// page is refused.
-				if (contentUrl == ContentUrl.Home || contentUrl == ContentUrl.About || contentUrl == ContentUrl.EditProductKey ||
-					contentUrl == ContentUrl.ViewLicenceIssues || contentUrl == ContentUrl.SystemSettings || contentUrl == ContentUrl.UserAccounts)
+				if (contentUrl == ContentUrl.Home || contentUrl == ContentUrl.SystemInformation || contentUrl == ContentUrl.Licensing ||
+					contentUrl == ContentUrl.SystemPreferences || contentUrl == ContentUrl.MyAccount)
 				// Only Home, About, Licensing pages, System Settings and user accounts (for editing passwords) are accessible when Invalid etc...
 				{
 					return true;

@@ -22,7 +22,7 @@ public class ProductKeyDto : BaseParameterValidator
     {
         // A null key is reported as Unauthenticated. With MaxUserCount then 0 and both counts 0,
         // LicencesAvailable is false because 0 < 0 fails.
-        _state = pk == null ? ProductKeyState.Unauthenticated : pk.State;
+        _state = pk == null ? ProductKeyState.NoProductKey : pk.State;
 
         // Days remaining are reported only in the GracePeriod state and are 0 in every other
         // state, even if the key holds a value.
@@ -42,7 +42,7 @@ public class ProductKeyDto : BaseParameterValidator
 
         // Filled only when the key is Expired, and empty otherwise. The month name comes from the
         // current culture, so the text varies by locale.
-        ExpiryDate = pk != null && pk.State == ProductKeyState.Expired ? pk.ExpiryDate.ToString("dd MMMM yyyy") : String.Empty;
+        ExpiryDate = pk != null && pk.State == ProductKeyState.ExpiredProductKey ? pk.ExpiryDate.ToString("dd MMMM yyyy") : String.Empty;
     }
     /// <summary>
     /// Gets the Key State enumeration.

@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Microsoft.Extensions.Logging;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
-using Velrarix.CMS.ApiLibrary.Exceptions;
-using Velrarix.CMS.ApiLibrary.Utilities;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Swashbuckle.AspNetCore.Annotations;

@@ -1,7 +1,6 @@
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.ApiLibrary.DTO.Resources;
 using Swashbuckle.AspNetCore.Annotations;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.ApiModels

@@ -1,10 +1,7 @@
 using Swashbuckle.AspNetCore.Annotations;
-using Velrarix.CMS.ApiLibrary.DTO.Enums;
-using Velrarix.CMS.ApiLibrary.DTO.Extensions;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.ApiLibrary.DTO.Resources;
 using System;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.ApiModels;

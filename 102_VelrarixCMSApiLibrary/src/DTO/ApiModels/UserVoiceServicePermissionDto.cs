@@ -1,11 +1,8 @@
 using Newtonsoft.Json;
 using Swashbuckle.AspNetCore.Annotations;
-using Velrarix.CMS.ApiLibrary.DTO.Enums;
-using Velrarix.CMS.ApiLibrary.DTO.Extensions;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.ApiLibrary.DTO.Resources;
 using System;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.ApiModels;

@@ -3,7 +3,6 @@ using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.DataAccess.Models;
 using Swashbuckle.AspNetCore.Annotations;
 using System;
-using Velrarix.CMS.ApiLibrary.DTO.Resources;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.ApiModels
 {

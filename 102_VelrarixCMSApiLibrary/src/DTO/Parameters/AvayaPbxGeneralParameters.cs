@@ -5,7 +5,6 @@ using Velrarix.CMS.ApiLibrary.Helpers;
 using Newtonsoft.Json;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Helpers;
-using Velrarix.CMS.ApiLibrary.Validators;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DevicePolicies;

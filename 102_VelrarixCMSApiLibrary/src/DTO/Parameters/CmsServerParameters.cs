@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.Helpers;
-using Velrarix.CMS.ApiLibrary.Validators;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Swashbuckle.AspNetCore.Annotations;

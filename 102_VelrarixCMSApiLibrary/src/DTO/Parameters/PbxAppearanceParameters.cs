@@ -80,7 +80,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 messages.AddRange(rawParameters.TryConvert("GlobalMuting", (k, p) => { var val = ValidationExtensions.TryConvertParameter<bool>(p, out var success); parameters.GlobalMuting = success ? val : false; }));
                 // Runs after every field is set so extra checks can compare fields; the result
                 // replaces the instance.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (PbxAppearanceParameters)parameters.AdditionalValidators(rawParameters, messages);
                 // Row-version checking runs only on request and last, once RowVersion has been
                 // read.
                 if (autoValidateRowVersion)

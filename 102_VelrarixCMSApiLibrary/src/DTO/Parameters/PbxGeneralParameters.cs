@@ -54,7 +54,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 // adds a message.
                 messages.AddRange(rawParameters.TryConvert("SipSignallingProtocol", (k, p) => { var val = ValidationExtensions.TryConvertParameter<string>(p, out var success); parameters.SipSignallingProtocol = p?.ToString(); if (!CheckEnum<TransportProtocol>(parameters.SipSignallingProtocol, out var message)) messages.Add(message); }));
                 // Runs after the fields are set, and its result replaces the instance.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (PbxGeneralParameters)parameters.AdditionalValidators(rawParameters, messages);
                 if (autoValidateRowVersion)
                     parameters = parameters.ValidateRowVersion(parameters, rawParameters, messages);
             }

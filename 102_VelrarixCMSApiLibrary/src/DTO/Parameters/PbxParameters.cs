@@ -58,7 +58,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 // A port that fails int conversion becomes 0; no range check is made here.
                 messages.AddRange(rawParameters.TryConvert("Port", (k, p) => { var val = ValidationExtensions.TryConvertParameter<int>(p, out var success); parameters.Port = success ? val : 0; }));
                 messages.AddRange(rawParameters.TryConvert("RowVersion", (k, p) => { parameters.RowVersion = p?.ToString(); }));
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (PbxParameters)parameters.AdditionalValidators(rawParameters, messages);
                 // Row-version checking runs last, after RowVersion has been read.
                 if (autoValidateRowVersion)
                     parameters = parameters.ValidateRowVersion(parameters, rawParameters, messages);

@@ -41,7 +41,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 messages.AddRange(rawParameters.TryConvert("Location", (k, p) => { parameters.Location = p?.ToString(); }));
                 messages.AddRange(rawParameters.TryConvert("Contact", (k, p) => { parameters.Contact = p?.ToString(); }));
                 // Runs after all fields are set; its result replaces the instance.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (PbxSnmpParameters)parameters.AdditionalValidators(rawParameters, messages);
                 if (autoValidateRowVersion)
                     parameters = parameters.ValidateRowVersion(parameters, rawParameters, messages);
             }

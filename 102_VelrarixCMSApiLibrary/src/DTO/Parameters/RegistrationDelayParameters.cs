@@ -44,7 +44,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 messages.AddRange(rawParameters.TryConvert("RegistrationAttempts", (k, p) => { var val = ValidationExtensions.TryConvertParameter<int>(p, out var success); parameters.RegistrationAttempts = success ? val : 0; }));
                 // Runs after all three values are set, so any cross-field checks can see them
                 // together.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (RegistrationDelayParameters)parameters.AdditionalValidators(rawParameters, messages);
                 if (autoValidateRowVersion)
                     parameters = parameters.ValidateRowVersion(parameters, rawParameters, messages);
             }

@@ -40,7 +40,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 messages.AddRange(rawParameters.TryConvert("Name", (k, p) => { parameters.Name = p?.ToString(); }));
                 // An unconvertible value leaves RemoteSite false.
                 messages.AddRange(rawParameters.TryConvert("RemoteSite", (k, p) => { var val = ValidationExtensions.TryConvertParameter<bool>(p, out var success); parameters.RemoteSite = success ? val : false; }));
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (SiteParameters)parameters.AdditionalValidators(rawParameters, messages);
                 if (autoValidateRowVersion)
                     parameters = parameters.ValidateRowVersion(parameters, rawParameters, messages);
             }

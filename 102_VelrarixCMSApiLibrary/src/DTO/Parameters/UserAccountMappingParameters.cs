@@ -47,12 +47,12 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 {
                     var tmpActiveDirectoryDomainId = p.TryConvertParameter<Guid>(out var isValidActiveDirectoryDomainId);
                     parameters.ActiveDirectoryDomainId = isValidActiveDirectoryDomainId ? tmpActiveDirectoryDomainId : new Guid();
-                }, requireValid: true));
+                }, isOptionalParameter: true));
                 #endregion
                 
                 // Runs after every field is filled, so the additional checks can read any property
                 // set above.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (UserAccountMappingParameters)parameters.AdditionalValidators(rawParameters, messages);
                 
                 if (autoValidateRowVersion)
                 {

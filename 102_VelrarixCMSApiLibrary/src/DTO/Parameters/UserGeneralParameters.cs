@@ -151,7 +151,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 #endregion
                 
                 // Runs after all fields are set so the additional checks see the complete object.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (UserGeneralParameters)parameters.AdditionalValidators(rawParameters, messages);
                 
                 // Row version checking is skipped unless the caller asks for it, and when
                 // requested it runs last.

@@ -124,7 +124,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 #endregion
                 
                 // Runs after every field is set so the additional checks see the whole object.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (UserISeriesParameters)parameters.AdditionalValidators(rawParameters, messages);
                 
                 if (autoValidateRowVersion)
                 {

@@ -56,7 +56,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
                 #endregion
                 
                 // Runs after all three fields are filled.
-                parameters = parameters.AdditionalValidators(rawParameters, messages);
+                parameters = (UserIntercomParameters)parameters.AdditionalValidators(rawParameters, messages);
                 
                 if (autoValidateRowVersion)
                 {

@@ -6,7 +6,7 @@ using Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.Validators
 {
-    [Service(ServiceLifetime.Transient, serviceType: typeof(ExternalAccountsValidator))]
+    [Service(ServiceLifetime.Transient, serviceInterface: typeof(ExternalAccountsValidator))]
     public class ExternalAccountsValidator : BaseParameterValidator
     {
         /// <summary>
@@ -15,12 +15,12 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Validators
         /// </summary>
         public ICMSResponse<UserAccountMappingParameters> EnsureCorrectExternalAccountTypeParameters(ExternalAccountType accountType, int? activeDirectoryDomainId)
         {
-            if (accountType == ExternalAccountType.ExchangePersonal && activeDirectoryDomainId == null)
+            if (accountType == ExternalAccountType.ActiveDirectory && activeDirectoryDomainId == null)
             {
                 return new ValidationResponse<UserAccountMappingParameters>(Errors.Common.GetMissingParameterValidationText("ActiveDirectoryDomainId"));
             }
 
-            if (accountType == ExternalAccountType.Ldap && activeDirectoryDomainId != null)
+            if (accountType == ExternalAccountType.Microsoft && activeDirectoryDomainId != null)
             {
                 return new ValidationResponse<UserAccountMappingParameters>(Errors.Common.GetInvalidParameterValidationText("ActiveDirectoryDomainId"));
             }

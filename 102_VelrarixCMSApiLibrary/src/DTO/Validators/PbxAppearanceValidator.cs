@@ -11,7 +11,7 @@ using System.Linq;
 
 namespace Velrarix.CMS.ApiLibrary.DTO.Validators
 {
-    [Service(ServiceLifetime.Transient, serviceType: typeof(IPbxAppearanceValidator))]
+    [Service(ServiceLifetime.Transient, serviceInterface: typeof(IPbxAppearanceValidator))]
     public class PbxAppearanceValidator : BaseParameterValidator, IPbxAppearanceValidator
     {
         /// <summary>
@@ -82,8 +82,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Validators
                 var pbx = pbxDataAccess.GetPbxByAppearanceId(id2, false);
                 // The final argument is throwExceptionIfNotFound: on ActiveDirectory PBXs a
                 // missing globalMuting throws, and the exception ends up in the catch below.
-                messages.AddRange(pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ActiveDirectory));
-                var requiresMessageIndication = pbx.Pbxtype == (int)PBXType.NortelMcdn;
+                messages.AddRange(pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ICS));
+                var requiresMessageIndication = pbx.Pbxtype == (int)PBXType.Avaya;
                 // MessageIndication is read only for NortelMcdn PBXs; for every other type it is
                 // forced to false even if the caller sent a value.
                 messages.AddRange(pbxAppParameter.TryConvert("messageIndication", (k, p) =>
@@ -164,11 +164,11 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Validators
 
                 var id2 = pbxDataAccess.GetRealId(appearanceParameters.PbxId);
                 var pbx = pbxDataAccess.GetPbxById(id2, false);
-                pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ActiveDirectory);
+                pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ICS);
                 pbxAppParameter.TryConvert("messageIndication", (k, p) =>
                 {
                     appearanceParameters.MessageIndication = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}");
-                }, pbx.Pbxtype == (int)PBXType.NortelMcdn);
+                }, pbx.Pbxtype == (int)PBXType.Avaya);
 
             }
             catch (Exception ex)

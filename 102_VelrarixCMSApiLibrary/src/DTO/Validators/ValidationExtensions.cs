@@ -1,6 +1,6 @@
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.ExceptionHandling.Errors;
+using static Velrarix.CMS.ApiLibrary.ExceptionHandling.Errors;
 using System;
 using System.Collections.Generic;
 

@@ -59,23 +59,23 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
         {
             // Only key-page style actions are routed by this overload; any other action returns
             // the audit log passed in unchanged and writes no entry.
-            if (auditAction == AuditAction.AuditKeyPage)
+            if (auditAction == AuditAction.Assign)
             {
                 switch (cmsRecordType)
                 {
-                    case CMSRecordType.UserTemplateDto:
+                    case CMSRecordType.UserTemplate:
                         // The template id must be present in the dictionary as a Guid, because the
                         // indexer throws on a missing key.
                         return AuditUser(auditAction, theResult, cmsRecordType, ipAddress,
                             account, cmsResponse.Value as IDto, (Guid?)additionalIdentifiers[IdentifierType.TemplateId], auditLog);
-                    case CMSRecordType.Privilege:
-                    case CMSRecordType.Preference:
+                    case CMSRecordType.Privileges:
+                    case CMSRecordType.Preferences:
                     case CMSRecordType.Voicemail:
                     case CMSRecordType.SpeakerPageNaming:
-                    case CMSRecordType.UserVoiceService:
-                    case CMSRecordType.Permitted:
-                    case CMSRecordType.ApplyToAll:
-                    case CMSRecordType.Review:
+                    case CMSRecordType.TurretUserRecording:
+                    case CMSRecordType.ID704UserRecording:
+                    case CMSRecordType.ID712UserRecording:
+                    case CMSRecordType.SE708UserRecording:
                         return AuditAssignUserPolicy(auditAction, theResult, cmsRecordType, ipAddress, account,
                             cmsResponse.Value as IDto, additionalIdentifiers, auditLog);
                     case CMSRecordType.KeyPage:
@@ -107,8 +107,8 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
             {
                 // A session is audited only on exit, once the response says whether sign-in
                 // worked; any other action for a session falls through to return null.
-                case CMSRecordType.CmsSession:
-                    if (auditAction == AuditAction.AuditExit)
+                case CMSRecordType.None:
+                    if (auditAction == AuditAction.Login)
                     {
                         // A failed sign-in is written as an authentication failure with the
                         // response's error details, so the reason appears in the audit text.
@@ -129,7 +129,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                         }
                     }
                     break;
-                case CMSRecordType.VoiceServiceDto:
+                case CMSRecordType.VoiceService:
                     // The record type alone does not say which DTO came back, so the response's
                     // type name picks the audit path; an unmatched name writes nothing and returns
                     // null.
@@ -143,19 +143,19 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                                 cmsResponse.Value as UserVoiceServicePermissionDto, auditLog);
                     }
                     break;
-                case CMSRecordType.SiteDto:  
+                case CMSRecordType.Site:  
                     return AuditSite(auditAction, theResult, cmsRecordType, ipAddress,
                         account, cmsResponse.Value as IDto, auditLog);
-                case CMSRecordType.PbxDto:
+                case CMSRecordType.PBX:
                     return AuditPbx(auditAction, theResult, cmsRecordType, ipAddress,
                         account, cmsResponse.Value as IDto, auditLog);
                 // Live users and templates share one path; the extra id is only used when the
                 // record type is a template.
                 case CMSRecordType.User: // applies to live users and templates
-                case CMSRecordType.UserTemplateDto:
+                case CMSRecordType.UserTemplate:
                     return AuditUser(auditAction, theResult, cmsRecordType, ipAddress,
                         account, cmsResponse.Value as IDto, additionalIdForAuditing, auditLog);
-                case CMSRecordType.PbxAppearanceDto:
+                case CMSRecordType.PBXAppearance:
                     // As with voice services, the response's type name separates an appearance
                     // change from a permission change on an appearance.
                     switch (cmsResponse.Type)
@@ -168,10 +168,10 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                                 account, cmsResponse.Value as PbxAppearancePermissionDto, auditLog);
                     }
                     break;
-                case CMSRecordType.CmsServerDto:
+                case CMSRecordType.CMSServer:
                     return AuditCMSServer(auditAction, theResult, cmsRecordType, ipAddress,
                         account, cmsResponse.Value as IDto, auditLog);
-                case CMSRecordType.UserAccountMapDto:
+                case CMSRecordType.UserAccountMapping:
                     return AuditUserAccountMapping(auditAction, theResult, cmsRecordType, ipAddress,
                         account, cmsResponse.Value as UserAccountMapDto, auditLog);
                 default:
@@ -232,12 +232,12 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                 // earlier, so the log from that earlier call must be passed back in.
                 switch (auditAction)
                 {
-                    case AuditAction.AuditDelete:
+                    case AuditAction.PreDelete:
                         auditLog = _auditDomain.AuditDeleteRecord(ipAddress, account, AuditLogHelper.FormatActionTextForAuditLog(AuditText.DeletedRecord, cmsRecordType), SqlTableAttribute.GetSQLTable(cmsRecordType), id,
                             AuditText.iCMSAPI);
                         break;
 
-                    case AuditAction.AuditAmend:
+                    case AuditAction.Delete:
                         // Without the earlier entry there is nothing to update, so an amend with
                         // no log returns null.
                         if (auditLog != null)
@@ -246,13 +246,13 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                             return null;
                         break;
 
-                    case AuditAction.AuditCreate:
+                    case AuditAction.Update:
                         auditLog = _auditDomain.AuditAmendRecord(ipAddress, account,
                             AuditLogHelper.FormatActionTextForAuditLog(AuditText.AmendedRecord, cmsRecordType), theResult, SqlTableAttribute.GetSQLTable(cmsRecordType), id,
                             AuditText.iCMSAPI);
                         break;
 
-                    case AuditAction.AuditSimple: 
+                    case AuditAction.Create: 
                         auditLog = _auditDomain.AuditCreateRecord(ipAddress, account,
                             AuditLogHelper.FormatActionTextForAuditLog(AuditText.CreatedRecord, cmsRecordType), theResult, SqlTableAttribute.GetSQLTable(cmsRecordType), id,
                             AuditText.iCMSAPI);
@@ -279,7 +279,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
         /// </summary>
         private bool OperationIsSuccessful(IDto dto, IRealIdentification dataAccess, AuditAction auditAction)
         {
-            if (dto == null && auditAction != AuditAction.AuditAmend)
+            if (dto == null && auditAction != AuditAction.Delete)
             {
                 _log.LogInformation(ApiResource.OperationUnsuccessful);
                 return false;
@@ -325,7 +325,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
 
             // For an amend the id is not looked up, because the amend only updates the earlier
             // entry.
-            if (auditAction != AuditAction.AuditAmend)
+            if (auditAction != AuditAction.Delete)
                 recordId = userAccountMapDataAccess.GetRealId(dto.Id);
 
             return Audit(auditAction, theResult, cmsRecordType, recordId, ipAddress, account, auditLog);
@@ -373,12 +373,12 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                 _serviceProvider.GetService<IPbxAppearanceDataAccess>();
             // The same rule as the shared guard, but both cases are logged as an audit failure
             // instead of an unsuccessful operation.
-            if ((dto == null && auditAction != AuditAction.AuditAmend) || pbxAppearanceDataAccess == null)
+            if ((dto == null && auditAction != AuditAction.Delete) || pbxAppearanceDataAccess == null)
             {
                 _log.LogError(ApiResource.AuditFailure);
                 return null;
             }
-            if (auditAction != AuditAction.AuditAmend)
+            if (auditAction != AuditAction.Delete)
                 appearanceId = pbxAppearanceDataAccess.GetRealId(dto.Id);
 
             return Audit(auditAction, theResult, cmsRecordType, appearanceId, ipAddress, account, auditLog);
@@ -391,17 +391,17 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
             int userRealId = -1;
 
             IUsersDataAccess userDataAccess = _serviceProvider.GetService<IUsersDataAccess>();
-            if ((dto == null && auditAction != AuditAction.AuditAmend) || userDataAccess == null)
+            if ((dto == null && auditAction != AuditAction.Delete) || userDataAccess == null)
             {
                 _log.LogError(ApiResource.AuditFailure);
                 return null;
             }
-            if (auditAction != AuditAction.AuditAmend)
+            if (auditAction != AuditAction.Delete)
                 userRealId = userDataAccess.GetRealId(dto.Id);
 
             // A template is audited against two records, the user it concerns and the template, so
             // both internal ids are resolved.
-            if (additionalIdForAuditing != null && cmsRecordType == CMSRecordType.UserTemplateDto)
+            if (additionalIdForAuditing != null && cmsRecordType == CMSRecordType.UserTemplate)
             {
                 var templateId = userDataAccess.GetRealId((Guid)additionalIdForAuditing);
 
@@ -422,11 +422,11 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
             {
                 switch (auditAction)
                 {
-                    case AuditAction.AuditSimple:
+                    case AuditAction.Create:
                         return _auditDomain.AuditCreateTemplateFromRecord(ipAddress, account,
                             AuditLogHelper.FormatActionTextForAuditLog(AuditText.CreatedTemplateFromRecord, [cmsRecordType, CMSRecordType.User]), theResult, SqlTableAttribute.GetSQLTable(cmsRecordType), id,
                             SqlTableAttribute.GetSQLTable(CMSRecordType.User), additionalIdForAuditing, AuditText.iCMSAPI);
-                    case AuditAction.AuditKeyPage:
+                    case AuditAction.Assign:
                         return _auditDomain.AuditApplyTemplateToRecord(ipAddress, account,
                             AuditLogHelper.FormatActionTextForAuditLog(AuditText.ApplyTemplateToRecord, [cmsRecordType, CMSRecordType.User]), theResult, SqlTableAttribute.GetSQLTable(CMSRecordType.User), id,
                             SqlTableAttribute.GetSQLTable(cmsRecordType), additionalIdForAuditing, AuditText.iCMSAPI);
@@ -529,7 +529,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
         {
             // Only key-page actions belong here; any other action reaching this method means the
             // routing above is out of step.
-            if (auditAction is not AuditAction.AuditKeyPage)
+            if (auditAction is not AuditAction.Assign)
             {
                 var name = Enum.GetName(cmsRecordType);
                 throw new BadLogicException($"Audit action ({Enum.GetName(auditAction)}) is missing for CMSRecordType ({name}).");
@@ -561,7 +561,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
 
             auditLog =  _auditDomain.AuditKeyPagePolicyAssignment(ipAddress, account,
                 AuditLogHelper.FormatActionTextForAuditLog(AuditText.PolicyAssigned, [CMSRecordType.KeyPage,
-                isTemplate ? CMSRecordType.UserTemplateDto : CMSRecordType.User]), theResult, policyRecId, userRecId, (short)pageNumber,
+                isTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User]), theResult, policyRecId, userRecId, (short)pageNumber,
                 AuditText.iCMSAPI);
 
             return auditLog;
@@ -585,7 +585,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
         private AuditLog AuditAssignUserPolicy(AuditAction auditAction, bool theResult, CMSRecordType cmsRecordType, string ipAddress,
             string account, IDto dto, Dictionary<IdentifierType, object> additionalIdentifiers, AuditLog auditLog = null)
         {
-            if (auditAction is not AuditAction.AuditKeyPage)
+            if (auditAction is not AuditAction.Assign)
             {
                 var name = Enum.GetName(cmsRecordType);
                 throw new BadLogicException($"Audit action ({Enum.GetName(auditAction)}) is missing for CMSRecordType ({name}).");
@@ -607,7 +607,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
 
             switch (cmsRecordType)
             {
-                case CMSRecordType.Privilege:
+                case CMSRecordType.Privileges:
              
                     var privilegeDataAccess = _serviceProvider.GetService<IPrivilegeDataAccess>();
                     if (privilegeDataAccess == null)
@@ -615,7 +615,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
                     policyRecId = privilegeDataAccess.GetRealId((Guid)policyId);
                     break;
 
-                case CMSRecordType.Preference:
+                case CMSRecordType.Preferences:
 
                     var preferenceDataAccess = _serviceProvider.GetService<IPreferenceDataAccess>();
                     if (preferenceDataAccess == null)
@@ -654,10 +654,10 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Common
 
                 // These record types all resolve their policy through the same recording policy
                 // service.
-                case CMSRecordType.UserVoiceService:
-                case CMSRecordType.Permitted:
-                case CMSRecordType.ApplyToAll:
-                case CMSRecordType.Review:
+                case CMSRecordType.TurretUserRecording:
+                case CMSRecordType.ID704UserRecording:
+                case CMSRecordType.ID712UserRecording:
+                case CMSRecordType.SE708UserRecording:
                     var userPolicyRecordingDataAccess = _serviceProvider.GetService<IUserPolicyRecordingDataAccess>();
                     if (userPolicyRecordingDataAccess == null)
                         return LogAuditFailure();

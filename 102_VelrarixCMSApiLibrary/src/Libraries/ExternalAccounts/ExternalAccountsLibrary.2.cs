@@ -4,11 +4,9 @@ using Microsoft.Extensions.Logging;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.ExceptionHandling.Exceptions;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.ExternalAccounts;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.ApiLibrary.Helpers.CMSAuthorization;
 using Velrarix.CMS.BusinessProcess;
 
 namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts

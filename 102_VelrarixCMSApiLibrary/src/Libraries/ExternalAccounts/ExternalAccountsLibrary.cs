@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.ExceptionHandling.Exceptions;
 using Velrarix.CMS.ApiLibrary.Helpers;
 using Velrarix.CMS.DataAccess.Common;
 using Microsoft.EntityFrameworkCore;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.ApiLibrary.Helpers.CMSAuthorization;
 
 namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
 {

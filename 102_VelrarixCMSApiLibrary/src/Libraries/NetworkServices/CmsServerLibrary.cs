@@ -6,7 +6,6 @@ using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.Extensions;
 using Velrarix.CMS.ApiLibrary.Helpers;
 using Velrarix.CMS.ApiLibrary.Localisation;
 using Velrarix.CMS.BusinessModel.NetworkServices;
@@ -69,7 +68,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 return new ErrorResponse<CmsserverDto >(Errors.CmsServer.NotFound, default);
             }
 
-            var cmsServerBll = ((NetworkServicesDomain)_settings.GetNetworkServiceDomainByType(NetworkServiceType.CmsServer)!).LoadCMSCommunicationsServer(loadedId);
+            var cmsServerBll = ((NetworkServicesDomain)_settings.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer)!).LoadCMSCommunicationsServer(loadedId);
             // The secondary server is stored by internal id; its Guid is looked up so the response
             // exposes only Guids.
             var secondaryCmsServer = _cmsServerDataAccess.GetSecondaryCmsServerById(cmsServerBll.SecondaryCMSServerID);
@@ -115,7 +114,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 // lookup is passed on as the id.
                 var secondaryCmsServerId = TryGetSecondaryCmsServerId(validationResponse);
 
-                var cmsServerBll = (_settings.GetNetworkServiceDomainByType(NetworkServiceType.CmsServer) as NetworkServicesDomain)!
+                var cmsServerBll = (_settings.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer) as NetworkServicesDomain)!
                     .CreateCMSCommunicationsServer(name, hostname, secondaryCmsServerId, ipAddresses);
                 return new SuccessResponse<CmsserverDto >(ConvertToDto(cmsServerBll));
             }
@@ -142,7 +141,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
 
             if (validationResponse.Success)
             {
-                var networkServicesDomain = _settings.GetNetworkServiceDomainByType(NetworkServiceType.CmsServer) as NetworkServicesDomain;
+                var networkServicesDomain = _settings.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer) as NetworkServicesDomain;
                 var hostname = validationResponse.Value.Hostname;
                 var name = validationResponse.Value.Name;
 
@@ -202,7 +201,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 return new ErrorResponse<CmsserverDto >(Errors.CmsServer.NotFound, default);
             }
 
-            var networkServicesDomain = _settings.GetNetworkServiceDomainByType(NetworkServiceType.CmsServer) as NetworkServicesDomain;
+            var networkServicesDomain = _settings.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer) as NetworkServicesDomain;
             networkServicesDomain!.DeleteCMSCommunicationsServer(loadedId);
 
             // A successful delete returns no DTO.

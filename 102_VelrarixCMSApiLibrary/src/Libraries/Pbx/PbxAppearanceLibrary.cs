@@ -1,6 +1,5 @@
 using Velrarix.CMS.ApiLibrary.Converters;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
-using Velrarix.CMS.ApiLibrary.DTO.Extensions;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
@@ -124,7 +123,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
 
                     // Appearances may only be created on KHTS or SimulatedKTS exchanges; a
                     // non-null result is the error to return and stops creation.
-                    var isType = _pbxAppearanceValidator.EnsureCorrectPBXType(pbxObj, [PBXType.KHTS, PBXType.SimulatedKTS], Resource.CreatePBXAppOnlyFor);
+                    var isType = _pbxAppearanceValidator.EnsureCorrectPBXType(pbxObj, [PBXType.ICS, PBXType.Avaya], Resource.CreatePBXAppOnlyFor);
                     if (isType is not null)
                     {
                         return isType.ToType<PbxAppearanceDto>();
@@ -134,14 +133,14 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
                     // newAppearance at default, and ToDto is then called on that default.
                     switch (lineType)
                     {
-                        case PBXLineType.Extension:
+                        case PBXLineType.LineAppearance:
                             // Line appearances are created with call pickup off and empty
                             // authentication name and password; call appearances take no call
                             // pickup argument.
                             newAppearance = _sipPbxDomain.CreateLineAppearance(pbxId, validate.Value.ShortLabel, validate.Value.LongLabel, validate.Value.MaxAppearances, validate.Value.Address, outbounCall, validate.Value.MessageIndication, false, validate.Value.GlobalMuting, string.Empty, string.Empty);
                             break;
-                        case PBXLineType.Call:
-                            newAppearance = _sipPbxDomain.CreateCallAppearance(pbxId, validate.Value.ShortLabel, validate.Value.LongLabel, validate.Value.MaxAppearances, validate.Value.Address, outbounCall, validate.Value.MessageIndication, validate.Value.GlobalMuting, string.Empty, string.Empty);
+                        case PBXLineType.CallAppearance:
+                            newAppearance = _sipPbxDomain.CreateCallAppearance(pbxId, validate.Value.ShortLabel, validate.Value.LongLabel, validate.Value.MaxAppearances, validate.Value.Address, outbounCall, validate.Value.MessageIndication, validate.Value.GlobalMuting, string.Empty, string.Empty, null);
                             break;
                     }
                     return new SuccessResponse<PbxAppearanceDto>(newAppearance.ToDto());
@@ -185,12 +184,12 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
 
                     switch (lineType)
                     {
-                        case PBXLineType.Extension:
+                        case PBXLineType.LineAppearance:
                             // RowVersion from the request is passed for optimistic concurrency; a
                             // stale value raises ConcurrencyException, mapped to ConcurrencyError.
                             updatedAppearance = _sipPbxDomain.UpdateLineAppearance(dbId, validate.Value.ShortLabel, validate.Value.LongLabel, validate.Value.MaxAppearances, validate.Value.Address, outbounCall, validate.Value.MessageIndication, oldRecord.CallPickup, validate.Value.GlobalMuting, oldRecord.AuthenticationName, oldRecord.AuthenticationPassword, validate.Value.RowVersion);
                             break;
-                        case PBXLineType.Call:
+                        case PBXLineType.CallAppearance:
                             updatedAppearance = _sipPbxDomain.UpdateCallAppearance(dbId, validate.Value.ShortLabel, validate.Value.LongLabel, validate.Value.MaxAppearances, validate.Value.Address, outbounCall, validate.Value.MessageIndication, validate.Value.GlobalMuting, oldRecord.AuthenticationName, oldRecord.AuthenticationPassword, validate.Value.RowVersion);
                             break;
                     }

@@ -1,6 +1,5 @@
 using Velrarix.CMS.ApiLibrary.Converters;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
-using Velrarix.CMS.ApiLibrary.DTO.Extensions;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
 using Velrarix.CMS.ApiLibrary.Helpers;

@@ -88,7 +88,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Sites
             {
                 // Create is validated with createOrUpdate false, and no row version is read from
                 // the parameters here.
-                var valid = SiteParameters.Validates(rawParameters, createOrUpdate: false).ToResponse();
+                var valid = SiteParameters.Validates(rawParameters, autoValidateRowVersion: false).ToResponse();
                 if (valid.Success)
                 {
                     var (name, remote) = (valid.Value.Name, valid.Value.RemoteSite);
@@ -118,7 +118,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Sites
             {
                 // Update is validated with createOrUpdate true, and the row version is read from
                 // the parameters further down.
-                var valid = SiteParameters.Validates(rawParameters, createOrUpdate: true).ToResponse();
+                var valid = SiteParameters.Validates(rawParameters, autoValidateRowVersion: true).ToResponse();
                 if (valid.Success)
                 {
                     // Validation runs before the lookup, so bad input is reported even for an

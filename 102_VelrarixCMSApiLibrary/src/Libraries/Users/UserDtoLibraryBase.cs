@@ -15,6 +15,7 @@ using Velrarix.CMS.DataAccess.Users.Policies;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 {
@@ -242,7 +243,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
             QuietOfficeDevice quietOfficeSetting = (QuietOfficeDevice)Convert.ToInt32(DataColumnAttribute.GetDefaultValue(typeof(User), nameof(User.QuietOfficeDevice)));
             // Quiet office mode is derived, not read: it is on whenever the default device is
             // anything but Off.
-            bool quietOfficeMode = quietOfficeSetting != QuietOfficeDevice.Off;
+            bool quietOfficeMode = quietOfficeSetting != QuietOfficeDevice.Disabled;
             HandsetPreference handsetPreference = (HandsetPreference)Convert.ToInt32(DataColumnAttribute.GetDefaultValue(typeof(User), nameof(User.HandsetPreference)));
             int? priorityLevel = null;
             // The null after quietOfficeSetting is passed as-is and takes no default from User.
@@ -284,8 +285,8 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
         {
             return new List<iE801UserParams>
             {
-                new iE801UserParams(iE801ExpansionUnit.One, string.Empty, true, true, string.Empty, string.Empty),
-                new iE801UserParams(iE801ExpansionUnit.Two, string.Empty, true, true, string.Empty, string.Empty)
+                new iE801UserParams(iE801ExpansionUnit.FirstUnit, string.Empty, true, true, string.Empty, string.Empty),
+                new iE801UserParams(iE801ExpansionUnit.SecondUnit, string.Empty, true, true, string.Empty, string.Empty)
             };
         }
 

@@ -11,7 +11,6 @@ using Velrarix.CMS.ApiWeb.Helpers.Swagger;
 using Velrarix.CMS.ApiWeb.Models.Authentication;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Extensions;
 using System.Net;
 using System.Security.Claims;
 
@@ -89,7 +88,7 @@ abstract public class BaseCmsController : ControllerBase
     protected async Task<AuditLog> PreAuditDeletion<T>(ICMSResponse<T> cmsResponse,
         Guid? additionalIdForAuditing = null,
         AuditAction auditAction = AuditAction.Delete, 
-        CMSRecordType cmsRecordType = CMSRecordType.Unknown, 
+        CMSRecordType cmsRecordType = CMSRecordType.None, 
         AuditLog auditLog = null) where T : class
     {
         // The success flag is always recorded as true because this audit is written before the
@@ -114,7 +113,7 @@ abstract public class BaseCmsController : ControllerBase
     protected async Task<IActionResult> ResponseAsync<T>(ICMSResponse<T> cmsResponse,
         Guid? additionalIdForAuditing = null,
         AuditAction auditAction = AuditAction.None,
-        CMSRecordType cmsRecordType = CMSRecordType.Unknown, AuditLog auditLog = null)
+        CMSRecordType cmsRecordType = CMSRecordType.None, AuditLog auditLog = null)
     {
         // AuditAction.None skips auditing entirely, so the current user is not looked up and the
         // audit library is not called.

@@ -60,7 +60,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.ExternalAccounts
             var response = _externalAccountsLibrary.CreateUserAccountMapping(parameters);
             // Create and Update may return 207 with validation details rather than failing
             // outright, as the response attributes declare.
-            var responseResult = await ResponseAsync(response, null, AuditAction.aaCreate, CMSRecordType.PROFILE_USERACCOUNTMAP);
+            var responseResult = await ResponseAsync(response, (Guid?)null, AuditAction.Create, CMSRecordType.UserAccountMapping);
 
             return responseResult;
         }
@@ -72,7 +72,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.ExternalAccounts
         public async Task<IActionResult> Update(Guid id, [FromBody] RawParameters parameters)
         {
             var response = _externalAccountsLibrary.UpdateUserAccountMapping(id, parameters);
-            var responseResult = await ResponseAsync(response, null, AuditAction.aaUpdate, CMSRecordType.PROFILE_USERACCOUNTMAP);
+            var responseResult = await ResponseAsync(response, (Guid?)null, AuditAction.Update, CMSRecordType.UserAccountMapping);
 
             return responseResult;
         }
@@ -87,13 +87,13 @@ namespace Velrarix.CMS.ApiWeb.Controllers.ExternalAccounts
             // The record must be loaded before it is deleted so the pre-audit can still read its
             // contents.
             var response = _externalAccountsLibrary.LoadUserAccountMapping(id, true);
-            var preAudit = await PreAuditDeletion(response, null, AuditAction.aaDelete,
-                CMSRecordType.PROFILE_USERACCOUNTMAP);
+            var preAudit = await PreAuditDeletion(response, (Guid?)null, AuditAction.PreDelete,
+                CMSRecordType.UserAccountMapping);
 
             // preAudit is handed on so the success entry can refer to the entry made before
             // deletion.
-            var responseResult = await ResponseAsync(_externalAccountsLibrary.DeleteUserAccountMapping(id), null,
-                AuditAction.aaDeleteSuccess, CMSRecordType.PROFILE_USERACCOUNTMAP, preAudit);
+            var responseResult = await ResponseAsync(_externalAccountsLibrary.DeleteUserAccountMapping(id), (Guid?)null,
+                AuditAction.Delete, CMSRecordType.UserAccountMapping, preAudit);
 
             return responseResult;
         }

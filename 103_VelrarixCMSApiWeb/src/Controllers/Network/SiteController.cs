@@ -64,7 +64,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Network
         public async Task<IActionResult> Create([FromBody] RawParameters parameters)
         {
             var response = _siteLibrary.CreateSite(parameters);
-            return await ResponseAsync(response, null, AuditAction.Create, CMSRecordType.Site);
+            return await ResponseAsync(response, (Guid?)null, AuditAction.Create, CMSRecordType.Site);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Network
         public async Task<IActionResult> Update(Guid id, [FromBody] RawParameters parameters)
         {
             var response = _siteLibrary.UpdateSite(id, parameters);
-            return await ResponseAsync(response, null, AuditAction.Edit, CMSRecordType.Site);
+            return await ResponseAsync(response, (Guid?)null, AuditAction.Update, CMSRecordType.Site);
         }
 
         [HttpDelete("network/site/{id}")]
@@ -88,8 +88,8 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Network
             var load = _siteLibrary.LoadSite(id);
             // The pre-delete log is passed on to the final response so both audit entries relate
             // to one deletion.
-            var auditLog = await PreAuditDeletion(load, null, AuditAction.PreDelete, CMSRecordType.Site);
-            return await ResponseAsync(_siteLibrary.DeleteSite(id), null, AuditAction.Delete, CMSRecordType.Site, auditLog);
+            var auditLog = await PreAuditDeletion(load, (Guid?)null, AuditAction.PreDelete, CMSRecordType.Site);
+            return await ResponseAsync(_siteLibrary.DeleteSite(id), (Guid?)null, AuditAction.Delete, CMSRecordType.Site, auditLog);
         }
     }
 }

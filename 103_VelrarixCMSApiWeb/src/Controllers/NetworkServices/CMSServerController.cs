@@ -62,7 +62,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.NetworkServices
             var response = _cmsServerLibrary.CreateCmsServer(parameters);
             // The library call runs without being awaited here, so ResponseAsync receives it and
             // writes the create audit entry under the line-server record type.
-            var responseResult = await ResponseAsync(response, null, AuditAction.aaCreate, CMSRecordType.PROFILE_LINESERVER);
+            var responseResult = await ResponseAsync(response, (Guid?)null, AuditAction.Create, CMSRecordType.CMSServer);
 
             return responseResult;
         }
@@ -79,7 +79,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.NetworkServices
             var response = _cmsServerLibrary.UpdateCmsServer(id, parameters);
             // Updates are audited under the same record type as creates, so both share one audit
             // trail.
-            var responseResult = await ResponseAsync(response, null, AuditAction.aaUpdate, CMSRecordType.PROFILE_LINESERVER);
+            var responseResult = await ResponseAsync(response, (Guid?)null, AuditAction.Update, CMSRecordType.CMSServer);
 
             return responseResult;
         }

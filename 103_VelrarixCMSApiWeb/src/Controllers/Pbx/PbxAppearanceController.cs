@@ -72,10 +72,10 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Pbx
             var load = _pbxAppearanceLibrary.LoadPbxAppearance(id);
             // PreDelete runs first and its log is handed to the Delete response below, linking
             // both audit entries to the same removal.
-            var auditLog = await PreAuditDeletion(load, null, AuditAction.PreDelete, CMSRecordType.PbxAppearance);
+            var auditLog = await PreAuditDeletion(load, (Guid?)null, AuditAction.PreDelete, CMSRecordType.PBXAppearance);
             // DeletePbxAppearance runs only after the pre-delete audit has been awaited, so the
             // snapshot always precedes the change.
-            return await ResponseAsync(_pbxAppearanceLibrary.DeletePbxAppearance(id), null, AuditAction.Delete, CMSRecordType.PbxAppearance, auditLog);
+            return await ResponseAsync(_pbxAppearanceLibrary.DeletePbxAppearance(id), (Guid?)null, AuditAction.Delete, CMSRecordType.PBXAppearance, auditLog);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Pbx
         {
             // Parameters arrive as raw key/value data and are validated by the library, which is
             // why a 207 validation response is possible as well as 200.
-            return await ResponseAsync(_pbxAppearanceLibrary.CreatePbxAppearance(pbxAppParameter), null, AuditAction.Create, CMSRecordType.PbxAppearance);
+            return await ResponseAsync(_pbxAppearanceLibrary.CreatePbxAppearance(pbxAppParameter), (Guid?)null, AuditAction.Create, CMSRecordType.PBXAppearance);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Pbx
         {
             // Update uses POST with the id in the route rather than PUT; the id comes from the
             // path, not the body.
-            return await ResponseAsync(_pbxAppearanceLibrary.UpdatePbxAppearance(pbxAppearanceId, pbxAppParameter), null, AuditAction.Edit, CMSRecordType.PbxAppearance);
+            return await ResponseAsync(_pbxAppearanceLibrary.UpdatePbxAppearance(pbxAppearanceId, pbxAppParameter), (Guid?)null, AuditAction.Update, CMSRecordType.PBXAppearance);
         }
     }
 }

@@ -8,7 +8,6 @@ using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Services;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Extensions;
 using Velrarix.CMS.DataAccess.Models;
 using Swashbuckle.AspNetCore.Annotations;
 

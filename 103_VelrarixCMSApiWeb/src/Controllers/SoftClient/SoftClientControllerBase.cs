@@ -5,13 +5,11 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.DependencyInjection;
 using Serilog;
 using Velrarix.CMS.ApiWeb.Controllers.Common;
-using Velrarix.CMS.ApiWeb.Extensions;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Models.Authentication;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.CmsSystem;
-using DataAccessConstants = Velrarix.CMS.DataAccess.Constants;
 
 namespace Velrarix.CMS.ApiWeb.Controllers.SoftClient
 {
@@ -45,7 +43,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.SoftClient
 			{
 				SigninName = string.Empty,
 				AuthenticationType = CmsApiAuthenticationType.Unknown,
-				ApplicationType = SoftClientApplicationType.UndefinedBlank
+				ApplicationType = SoftClientApplicationType.None
 			};
 
 			try

@@ -6,7 +6,6 @@ using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Services;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.SoftClient;
-using Velrarix.CMS.DataAccess.ApiModels;
 using Swashbuckle.AspNetCore.Annotations;
 using System;
 using System.Threading.Tasks;

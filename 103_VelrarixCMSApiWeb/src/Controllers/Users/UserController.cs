@@ -55,11 +55,11 @@ public class UserController : ConfigurationControllerBase
         // The user is loaded and pre-audited before the delete runs, because once DeleteUser
         // succeeds the record can no longer be loaded to capture its prior state for the audit
         // trail.
-        var auditLog = await PreAuditDeletion(loaduser, (Guid?)null, AuditAction.PreDeleted, CMSRecordType.User, null);
+        var auditLog = await PreAuditDeletion(loaduser, (Guid?)null, AuditAction.PreDelete, CMSRecordType.User, null);
 
         // Passing the pre-deletion audit entry links the Deleted record to the PreDeleted snapshot
         // taken above; the delete is audited against that entry rather than a fresh one.
-        return await ResponseAsync(_userLibrary.DeleteUser(userId), (Guid?)null, AuditAction.Deleted, CMSRecordType.User, auditLog);
+        return await ResponseAsync(_userLibrary.DeleteUser(userId), (Guid?)null, AuditAction.Delete, CMSRecordType.User, auditLog);
     }
 
     [HttpPost("user")]
@@ -69,7 +69,7 @@ public class UserController : ConfigurationControllerBase
     {
         // The raw body is handed to the library unparsed; the Consumes attribute only documents
         // the expected shape for Swagger.
-        return await ResponseAsync(_userLibrary.CreateUser(rawParameters), (Guid?)null, AuditAction.Created, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.CreateUser(rawParameters), (Guid?)null, AuditAction.Create, CMSRecordType.User);
     }
     
     [HttpPost("user/{userId:guid}/details")]
@@ -82,7 +82,7 @@ public class UserController : ConfigurationControllerBase
     {
         // Passing a null identifier leaves the audit entry to be keyed by what ResponseAsync takes
         // from the result.
-        return await ResponseAsync(_userLibrary.UpdateUserGeneralDetails(userId, userGeneralParameter), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserGeneralDetails(userId, userGeneralParameter), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     [Obsolete]
@@ -99,14 +99,14 @@ public class UserController : ConfigurationControllerBase
         var templateLibrary = _serviceProvider.GetService<ITemplateLibrary>();
         var responseCMS =  templateLibrary.ApplyTemplateToUser(templateId,userId);
         
-        // The record type is overwritten to Users (plural) on the response, and that same value is
+        // The record type is overwritten to UserTemplate on the response, and that same value is
         // then passed to the audit call, so this endpoint's audit entries carry a different record
         // type from the other user endpoints, which use User.
-        responseCMS.CMSRecordType = CMSRecordType.Users;
-        // The template id is recorded as the child identifier so the ChildCreated audit entry
-        // names which template was applied; the user id is not added here.
-        var customIdentifiers = new Dictionary<IdentifierType, object> { { IdentifierType.ChildId, templateId } };
-        return await ResponseAsync(responseCMS, customIdentifiers, AuditAction.ChildCreated, responseCMS.CMSRecordType);
+        responseCMS.CMSRecordType = CMSRecordType.UserTemplate;
+        // The template id is recorded so the Assign audit entry names which template was applied;
+        // the user id is not added here.
+        var customIdentifiers = new Dictionary<IdentifierType, object> { { IdentifierType.TemplateId, templateId } };
+        return await ResponseAsync(responseCMS, customIdentifiers, AuditAction.Assign, responseCMS.CMSRecordType);
        
     }
 
@@ -118,7 +118,7 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(ErrorResponse<UserDto>), (int)HttpStatusCode.Conflict)]
     public async Task<IActionResult> UpdateTurretDetails(Guid userId, [FromBody] RawParameters turretParameters)
     {
-        return await ResponseAsync(_userLibrary.UpdateUserTurretDetails(userId, turretParameters), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserTurretDetails(userId, turretParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     [HttpGet("user/{userId:guid}/turret/credentials")]
@@ -139,7 +139,7 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(ErrorResponse<UserDto>), (int)HttpStatusCode.Conflict)]
     public async Task<IActionResult> UpdateTurretCredential(Guid userId, [FromBody] RawParameters credentialParameters)
     {
-        return await ResponseAsync(_userLibrary.UpdateUserTurretCredentials(userId, credentialParameters), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserTurretCredentials(userId, credentialParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
     
     [HttpPost("user/{userId:guid}/intercom/credentials")]
@@ -150,7 +150,7 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(ErrorResponse<UserDto>), (int)HttpStatusCode.Conflict)]
     public async Task<IActionResult> UpdateIntercomPin(Guid userId, [FromBody] RawParameters credentialParameters)
     {
-        return await ResponseAsync(_userLibrary.UpdateUserIntercomCredentials(userId, credentialParameters), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserIntercomCredentials(userId, credentialParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     [HttpPost("user/{userId:guid}/intercom")]
@@ -161,7 +161,7 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(ErrorResponse<UserDto>), (int)HttpStatusCode.Conflict)]
     public async Task<IActionResult> UpdateIntercomDetails(Guid userId, [FromBody] RawParameters rawParameters)
     {
-        return await ResponseAsync(_userLibrary.UpdateUserIntercomDetails(userId, rawParameters), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserIntercomDetails(userId, rawParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     [HttpPost("user/{userId:guid}/recording")]
@@ -172,7 +172,7 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(ErrorResponse<UserDto>), (int)HttpStatusCode.Conflict)]
     public async Task<IActionResult> UpdateUserRecording(Guid userId, [FromBody] RawParameters rawParameters)
     {
-        return await ResponseAsync(_userLibrary.UpdateUserRecordingSettings(userId, rawParameters), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.UpdateUserRecordingSettings(userId, rawParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     /// <summary>
@@ -187,7 +187,7 @@ public class UserController : ConfigurationControllerBase
     {
         // Setting and clearing the default appearance are both audited as Updated on the user, not
         // as child changes to the appearance.
-        return await ResponseAsync(_userLibrary.SetUserDefaultAppearance(userId, pbxAppearanceId), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.SetUserDefaultAppearance(userId, pbxAppearanceId), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 
     [HttpDelete("user/{userId}/default-appearance/{pbxAppearanceId}")]
@@ -195,6 +195,6 @@ public class UserController : ConfigurationControllerBase
     [ProducesResponseType(typeof(SuccessResponse), (int)HttpStatusCode.MultiStatus)]
     public async Task<IActionResult> ClearDefaultAppearance(Guid userId, Guid pbxAppearanceId)
     {
-        return await ResponseAsync(_userLibrary.ClearUserDefaultAppearance(userId, pbxAppearanceId), (Guid?)null, AuditAction.Updated, CMSRecordType.User);
+        return await ResponseAsync(_userLibrary.ClearUserDefaultAppearance(userId, pbxAppearanceId), (Guid?)null, AuditAction.Update, CMSRecordType.User);
     }
 }

@@ -12,7 +12,7 @@ namespace Velrarix.CMS.ApiWeb.Helpers.Authentication
 	/// </summary>
 	public interface IAuthenticationTokenService
 	{
-		ICMSResponse<AuthResponse> CreateToken(ApplicationUser user, IList<string> userRoles, string scope, CmsApiAuthenticationType? authType, SoftClientApplicationType? softClientAppType);
+		ICMSResponse<AuthResponse> CreateToken(ApplicationUser user, IList<string> userRoles, string scope, CmsApiAuthenticationType? authType = null, SoftClientApplicationType? softClientAppType = null);
 	}
 
 }

@@ -63,7 +63,7 @@ public class OidcJwtSecurityTokenHandler : ISecurityTokenValidator
         IUserCredentialsValidator userCredentialsValidator;
         switch (clientAuthData.AuthenticationType)
         {
-            case Common.CmsApiAuthenticationType.Microsoft_Entra_ID:
+            case Common.CmsApiAuthenticationType.Microsoft:
                 userCredentialsValidator = new MicrosoftUserCredentialsValidator();
                 break;
             default:

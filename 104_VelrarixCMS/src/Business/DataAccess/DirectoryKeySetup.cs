@@ -3516,7 +3516,7 @@ namespace Velrarix.CMS.Business.DataAccess
             _keySetData.CorporateDirectory.WriteXml(xmlWriter);
 
             // transform the data
-            Common.XmlTransformHelper xmlTransform = RequestBuilding.XmlTransformHelperStore.Instance()
+            CMS.Common.XmlTransformHelper xmlTransform = CMS.RequestBuilding.XmlTransformHelperStore.Instance()
                 .GetTransformHelper("CorporateDirectoryExport.xslt", "Velrarix.CMS.Business.Properties");
             string xmlOutput = xmlSw.ToString();
             xmlTransform.Transform(ref xmlOutput);
@@ -3543,7 +3543,7 @@ namespace Velrarix.CMS.Business.DataAccess
             _keySetData.PersonalDirectory.WriteXml(xmlWriter);
 
             // transform the data
-            Common.XmlTransformHelper xmlTransform = RequestBuilding.XmlTransformHelperStore.Instance()
+            CMS.Common.XmlTransformHelper xmlTransform = CMS.RequestBuilding.XmlTransformHelperStore.Instance()
                 .GetTransformHelper("PersonalDirectoryExport.xslt", "Velrarix.CMS.Business.Properties");
             string xmlOutput = xmlSw.ToString();
             xmlTransform.Transform(ref xmlOutput);

@@ -42,9 +42,9 @@ namespace Velrarix.CMS.Business.DataAccess
             SpeakerKeyAssociatedKey.Constraints.Add(new ForeignKeyConstraint("FK_SpeakerKeyAssociatedKey_KeyEntry", KeyEntry.IDColumn, SpeakerKeyAssociatedKey.KeyEntryIDColumn) { DeleteRule = Rule.None });
             Relations.Add("FK_SpeakerGroup_KeyEntry", KeyEntry.IDColumn, SpeakerGroup.KeyEntryIDColumn, false);
             SpeakerGroup.Constraints.Add(new ForeignKeyConstraint("FK_SpeakerGroup_KeyEntry", KeyEntry.IDColumn, SpeakerGroup.KeyEntryIDColumn) { DeleteRule = Rule.None });
-            Relations.Add("FK_CorporateDirectorySubEntry_CorporateDirectory", CorporateDirectory.IDColumn, CorporateDirectorySubEntry.CorporateDirectoryIDColumn, false);
+            Relations.Add("FK_CorporateDirectorySubEntry_CorporateDirectory", CorporateDirectory.IDColumn, CorporateDirectorySubEntry.CorporateDirectoryIDColumn, false).Nested = true;
             CorporateDirectorySubEntry.Constraints.Add(new ForeignKeyConstraint("FK_CorporateDirectorySubEntry_CorporateDirectory", CorporateDirectory.IDColumn, CorporateDirectorySubEntry.CorporateDirectoryIDColumn) { DeleteRule = Rule.None });
-            Relations.Add("FK_PersonalDirectorySubEntry_PersonalDirectory", PersonalDirectory.IDColumn, PersonalDirectorySubEntry.PersonalDirectoryIDColumn, false);
+            Relations.Add("FK_PersonalDirectorySubEntry_PersonalDirectory", PersonalDirectory.IDColumn, PersonalDirectorySubEntry.PersonalDirectoryIDColumn, false).Nested = true;
             PersonalDirectorySubEntry.Constraints.Add(new ForeignKeyConstraint("FK_PersonalDirectorySubEntry_PersonalDirectory", PersonalDirectory.IDColumn, PersonalDirectorySubEntry.PersonalDirectoryIDColumn) { DeleteRule = Rule.None });
             Relations.Add("FK_CDKeyEntry_Link_CorporateDirectory", CorporateDirectory.IDColumn, CDKeyEntry_Link.CorporateDirectoryIDColumn, false);
             CDKeyEntry_Link.Constraints.Add(new ForeignKeyConstraint("FK_CDKeyEntry_Link_CorporateDirectory", CorporateDirectory.IDColumn, CDKeyEntry_Link.CorporateDirectoryIDColumn) { DeleteRule = Rule.None });

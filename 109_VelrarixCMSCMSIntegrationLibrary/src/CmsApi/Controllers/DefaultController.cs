@@ -37,7 +37,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Controllers
         {
             // Uses the current culture, so the month is spelled out in full. The day has no
             // padding and the time is in 24-hour form.
-            return Json(new {version = SBVersionInfo.Version, buildDate = SBVersionInfo.GetBuildDate().ToString("MMMM d yyyy HH:mm:ss")});
+            return Json(new {version = SBVersionInfo.CurrentVersionString, buildDate = SBVersionInfo.GetBuildDate().ToString("MMMM d yyyy HH:mm:ss")});
         }
 
         // GET api/authenticationtest

@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using Preferences = Velrarix.CMS.BusinessModel.UserPolicies.Preferences;
 using Velrarix.CMS.ApiLibrary.Converters;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
@@ -63,7 +64,7 @@ public class PreferencesLibrary : ApiLibraryBase, IPreferenceLibrary
 
             // The policy is checked before the user, so when both are unknown the caller sees the
             // policy error.
-            userPoliciesDomain.AssignPolicyToUsers(UserPolicyType.Preference, policyRealId, new[] { userRealId });
+            userPoliciesDomain.AssignPolicyToUsers(UserPolicyType.Preferences, policyRealId, new[] { userRealId });
             // Reloading goes through LoadPreference, which has its own error handling, so a load
             // failure comes back as LoadFailed rather than AssignmentFailed.
             return LoadPreference(policyId);
@@ -88,7 +89,7 @@ public class PreferencesLibrary : ApiLibraryBase, IPreferenceLibrary
     {
         try
         {
-            IQueryable<Preferences> data = _preferenceDataAccess.ListDataEntities()
+            IQueryable<DataAccess.Models.Preferences> data = _preferenceDataAccess.ListDataEntities()
                 .AsNoTracking()
                 .OrderBy(r => r.Name)
                 .Skip(offset)

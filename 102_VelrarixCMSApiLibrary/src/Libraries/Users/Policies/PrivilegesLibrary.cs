@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using Privileges = Velrarix.CMS.BusinessModel.UserPolicies.Privileges;
 using Velrarix.CMS.ApiLibrary.Converters;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
@@ -41,7 +42,7 @@ public class PrivilegesLibrary : ApiLibraryBase, IPrivilegeLibrary
     {
         try
         {
-            IQueryable<Privileges> data = _privilegeDataAccess.ListDataEntities()
+            IQueryable<DataAccess.Models.Privileges> data = _privilegeDataAccess.ListDataEntities()
                 .AsNoTracking()
                 .OrderBy(r => r.Name)
                 .Skip(offset)
@@ -114,7 +115,7 @@ public class PrivilegesLibrary : ApiLibraryBase, IPrivilegeLibrary
 
             // A single-element array is passed because the domain call takes a collection of
             // users.
-            userPoliciesDomain.AssignPolicyToUsers(UserPolicyType.Privilege, policyRealId, new[] { userRealId });
+            userPoliciesDomain.AssignPolicyToUsers(UserPolicyType.Privileges, policyRealId, new[] { userRealId });
             // A failed reload is reported as LoadFailed by LoadPrivileges, even though the
             // assignment has already been made.
             return LoadPrivileges(policyId);

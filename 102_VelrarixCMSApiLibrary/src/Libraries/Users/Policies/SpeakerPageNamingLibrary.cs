@@ -1,6 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using SpeakerPageNaming = Velrarix.CMS.BusinessModel.UserPolicies.SpeakerPageNaming;
 using Velrarix.CMS.ApiLibrary.Converters;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
@@ -83,7 +84,7 @@ public class SpeakerPageNamingLibrary : ApiLibraryBase, ISpeakerPageNamingLibrar
     {
         try
         {
-            IQueryable<SpeakerPageNaming> data = _speakerPageNamingDataAccess.ListDataEntities()
+            IQueryable<DataAccess.Models.SpeakerPageNaming> data = _speakerPageNamingDataAccess.ListDataEntities()
                 .AsNoTracking()
                 .OrderBy(r => r.Name)
                 .Skip(offset)

@@ -56,32 +56,32 @@ public class UserPolicyRecordingLibrary : ApiLibraryBase, IUserPolicyRecordingLi
             // ARIA, AYRE and ITURRET all map to the PRIMARY policy type and differ only in turret
             // assignment. All three report their record type as ARIAPolicy.
             case kUserRecordingApiTag_ARIA:
-                var ariaResponse = AssignUserRecording(policyId, userId, UserRecordingPolicyType.PRIMARY, TurretAssignmentType.ARIA);
+                var ariaResponse = AssignUserRecording(policyId, userId, UserRecordingPolicyType.Turret, TurretAssignmentType.ARIA);
                 // Sets the record type on whatever the inner call returned, including error
                 // responses. The caller sees the type even when the assignment failed.
-                ariaResponse.CMSRecordType = CMSRecordType.ARIAPolicy;
+                ariaResponse.CMSRecordType = CMSRecordType.TurretUserRecording;
                 return ariaResponse;
             case kUserRecordingApiTag_AYRE:
-                var ayreResponse = AssignUserRecording(policyId, userId, UserRecordingPolicyType.PRIMARY, TurretAssignmentType.AYRE);
-                ayreResponse.CMSRecordType = CMSRecordType.ARIAPolicy;
+                var ayreResponse = AssignUserRecording(policyId, userId, UserRecordingPolicyType.Turret, TurretAssignmentType.AYRE);
+                ayreResponse.CMSRecordType = CMSRecordType.TurretUserRecording;
                 return ayreResponse;
             case kUserRecordingApiTag_ITURRET:
-                var iturretResponse = AssignUserRecording(policyId,userId, UserRecordingPolicyType.PRIMARY, TurretAssignmentType.ITURRET);
-                iturretResponse.CMSRecordType = CMSRecordType.ARIAPolicy;
+                var iturretResponse = AssignUserRecording(policyId,userId, UserRecordingPolicyType.Turret, TurretAssignmentType.ITurret);
+                iturretResponse.CMSRecordType = CMSRecordType.TurretUserRecording;
                 return iturretResponse;
             case kUserRecordingApiTag_ID704:
                 // The ID704, ID712 and SE708 policy types take no turret assignment, so null goes
                 // through to the domain call.
                 var id704Response = AssignUserRecording(policyId,userId, UserRecordingPolicyType.ID704);
-                id704Response.CMSRecordType = CMSRecordType.ID704Policy;
+                id704Response.CMSRecordType = CMSRecordType.ID704UserRecording;
                 return id704Response;
             case kUserRecordingApiTag_ID712:
                 var id712Response = AssignUserRecording(policyId,userId, UserRecordingPolicyType.ID712);
-                id712Response.CMSRecordType = CMSRecordType.ID712Policy;
+                id712Response.CMSRecordType = CMSRecordType.ID712UserRecording;
                 return id712Response;
             case kUserRecordingApiTag_SE708:
                 var se708Response = AssignUserRecording(policyId,userId, UserRecordingPolicyType.SE708);
-                se708Response.CMSRecordType = CMSRecordType.SE708Policy;
+                se708Response.CMSRecordType = CMSRecordType.SE708UserRecording;
                 return se708Response;
             default:
                 return new ErrorResponse<UserPolicyRecordingDto>(Errors.UserRecording.NotFound, new VelrarixException(string.Format(CMSResource.InvalidTypeName, typeName)));

@@ -57,7 +57,7 @@ public class VoicemailLibrary : ApiLibraryBase, IVoicemailLibrary
             var users = new int[] { userRealId };
             // Assigns to a single user by wrapping the one internal id in an array, since the
             // domain call takes a set of users.
-            policies.AssignPolicyToUsers(UserPolicyType.VOICEMAIL, policyRealId, users);
+            policies.AssignPolicyToUsers(UserPolicyType.Voicemail, policyRealId, users);
             // The reload returns the stored voicemail, so any read error is reported even though
             // the assignment has already been written.
             return LoadVoicemail(voicemailId);

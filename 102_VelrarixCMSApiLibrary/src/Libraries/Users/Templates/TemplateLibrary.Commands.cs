@@ -3,7 +3,6 @@ using Microsoft.Extensions.Logging;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.ExceptionHandling.Core;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Common;

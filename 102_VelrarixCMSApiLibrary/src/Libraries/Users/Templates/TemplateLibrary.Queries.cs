@@ -4,7 +4,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
-using Velrarix.CMS.ApiLibrary.ExceptionHandling.Core;
 using Velrarix.CMS.ApiLibrary.Helpers;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Common;

@@ -6,12 +6,10 @@ using System;
 using System.Threading.Tasks;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
 using Velrarix.CMS.ApiLibrary.Helpers;
-using Velrarix.CMS.ApiLibrary.Helpers.Sorters;
 using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Controllers.Common;
 using Velrarix.CMS.ApiLibrary.Libraries.Users.Groups;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Enumerations;
 
 namespace Velrarix.CMS.ApiWeb.Controllers.Users.Groups
 {

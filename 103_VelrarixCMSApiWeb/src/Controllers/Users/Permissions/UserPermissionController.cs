@@ -9,10 +9,8 @@ using Velrarix.CMS.ApiWeb.Helpers;
 using Velrarix.CMS.ApiWeb.Controllers.Common;
 using Velrarix.CMS.ApiLibrary.Libraries.Permissions;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
-using Velrarix.CMS.ApiLibrary.Libraries.Speakers.PhoneNumbers;
 using Velrarix.CMS.ApiLibrary.Libraries.Users;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Enumerations;
 
 namespace Velrarix.CMS.ApiWeb.Controllers.Users.Permissions
 {
@@ -94,7 +92,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Permissions
         [ProducesResponseType(404, Type = typeof(ErrorResponse<PbxAppearancePermissionDto>))]
         [ProducesResponseType(409, Type = typeof(ErrorResponse<PbxAppearancePermissionDto>))]
         public async Task<IActionResult> UpdatePbxPermission(Guid userId, Guid pbxAppearanceId, [FromBody] RawParameters rawParameters) =>
-         await ResponseAsync<PbxAppearancePermissionDto>(_pbxPermissionLibrary.UpdatePbxUserPermission(userId, pbxAppearanceId, rawParameters), null, AuditAction.Update, CMSRecordType.ExtensionPermissionAssign);
+         await ResponseAsync<PbxAppearancePermissionDto>(_pbxPermissionLibrary.UpdatePbxUserPermission(userId, pbxAppearanceId, rawParameters), (Guid?)null, AuditAction.Update, CMSRecordType.PBXAppearance);
 
         #endregion
 
@@ -138,7 +136,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Permissions
         [ProducesResponseType(404, Type = typeof(ErrorResponse<UserVoiceServicePermissionDto>))]
         [ProducesResponseType(409, Type = typeof(ErrorResponse<UserVoiceServicePermissionDto>))]
         public async Task<IActionResult> UpdateUserVoiceServicePermission(Guid userId, Guid voiceServiceId, [FromBody] RawParameters rawParameters) =>
-            await ResponseAsync<UserVoiceServicePermissionDto>(_vsPermissionLibrary.UpdateUserVoiceServicePermission(userId, voiceServiceId, rawParameters), null, AuditAction.Update, CMSRecordType.User);
+            await ResponseAsync<UserVoiceServicePermissionDto>(_vsPermissionLibrary.UpdateUserVoiceServicePermission(userId, voiceServiceId, rawParameters), (Guid?)null, AuditAction.Update, CMSRecordType.User);
 
         #endregion
     }

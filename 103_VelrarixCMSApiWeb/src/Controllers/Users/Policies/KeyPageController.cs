@@ -77,12 +77,12 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
             // stored so it matches the value passed to the library.
             Dictionary<IdentifierType, object> identifiers = new()
             {
-                { IdentifierType.ENTITY, keyPageId },
-                { IdentifierType.USER, userId },
-                { IdentifierType.PAGE, typedPageNumber }
+                { IdentifierType.PolicyId, keyPageId },
+                { IdentifierType.UserId, userId },
+                { IdentifierType.PageNumber, typedPageNumber }
             };
             // The key page assignment is audited as an UPDATE of the KEYPAGE record.
-            var assignKeyPageResponse = await ResponseAsync(_keyPageLibrary.AssignKeyPage(keyPageId, userId, typedPageNumber), identifiers, auditAction: AuditAction.UPDATE, recordType: CMSRecordType.KEYPAGE);
+            var assignKeyPageResponse = await ResponseAsync(_keyPageLibrary.AssignKeyPage(keyPageId, userId, typedPageNumber), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.KeyPage);
             return assignKeyPageResponse;
         }
         #endregion

@@ -66,8 +66,8 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
             // Assigning preferences is audited as an UPDATE of a SECURITY record, keyed by both
             // the preference ID and the user ID so the audit entry identifies the pair.
             var assignPrivilegeResponse = await ResponseAsync(_preferenceLibrary.AssignPreferences(preferenceId, userId),
-            identifiers: new Dictionary<IdentifierType, object> { { IdentifierType.ENTITY, preferenceId }, { IdentifierType.USER, userId } },
-            auditAction: AuditAction.UPDATE, recordType: CMSRecordType.SECURITY);
+            additionalIdentifiers: new Dictionary<IdentifierType, object> { { IdentifierType.PolicyId, preferenceId }, { IdentifierType.UserId, userId } },
+            auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.Preferences);
             return assignPrivilegeResponse;
         }
         #endregion

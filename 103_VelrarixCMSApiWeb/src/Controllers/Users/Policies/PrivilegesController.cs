@@ -68,11 +68,11 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
             // which group was given to which user.
             var identifiers = new Dictionary<IdentifierType, object>
             {
-                { IdentifierType.ENTITY, privilegeId },
-                { IdentifierType.USER, userId }
+                { IdentifierType.PolicyId, privilegeId },
+                { IdentifierType.UserId, userId }
             };
             // Assigning privileges is audited as an UPDATE of the privilege group record.
-            var assignPrivilegeResponse = await ResponseAsync(_privilegeLibrary.AssignPrivileges(privilegeId, userId), identifiers, auditAction: AuditAction.UPDATE, recordType: CMSRecordType.PRIVILLEGEGROUP);
+            var assignPrivilegeResponse = await ResponseAsync(_privilegeLibrary.AssignPrivileges(privilegeId, userId), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.Privileges);
             return assignPrivilegeResponse;
         }
         #endregion

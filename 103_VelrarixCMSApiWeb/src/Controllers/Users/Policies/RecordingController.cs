@@ -74,8 +74,8 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
             // The audit identifiers do not include the type, so two assignments that differ only
             // in type give the same identifiers in the audit.
             var assignPrivilegeResponse = await ResponseAsync(assignUserRecordingResponse,
-            identifiers: new Dictionary<IdentifierType, object> { { IdentifierType.ENTITY, recordingId }, { IdentifierType.USER, userId } },
-            auditAction: AuditAction.UPDATE, recordType: assignUserRecordingResponse.CMSRecordType);
+            additionalIdentifiers: new Dictionary<IdentifierType, object> { { IdentifierType.PolicyId, recordingId }, { IdentifierType.UserId, userId } },
+            auditAction: AuditAction.Assign, cmsRecordType: assignUserRecordingResponse.CMSRecordType);
             return assignPrivilegeResponse;
 
         }

@@ -63,8 +63,8 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
         [ProducesResponseType(404, Type = typeof(ErrorResponse<VoicemailDto>))]
         public async Task<IActionResult> Assign(Guid speakerPageNamingId, Guid userId) =>
             await ResponseAsync<SpeakerPageNamingDto>(_speakerPageNamingLibrary.AssignSpeakerPageNaming(speakerPageNamingId, userId),
-                new Dictionary<IdentifierType, dynamic> { { IdentifierType.PageNamingId, speakerPageNamingId }, { IdentifierType.UserId, userId } },
-                AuditAction.Assign, CMSRecordType.DefaultSpeakerNamingPolicy);
+                new Dictionary<IdentifierType, dynamic> { { IdentifierType.PolicyId, speakerPageNamingId }, { IdentifierType.UserId, userId } },
+                AuditAction.Assign, CMSRecordType.SpeakerPageNaming);
 
     }
 }

@@ -61,8 +61,8 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
         [ProducesResponseType(404, Type = typeof(ErrorResponse<VoicemailDto>))]
         public async Task<IActionResult> Assign(Guid voicemailId, Guid userId) =>
             await ResponseAsync<VoicemailDto>(_voicemailLibrary.AssignVoicemail(voicemailId, userId), 
-                new Dictionary<IdentifierType, dynamic> { { IdentifierType.VoicemailId, voicemailId } , { IdentifierType.UserId, userId } },
-                AuditAction.Assign, CMSRecordType.VMBoxAssign);
+                new Dictionary<IdentifierType, dynamic> { { IdentifierType.PolicyId, voicemailId } , { IdentifierType.UserId, userId } },
+                AuditAction.Assign, CMSRecordType.Voicemail);
 
     }
 }

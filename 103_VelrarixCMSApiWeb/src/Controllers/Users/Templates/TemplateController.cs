@@ -81,10 +81,10 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Templates
             var userToDelete = _templateLibrary.LoadTemplate(templateId);
             // The pre-audit is recorded as DELETE while the final response is audited as ARCHIVE,
             // and this log is passed on below so both entries refer to the same change.
-            var auditLog = await PreAuditDeletion(userToDelete, null, auditAction: AuditAction.DELETE, recordType: CMSRecordType.USER);
+            var auditLog = await PreAuditDeletion(userToDelete, null, auditAction: AuditAction.PreDelete, cmsRecordType: CMSRecordType.UserTemplate);
             // The delete is a soft delete, so it is audited as ARCHIVE against the USER record
             // type, because templates are stored as users.
-            return await ResponseAsync(_templateLibrary.DeleteTemplate(templateId), auditAction: AuditAction.ARCHIVE, recordType: CMSRecordType.USER, auditLog: auditLog);
+            return await ResponseAsync(_templateLibrary.DeleteTemplate(templateId), auditAction: AuditAction.Delete, cmsRecordType: CMSRecordType.UserTemplate, auditLog: auditLog);
         }
         #endregion
 
@@ -103,7 +103,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Templates
         {
             // The audit identifier passed here is templateId, not userId, even though the user is
             // the record being updated.
-            return await ResponseAsync(_templateLibrary.ApplyTemplateToUser(templateId, userId), templateId, auditAction: AuditAction.UPDATE, recordType: CMSRecordType.USER);
+            return await ResponseAsync(_templateLibrary.ApplyTemplateToUser(templateId, userId), templateId, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.UserTemplate);
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Templates
         {
             // No identifiers are passed for the audit, unlike the assign actions, because the new
             // user's ID does not exist until the library call returns.
-            return await ResponseAsync(_templateLibrary.CreateUserFromTemplate(templateId, rawParameters), auditAction: AuditAction.CREATE, recordType: CMSRecordType.USER);
+            return await ResponseAsync(_templateLibrary.CreateUserFromTemplate(templateId, rawParameters), auditAction: AuditAction.Create, cmsRecordType: CMSRecordType.UserTemplate);
         }
         #endregion
     }

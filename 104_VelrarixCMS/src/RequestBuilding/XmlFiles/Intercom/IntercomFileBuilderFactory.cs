@@ -1,6 +1,5 @@
 using System.Data;
 
-using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Velrarix.CMS.BusinessModel;
 
 namespace Velrarix.CMS.RequestBuilding.XmlFiles.Intercom
@@ -17,11 +16,6 @@ namespace Velrarix.CMS.RequestBuilding.XmlFiles.Intercom
         public IntercomFileBuilderFactory(DeviceDetails deviceDetails)
         {
             _embedFileSizeInFile = BusinessProcess.FirmwareCompatability.CanSendFileSizeForXmlFiles(deviceDetails);
-        }
-
-        public bool EmbedFileSizeInFile
-        {
-            get { return _embedFileSizeInFile; }
         }
 
         /// <summary>

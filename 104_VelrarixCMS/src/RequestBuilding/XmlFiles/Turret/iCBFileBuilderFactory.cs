@@ -1,6 +1,5 @@
 using System.Data;
 
-using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Velrarix.CMS.BusinessModel;
 
 namespace Velrarix.CMS.RequestBuilding.XmlFiles.Turret
@@ -16,11 +15,6 @@ namespace Velrarix.CMS.RequestBuilding.XmlFiles.Turret
         public iCBFileBuilderFactory(DeviceDetails deviceDetails)
         {
             _embedFileSizeInFile = BusinessProcess.FirmwareCompatability.CanSendFileSizeForXmlFiles(deviceDetails);
-        }
-
-        public bool EmbedFileSizeInFile
-        {
-            get { return _embedFileSizeInFile; }
         }
 
         public IFileBuilder GetMacAddressFileBuilder(DataTable macAddressesBuilderTable)

@@ -25,7 +25,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess.SB534N
 
         bool IDataIntegrationHandler.IsFlattenedCmsDatabase()
         {
-            throw new Common.Exceptions.BadLogicException("IsFlattenedCmsDatabase() is not supported in the Sb534nDataIntegrationHandler.");
+            throw new Velrarix.CMS.Common.Exceptions.BadLogicException("IsFlattenedCmsDatabase() is not supported in the Sb534nDataIntegrationHandler.");
         }
 
         void IDataIntegrationHandler.IntegrateSystem(IDataIntegrationHandler integrationHandler)

@@ -27,7 +27,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess.SB534N
 
         DataTable IDataLoaderHandler.LoadRegions()
         {
-            throw new Common.Exceptions.BadLogicException("534N system does not have regions");
+            throw new Velrarix.CMS.Common.Exceptions.BadLogicException("534N system does not have regions");
         }
 
         DataTable IDataLoaderHandler.LoadHoots()

@@ -35,12 +35,12 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataStore.Flatteners
             
             int Records.IRecordData.Sb534nId
             {
-                get { throw new Common.Exceptions.BadLogicException("Sb534nId not available when flattening records"); }
+                get { throw new Velrarix.CMS.Common.Exceptions.BadLogicException("Sb534nId not available when flattening records"); }
             }
 
             string Records.IRecordData.Sb534nInserted
             {
-                get { throw new Common.Exceptions.BadLogicException("Sb534nInserted not available when flattening records"); }
+                get { throw new Velrarix.CMS.Common.Exceptions.BadLogicException("Sb534nInserted not available when flattening records"); }
             }
 
             PushStatus IDataStoreData.Status
@@ -55,7 +55,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataStore.Flatteners
 
             System.Data.DataRow IDataStoreData.Sb534nRow
             {
-                get { throw new Common.Exceptions.BadLogicException("Sb534nRow not available when flattening records"); }
+                get { throw new Velrarix.CMS.Common.Exceptions.BadLogicException("Sb534nRow not available when flattening records"); }
             }
         }
     }

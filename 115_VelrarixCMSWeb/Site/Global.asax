@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Velrarix.CMS.Web.Global" Language="C#" %>

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security.Claims;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using log4net;
+using Microsoft.Owin.Hosting;
+using Microsoft.Owin.Security.OAuth;
+using Newtonsoft.Json.Linq;
+using Velrarix.CMS.CMSIntegrationLibrary.CmsApi;
+using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Authentication;
+using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Providers;
+using Velrarix.CMS.CMSIntegrationLibrary.Common;
+using Velrarix.CMS.Common;
+using Xunit;
+
+namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
+{
+    /// <summary>
+    /// The soft client API's OWIN pipeline, driven in memory: token endpoint, bearer tokens and the
+    /// routes of the default controller. Logons are checked by a stand-in for the user database.
+    /// </summary>
+    public class CmsApiPipelineTests
+    {
+        private static readonly string AriaClient = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(
+            CmsApiClientTypeAttribute.GetClientId(CmsApiClientType.AriaClient) + ":" + CmsApiClientTypeAttribute.GetClientKey(CmsApiClientType.AriaClient)));
+
+        private readonly Func<IDictionary<string, object>, Task> _app;
+
+        public CmsApiPipelineTests()
+        {
+            var provider = new ApplicationOAuthServerProvider(
+                new ClientAuthenticationValidator(ConfigurationProvider.GetCmsApiClients(), new CmsApiClientValidation()),
+                new KnownUser(), LogManager.GetLogger("CmsApiPipelineTests"));
+            AppBuilder builder = new AppBuilder();
+            new WebApiStartUp(provider).Configuration(builder);
+            _app = (Func<IDictionary<string, object>, Task>)builder.Build(typeof(Func<IDictionary<string, object>, Task>));
+        }
+
+        [Fact]
+        public async Task ATokenForAKnownClientAndUserOpensTheAuthorizedRoutes()
+        {
+            Response token = await SendAsync("POST", "https", "/token", AriaClient, "grant_type=password&username=user1&password=secret&authentication_type=Intercom");
+            Assert.Equal(200, token.Status);
+            JObject json = JObject.Parse(token.Body);
+            Assert.Equal("bearer", (string)json["token_type"]);
+
+            Assert.Equal(401, (await SendAsync("GET", "https", "/api/authenticationtest", null, null)).Status);
+            Response authorized = await SendAsync("GET", "https", "/api/authenticationtest", "Bearer " + (string)json["access_token"], null);
+            Assert.Equal(200, authorized.Status);
+            Assert.Equal("\"Success\"", authorized.Body);
+
+            // The refresh token gives a new access token.
+            Response refreshed = await SendAsync("POST", "https", "/token", AriaClient, "grant_type=refresh_token&refresh_token=" + Uri.EscapeDataString((string)json["refresh_token"]));
+            Assert.Equal(200, refreshed.Status);
+            Assert.Equal(200, (await SendAsync("GET", "https", "/api/authenticationtest", "Bearer " + (string)JObject.Parse(refreshed.Body)["access_token"], null)).Status);
+        }
+
+        [Fact]
+        public async Task TokensAreRefusedToUnknownClientsAndWrongPasswords()
+        {
+            string wrongKey = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(CmsApiClientTypeAttribute.GetClientId(CmsApiClientType.AriaClient) + ":wrong"));
+            Response client = await SendAsync("POST", "https", "/token", wrongKey, "grant_type=password&username=user1&password=secret&authentication_type=Intercom");
+            Assert.Equal(400, client.Status);
+            Assert.Equal("invalid_client", (string)JObject.Parse(client.Body)["error"]);
+
+            Response user = await SendAsync("POST", "https", "/token", AriaClient, "grant_type=password&username=user1&password=wrong&authentication_type=Intercom");
+            Assert.Equal(400, user.Status);
+            Assert.Equal("invalid_grant", (string)JObject.Parse(user.Body)["error"]);
+        }
+
+        [Fact]
+        public async Task HelloAnswersOnHttpsOnly()
+        {
+            Response https = await SendAsync("GET", "https", "/api/hello", null, null);
+            Assert.Equal(200, https.Status);
+            Assert.Equal("\"Success\"", https.Body);
+            Assert.Equal(403, (await SendAsync("GET", "http", "/api/hello", null, null)).Status);
+        }
+
+        private sealed class KnownUser : IGrantResourceOwnerCredentialsFactory, IGrantResourceOwnerCredentials
+        {
+            public IGrantResourceOwnerCredentials Create(CmsApiAuthenticationType authenticationTypeKey)
+            {
+                return this;
+            }
+
+            public void ValidateContext(OAuthGrantResourceOwnerCredentialsContext context)
+            {
+                if (context.UserName == "user1" && context.Password == "secret")
+                {
+                    context.Validated(new ClaimsIdentity(new[] { new Claim(ClaimTypes.Name, context.UserName) }, "Bearer"));
+                }
+                else
+                {
+                    context.SetError("invalid_grant", "The logon name or password is incorrect.");
+                }
+            }
+        }
+
+        private sealed class Response
+        {
+            public int Status;
+            public string Body;
+        }
+
+        private async Task<Response> SendAsync(string method, string scheme, string path, string authorization, string form)
+        {
+            var requestHeaders = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase) { { "Host", new[] { "127.0.0.1" } } };
+            if (authorization != null)
+            {
+                requestHeaders["Authorization"] = new[] { authorization };
+            }
+            if (form != null)
+            {
+                requestHeaders["Content-Type"] = new[] { "application/x-www-form-urlencoded" };
+            }
+            MemoryStream responseBody = new MemoryStream();
+            var environment = new Dictionary<string, object>(StringComparer.Ordinal)
+            {
+                { "owin.Version", "1.0" },
+                { "owin.CallCancelled", CancellationToken.None },
+                { "owin.RequestMethod", method },
+                { "owin.RequestScheme", scheme },
+                { "owin.RequestPathBase", string.Empty },
+                { "owin.RequestPath", path },
+                { "owin.RequestQueryString", string.Empty },
+                { "owin.RequestProtocol", "HTTP/1.1" },
+                { "owin.RequestHeaders", requestHeaders },
+                { "owin.RequestBody", new MemoryStream(Encoding.UTF8.GetBytes(form ?? string.Empty)) },
+                { "owin.ResponseHeaders", new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase) },
+                { "owin.ResponseBody", responseBody },
+                { "server.RemoteIpAddress", "127.0.0.1" },
+            };
+
+            await _app(environment);
+
+            object status;
+            return new Response
+            {
+                Status = environment.TryGetValue("owin.ResponseStatusCode", out status) ? (int)status : 200,
+                Body = Encoding.UTF8.GetString(responseBody.ToArray())
+            };
+        }
+    }
+}
