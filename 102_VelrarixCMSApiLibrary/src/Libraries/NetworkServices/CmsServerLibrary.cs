@@ -6,6 +6,7 @@ using Velrarix.CMS.ApiLibrary.DTO.ApiModels;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 using Velrarix.CMS.ApiLibrary.DTO.Validators;
 using Velrarix.CMS.ApiLibrary.ExceptionHandling;
+using Velrarix.CMS.ApiLibrary.Extensions;
 using Velrarix.CMS.ApiLibrary.Helpers;
 using Velrarix.CMS.ApiLibrary.Localisation;
 using Velrarix.CMS.BusinessModel.NetworkServices;
@@ -264,7 +265,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
 
         // On create, or when an address type has no stored row, a new params object without a
         // RowVersion is built from the input.
-        return paramToChange ?? new IPAddressParams(paramAddressType, newIPAddressValue);
+        return paramToChange ?? new IPAddressParams(paramAddressType, newIPAddressValue, null);
     }
 
     /// <summary>
