@@ -451,7 +451,7 @@ namespace Velrarix.CMS
         {
             // Only ICSWithDMVS and DMVSWithSbRTP voice services affect the ICS. For other
             // protocols the region is not even loaded.
-            if ((protocol == ProvisioningProtocol.ICSWithDMVS) || (protocol == ProvisioningProtocol.DMVSWithSbRTP))
+            if ((protocol == ProvisioningProtocol.DMVS) || (protocol == ProvisioningProtocol.DMVSWithSbRTP))
             {
                 var region = Domains.Region.LoadRegion(regionId);
                 if (region.IcsControllerId.HasValue)
@@ -592,7 +592,7 @@ namespace Velrarix.CMS
         public void OnMediaPolicyDeleted(MediaPolicyType type, int id)
         {
             // Only SbRTP media policies affect ICSs. Deleting other policy types is ignored.
-            if (type == MediaPolicyType.SbRTP)
+            if (type == MediaPolicyType.SbRtp)
             {
                 OnSbRtpMediaPolicyUpdate(id);
             }
@@ -860,14 +860,14 @@ namespace Velrarix.CMS
                 // written.
                 case "CONF_IP_ADDRESS{0}":
                     var regVs = Domains.RegionVoiceService.LoadRegionVoiceService(e.RegionId, e.SubVoiceServiceId);
-                    if ((regVs.Protocol == ProvisioningProtocol.ICSWithDMVS) || (regVs.Protocol == ProvisioningProtocol.DMVSWithSbRTP))
+                    if ((regVs.Protocol == ProvisioningProtocol.DMVS) || (regVs.Protocol == ProvisioningProtocol.DMVSWithSbRTP))
                     {
                         addIcsOutOfSync = true;
                     }
                     break;
                 case "CONF_PORT_{0}":
                     var regionVoiceService = Domains.RegionVoiceService.LoadRegionVoiceService(e.RegionId, e.SubVoiceServiceId);
-                    if ((regionVoiceService.Protocol == ProvisioningProtocol.ICSWithDMVS) || (regionVoiceService.Protocol == ProvisioningProtocol.DMVSWithSbRTP))
+                    if ((regionVoiceService.Protocol == ProvisioningProtocol.DMVS) || (regionVoiceService.Protocol == ProvisioningProtocol.DMVSWithSbRTP))
                     {
                         addIcsOutOfSync = true;
                     }
@@ -984,7 +984,7 @@ namespace Velrarix.CMS
                 case "SBRTP_PACKET_SIZE":
                 case "SBRTP_VAD":
                 case "UI_SBRTP_BANDWIDTH":
-                    if (e.Type == MediaPolicyType.SbRTP)
+                    if (e.Type == MediaPolicyType.SbRtp)
                     {
                         OnSbRtpMediaPolicyUpdate(e.Id);
                     }

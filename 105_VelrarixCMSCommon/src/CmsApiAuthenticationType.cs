@@ -10,5 +10,9 @@ namespace Velrarix.CMS.Common
         Intercom = 2,
         ActiveDirectory = 3,
         Microsoft = 4,
+        SoftClient = 5,
+        DeskstationNoAdIntegration = 6,
+        ID712SoftphoneNoAdIntegration = 7,
+        ID712UsingSynchronisedCredentials = 8,
     }
 }

@@ -1,7 +1,7 @@
 namespace Velrarix.CMS.Common
 {
     /// <summary>
-    /// The first five take 0 to 4 by position; None and Unknown are pinned.
+    /// The first eight take 0 to 7 by position; None and Unknown are pinned.
     /// </summary>
     public enum SoftClientApplicationType
     {
@@ -10,6 +10,9 @@ namespace Velrarix.CMS.Common
         Iduch,
         Iducs,
         Iduci,
+        Cloudbase,
+        SoftClient,
+        Ayre,
         None = 254,
         Unknown = 255
     }

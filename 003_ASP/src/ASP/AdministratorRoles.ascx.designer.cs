@@ -39,9 +39,9 @@ namespace ASP {
         /// <remarks>
         /// Auto-generated property.
         /// </remarks>
-        protected new global::global_asax ApplicationInstance {
+        protected new global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -48,9 +48,9 @@ namespace ASP {
         /// The cast throws InvalidCastException if the running application instance is not
         /// global_asax.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

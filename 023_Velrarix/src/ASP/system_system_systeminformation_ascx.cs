@@ -44,11 +44,11 @@ namespace ASP {
         /// <remarks>
         /// Auto-generated property.
         /// </remarks>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
                 // The cast assumes the application instance comes from the site's Global.asax
                 // class.
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

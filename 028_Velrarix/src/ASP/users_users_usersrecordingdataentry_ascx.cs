@@ -59,9 +59,9 @@ namespace ASP {
         /// The cast assumes the running application object is the global_asax type. Accessing this
         /// property in any other host would throw.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

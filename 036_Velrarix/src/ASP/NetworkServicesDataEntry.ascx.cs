@@ -30,9 +30,9 @@ namespace ASP {
         /// <summary>
         /// The cast assumes that the global_asax class handles requests for this application.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -56,11 +56,11 @@ namespace ASP {
             }
         }
         
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
                 // The cast requires the running application instance to be global_asax; any other
                 // type throws here.
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -60,9 +60,9 @@ namespace ASP {
         /// Casts the running application to the global_asax type, so the cast only succeeds when
         /// that type is the application class.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

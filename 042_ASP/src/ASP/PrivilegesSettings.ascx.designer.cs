@@ -20,9 +20,9 @@ public partial class users_policies_privilegessettings_ascx {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected new global::global_asax ApplicationInstance {
+    protected new global::ASP.global_asax ApplicationInstance {
         get {
-            return ((global::global_asax)(this.Context.ApplicationInstance));
+            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
         }
     }
 }

@@ -45,9 +45,9 @@ namespace ASP {
         /// Casts to the application's global_asax class, which exists only when the site defines a
         /// Global.asax.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -40,9 +40,9 @@ namespace ASP {
         /// This hides the base property to return the application object as global_asax. The cast
         /// throws if the application is of another type.
         /// </summary>
-        protected new global::global_asax ApplicationInstance {
+        protected new global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -53,9 +53,9 @@ namespace ASP {
         /// The cast throws InvalidCastException if the running application object is not of the
         /// global_asax type.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -46,11 +46,11 @@ namespace ASP
         /// <summary>
         /// Gets the global_asax ApplicationInstance.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             // Casts the running application instance to global_asax. This is only valid while the
             // site uses that application class.
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -65,9 +65,9 @@ namespace ASP {
         #line hidden
 
         #line 1 "E:\Workspaces\ID65604-VelraRix-CMS-8.1.2.1100.patch\VelraRix-CMS-8.1.2.1100.patch\SipPolicies\SipTrunkSettings.ascx"
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -38,11 +38,11 @@ namespace ASP {
         /// <summary>
         ///ApplicationInstance 的自动属性。
         ///</summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
                 // The cast throws InvalidCastException if the application instance is not
                 // global_asax.
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

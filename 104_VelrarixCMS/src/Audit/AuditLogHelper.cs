@@ -741,7 +741,7 @@ namespace Velrarix.CMS.Audit
                 {
                     // isTemplate changes only the wording. The same user Id and page number are
                     // stored either way.
-                    return aRequestSettings.GetAuditLogDomain().AuditUserTurretAmendPage(ipAddress, account, FormatActionTextForAuditLog(auditAction, isTemplate ? CMSRecordType.UserTemplateTurret : CMSRecordType.User), theResult, theUserID, thePageNumber, source).Id;
+                    return aRequestSettings.GetAuditLogDomain().AuditUserTurretAmendPage(ipAddress, account, FormatActionTextForAuditLog(auditAction, isTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User), theResult, theUserID, thePageNumber, source).Id;
                 }
                 catch (AuditLogException anException)
                 {
@@ -1213,7 +1213,7 @@ namespace Velrarix.CMS.Audit
                 try
                 {
                     aRequestSettings.GetAuditLogDomain().AuditKeyPagePolicyAssignment(ipAddress, account, FormatActionTextForAuditLog(theAction, CMSRecordType.KeyPage, 
-                        isTemplate ? CMSRecordType.UserTemplateTurret : CMSRecordType.User), theResult, thePolicyId, theUserId, thePageNumber, source);
+                        isTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User), theResult, thePolicyId, theUserId, thePageNumber, source);
                 }
                 catch (AuditLogException anException)
                 {
@@ -1233,7 +1233,7 @@ namespace Velrarix.CMS.Audit
                 try
                 {
                     aRequestSettings.GetAuditLogDomain().AuditClearKeyPagePolicyAssignment(ipAddress, account, FormatActionTextForAuditLog(AuditLog.ClearedPolicyAssignment, CMSRecordType.KeyPage, 
-                        isTemplate ? CMSRecordType.UserTemplateTurret : CMSRecordType.User), theResult, theUserId, thePageNumber, source);
+                        isTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User), theResult, theUserId, thePageNumber, source);
                 }
                 catch (AuditLogException anException)
                 {

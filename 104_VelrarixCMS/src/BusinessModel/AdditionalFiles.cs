@@ -561,7 +561,95 @@ namespace Velrarix.CMS.BusinessModel
 
         [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "KeyEntryFunction")]
         [CommsValue("fk")]
-        Function = 24
+        Function = 24,
+
+        /// <summary>
+        /// The entry types from 25 on have no resource text; each has its own comms code. Those
+        /// from 36 on are the types the communications service reads from device key messages.
+        /// </summary>
+        [CommsValue("bxl")]
+        BXLAppearance = 25,
+
+        [CommsValue("aaa")]
+        AAAppearance = 26,
+
+        [CommsValue("av")]
+        AvayaAppearance = 27,
+
+        [CommsValue("vga")]
+        VPWGroupAppearance = 28,
+
+        [CommsValue("iga")]
+        IntercomGroupAppearance = 29,
+
+        [CommsValue("eag")]
+        ExecAssistantGroup = 30,
+
+        [CommsValue("cdapw")]
+        CDAvayaPWAppearance = 31,
+
+        [CommsValue("sapw")]
+        SoftAvayaPWAppearance = 32,
+
+        [CommsValue("spd")]
+        SoftPagingDestinationNEW = 33,
+
+        [CommsValue("pd")]
+        PagingDestinationNEW = 34,
+
+        [CommsValue("vsa")]
+        VoiceServiceAppearance = 35,
+
+        [CommsValue("no")]
+        None = 36,
+
+        [CommsValue("ln")]
+        Line = 37,
+
+        [CommsValue("fe")]
+        Feature = 38,
+
+        [CommsValue("pkd")]
+        PagedKeyDisplay = 39,
+
+        [CommsValue("st")]
+        Status = 40,
+
+        [CommsValue("di")]
+        Direct = 41,
+
+        [CommsValue("dl")]
+        DynamicLine = 42,
+
+        [CommsValue("ac")]
+        AttendantConsole = 43,
+
+        [CommsValue("db")]
+        DoorbellLine = 44,
+
+        [CommsValue("qu")]
+        Queue = 45,
+
+        [CommsValue("pr")]
+        Presence = 46,
+
+        [CommsValue("gr")]
+        Group = 47,
+
+        [CommsValue("li")]
+        Listen = 48,
+
+        [CommsValue("fb")]
+        FastBusy = 49,
+
+        [CommsValue("ap")]
+        Application = 50,
+
+        [CommsValue("ow")]
+        OpenWorksApplication = 51,
+
+        [CommsValue("sl")]
+        SharedLine = 52
     }
 
     public enum KeyLineMode
@@ -587,7 +675,13 @@ namespace Velrarix.CMS.BusinessModel
         VoiceService = 3,
         PBXAppearance = 4,
         PBXApp_PD = 5,
-        PBXApp_CD = 6
+        PBXApp_CD = 6,
+        CorporateDirectorySubEntry = 7,
+        DirectoryEntry = 8,
+        DirectorySubEntry = 9,
+        Feature = 10,
+        PersonalDirectorySubEntry = 11,
+        Presence = 12
     }
 
     public enum KeyPagePolicyActionType

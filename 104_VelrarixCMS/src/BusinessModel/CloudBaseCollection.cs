@@ -12,7 +12,7 @@ namespace Velrarix.CMS.BusinessModel
     /// reach devices raise CloudBaseCollectionUpdate with their comms tag; a change of recording
     /// policy raises CloudBaseCollectionRecordingPolicyUpdate.
     /// </summary>
-    public class CloudBaseCollection : ICloudBaseCollectionUpdater, ICloudBaseCollectionRecordingUpdater
+    public class CloudBaseCollection : ICloudBaseCollectionUpdater, ICloudBaseCollectionRecordingUpdater, IDeviceVLAN
     {
         private readonly CloudBaseCollectionsDataSet.CloudBaseCollectionRow _row;
 
@@ -130,6 +130,11 @@ namespace Velrarix.CMS.BusinessModel
         }
 
         public bool VLANEnabled { get { return PrimaryVLAN != null; } }
+
+        /// <summary>
+        /// A collection has no auxiliary VLAN.
+        /// </summary>
+        public int? AuxiliaryVLAN { get { return null; } }
 
         /// <summary>
         /// A collection has only a primary VLAN; the auxiliary argument is not used. Disabling

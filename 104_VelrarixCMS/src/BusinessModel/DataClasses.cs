@@ -60,7 +60,10 @@ namespace Velrarix.CMS.BusinessModel
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "PBXTypeICS")]
            ICS = 4,
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "PBXTypeMitel")]
-           Mitel = 6
+           Mitel = 6,
+           IPDECT = 7,
+           CS1K = 8,
+           MILLENNIUM = 9
     }
 
     /// <summary>
@@ -184,7 +187,13 @@ namespace Velrarix.CMS.BusinessModel
         OneHundredAndTwentySeconds = 3,
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RingDurationON")]
         [CommsValue("ON")]
-        ContinuousRing = 4
+        ContinuousRing = 4,
+        [CommsValue("5")]
+        RingTime5s = 5,
+        [CommsValue("15")]
+        RingTime15s = 6,
+        [CommsValue("30")]
+        RingTime30s = 7
     }
 
     /// <summary>

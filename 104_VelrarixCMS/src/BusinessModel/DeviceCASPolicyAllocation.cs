@@ -35,14 +35,14 @@ public class DeviceCASPolicyAllocation : BaseObject
 	}
 
 	/// <summary>
-	/// Builds the comms value from type and variant, e.g. D4_PLAR with variant 2 gives
+	/// Builds the comms value from type and variant, e.g. D4_PLAR_Custom with variant 2 gives
 	/// "CAS_D4_PLAR_CUSTOM_2"; any other CAS type throws.
 	/// </summary>
 	public string GetCommsValue()
 	{
 		return CustomCASType switch
 		{
-			CAS_Type.D4_PLAR => $"{kCAS_D4_PLAR_CUSTOM_x}{VariantNumber}", 
+			CAS_Type.D4_PLAR_Custom => $"{kCAS_D4_PLAR_CUSTOM_x}{VariantNumber}", 
 			CAS_Type.Ringdown_Custom => $"{kCAS_RINGDOWN_CUSTOM_x}{VariantNumber}", 
 			_ => throw new BadLogicException("Unexpected Custom CAS type."), 
 		};

@@ -90,6 +90,29 @@ namespace Velrarix.CMS.BusinessModel
         [DeviceAttribute(DeviceType.IG214)]
         [VoiceServiceMode(eVoiceServiceMode.Hoot)]
         [VoiceServiceMode(eVoiceServiceMode.AudioFeed)]
-        Relay = 6
+        Relay = 6,
+
+        /// <summary>
+        /// Unknown is a gateway whose mode has not been set yet; the members after Relay have no
+        /// resource text and no device list. Their numbers follow Relay in the order the
+        /// SupportsGatewayMode comparisons need (Level0MediaPriority before RelayWith5Sources).
+        /// </summary>
+        Unknown = -1,
+        [CommsValue("SIX")]
+        SixVoiceServicesTwoSites = 7,
+        [CommsValue("P2P")]
+        OneVoiceServiceTwoSitesP2P = 8,
+        [CommsValue("LEVEL0")]
+        Level0MediaPriority = 9,
+        [CommsValue("RELAY5")]
+        RelayWith5Sources = 10,
+        [CommsValue("MASTER")]
+        Master = 11,
+        [CommsValue("NXPMASTER")]
+        NXPMaster = 12,
+        [CommsValue("SLAVE")]
+        Slave = 13,
+        [CommsValue("SINGLESLAVE")]
+        SingleSlave = 14
     }
 }

@@ -8,6 +8,7 @@ namespace Velrarix.CMS.BusinessModel
     using Velrarix.CMS.BusinessModel.UserDevicePreferences;
     using Velrarix.CMS.Common.Exceptions;
     using Velrarix.CMS.Exceptions;
+    using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
     /// <summary>
     /// Desk-station device that forwards audio, gateway and desk-station behaviour to helper

@@ -8,6 +8,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Business.Properties;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.BusinessModel
 {

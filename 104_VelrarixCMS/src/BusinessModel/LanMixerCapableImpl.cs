@@ -26,7 +26,7 @@ namespace Velrarix.CMS.BusinessModel
         {
             get
             {
-                return (_device as I_iSeriesGatewayCapable).LanMixerMode != eVoiceServiceMode.NoLanMixing;
+                return (_device as I_iSeriesGatewayCapable).LanMixerMode != eVoiceServiceMode.Off;
             }
         }
 

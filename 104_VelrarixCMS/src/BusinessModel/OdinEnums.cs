@@ -389,7 +389,7 @@ namespace Velrarix.CMS.BusinessModel
     /// </summary>
     public enum CommsRequestStatus
     {
-        Added, Queued, SendFailed, Error, Complete, Stored, DeviceConflict, Lost, PrimarySendFailed
+        Added, Queued, SendFailed, Error, Complete, Stored, DeviceConflict, Lost, PrimarySendFailed, Responding
     }
 
     public enum ConferenceMode
@@ -519,6 +519,25 @@ namespace Velrarix.CMS.BusinessModel
         ID924 = 12,
 
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DeviceID704"), CommsValue("iD704"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation), UserRecordingPolicyType(UserPolicies.UserPolicyType.ID704Recording)]
-        ID704 = 13
+        ID704 = 13,
+
+        /// <summary>
+        /// The types below have no resource text. ICBDAFS is a variant of ICB and is set up the
+        /// same way, as a Server client of the Server class.
+        /// </summary>
+        [CommsValue("iD908"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID908 = 14,
+
+        [CommsValue("iD914"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID914 = 15,
+
+        [CommsValue("iCBDAFS"), CommsClientType(CommsClientType.Server), DeviceClass(DeviceClass.Server)]
+        ICBDAFS = 16,
+
+        [CommsValue("iBAW"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Gateway)]
+        IBAW = 17,
+
+        [CommsValue("iBAWDAFS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Gateway)]
+        IBAWDAFS = 18
     }
 }

@@ -11,7 +11,7 @@ namespace Velrarix.CMS.BusinessModel
         public readonly PBXType PbxType;
         public readonly bool IP6Update;
 
-        public PbxUpdateEventArgs(int pbxId, PBXType pbxType, bool ip6Update)
+        public PbxUpdateEventArgs(int pbxId, PBXType pbxType, bool ip6Update = false)
         {
             this.PbxId = pbxId;
             this.PbxType = pbxType;

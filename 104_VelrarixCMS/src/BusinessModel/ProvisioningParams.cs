@@ -39,10 +39,10 @@ namespace Velrarix.CMS.BusinessModel
             {
                 case ProvisioningProtocol.DMVS:
                     break;
-                // Both ICS variants need a non-empty multicast address. Any protocol not listed
+                // Both SbRTP variants need a non-empty multicast address. Any protocol not listed
                 // here is rejected.
-                case ProvisioningProtocol.ICS:
-                case ProvisioningProtocol.ICSV4Encrypted:
+                case ProvisioningProtocol.SbRTP:
+                case ProvisioningProtocol.DMVSWithSbRTP:
                     if (string.IsNullOrEmpty(multicastAddress))
                     {
                         throw new BadLogicException("Protocols using SbRTP must have a multicast address specified");

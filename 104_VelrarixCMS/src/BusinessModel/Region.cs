@@ -91,7 +91,7 @@ namespace Velrarix.CMS.BusinessModel
                     {
                         // Only an IPv4 multicast address is accepted; anything else throws before
                         // the row changes.
-                        if (!NetworkAddress.ValidIp4MulticastAddress(value))
+                        if (!NetworkAddress.ValidIp4MulticastAddress(value.ToString()))
                             throw new ArgumentException(Business.Properties.Resources.InvalidMulticastAddress);
 
                         _dataRegion.ControlChannelAddress = value.ToString();
@@ -123,7 +123,7 @@ namespace Velrarix.CMS.BusinessModel
                     }
                     else
                     {
-                        if (!NetworkAddress.ValidIp6MulticastAddress(value))
+                        if (!NetworkAddress.ValidIp6MulticastAddress(value.ToString()))
                             throw new ArgumentException(Business.Properties.Resources.InvalidIp6MulticastAddress);
 
                         _dataRegion.ControlChannelIP6Address = value.ToString();
@@ -223,7 +223,7 @@ namespace Velrarix.CMS.BusinessModel
                     else
                     {
                         // Either an IPv4 or an IPv6 multicast address is accepted here.
-                        if (!NetworkAddress.ValidIp4OrIp6MulticastAddress(value))
+                        if (!NetworkAddress.ValidIp4OrIp6MulticastAddress(value.ToString()))
                             throw new ArgumentException(Business.Properties.Resources.InvalidIp4OrIp6MulticastAddress);
 
                         _dataRegion.MulticastPoolStartAddress = value.ToString();

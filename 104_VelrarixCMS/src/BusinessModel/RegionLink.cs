@@ -54,7 +54,7 @@ namespace Velrarix.CMS.BusinessModel
                 {
                     // Only IPv4 multicast is accepted here, unlike
                     // RegionVoiceService.MulticastAddress, which also allows IPv6.
-                    if (NetworkAddress.ValidIp4MulticastAddress(value) == false)
+                    if (NetworkAddress.ValidIp4MulticastAddress(value.ToString()) == false)
                     {
                         throw new ArgumentException(Business.Properties.Resources.InvalidMulticastAddress);
                     }

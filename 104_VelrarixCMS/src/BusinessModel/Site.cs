@@ -95,7 +95,7 @@ namespace Velrarix.CMS.BusinessModel
                 {
                     _data.RemoteSite = value;
                     // ICS can currently notice this change only through the local config files (and by the update reason). 
-                    OnSiteUpdate(ICSConfigurationKey.UI_ICS_LOCATION.ToString(), GetCommsValueForICSLocation(value));
+                    OnSiteUpdate(RequestBuilding.Contributors.CommsData.UI_ICS_LOCATION, GetCommsValueForICSLocation(value));
                 }
             }
         }

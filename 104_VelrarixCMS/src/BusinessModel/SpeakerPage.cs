@@ -1,5 +1,6 @@
 using System;
 using static Velrarix.CMS.Business.DataAccess.DirectoryKeySetupDataSet;
+using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.BusinessModel

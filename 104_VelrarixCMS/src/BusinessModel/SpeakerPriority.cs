@@ -45,7 +45,7 @@ namespace Velrarix.CMS.BusinessModel
 
         public bool IsAutoLevelReductionActive()
         {
-            if (_priority == Priority.Lowest)
+            if (_priority == Priority.Low)
                 return false;
             return true;
         }

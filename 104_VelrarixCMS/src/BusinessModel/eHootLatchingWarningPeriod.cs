@@ -43,3 +43,14 @@ public enum eHootLatchingWarningPeriod
     [CommsValue("300SEC")]
     ThreeHundredSeconds,
 }
+
+public static class HootLatchingWarningPeriodExtensions
+{
+    /// <summary>
+    /// The members run in 30-second steps from ThirtySeconds (0), so NinetySeconds (2) gives 90.
+    /// </summary>
+    public static int ConvertToSeconds(this eHootLatchingWarningPeriod warningPeriod)
+    {
+        return ((int)warningPeriod + 1) * 30;
+    }
+}

@@ -10,5 +10,6 @@ public enum eMixerMode
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "MixerMode_Hub")]
     Hub,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "MixerMode_Mesh")]
-    Mesh
+    Mesh,
+    Manual
 }

@@ -32,5 +32,12 @@ public enum eVoiceServiceMode
     [CommsValue("HOOT")]
     AudioFeed,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeAnswerbackGroup")]
-    AnswerbackGroup
+    AnswerbackGroup,
+    /// <summary>
+    /// The three modes below are tested by VoiceService.IsGroupMode and IsRingdownMode; like the
+    /// group modes above they send no comms value.
+    /// </summary>
+    StandardHoot,
+    RingdownMaster,
+    RingdownSlave
 }

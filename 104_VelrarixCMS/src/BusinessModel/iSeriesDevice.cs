@@ -12,6 +12,10 @@ namespace Velrarix.CMS.BusinessModel
 	/// </summary>
 	public abstract class iSeriesDevice : Device
 	{
+		/// <summary>
+		/// LAN channel number of a WAN channel that is not fed by any LAN channel.
+		/// </summary>
+		protected const int NEXT_CHANNEL = -1;
 
 		#region Properties 
 

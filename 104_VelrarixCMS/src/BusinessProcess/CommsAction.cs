@@ -106,7 +106,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         public IEnumerable<Velrarix.CMS.BusinessModel.CommsAction> CreateSyncDeviceCommsAction(CommsActionType actionType, int[] deviceIds)
         {
-            if ((actionType != CommsActionType.SyncDevice) && (actionType != CommsActionType.SyncDeviceBackground))
+            if ((actionType != CommsActionType.DeviceSync) && (actionType != CommsActionType.DeviceSyncNoReset))
                 throw new BadLogicException(string.Format("Attempt to create a device sync CommsAction with the wrong action type {0}", actionType.ToString()));
 
             StringBuilder data = new();
@@ -157,7 +157,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         public IEnumerable<Velrarix.CMS.BusinessModel.CommsAction> CreateSyncCloudBaseServerCommsAction(CommsActionType actionType, int[] serverIds)
         {
-            if (actionType != CommsActionType.SyncCloudBaseServer)
+            if (actionType != CommsActionType.CloudBaseServerSync)
                 throw new BadLogicException(string.Format("Attempt to create a cloudbase server sync CommsAction with the wrong action type {0}", actionType.ToString()));
 
             StringBuilder data = new();
@@ -187,7 +187,7 @@ namespace Velrarix.CMS.BusinessProcess
         public void UpdateStatusOrDeleteAction(Velrarix.CMS.BusinessModel.CommsAction action, CommsActionStatus status)
         {
             // Actions owned by this server move to Error on their first failure. On a repeat
-            // failure they are deleted if there is no secondary server, or reset to Ok so they are
+            // failure they are deleted if there is no secondary server, or reset to Queued so they are
             // retried.
             if (action.CMSServerID == CMSServerId)
             {
@@ -203,7 +203,7 @@ namespace Velrarix.CMS.BusinessProcess
                         }
                         else
                         {
-                            _dataAccess.UpdateStatus(action.Id, CommsActionStatus.Ok);
+                            _dataAccess.UpdateStatus(action.Id, CommsActionStatus.Queued);
                         }
                     }
                     else
@@ -220,9 +220,9 @@ namespace Velrarix.CMS.BusinessProcess
             {
                 if (status == CommsActionStatus.Error)
                 {
-                    // For actions owned by another server, an error while the action is in Ok or
+                    // For actions owned by another server, an error while the action is in Queued or
                     // Error deletes it instead of marking it.
-                    if (action.Status == CommsActionStatus.Error || action.Status == CommsActionStatus.Ok)
+                    if (action.Status == CommsActionStatus.Error || action.Status == CommsActionStatus.Queued)
                     {
                         // in this case, even in an error state, delete the action
                         DeleteCommsAction(action.Id);

@@ -901,7 +901,7 @@ namespace Velrarix.CMS.BusinessProcess
 		/// NewRequest, which is how a response is matched to its request. The device type and MAC
 		/// address are added only when the firmware accepts them in the header.
 		/// </summary>
-		private static string BuildRequestMessageHeader(string requestAction, int requestId, DeviceDetails deviceDetails)
+		private string BuildRequestMessageHeader(string requestAction, int requestId, DeviceDetails deviceDetails)
 		{
 			string header = string.Format("<M_ACTION>{0}</M_ACTION>", requestAction);
 			header += string.Format("<M_DIRECTION>{0}</M_DIRECTION>", "Request");
@@ -995,7 +995,7 @@ namespace Velrarix.CMS.BusinessProcess
 		/// Creates a new log on request for the specified device.
 		/// </summary>
 		/// <param name="device"></param>
-		internal void CreateNewLogOnRequest(Device device, string xmlProfile)
+		internal void CreateNewLogOnRequest(BusinessModel.Device device, string xmlProfile)
 		{
 			var deviceDetails = new DeviceDetails(device);
 			if (FirmwareCompatability.CanSendDeviceRequest(deviceDetails))
@@ -1020,7 +1020,7 @@ namespace Velrarix.CMS.BusinessProcess
 		/// Creates a new profile download request for the specified device.
 		/// </summary>
 		/// <param name="device"></param>
-		public void CreateProfileDownloadRequest(Device device, string xmlProfile)
+		public void CreateProfileDownloadRequest(BusinessModel.Device device, string xmlProfile)
 		{
 			var deviceDetails = new DeviceDetails(device);
 			StoreRequest(new ProfileDownloadRequest(deviceDetails, xmlProfile), deviceDetails);
@@ -1030,7 +1030,7 @@ namespace Velrarix.CMS.BusinessProcess
 		/// Creates a new details download request using the profile stored in the database for this device.
 		/// </summary>
 		/// <param name="device"></param>
-		public void CreateProfileDownloadRequest(Device device)
+		public void CreateProfileDownloadRequest(BusinessModel.Device device)
 		{
 			// The profile is built from the database when this is called, not when the queued
 			// request is later written.
@@ -1043,7 +1043,7 @@ namespace Velrarix.CMS.BusinessProcess
 			StoreRequest(new ProfileDownloadRequest(deviceDetails, profile), deviceDetails);
 		}
 
-		public void CreatePartialProfileDownloadRequest(Device device)
+		public void CreatePartialProfileDownloadRequest(BusinessModel.Device device)
 		{
 			var profile = Domains.CommsProfileBuilder.BuildPartialProfile(device.Id);
 			var deviceDetails = new DeviceDetails(device);
@@ -1094,7 +1094,7 @@ namespace Velrarix.CMS.BusinessProcess
 		/// Clear the stored firmware versions on the device object.
 		/// </summary>
 		/// <param name="device"></param>
-		private static void ClearFirmwareVersions(Device device)
+		private static void ClearFirmwareVersions(BusinessModel.Device device)
 		{
 			device.FirmwareVersion = string.Empty;
 			if (device is iSeriesDevice)
@@ -1120,25 +1120,25 @@ namespace Velrarix.CMS.BusinessProcess
 			}
 		}
 
-		internal void CreateLogOffRequest(Device device)
+		internal void CreateLogOffRequest(BusinessModel.Device device)
 		{
 			var deviceDetails = new DeviceDetails(device);
 			StoreRequest(new LogOffRequest(deviceDetails, LogOnOffStatus.Success), deviceDetails);
 		}
 
-		internal void CreateLogOffSyncRequest(Device device)
+		internal void CreateLogOffSyncRequest(BusinessModel.Device device)
 		{
 			var deviceDetails = new DeviceDetails(device);
 			StoreRequest(new LogOffSyncRequest(deviceDetails, LogOnOffStatus.Success), deviceDetails);
 		}
 
-		internal void CreateLogOnRequest(Device device, string xmlProfile, LogOnOffStatus status)
+		internal void CreateLogOnRequest(BusinessModel.Device device, string xmlProfile, LogOnOffStatus status)
 		{
 			var deviceDetails = new DeviceDetails(device);
 			StoreRequest(new LogOnRequest(deviceDetails, xmlProfile, status), deviceDetails);
 		}
 
-		internal void CreateLogOnRequest(Device device, string xmlProfile)
+		internal void CreateLogOnRequest(BusinessModel.Device device, string xmlProfile)
 		{
 			CreateLogOnRequest(device, xmlProfile, LogOnOffStatus.Success);
 		}

@@ -67,7 +67,7 @@ namespace Velrarix.CMS.BusinessProcess
             }               
 
             //Load the user
-            User user = Domains.User.LoadUser(userId);
+            BusinessModel.User user = Domains.User.LoadUser(userId);
 
             //Build the various dictionaries to contain data for matching the user with an entry.
             IDictionary<int, string> userNames = new Dictionary<int, string>();
@@ -411,7 +411,7 @@ namespace Velrarix.CMS.BusinessProcess
         //the intercom subentry of the PGE
         private MergeUserAction DetermineAction(int userId, int entryId)
         {
-            User user = Domains.User.LoadUser(userId);
+            BusinessModel.User user = Domains.User.LoadUser(userId);
             return DetermineAction(user.DialNumber, entryId);
         }
 

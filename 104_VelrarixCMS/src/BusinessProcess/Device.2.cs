@@ -428,7 +428,7 @@ namespace Velrarix.CMS.BusinessProcess
             // real change.
             if (configMode != ig330.ConfigurationMode) {
                 ig330.ConfigurationMode = configMode;
-                if (configMode == eiG330ConfigMode.Web) {
+                if (configMode == eiG330ConfigMode.DeviceWebPage) {
                     // In Web mode the device is managed through its own web interface. Its stored
                     // configuration is dropped, it is marked in sync, and a request to enable the
                     // web interface is queued.
@@ -476,7 +476,7 @@ namespace Velrarix.CMS.BusinessProcess
                 gateway.MediaRtpGatewayId = mediaGatewayRtpId;
 
                 foreach (WanDeviceChannel wanChannel in gateway.WanChannels) {
-                    if (wanChannel.WanLink != null && wanChannel.WanLink.LinkType == WANLinkType.RTP_CHANNELS) {
+                    if (wanChannel.WanLink != null && wanChannel.WanLink.LinkType == WanLinkType.iSeriesGateway) {
                         // Still need to check whether the other device is an iSeries device cause you
                         // can get RTPLan -> RTPWAN link but the other device occupies slots in both I/O slots of the wan channel
                         BusinessModel.Device otherDevice = LoadByID(wanChannel.WanLink.GetOtherGatewayId(gateway.Id));

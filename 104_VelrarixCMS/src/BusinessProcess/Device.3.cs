@@ -71,7 +71,7 @@ namespace Velrarix.CMS.BusinessProcess
                         // An IG124 with both the mixer and the gateway mode off would have no
                         // active mode, so its gateway mode falls back to the default. Other
                         // gateway types keep whatever gateway mode they had.
-                        if ((gateway is IG124) && (gateway.GatewayMode == eVoiceServiceMode.Off))
+                        if ((gateway is IG124) && (gateway.GatewayMode == GatewayMode.Off))
                         {
                             gateway.GatewayMode = GetDefaultGatewayMode(gateway);
                         }
@@ -155,7 +155,7 @@ namespace Velrarix.CMS.BusinessProcess
                             {
                                 // Only dedicated WAN links carry a fixed peer. Other link types
                                 // are skipped and receive no address update.
-                                if (wanLink.LinkType == eDeviceLinkType.Dedicated)
+                                if (wanLink.LinkType == WanLinkType.iSeriesGateway)
                                 {
                                     // The peer is the other end of the link relative to this
                                     // device. Its id is where the new address is sent.

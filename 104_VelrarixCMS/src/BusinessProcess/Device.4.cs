@@ -180,12 +180,12 @@ namespace Velrarix.CMS.BusinessProcess
             {
                 SwitchOffGateway(sender as I_iSeriesGatewayCapable);
             }
-            // The LAN channels are cleared only for an IG124 whose LAN mixer mode is Auto, after
+            // The LAN channels are cleared only for an IG124 whose LAN mixer is in use, after
             // its gateway has been switched off.
             BusinessModel.Device device = sender as BusinessModel.Device;
             if (device != null &&
                 device.Type == DeviceType.IG124 &&
-                gatewayedDevice.LanMixerMode == LanMixerMode.Auto)
+                gatewayedDevice.LanMixerMode != eVoiceServiceMode.Off)
             {
                 RemoveLanChannels(device, true);
             }
@@ -490,7 +490,7 @@ namespace Velrarix.CMS.BusinessProcess
             }
             else
             {
-                Domains.CommsAction.CreateSyncDeviceCommsAction(CommsActionType.SynchroniseDevice, new int[] { device.Id });
+                Domains.CommsAction.CreateSyncDeviceCommsAction(CommsActionType.DeviceSync, new int[] { device.Id });
             }
         }
 
@@ -723,11 +723,11 @@ namespace Velrarix.CMS.BusinessProcess
         {
             Boolean hasPermission = false;
             // A device with no seated user never gets permission. A permission of anything other
-            // than Blocked counts as allowed.
+            // than Deny counts as allowed.
             if (device.HasSeatedUser)
             {
                 // Check if the user can access the vs
-                hasPermission = Domains.Permissions.CheckVoiceServicePermissionForUser(voiceServiceId, device.SeatedUserId) != VelrarixPermission.Blocked;
+                hasPermission = Domains.Permissions.CheckVoiceServicePermissionForUser(voiceServiceId, device.SeatedUserId) != eVoiceServicePermission.Deny;
             }
             return hasPermission;
         }

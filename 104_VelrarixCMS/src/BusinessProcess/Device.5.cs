@@ -66,7 +66,7 @@ namespace Velrarix.CMS.BusinessProcess
                 foreach (int deviceId in _deviceRecordingPolicyChangedTracker)
                 {
                     RBB.User seatedUser = this.Domains.User.LoadUserByDeviceID(deviceId);
-                    if (seatedUser != null && seatedUser.RecordingMode != RBB.UserPolicies.UserRecording.UserRecordingModeType.Off)
+                    if (seatedUser != null && seatedUser.RecordingMode != RBB.RecordingMode.NeverRecord)
                     {
                         // Only recorders that generate overrides are collected, keyed by ID, so a
                         // recorder shared by many streams is allocated for once.

@@ -20,6 +20,7 @@ using Velrarix.CMS.BusinessModel;
 using DeviceRedundancy = Velrarix.CMS.BusinessModel.DeviceRedundancy;
 using RemoteLoopbackChannel = Velrarix.CMS.BusinessModel.RemoteLoopbackChannel;
 using ToggleOutOfServiceHelper = Velrarix.CMS.Business.Common.ToggleOutOfServiceHelper;
+using DigitalChannel = Velrarix.CMS.BusinessModel.DeviceChannels.DigitalChannel;
 #endregion
 
 namespace Velrarix.CMS.BusinessProcess
@@ -704,7 +705,7 @@ namespace Velrarix.CMS.BusinessProcess
 
 			// Each device class is cleared differently: interface devices are unseated, IG330s
 			// lose their configuration, and other devices lose LAN channels and LAN mixing.
-			if( deviceClass == DeviceClass.Interface )
+			if( deviceClass == DeviceClass.Deskstation )
 			{
 				// Intercommunicator
 				Domains.User.UnseatDevice( device.Id ); // Will update the device and AudioEndpoints - this is usually happening in a transaction! When rolled back nothing is updated!

@@ -575,7 +575,7 @@ namespace Velrarix.CMS.BusinessProcess
 				if (appLink != null)
 				{
 					// OnKeyEntryLinkDeleted runs before the link row is deleted.
-					OnKeyEntryLinkDeleted(keyEntry.Id);
+					FileBuilder.OnKeyEntryLinkDeleted(keyEntry.Id);
 					_dataAccess.DeletePBXAppKeyEntry_Link(keyEntry.Id);
 				}
 			}

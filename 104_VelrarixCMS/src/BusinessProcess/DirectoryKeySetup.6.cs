@@ -165,7 +165,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         private void EnsureValidVoiceServiceAppearance(KeyEntryType entryType, int voiceServiceId)
         {
-            VoiceService v = Domains.VoiceService.LoadVoiceService(voiceServiceId);
+            BusinessModel.VoiceService v = Domains.VoiceService.LoadVoiceService(voiceServiceId);
             // Hoot and audio-feed services both take hoot appearance keys. ARD and MRD services
             // each take only their own type. Any other mode or combination throws.
             switch (v.Mode)
@@ -435,7 +435,7 @@ namespace Velrarix.CMS.BusinessProcess
             return Domains.UserPolicies.LoadPolicyPage(userId, pageNumber);
         }
 
-        public UserPolicies.KeyPage LoadKeyPageByPolicyKeyId(int policyKeyId)
+        public BusinessModel.UserPolicies.KeyPage LoadKeyPageByPolicyKeyId(int policyKeyId)
         {
             return Domains.UserPolicies.LoadKeyPageByPolicyKeyId(policyKeyId);
         }

@@ -334,7 +334,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // When no directory service is configured, every entry counts as a non-directory
             // entry, so the total is returned.
-            if (NetworkServices.IsLDAPConfigured() == true)
+            if (Domains.NetworkServices.IsLDAPConfigured() == true)
             {
                 return _dataAccess.CountCorporateDirectoryEntries_NoLDAP();
             }
@@ -566,7 +566,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         [DataObjectMethod(DataObjectMethodType.Insert, false)]
         public PersonalDirectoryEntry CreatePersonalDirectoryEntry(int theUserId, string theLongLabel,
-            string theShortLabel, int? theExternalId)
+            string theShortLabel, int? theExternalId = null)
         {
             // The entry ID comes from a per-user sequence, while the optional external ID is
             // stored as supplied.
@@ -736,7 +736,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         [DataObjectMethod(DataObjectMethodType.Insert, false)]
         public PersonalDirectorySubEntry CreatePersonalDirectorySubEntry(int thePersonalDirectoryID, string theAddress,
-            DirectoryEntryType theType, bool isDefault, int? theExternalId)
+            DirectoryEntryType theType, bool isDefault, int? theExternalId = null)
         {
             // The address is validated before the parent is loaded or the limit is checked.
             EnsureValidSubEntryAddress(theType, theAddress);

@@ -70,10 +70,10 @@ namespace Velrarix.CMS.BusinessProcess
             if (HasRequiredVersion(requiredVersion, versionParts))
                 return device.Environment.ToString();
 
-            if (device.Environment == (int)ID808.EnvironmentType.Trader)
+            if (device.Environment == (int)EnvironmentProfile.Trader1)
                 return "TRADER";
 
-            if (device.Environment == (int)ID808.EnvironmentType.Office)
+            if (device.Environment == (int)EnvironmentProfile.Office)
                 return "OFFICE";
 
             return "???";
@@ -89,14 +89,14 @@ namespace Velrarix.CMS.BusinessProcess
             if (Int32.TryParse(commsValue, out environment))
                 device.Environment = environment;
             else if (commsValue == "TRADER")
-                device.Environment = (int)ID808.EnvironmentType.Trader;
+                device.Environment = (int)EnvironmentProfile.Trader1;
             else if (commsValue == "OFFICE")
-                device.Environment = (int)ID808.EnvironmentType.Office;
+                device.Environment = (int)EnvironmentProfile.Office;
             else
-                device.Environment = (int)ID808.EnvironmentType.Trader;
+                device.Environment = (int)EnvironmentProfile.Trader1;
         }
 
-        public static string GetAlertVolumeCommsValue(Device device, int volume)
+        public static string GetAlertVolumeCommsValue(BusinessModel.Device device, int volume)
         {
             if (HasUnknownFirmwareVersion(device.FirmwareVersion))
                 return volume.ToString();
@@ -113,7 +113,7 @@ namespace Velrarix.CMS.BusinessProcess
                 return (volume - 1).ToString();
         }
 
-        public static void SetAlertVolumeFromCommsValue(Device device, Alert alert, int volume)
+        public static void SetAlertVolumeFromCommsValue(BusinessModel.Device device, Alert alert, int volume)
         {
             if (HasUnknownFirmwareVersion(device.FirmwareVersion))
             {
@@ -135,7 +135,7 @@ namespace Velrarix.CMS.BusinessProcess
             }
         }
 
-        public static string GetAlertModeCommsValue(Device device, AlertMode mode)
+        public static string GetAlertModeCommsValue(BusinessModel.Device device, AlertMode mode)
         {
             if (HasUnknownFirmwareVersion(device.FirmwareVersion))
                 return mode.GetString();
@@ -154,12 +154,12 @@ namespace Velrarix.CMS.BusinessProcess
         /// <summary>
         /// A null device, a device type without a rule, or an unparseable version all give false.
         /// </summary>
-        public static bool DeviceSupportsPairing(Device device)
+        public static bool DeviceSupportsPairing(BusinessModel.Device device)
         {
             if (device == null)
                 return false;
 
-            if (Device.IsTurretDeviceType(device.Type))
+            if (BusinessModel.Device.IsTurretDeviceType(device.Type))
             {
                 int[] versionParts = GetFirmwareVersion(device.FirmwareVersion);
                 int[] requiredVersion = { 3, 330, 0, 0 };
@@ -312,7 +312,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <summary>
         /// device must not be null. Its Type, FirmwareVersion and IP6Address are read directly.
         /// </summary>
-        public static bool IsDeviceIP6CompatibleAndConfigured(Device device)
+        public static bool IsDeviceIP6CompatibleAndConfigured(BusinessModel.Device device)
         {
             return IsDeviceIP6CompatibleAndConfigured(device.Type, device.FirmwareVersion, device.IP6Address);
         }
@@ -322,7 +322,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// IPv6 family, so an IPv4 address in IP6Address gives false.
         /// </summary>
         public static bool IsDeviceIP6CompatibleAndConfigured(
-            DeviceType type, string firmwareVersion, System.Net.IPAddress ip6Address)
+            this DeviceType type, string firmwareVersion, System.Net.IPAddress ip6Address)
         {
             if (!IsDeviceIP6Compatible(type, firmwareVersion))
                 return false;
@@ -397,7 +397,7 @@ namespace Velrarix.CMS.BusinessProcess
             // in GSAUser mode.
             if (request is CommsRequest.TFTPFirmwareDownloadRequest)
             {
-                if (deviceDetails.ConfigMode == ConfigurationMode.GSAUser)
+                if (deviceDetails.ConfigMode == eiG330ConfigMode.DeviceWebPage)
                     return false;
 
                 return true;
@@ -411,7 +411,7 @@ namespace Velrarix.CMS.BusinessProcess
                 // below. They depend only on the GSAUser mode and per-model SFTP support.
                 if (request is CommsRequest.SFTPFirmwareDownloadRequest)
                 {
-                    if (deviceDetails.ConfigMode == ConfigurationMode.GSAUser)
+                    if (deviceDetails.ConfigMode == eiG330ConfigMode.DeviceWebPage)
                         return false;
 
                     return DoesDeviceSupportSFTPProtocol(deviceDetails.DeviceType, deviceDetails.FirmwareVersion);
@@ -427,7 +427,7 @@ namespace Velrarix.CMS.BusinessProcess
                 if (request is CommsRequest.EnableIG330WebInterface)
                     return true;
 
-                if (deviceDetails.ConfigMode == ConfigurationMode.GSAUser)
+                if (deviceDetails.ConfigMode == eiG330ConfigMode.DeviceWebPage)
                     return false;
 
                 return IsIG330FirmwareCompatible(deviceDetails.FirmwareVersion);
@@ -445,7 +445,7 @@ namespace Velrarix.CMS.BusinessProcess
             if (deviceDetails.OutOfService)
                 return false;
 
-            if (deviceDetails.ConfigMode == ConfigurationMode.GSAUser)
+            if (deviceDetails.ConfigMode == eiG330ConfigMode.DeviceWebPage)
                 return false;
 
             if (HasUnknownFirmwareVersion(deviceDetails.FirmwareVersion))
@@ -463,7 +463,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// For IG330 the GSAUser mode is read from the device itself, because Device carries no
         /// ConfigMode.
         /// </summary>
-        internal static bool CanSendDefaultDeviceRequest(Device device)
+        internal static bool CanSendDefaultDeviceRequest(BusinessModel.Device device)
         {
             if (device.OutOfService)
                 return false;
@@ -476,7 +476,7 @@ namespace Velrarix.CMS.BusinessProcess
             else if (device.Type == DeviceType.IG330)
             {
                 var ig330 = device as IG330;
-                if (ig330.ConfigurationMode == ConfigurationMode.GSAUser)
+                if (ig330.ConfigurationMode == eiG330ConfigMode.DeviceWebPage)
                     return false;
 
                 return IsIG330FirmwareCompatible(device.FirmwareVersion);
@@ -600,7 +600,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// Only SpeedDials is rewritten. It becomes None on SE708 and ID704, and on ID712 below
         /// 2.200.0.0. Every other directory is passed through.
         /// </summary>
-        internal static string GetFavouriteDirectoryCommsValue(Device device, IntercomDirectory favouriteDirectory)
+        internal static string GetFavouriteDirectoryCommsValue(BusinessModel.Device device, IntercomDirectory favouriteDirectory)
         {
             var candidateFavouriteDirectory = favouriteDirectory;
             if (candidateFavouriteDirectory == IntercomDirectory.SpeedDials)
@@ -613,7 +613,7 @@ namespace Velrarix.CMS.BusinessProcess
             return candidateFavouriteDirectory.GetString();
         }
 
-        internal static string GetTrunkTypeCommsValue(Device device, eTrunkType trunkType)
+        internal static string GetTrunkTypeCommsValue(BusinessModel.Device device, eTrunkType trunkType)
         {
             if (!(device is IG330))
                 throw new BadLogicException("Unexpected device type encountered in " + nameof(GetTrunkTypeCommsValue));
@@ -627,7 +627,7 @@ namespace Velrarix.CMS.BusinessProcess
             return candidateType.GetString();
         }
 
-        internal static string GetPacketSizeCommsValue(Device device, int packetSize)
+        internal static string GetPacketSizeCommsValue(BusinessModel.Device device, int packetSize)
         {
             if (!(device is IG330))
                 throw new BadLogicException("Unexpected device type encountered in " + nameof(GetPacketSizeCommsValue));
@@ -640,7 +640,7 @@ namespace Velrarix.CMS.BusinessProcess
             return candidatePacketSize.ToString();
         }
 
-        internal static bool IG330SupportsReservedForDMVSChannels(Device device)
+        internal static bool IG330SupportsReservedForDMVSChannels(BusinessModel.Device device)
         {
             if (!(device is IG330))
                 throw new BadLogicException("Unexpected device type encountered in " + nameof(IG330SupportsReservedForDMVSChannels));
@@ -652,13 +652,13 @@ namespace Velrarix.CMS.BusinessProcess
         /// Only IG330 is accepted. A reset is needed only in non-manual mixer mode on firmware
         /// below 2.500.0.0.
         /// </summary>
-        internal static bool MixerGroupResetRequiredOnHandsetAttachedUpdate(Device device, DeviceChannelGroup deviceChannelGroup)
+        internal static bool MixerGroupResetRequiredOnHandsetAttachedUpdate(BusinessModel.Device device, DeviceChannelGroup deviceChannelGroup)
         {
             if (!(device is IG330))
                 throw new BadLogicException("Unexpected device type encountered in " + nameof(MixerGroupResetRequiredOnHandsetAttachedUpdate));
 
             // doesn't affect manual mixer mode
-            if (deviceChannelGroup.MixerMode == IG330MixerMode.Manual)
+            if (deviceChannelGroup.MixerMode == eMixerMode.Manual)
                 return false;
 
             // 2.5 firmware fixed issue with hot keys ON/OFF affecting the mixer group

@@ -423,7 +423,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         if (permission == ePBXAppUserPermission.Deny)
         {
-          User user = Domains.User.LoadUser(theEvtArgs.UserId);
+          BusinessModel.User user = Domains.User.LoadUser(theEvtArgs.UserId);
           PBXAppearance app = Domains.SipPbx.LoadPBXAppearance(theEvtArgs.NewPBXAppId.Value);
           string message = string.Format(Resources.NoPermissionForDefaultPBXApp, app.Name, user.Name);
           throw new VelrarixException(message);
@@ -435,7 +435,7 @@ namespace Velrarix.CMS.BusinessProcess
     {
       PBXAppearance app = Domains.SipPbx.LoadPBXAppearance(appearanceId);
 
-      User user = Domains.User.LoadUser(userId);
+      BusinessModel.User user = Domains.User.LoadUser(userId);
       if (user.IsTemplate)
       {
         if (!PBXAppearance.IsAppearanceTypeValidForUserTemplates(app.Type))
@@ -457,7 +457,7 @@ namespace Velrarix.CMS.BusinessProcess
 
     private void DeleteKeyEntriesForUserPBXApp(int theUserId, int thePBXAppId)
     {
-      User user = Domains.User.LoadUser(theUserId);
+      BusinessModel.User user = Domains.User.LoadUser(theUserId);
       PBXAppearance app = Domains.SipPbx.LoadPBXAppearance(thePBXAppId);
 
       // A default or owned appearance must stay reachable, so removing access to it is refused

@@ -30,7 +30,7 @@ namespace Velrarix.CMS.BusinessProcess
             UserDefaults userDefaults /* Cloudbase */,
             UserRecordingPolicyType userRecordingType /* Cloudbase */,
             IEnumerable<int> seatedUserIds,
-            Action<int, Device> ValidationAction)
+            Action<int, BusinessModel.Device> ValidationAction)
         {
             // With more than 10 users, all users are listed first, likely to warm a cache so the
             // LoadUser calls that follow are cheaper; the result is discarded.
@@ -76,7 +76,7 @@ namespace Velrarix.CMS.BusinessProcess
         public  void EnsureValidUserRecordingConfigurationForAlwayRecordUsers(
             IEnumerable<IUserRecordingAudioSource> userRecordingAudioSources,
             IEnumerable<int> seatedUserIds,
-            Action<IEnumerable<IUserRecordingAudioSource>, Device> ValidationAction)
+            Action<IEnumerable<IUserRecordingAudioSource>, BusinessModel.Device> ValidationAction)
         {
             if (seatedUserIds.Count() > 10)
                 _factory.User.ListUsers();
@@ -140,12 +140,12 @@ namespace Velrarix.CMS.BusinessProcess
 
     public static class RecordingValidatorExtensions
     {
-        public static IEnumerable<User> SeatedUsers(this IReadOnlyCollection<DeviceLite> devices, BusinessProcessFactory factory)
+        public static IEnumerable<BusinessModel.User> SeatedUsers(this IReadOnlyCollection<DeviceLite> devices, BusinessProcessFactory factory)
         {
             return devices.Select(x => factory.User.LoadUserByDeviceID(x.Id));
         }
 
-        public static IEnumerable<User> AlwaysRecord(this IEnumerable<User> users)
+        public static IEnumerable<BusinessModel.User> AlwaysRecord(this IEnumerable<BusinessModel.User> users)
         {
             return users.Where(user => null != user && RecordingMode.AlwaysRecord == user.RecordingMode);
         }

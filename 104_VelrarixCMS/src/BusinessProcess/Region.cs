@@ -170,7 +170,7 @@ namespace Velrarix.CMS.BusinessProcess
             // link without any check.
             if (translationServiceId.HasValue)
             {
-                NetworkServices.EnsureNetworkServiceAddressConfigured(Velrarix.CMS.BusinessModel.NetworkServices.DeviceNetworkServiceType.TranslationService, 
+                Domains.NetworkServices.EnsureNetworkServiceAddressConfigured(Velrarix.CMS.BusinessModel.NetworkServices.DeviceNetworkServiceType.TranslationService, 
                                                                       translationServiceId.Value);
             }
 
@@ -182,7 +182,7 @@ namespace Velrarix.CMS.BusinessProcess
             // When intercom DMVS is disabled, delete all DMVS Channels on the DMVS region
             if (region.IntercomDMVS && !intercomDmvs)
             {
-                DeviceChannel.DeleteIG330DmvsChannelsOnRegion(region.Id);
+                Domains.DeviceChannel.DeleteIG330DmvsChannelsOnRegion(region.Id);
             }
 
             region.IntercomDMVS = intercomDmvs;
@@ -192,8 +192,8 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // Devices and LAN mixing sub voice services are detached from the region before its
             // row is deleted, so nothing is left pointing at a region that no longer exists.
-            Device.MoveDevicesFromRegion(id);
-            VoiceService.RemoveAllLanMixingSubVoiceServicesOnRegion(id); 
+            Domains.Device.MoveDevicesFromRegion(id);
+            Domains.VoiceService.RemoveAllLanMixingSubVoiceServicesOnRegion(id); 
 
             ICSFileBuilder.OnRegionDeleted();
             _dataAccess.DeleteRegion(id);

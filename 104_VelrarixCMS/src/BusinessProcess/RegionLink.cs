@@ -29,7 +29,7 @@ namespace Velrarix.CMS.BusinessProcess
             BaseObject.CheckRowVersionsEqual(rowVersion, regionLink.RowVersion);
 
             // In Control, you are not able to configure LAN mixing IPs on an MVPN call to Control/Intercom DMVS region.
-            if (!Region.IsIntercomDmvsEnabledOnRegion(regionLink.Region1Id))
+            if (!Domains.Region.IsIntercomDmvsEnabledOnRegion(regionLink.Region1Id))
             {
                 regionLink.Region1LocalAddress = region1LocalAddress;
                 regionLink.Region1LocalPort = region1LocalPort;

@@ -1206,7 +1206,7 @@ namespace Velrarix.CMS.BusinessProcess
                 {
                     //We need to check the users specific PBXApp permission before we can remove the
                     //groups (as we may need to restore a user-level disallow)
-                    if (pbxAppPermissionDomain.CheckUserPermissionForPBXApp(pbxAppPermission.PBXAppearanceId, userId, groupId) == eUserPBXApp.Deny)
+                    if (pbxAppPermissionDomain.CheckUserPermissionForPBXApp(pbxAppPermission.PBXAppearanceId, userId, groupId) == ePBXAppUserPermission.Deny)
                     {
                         Domains.DirectoryKeySetup.OnAppearancePermissionRemoved(pbxAppPermission.PBXAppearanceId, userId);
                         if (user.DefaultAppearanceEntry != null)
@@ -2333,7 +2333,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             var productKey = Domains.SystemConfiguration.LoadProductKey();
             var maxSeatedUsers = productKey.MaxLicenceCount;
-            var notExpired = productKey.State != ProductKeyState.ProductKeyExpired;
+            var notExpired = productKey.State != ProductKeyState.ExpiredProductKey;
 
             if (notExpired && productKey.State == ProductKeyState.GracePeriod)
             {
@@ -2355,7 +2355,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             switch (authType)
             {
-                case CmsApiAuthenticationType.Turret:
+                case CmsApiAuthenticationType.Iturret:
                     return DeviceType.ID808;
                 case CmsApiAuthenticationType.SoftClient:
                     return DeviceType.SE708;
@@ -2391,7 +2391,7 @@ namespace Velrarix.CMS.BusinessProcess
                         return false;
                     }
 
-                    if (authType == CmsApiAuthenticationType.Turret && !privileges.AriaITurretLogonAllowed)
+                    if (authType == CmsApiAuthenticationType.Iturret && !privileges.AriaITurretLogonAllowed)
                     {
                         return false;
                     }

@@ -148,7 +148,7 @@ namespace Velrarix.CMS.BusinessProcess
                     }
 
                     // If adding user to a policy for a device they are seated at, make sure any configured Record-on-demand streams are enabled.
-                    if (user.RecordingMode != RecordingMode.DoNotRecord)
+                    if (user.RecordingMode != RecordingMode.NeverRecord)
                     {
                         if (
                             user.SeatedDeskstationDevice is IRecordingCapable &&
@@ -224,7 +224,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// the user's own speaker pages take the names from the policy, so the labels survive
         /// losing the policy.
         /// </summary>
-        private void ClearSpeakerPageNamingPolicy(User user, bool keepPolicySettings)
+        private void ClearSpeakerPageNamingPolicy(BusinessModel.User user, bool keepPolicySettings)
         {
             int? policyId = user.SpeakerPageNamingId;
             if (policyId.HasValue)
@@ -293,7 +293,7 @@ namespace Velrarix.CMS.BusinessProcess
             var anotherPageNumber = _dataAccess.LoadUserKeyPage(userId, policyId);
             if (anotherPageNumber.HasValue)
             {
-                User user = Domains.User.LoadUser(userId);
+                BusinessModel.User user = Domains.User.LoadUser(userId);
                 var keyPagePolicy = LoadKeyPage(policyId);
                 throw new KeyPagePolicyAlreadyAssigned(user.Name, keyPagePolicy.Name, anotherPageNumber.Value);
             }
@@ -304,7 +304,7 @@ namespace Velrarix.CMS.BusinessProcess
             var anotherPolicyId = _dataAccess.GetPolicyPage(userId, pageNumber);
             if (anotherPolicyId.HasValue)
             {
-                User user = Domains.User.LoadUser(userId);
+                BusinessModel.User user = Domains.User.LoadUser(userId);
                 var keyPagePolicy = LoadKeyPage(anotherPolicyId.Value);
                 throw new KeyPagePolicyAlreadyAssigned(user.Name, keyPagePolicy.Name, pageNumber);
             }
@@ -822,7 +822,7 @@ namespace Velrarix.CMS.BusinessProcess
         private void EnsureUserRecordingPolicyChangeCanUseDefaultPolicy(int id, UserRecordingPolicyType userRecordingType)
         {
             var recordingValidator = new RecordingValidator(Domains);
-            var validator = new Action<int, Device>(
+            var validator = new Action<int, BusinessModel.Device>(
                 (userRecordingId, device) => Domains.UserPolicies.EnsureRecordingHasAllAudioSourcesConfigured(
                     userRecordingId, 
                     device, 
@@ -918,7 +918,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// The recording policy is chosen by the thin client's device type first, then the
         /// deskstation's.
         /// </summary>
-        public void EnsureRecordingHasAllAudioSourcesConfigured(User user, Device thinClientDevice, Device deskstationDevice)
+        public void EnsureRecordingHasAllAudioSourcesConfigured(BusinessModel.User user, BusinessModel.Device thinClientDevice, BusinessModel.Device deskstationDevice)
         {
             if (deskstationDevice is IRecordingCapable)
             {
@@ -928,7 +928,7 @@ namespace Velrarix.CMS.BusinessProcess
             }
         }
 
-        public void EnsureRecordingHasAllAudioSourcesConfigured(int userRecordingId, Device device, Exception ex = null)
+        public void EnsureRecordingHasAllAudioSourcesConfigured(int userRecordingId, BusinessModel.Device device, Exception ex = null)
         {
             if (device is IRecordingCapable)
             {
@@ -945,7 +945,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// sources cover 2, it throws. The caller's exception is thrown if one is given; otherwise
         /// SeatingRecordingConfigurationIncompleteException is thrown.
         /// </summary>
-        public void EnsureRecordingHasAllAudioSourcesConfigured(IEnumerable<IUserRecordingAudioSource> enabledAudioSources, Device device, Exception ex = null)
+        public void EnsureRecordingHasAllAudioSourcesConfigured(IEnumerable<IUserRecordingAudioSource> enabledAudioSources, BusinessModel.Device device, Exception ex = null)
         {
             if (device is IRecordingCapable)
             {

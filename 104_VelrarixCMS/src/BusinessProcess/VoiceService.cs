@@ -86,7 +86,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             List<BusinessModel.VoiceService> voiceServices = new List<BusinessModel.VoiceService>();
 
-            IList<int> deviceVoiceServiceIds = VoiceServiceDA.ListByDeviceAndLanMixing(deviceId);
+            IEnumerable<int> deviceVoiceServiceIds = VoiceServiceDA.ListByDeviceAndLanMixing(deviceId);
             foreach (int dvsId in deviceVoiceServiceIds)
             {
                 // 3 channels connection per lan mixing; 1 primary VS + 3 * VKS
@@ -146,11 +146,11 @@ namespace Velrarix.CMS.BusinessProcess
         {
             List<BusinessModel.VoiceService> voiceServices = new List<BusinessModel.VoiceService>();
 
-            Device device = Domains.Device.LoadByID(deviceId);
+            BusinessModel.Device device = Domains.Device.LoadByID(deviceId);
             if (device is IG330) 
             {
                 IG330 ig = device as IG330;
-                DeviceChannelGroupCollection channelGroups = Domains.Device.ListDeviceChannelGroupByDevice(deviceId);
+                ReadOnlyCollection<DeviceChannelGroup> channelGroups = Domains.Device.ListDeviceChannelGroupByDevice(deviceId);
                 foreach (DeviceChannelGroup dcg in channelGroups)
                 {
                     if (dcg.VoiceServiceID != -1)
@@ -351,7 +351,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <summary>
         /// For non-iSeries device types only.
         /// </summary>
-        public ReadOnlyCollection<int> ListAvailableForSeating(Device device, int userId)
+        public ReadOnlyCollection<int> ListAvailableForSeating(BusinessModel.Device device, int userId)
         {
             if (device is iSeriesDevice)
             {
@@ -604,7 +604,7 @@ namespace Velrarix.CMS.BusinessProcess
             BusinessModel.VoiceService voiceService = sender as BusinessModel.VoiceService;
             if (voiceService != null)
             {
-                VoiceServiceUserPermissionCollection permissions =
+                ReadOnlyCollection<VoiceServiceUserPermission> permissions =
                     Domains.Permissions.ListUserPermissionsByVoiceService(voiceService.Id);
 
                 foreach (VoiceServiceUserPermission permission in permissions)
@@ -624,7 +624,7 @@ namespace Velrarix.CMS.BusinessProcess
             BusinessModel.VoiceService voiceService = sender as BusinessModel.VoiceService;
             if (voiceService != null)
             {
-                VoiceServiceGroupPermissionCollection permissions =
+                ReadOnlyCollection<VoiceServiceGroupPermission> permissions =
                     Domains.Permissions.ListGroupPermissionsByVoiceService(voiceService.Id);
 
                 foreach (VoiceServiceGroupPermission permission in permissions)

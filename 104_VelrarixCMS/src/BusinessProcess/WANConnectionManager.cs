@@ -44,9 +44,9 @@ namespace Velrarix.CMS.BusinessProcess {
     }
 
     private void DeviceWanLink_NetworkAddressUpdate(object sender, NetworkAddressUpdateEventArgs e) {
-      IList<Device> devices = Domains.Device.ListByWanLink(e.WanLinkID);
+      IList<BusinessModel.Device> devices = Domains.Device.ListByWanLink(e.WanLinkID);
 
-      foreach (Device device in devices) {
+      foreach (BusinessModel.Device device in devices) {
 		if (device is I_iSeriesGatewayCapable) {
 		  foreach(WanDeviceChannel wdc in (device as I_iSeriesGatewayCapable).WanChannels) {
 			if (wdc.WanLink != null && wdc.WanLink.Id == e.WanLinkID)
@@ -62,7 +62,7 @@ namespace Velrarix.CMS.BusinessProcess {
       e.VoiceService = Domains.VoiceService.LoadVoiceService(e.Id);
     }
 
-    private void ConfigureGateway(DeviceWanLink wanLink, Device device, VoiceService voiceService) {
+    private void ConfigureGateway(DeviceWanLink wanLink, BusinessModel.Device device, BusinessModel.VoiceService voiceService) {
       if (!(device is IAudioCapable)) throw new ArgumentException(string.Format("Device {0} passed must be audio capable.", device.UnitName));
       I_iSeriesGatewayCapable destinationGateway = device as I_iSeriesGatewayCapable;
       if (!(device is I_iSeriesGatewayCapable)) throw new ArgumentException(string.Format("Device {0} passed must be gateway capable.", device.UnitName));
@@ -75,11 +75,11 @@ namespace Velrarix.CMS.BusinessProcess {
       destinationChannel.WanLinkId = wanLink.Id;
     }
 
-    private List<int> GetPublicAddressPortsInUse(Device device, int wanLinkIdToIgnore) {
+    private List<int> GetPublicAddressPortsInUse(BusinessModel.Device device, int wanLinkIdToIgnore) {
       List<int> usedPorts = new List<int>();
-      IList<Device> gateways = Domains.Device.ListByRegionAndUsePublicAddress(device.RegionId.Value);
+      IList<BusinessModel.Device> gateways = Domains.Device.ListByRegionAndUsePublicAddress(device.RegionId.Value);
 
-      foreach (Device gw in gateways) {
+      foreach (BusinessModel.Device gw in gateways) {
         Domains.Device.WireUpLoadOnDemandEvents(gw);
         if (gw is I_iSeriesGatewayCapable) {
           I_iSeriesGatewayCapable iGwWithPublic = gw as I_iSeriesGatewayCapable;
@@ -148,7 +148,7 @@ namespace Velrarix.CMS.BusinessProcess {
       
       DeviceWanLink wanLink = channel.WanLink;
       if (wanLink != null && wanLink.LinkType == WanLinkType.iSeriesGateway) {
-        Device otherGateway = Domains.Device.LoadByID(wanLink.GetOtherGatewayId(channel.DeviceId));
+        BusinessModel.Device otherGateway = Domains.Device.LoadByID(wanLink.GetOtherGatewayId(channel.DeviceId));
 		DeleteGatewayChannelForConnection(otherGateway, wanLink.Id);
 
 		if (otherGateway is IG330) {
@@ -158,9 +158,9 @@ namespace Velrarix.CMS.BusinessProcess {
     }
     
     private void ClearReceiversFromWanLink(DeviceWanLink wanLink) {
-      IList<Device> recieverDevices = Domains.Device.ListByWanLink(wanLink.Id);
+      IList<BusinessModel.Device> recieverDevices = Domains.Device.ListByWanLink(wanLink.Id);
 
-      foreach (Device device in recieverDevices) {
+      foreach (BusinessModel.Device device in recieverDevices) {
         if (device is I_iSeriesGatewayCapable) {
           foreach(WanDeviceChannel wanDeviceChannel in (device as I_iSeriesGatewayCapable).WanChannels) {
             if (wanDeviceChannel.WanLink != null && wanDeviceChannel.WanLink.Id == wanLink.Id)
@@ -171,7 +171,7 @@ namespace Velrarix.CMS.BusinessProcess {
       }
     }
 
-    private void DoAssignWanChannel(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel wanChannel, I_iSeriesGatewayCapable destinationGateway, VoiceService voiceService, int port, RingGroup ringGroup) {
+    private void DoAssignWanChannel(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel wanChannel, I_iSeriesGatewayCapable destinationGateway, BusinessModel.VoiceService voiceService, int port, RingGroup ringGroup) {
       try {
         DeviceWanLink wanLink = wanChannel.WanLink;    // May be null!!
         
@@ -199,7 +199,7 @@ namespace Velrarix.CMS.BusinessProcess {
         }
 
         if (destinationGateway.GatewayIsOff() && !(destinationGateway is ID100)) {
-          if (destinationGateway.LanMixerMode != LanMixerMode.None) {
+          if (destinationGateway.LanMixerMode != eVoiceServiceMode.Off) {
             switch (sourceGateway.GatewayMode) {
               case GatewayMode.TwoVoiceServicesThreeSitesMesh:
                 //#1270: A 3 Mesh should only require a basic hub, not the that 2 VS/3 Mesh
@@ -233,7 +233,7 @@ namespace Velrarix.CMS.BusinessProcess {
           }
         }
         else if (!destinationGateway.IsCompatibleGatewayMode(sourceGateway))
-          throw new GatewayModeException(string.Format(Resources.GatewayModesDontMatch, (destinationGateway as Device).UnitName, UIDescriptionAttribute.GetString(destinationGateway.GatewayMode),
+          throw new GatewayModeException(string.Format(Resources.GatewayModesDontMatch, (destinationGateway as BusinessModel.Device).UnitName, UIDescriptionAttribute.GetString(destinationGateway.GatewayMode),
                                   UIDescriptionAttribute.GetString(sourceGateway.GatewayMode), wanChannel.WanChannelNumber), wanChannel.WanChannelNumber);
 
         wanChannel.LanChannelNumber = sourceGateway.WanSourceChannel(voiceService.Id);
@@ -254,9 +254,9 @@ namespace Velrarix.CMS.BusinessProcess {
         wanLink.VoiceService = voiceService;
 
         if (changeInWanLinkEndpoints || changeInVoiceService) {
-          wanLink.GatewayDeviceA = sourceGateway as Device; 
+          wanLink.GatewayDeviceA = sourceGateway as BusinessModel.Device; 
           try {
-            wanLink.GatewayDeviceB = destinationGateway as Device;
+            wanLink.GatewayDeviceB = destinationGateway as BusinessModel.Device;
 		  }
 		  catch (Velrarix.CMS.Exceptions.DestinationGatewayFullException) {
 			ClearOtherGatewayChannel(wanChannel);
@@ -275,7 +275,7 @@ namespace Velrarix.CMS.BusinessProcess {
     private List<int> GetInvalidPublicAddressPorts(I_iSeriesGatewayCapable gateway, DeviceWanLink currentWanLink) {
       if (gateway != null && gateway.UsePublicAddress) {
         int id = (currentWanLink == null) ? 0 : currentWanLink.Id;
-        return GetPublicAddressPortsInUse(gateway as Device, id);
+        return GetPublicAddressPortsInUse(gateway as BusinessModel.Device, id);
       }
       return new List<int>(0);
     }
@@ -284,12 +284,12 @@ namespace Velrarix.CMS.BusinessProcess {
       return GetInvalidPublicAddressPorts(gateway, null);
     }
 
-    private List<I_iSeriesGatewayCapable> CalculateMeshGatewayList(I_iSeriesGatewayCapable sourceGateway, GatewayMode mode, VoiceService vs) {
+    private List<I_iSeriesGatewayCapable> CalculateMeshGatewayList(I_iSeriesGatewayCapable sourceGateway, GatewayMode mode, BusinessModel.VoiceService vs) {
       List<I_iSeriesGatewayCapable> meshGateways = PrepareMeshGatewayCollection(sourceGateway, vs, mode);
 	  return PrepareGatewayCollectionForMesh(meshGateways, vs, mode);
     }
   
-	private List<I_iSeriesGatewayCapable> PrepareMeshGatewayCollection(I_iSeriesGatewayCapable gateway, VoiceService vs, GatewayMode mode) {
+	private List<I_iSeriesGatewayCapable> PrepareMeshGatewayCollection(I_iSeriesGatewayCapable gateway, BusinessModel.VoiceService vs, GatewayMode mode) {
 	  List<I_iSeriesGatewayCapable> meshGateways = new List<I_iSeriesGatewayCapable>();
       meshGateways.Add(gateway);
 
@@ -304,7 +304,7 @@ namespace Velrarix.CMS.BusinessProcess {
 	  return meshGateways;
     }
 
-    private List<I_iSeriesGatewayCapable> PrepareGatewayCollectionForMesh(List<I_iSeriesGatewayCapable> gateways, VoiceService vs, GatewayMode mode) {
+    private List<I_iSeriesGatewayCapable> PrepareGatewayCollectionForMesh(List<I_iSeriesGatewayCapable> gateways, BusinessModel.VoiceService vs, GatewayMode mode) {
 		
 	  List<I_iSeriesGatewayCapable> meshGateways = new List<I_iSeriesGatewayCapable>();
       foreach (I_iSeriesGatewayCapable gateway in gateways) {
@@ -346,7 +346,7 @@ namespace Velrarix.CMS.BusinessProcess {
       return portList;
     }
       
-    private void ConfigureChannels(I_iSeriesGatewayCapable sourceGateway, I_iSeriesGatewayCapable destinationGateway, List<int> usedPorts, VoiceService vs) {
+    private void ConfigureChannels(I_iSeriesGatewayCapable sourceGateway, I_iSeriesGatewayCapable destinationGateway, List<int> usedPorts, BusinessModel.VoiceService vs) {
       List<int> publicSite1InvalidPorts = GetInvalidPublicAddressPorts(sourceGateway);
       List<int> publicSite2InvalidPorts = GetInvalidPublicAddressPorts(destinationGateway);
 
@@ -383,13 +383,13 @@ namespace Velrarix.CMS.BusinessProcess {
     }
 
     private void EnsureMeshGatewaysHaveUniqueRegions(List<I_iSeriesGatewayCapable> gateways) {
-      Dictionary<int, Device> regionIds = new Dictionary<int, Device>();
+      Dictionary<int, BusinessModel.Device> regionIds = new Dictionary<int, BusinessModel.Device>();
 
       foreach (I_iSeriesGatewayCapable iGwy in gateways) {
-        Device gw = iGwy as Device;
+        BusinessModel.Device gw = iGwy as BusinessModel.Device;
         if (gw != null) {
           if (regionIds.ContainsKey(gw.RegionId.Value)) {
-            Device d;
+            BusinessModel.Device d;
             if (regionIds.TryGetValue(gw.RegionId.Value, out d)) {
               string g1 = d.UnitName;
               string g2 = gw.UnitName;
@@ -404,7 +404,7 @@ namespace Velrarix.CMS.BusinessProcess {
       }
     }
     
-    private void FinalizeMeshConfiguration(List<I_iSeriesGatewayCapable> gateways, VoiceService vs) {
+    private void FinalizeMeshConfiguration(List<I_iSeriesGatewayCapable> gateways, BusinessModel.VoiceService vs) {
       List<int> usedPorts = GetUsedPortList(gateways);
 
       for (int i=0; i<gateways.Count; i++) {
@@ -436,7 +436,7 @@ namespace Velrarix.CMS.BusinessProcess {
         deviceWanLink.PortNumber = NextValidPortNumber(invalidPorts, usedPorts);
     }
 
-    private WanDeviceChannel FindGatewaysMatchingWanChannel(I_iSeriesGatewayCapable gateway1, I_iSeriesGatewayCapable gateway2, VoiceService vs) {
+    private WanDeviceChannel FindGatewaysMatchingWanChannel(I_iSeriesGatewayCapable gateway1, I_iSeriesGatewayCapable gateway2, BusinessModel.VoiceService vs) {
       foreach (WanDeviceChannel aWanChannel in gateway1.WanChannels) {
         if (gateway2.Equals(OtherGateway(aWanChannel, gateway1)))
           if (aWanChannel.WanLink.VoiceServiceId == vs.Id)
@@ -445,7 +445,7 @@ namespace Velrarix.CMS.BusinessProcess {
       return null;
     }
 
-    private void ReconfigureOtherConnections(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel updatedChannel, VoiceService voiceService) {
+    private void ReconfigureOtherConnections(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel updatedChannel, BusinessModel.VoiceService voiceService) {
 
       if (sourceGateway.GatewayMode == GatewayMode.OneVoiceServiceFourSitesHub || sourceGateway.GatewayMode == GatewayMode.OneVoiceServiceFiveSitesMesh) {
         // only need to ensure WAN links of all other channels point to those channels' current destinations
@@ -463,20 +463,20 @@ namespace Velrarix.CMS.BusinessProcess {
       }
     }
 
-    private void ReassignConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, VoiceService voiceService) {
+    private void ReassignConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, BusinessModel.VoiceService voiceService) {
       if (channelToReassign.WanLink.LinkType == WanLinkType.iSeriesGateway)
         ReassignGatewayConnection(sourceGateway, channelToReassign, voiceService);
       else if (channelToReassign.WanLink.LinkType == WanLinkType.ThirdParty) 
         ReassignRtpAddressConnection(sourceGateway, channelToReassign, voiceService);
     }
 
-    private void ReassignGatewayConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, VoiceService voiceService) {
+    private void ReassignGatewayConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, BusinessModel.VoiceService voiceService) {
       I_iSeriesGatewayCapable gatewayTo = OtherGateway(channelToReassign, sourceGateway);
       DoAssignWanChannel(sourceGateway, channelToReassign, gatewayTo, voiceService, channelToReassign.WanLink.PortNumber, channelToReassign.WanLink.RingGroup);
     }
 
-    private void ReassignRtpAddressConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, VoiceService voiceService) {
-      Device deviceSource = sourceGateway as Device;
+    private void ReassignRtpAddressConnection(I_iSeriesGatewayCapable sourceGateway, WanDeviceChannel channelToReassign, BusinessModel.VoiceService voiceService) {
+      BusinessModel.Device deviceSource = sourceGateway as BusinessModel.Device;
       if (deviceSource != null) {
 	  AssignRtpConnectionAddressWanLink(channelToReassign, deviceSource, voiceService, channelToReassign.WanLink.RtpConnectionAddressId, channelToReassign.WanLink.PortNumber);
         channelToReassign.LanChannelNumber = sourceGateway.WanSourceChannel(voiceService.Id);
@@ -544,8 +544,8 @@ namespace Velrarix.CMS.BusinessProcess {
     private bool HasNetworkAddressConflictOnAnyReceivers(DeviceWanLink wanLink, string ipAddress, string dnsName, int port) {
       if (wanLink != null) {
         //if editing an existing connection, does any other receiver have this address?
-        IList<Device> listOfReceivers = Domains.Device.ListByWanLink(wanLink.Id);
-        foreach (Device wdevice in listOfReceivers) {
+        IList<BusinessModel.Device> listOfReceivers = Domains.Device.ListByWanLink(wanLink.Id);
+        foreach (BusinessModel.Device wdevice in listOfReceivers) {
           I_iSeriesGatewayCapable receiver = (wdevice as I_iSeriesGatewayCapable);
           if (receiver != null) {
             foreach (WanDeviceChannel wdc in receiver.WanChannels) {
@@ -568,7 +568,7 @@ namespace Velrarix.CMS.BusinessProcess {
       return false;
     }
 
-    private void AssignNetworkConnectionWanLink(WanDeviceChannel wanConnection, Device sourceGateway, VoiceService voiceService, string networkAddress, string DNSName, int port) {
+    private void AssignNetworkConnectionWanLink(WanDeviceChannel wanConnection, BusinessModel.Device sourceGateway, BusinessModel.VoiceService voiceService, string networkAddress, string DNSName, int port) {
       
       if (wanConnection.WanLink == null) {
         wanConnection.WanLinkId = Domains.Device.CreateWanlink().Id;
@@ -583,7 +583,7 @@ namespace Velrarix.CMS.BusinessProcess {
       wanConnection.WanLink.VoiceService = voiceService;
     }
     
-    private void AssignRtpConnectionAddressWanLink(WanDeviceChannel wanConnection, Device sourceGateway, VoiceService voiceService, int addressId, int port) {
+    private void AssignRtpConnectionAddressWanLink(WanDeviceChannel wanConnection, BusinessModel.Device sourceGateway, BusinessModel.VoiceService voiceService, int addressId, int port) {
       
       if (wanConnection.WanLink == null) {
       wanConnection.WanLinkId = Domains.Device.CreateWanlink().Id;
@@ -597,7 +597,7 @@ namespace Velrarix.CMS.BusinessProcess {
       wanConnection.WanLink.VoiceService = voiceService;
     }
     #region internal methods
-    private void ConfigureGateway(Device device, VoiceService vs) {
+    private void ConfigureGateway(BusinessModel.Device device, BusinessModel.VoiceService vs) {
       if (device is I_iSeriesGatewayCapable) {
         I_iSeriesGatewayCapable sourceGateway = device as I_iSeriesGatewayCapable;
 
@@ -620,7 +620,7 @@ namespace Velrarix.CMS.BusinessProcess {
     #endregion
 
     #region public methods
-    public void ClearWanChannel(Device sourceGateway, int wanChannelNumber) {
+    public void ClearWanChannel(BusinessModel.Device sourceGateway, int wanChannelNumber) {
       //now that we know the gateway is something set up for clearing gateway connections
       //lets have that gateway clear the WanLink for the given WanDeviceChannel
       I_iSeriesGatewayCapable g = sourceGateway as I_iSeriesGatewayCapable;
@@ -637,16 +637,16 @@ namespace Velrarix.CMS.BusinessProcess {
 
     #region Mesh gateway methods
 
-    private void ConfigureMesh(I_iSeriesGatewayCapable sourceGateway, GatewayMode mode, VoiceService vs) {
+    private void ConfigureMesh(I_iSeriesGatewayCapable sourceGateway, GatewayMode mode, BusinessModel.VoiceService vs) {
       List<I_iSeriesGatewayCapable> meshGateways = CalculateMeshGatewayList(sourceGateway, mode, vs);
       EnsureMeshGatewaysHaveUniqueRegions(meshGateways);
       FinalizeMeshConfiguration(meshGateways, vs);
     }
     #endregion
-    public void AssignReceiverChannel(Device receiverDevice,
+    public void AssignReceiverChannel(BusinessModel.Device receiverDevice,
                                       int wanChannelNumber, int sourceGatewayId,
                                       int voiceServiceId) {
-      CMS.BusinessModel.Device.EnsureDeviceHasSiteAndRegion(receiverDevice);
+      CMS.BusinessProcess.Device.EnsureDeviceHasSiteAndRegion(receiverDevice);
       if (sourceGatewayId > 0) {
         I_iSeriesGatewayCapable receiver = receiverDevice as I_iSeriesGatewayCapable;
         if (receiver == null)
@@ -695,16 +695,16 @@ namespace Velrarix.CMS.BusinessProcess {
     /// <summary>
     /// Used to assign relay servers to iseries gateways.
     /// </summary>
-    public void AssignRelaySourceChannel(Device sourceDevice, int wanChannelNumber,
+    public void AssignRelaySourceChannel(BusinessModel.Device sourceDevice, int wanChannelNumber,
                                           string relayIPAddress, string relayDNSName,
                                           int voiceServiceId, int port) {
-		CMS.BusinessModel.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
+		CMS.BusinessProcess.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
 		CheckNetworkConnectionArguments(sourceDevice as I_iSeriesGatewayCapable, relayIPAddress, relayDNSName, port);
 
 		I_iSeriesGatewayCapable sourceGateway = sourceDevice as I_iSeriesGatewayCapable;
-		VoiceService voiceService = Domains.VoiceService.LoadVoiceService(voiceServiceId);
+		BusinessModel.VoiceService voiceService = Domains.VoiceService.LoadVoiceService(voiceServiceId);
 
-		if (!VoiceService.IsHootMode(voiceService.Mode)) {
+		if (!BusinessProcess.VoiceService.IsHootMode(voiceService.Mode)) {
 			throw new DeviceConnectionException(Resources.DeviceConnectionUnsupportedRelayVoiceService);
 		}
 
@@ -727,9 +727,9 @@ namespace Velrarix.CMS.BusinessProcess {
     /// <summary>
     /// Used to assign an RTP address to a iSeries source channel.
     /// </summary>
-    public void AssignRtpAddressConnection(Device sourceDevice, int wanChannelNumber,
+    public void AssignRtpAddressConnection(BusinessModel.Device sourceDevice, int wanChannelNumber,
                                           int voiceServiceId, int rtpConnectionAddressId, int port, RingGroup ringGroup) {
-		CMS.BusinessModel.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
+		CMS.BusinessProcess.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
 
 		I_iSeriesGatewayCapable sourceGateway = sourceDevice as I_iSeriesGatewayCapable;
 		CheckRtpAddressConnectionArguments(sourceGateway, rtpConnectionAddressId, port);
@@ -754,7 +754,7 @@ namespace Velrarix.CMS.BusinessProcess {
 			wanConnection.WanLinkId = null;
 		}
 
-		VoiceService vs = Domains.VoiceService.LoadVoiceService(voiceServiceId);
+		BusinessModel.VoiceService vs = Domains.VoiceService.LoadVoiceService(voiceServiceId);
 
 		AssignRtpConnectionAddressWanLink(wanConnection, sourceDevice, vs, rtpConnectionAddressId, port);
 
@@ -767,7 +767,7 @@ namespace Velrarix.CMS.BusinessProcess {
 		}
     }
 
-    public void AssignWanChannel(Device sourceDevice, int wanChannelNumber, int destinationGatewayId, int voiceServiceId, RingGroup ringGroup) {
+    public void AssignWanChannel(BusinessModel.Device sourceDevice, int wanChannelNumber, int destinationGatewayId, int voiceServiceId, RingGroup ringGroup) {
       if (sourceDevice is I_iSeriesGatewayCapable) {
         switch((sourceDevice as I_iSeriesGatewayCapable).GatewayMode) {
           case GatewayMode.TwoVoiceServicesTwoSitesHub:
@@ -782,21 +782,21 @@ namespace Velrarix.CMS.BusinessProcess {
       AssignWanChannel(sourceDevice, wanChannelNumber, destinationGatewayId, voiceServiceId, 0, ringGroup);
     }
     
-    public void AssignWanChannel(Device sourceDevice, int wanChannelNumber, int destinationGatewayId, int voiceServiceId, int port, RingGroup ringGroup) {
-		CMS.BusinessModel.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
+    public void AssignWanChannel(BusinessModel.Device sourceDevice, int wanChannelNumber, int destinationGatewayId, int voiceServiceId, int port, RingGroup ringGroup) {
+		CMS.BusinessProcess.Device.EnsureDeviceHasSiteAndRegion(sourceDevice);
       if (destinationGatewayId > 0) {
         I_iSeriesGatewayCapable sourceGateway = sourceDevice as I_iSeriesGatewayCapable;
 
         if (sourceGateway == null)
           throw new BadLogicException("Source device must be iSeriesGatewayCapable.");
 
-        Device dgdevice = Domains.Device.LoadByID(destinationGatewayId);
+        BusinessModel.Device dgdevice = Domains.Device.LoadByID(destinationGatewayId);
 
         I_iSeriesGatewayCapable destinationGateway = dgdevice as I_iSeriesGatewayCapable;
         if (destinationGateway == null)
           throw new BadLogicException("Destination device must be iSeriesGatewayCapable.");
 
-		CMS.BusinessModel.Device.EnsureDeviceHasSiteAndRegion(dgdevice);
+		CMS.BusinessProcess.Device.EnsureDeviceHasSiteAndRegion(dgdevice);
 
         WanDeviceChannel channelToAssignLink = sourceGateway.WanChannels[wanChannelNumber - 1];
 
@@ -809,7 +809,7 @@ namespace Velrarix.CMS.BusinessProcess {
           ClearWanLink(channelToAssignLink);
         }
 
-        VoiceService vs = Domains.VoiceService.LoadVoiceService(voiceServiceId);
+        BusinessModel.VoiceService vs = Domains.VoiceService.LoadVoiceService(voiceServiceId);
         DoAssignWanChannel(sourceGateway, channelToAssignLink, destinationGateway, vs, port, ringGroup);
         if (currentVoiceServiceId != -1 && currentVoiceServiceId != voiceServiceId) {
           ReconfigureOtherConnections(sourceGateway, channelToAssignLink, vs);
@@ -858,13 +858,13 @@ namespace Velrarix.CMS.BusinessProcess {
       return true;
     }
     
-    public bool HasConnectionToAnotherRegion(Device device) {
+    public bool HasConnectionToAnotherRegion(BusinessModel.Device device) {
       if (device is I_iSeriesGatewayCapable) {
         foreach (WanDeviceChannel wdc in (device as I_iSeriesGatewayCapable).WanChannels) {
           DeviceWanLink wl = wdc.WanLink;
           if (wl != null && wl.LinkType == WanLinkType.iSeriesGateway) {
             int otherGatewayId = wl.GetOtherGatewayId(device.Id);
-            Device otherGateway = Domains.Device.LoadByID(otherGatewayId);
+            BusinessModel.Device otherGateway = Domains.Device.LoadByID(otherGatewayId);
             if (device.RegionId.Value != otherGateway.RegionId.Value)
               return true;
           }
@@ -877,7 +877,7 @@ namespace Velrarix.CMS.BusinessProcess {
             if (rtpLink is RtpLink_GatewayToGateway) {
               int otherGatewayId = (rtpLink as RtpLink_GatewayToGateway).GetOtherGatewayId(device.Id);
 
-              Device otherGateway = Domains.Device.LoadByID(otherGatewayId);
+              BusinessModel.Device otherGateway = Domains.Device.LoadByID(otherGatewayId);
               if (device.RegionId.Value != otherGateway.RegionId.Value)
                 return true;
             }
@@ -889,7 +889,7 @@ namespace Velrarix.CMS.BusinessProcess {
     #endregion
 
     #region public static methods
-    internal static IPAddress GetDestinationGatewayAddress(Device sourceGateway, Device destinationGateway) {
+    internal static IPAddress GetDestinationGatewayAddress(BusinessModel.Device sourceGateway, BusinessModel.Device destinationGateway) {
       bool ip6support = false;
 
       if (FirmwareCompatability.IsDeviceIP6CompatibleAndConfigured(sourceGateway.Type, sourceGateway.FirmwareVersion, sourceGateway.IP6Address) &&
@@ -923,7 +923,7 @@ namespace Velrarix.CMS.BusinessProcess {
     }
     #endregion
 
-    internal static string GetDestinationGatewayAddressString(Device sourceGateway, Device destinationGateway) {
+    internal static string GetDestinationGatewayAddressString(BusinessModel.Device sourceGateway, BusinessModel.Device destinationGateway) {
       IPAddress address = GetDestinationGatewayAddress(sourceGateway, destinationGateway);
       if (address == null)
         return string.Empty;
@@ -931,14 +931,14 @@ namespace Velrarix.CMS.BusinessProcess {
       return address.ToString();
     }
 
-    internal List<int> GetInvalidPublicAddressPorts(Device device, int linkIdBeingUpdated) {
+    internal List<int> GetInvalidPublicAddressPorts(BusinessModel.Device device, int linkIdBeingUpdated) {
       if (device.UsePublicAddress) {
         return GetPublicAddressPortsInUse(device, linkIdBeingUpdated);
       }
       return new List<int>(0);
     }
 
-	internal void DeleteGatewayChannelForConnection(Device gateway, int linkId) {
+	internal void DeleteGatewayChannelForConnection(BusinessModel.Device gateway, int linkId) {
       if (gateway is I_iSeriesGatewayCapable) {
         ClearWanLinkFromGatewayChannel(gateway as I_iSeriesGatewayCapable, linkId);
       }
@@ -966,7 +966,7 @@ namespace Velrarix.CMS.BusinessProcess {
       return null;
     }
 
-    internal void SwapWANConnections(Device sourceDevice, WanDeviceChannel firstConnection,
+    internal void SwapWANConnections(BusinessModel.Device sourceDevice, WanDeviceChannel firstConnection,
                                             WanDeviceChannel secondConnection) {
       I_iSeriesGatewayCapable gw1 = sourceDevice as I_iSeriesGatewayCapable;
 

@@ -38,7 +38,7 @@ namespace Velrarix.CMS.Common
         /// Any missing, blank or unparsable value yields defaultValue; parse failures are
         /// swallowed.
         /// </summary>
-        public static T GetAppSetting<T>(string key, T defaultValue = default, IFormatProvider provider = null)
+        public static T GetAppSetting<T>(this string key, T defaultValue = default, IFormatProvider provider = null)
         {
             string value = ConfigurationManager.AppSettings[key];
             if (value.IsNotNullOrWhiteSpace())

@@ -13,5 +13,13 @@ namespace Velrarix.CMS.Common
         {
             return Convert.ToInt64(value, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
         }
+
+        /// <summary>
+        /// The SQL table named by the value's SQLTableAttribute, or an empty string when it has none.
+        /// </summary>
+        public static string GetSQLTable(this Enum value)
+        {
+            return Attributes.SQLTableAttribute.GetSQLTable(value);
+        }
     }
 }

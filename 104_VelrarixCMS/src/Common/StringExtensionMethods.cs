@@ -28,6 +28,14 @@ namespace Velrarix.CMS.Common
         }
 
         /// <summary>
+        /// The address as text, or an empty string when there is no address.
+        /// </summary>
+        public static string ToStringOrEmpty(this IPAddress address)
+        {
+            return address == null ? string.Empty : address.ToString();
+        }
+
+        /// <summary>
         /// True for an empty text or one of spaces only.
         /// </summary>
         public static bool IsBlankOrAllBlanks(this string value)

@@ -404,7 +404,7 @@ namespace Velrarix.CMS.RequestBuilding
             if (type == MediaPolicyType.RtpGateway)
             {
                 // for ig330s
-                IEnumerable<BusinessModel.IG330> ig330s = Domains.Device.ListIG330ByMediaRtpGateway(id);
+                IEnumerable<BusinessModel.Device> ig330s = Domains.Device.ListIG330ByMediaRtpGateway(id);
 
                 foreach (BusinessModel.IG330 ig330 in ig330s)
                 {
@@ -428,7 +428,7 @@ namespace Velrarix.CMS.RequestBuilding
             else if (type == MediaPolicyType.SbRtp)
             {
                 // for ig330s
-                IEnumerable<BusinessModel.IG330> ig330s = Domains.Device.ListIG330ByMediaSbRtp(id);
+                IEnumerable<BusinessModel.Device> ig330s = Domains.Device.ListIG330ByMediaSbRtp(id);
 
                 foreach (BusinessModel.IG330 ig330 in ig330s)
                 {
@@ -564,7 +564,7 @@ namespace Velrarix.CMS.RequestBuilding
                 bool allowAlertEditing = Page.GetDefaultAllowAlertEditing();
                 string pageName = Page.GetDefaultPageName(device.PageNumber);
 
-                if (actionType == KeyPagePolicyActionType.ClearAssignments)
+                if (actionType == KeyPagePolicyActionType.CopyPolicyKeys)
                 {
                     pageName = keyPage.PageName;
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Collections.ObjectModel;
 using System.Xml;
 using Velrarix.CMS.Business.RequestBuilding.DataAccess;
@@ -361,7 +362,7 @@ namespace Velrarix.CMS.RequestBuilding
         private void RtpLinkUpdate(object sender, RtpLinkUpdateEventArgs e)
         {
             // RTP link values are shared across many different channels, find parents that use this link so that we can send a comms update.
-            List<Device> devices = Domains.Device.ListByWanLink(e.LinkId);
+            IList<Device> devices = Domains.Device.ListByWanLink(e.LinkId);
             foreach (Device device in devices)
             {
                 if (device is IG330)
@@ -465,7 +466,7 @@ namespace Velrarix.CMS.RequestBuilding
         {
             foreach (KeyValuePair<MixerGroupKey, eMixerGroupResetType> mixerGroup in this._iG330MixerGroupResetHandler.GetMixerGroups())
             {
-                if (mixerGroup.Value == eMixerGroupResetType.PermanantlyDisable)
+                if (mixerGroup.Value == eMixerGroupResetType.Disabled)
                 {
                     // A permanently disabled group only gets the PRE disable tag, so it stays off
                     // after the update.
@@ -495,7 +496,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         public void OnPbxDeleted(int pbxId)
         {
-            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByPbx(pbxId);
+            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByPbx(pbxId).ToList();
             foreach (DeviceData deviceData in deviceDataList)
             {
                 if (deviceData.Type == DeviceType.IG330)
@@ -510,7 +511,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         public void OnRecordingDeleted(int recordingId)
         {
-            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByRecording(recordingId);
+            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByRecording(recordingId).ToList();
             foreach (DeviceData deviceData in deviceDataList)
             {
                 if (deviceData.Type == DeviceType.ID808)
@@ -525,7 +526,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         public void SendRequestsWhenCallForwardingRecipientDeleted(int userId)
         {
-            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByIntercomCallForwardingRecipient(userId);
+            List<DeviceData> deviceDataList = this._deviceDataAccess.ListDevicesByIntercomCallForwardingRecipient(userId).ToList();
             foreach (DeviceData deviceData in deviceDataList)
             {
                 // Devices that forwarded calls to the deleted user have forwarding turned off.
@@ -614,7 +615,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void UserRecordingPolicyUpdate(Object sender, UserRecordingUpdateEventArgs e)
         {
-            List<DeviceData> devicesUsingUserRecordingPolicy = _deviceDataAccess.ListDevicesByUserRecordingPolicy(e.PolicyId);
+            List<DeviceData> devicesUsingUserRecordingPolicy = _deviceDataAccess.ListDevicesByUserRecordingPolicy(e.PolicyId).ToList();
             foreach (DeviceData deviceData in devicesUsingUserRecordingPolicy)
             {
                 AddTag(deviceData.Id, e.Tag, ProcessUserRecordingUpdateValues(deviceData, e));
@@ -650,7 +651,7 @@ namespace Velrarix.CMS.RequestBuilding
         {
             if (e.Tag == "UI_ICS_LOCATION")
             {
-                List<DeviceData> devicesUsingSite = this._deviceDataAccess.ListDevicesBySite(e.SiteId);
+                List<DeviceData> devicesUsingSite = this._deviceDataAccess.ListDevicesBySite(e.SiteId).ToList();
                 foreach (DeviceData deviceData in devicesUsingSite)
                 {
                     // Intercom devices in manual ICS failover mode and ID924 devices keep their
@@ -691,7 +692,7 @@ namespace Velrarix.CMS.RequestBuilding
             // one action.
             if (deviceIdsToSync.Count > 0)
             {
-                Domains.CommsAction.CreateSyncDeviceCommsAction(CommsActionType.RbcsSync, deviceIdsToSync.ToArray());
+                Domains.CommsAction.CreateSyncDeviceCommsAction(CommsActionType.DeviceSync, deviceIdsToSync.ToArray());
             }
         }
 
@@ -701,7 +702,7 @@ namespace Velrarix.CMS.RequestBuilding
             // ignored.
             if (e.PbxType == PBXType.ICS) // ignore RBCS
             {
-                List<DeviceData> devicesUsingPbx = this._deviceDataAccess.ListDevicesByPbx(e.PbxId);
+                List<DeviceData> devicesUsingPbx = this._deviceDataAccess.ListDevicesByPbx(e.PbxId).ToList();
                 foreach (DeviceData deviceData in devicesUsingPbx)
                 {
                     if (deviceData.Type == DeviceType.IG330)

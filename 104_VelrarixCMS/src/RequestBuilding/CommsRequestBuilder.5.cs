@@ -33,7 +33,7 @@ namespace Velrarix.CMS.RequestBuilding
             // so they take their own path and return before the shared device lookup below.
             if (e.Type == NetworkServiceType.SNMPManager)
             {
-                IEnumerable<Device> devices = Velrarix.CMS.Domains.Device.ListBySnmpManagerAddress(e.AddressId);
+                IEnumerable<Device> devices = Domains.Device.ListBySnmpManagerAddress(e.AddressId);
                 UpdateDevicesWithSnmpContributor(devices);
                 return;
             }
@@ -44,7 +44,7 @@ namespace Velrarix.CMS.RequestBuilding
 
             // Each returned device may use the removed address as its primary, its backup or
             // neither; the checks below pick the matching contributor.
-            DeviceDataAccess.NetworkServiceDevice[] devicesWithNSHardRemovedNSAddress = _deviceDataAccess.ListDevicesByNetworkService(e.Type, e.Id);
+            DeviceDataAccess.NetworkServiceDevice[] devicesWithNSHardRemovedNSAddress = _deviceDataAccess.ListDevicesByNetworkService(e.Type, e.Id).ToArray();
 
             foreach (var device in devicesWithNSHardRemovedNSAddress)
             {
@@ -122,7 +122,7 @@ namespace Velrarix.CMS.RequestBuilding
         {
             DeviceType[] deviceTypeThatSupportsExtraSnmpManagers = { DeviceType.IG330 };
 
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesBySnmpPolicy(e.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesBySnmpPolicy(e.Id).ToArray();
             foreach (var device in devices)
             {
                 // It defaults to building nothing, so an extra-manager update for a type outside
@@ -158,7 +158,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void CallLoggingUpdate(object sender, CallLoggingUpdateEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] callLoggingDevices = _deviceDataAccess.ListDevicesByCallLoggingPolicy(e.Id);
+            DeviceDataAccess.DeviceData[] callLoggingDevices = _deviceDataAccess.ListDevicesByCallLoggingPolicy(e.Id).ToArray();
             foreach (var device in callLoggingDevices)
             {
                 IContributor contributor;
@@ -204,7 +204,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void CustomTurretAudioUpdate(object sender, CustomTurretAudioEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCustomTurretAudioPolicy(e.TagModel.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCustomTurretAudioPolicy(e.TagModel.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor = _contributorFactory.GetCustomTurretAudioContributer(e.TagModel.Tag, e.TagModel.Value);
@@ -220,7 +220,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void CustomID712AudioUpdate(object sender, CustomID712AudioEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCustomID712AudioPolicy(e.TagModel.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCustomID712AudioPolicy(e.TagModel.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor = _contributorFactory.GetCustomID712AudioTagContributer(e.TagModel.Tag, e.TagModel.Value);
@@ -236,7 +236,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void CMSConnectionUpdate(object sender, CMSConnectionUpdateEventArgs e)
         {
-            DeviceDataAccess.PollingDevice[] devices = _deviceDataAccess.ListDevicesByCMSConnection(e.Id);
+            DeviceDataAccess.PollingDevice[] devices = _deviceDataAccess.ListDevicesByCMSConnection(e.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor = _contributorFactory.GetCMSConnectionContributor(e.Tag, e.Value, device.DevicePolling, device.Type);
@@ -258,7 +258,7 @@ namespace Velrarix.CMS.RequestBuilding
                 // tags, so no per-channel parent element is built and the method returns early.
                 if (e.Tag == "DMVS_SBRTP_PACKET_SIZE_MS" || e.Tag == "CM_DSP_SSBRTP_INACTIVE_LIFETIME")
                 {
-                    DeviceDataAccess.DeviceData[] devices_Region = _deviceDataAccess.ListDevicesByRegionSbRtpPolicy(e.Id);
+                    DeviceDataAccess.DeviceData[] devices_Region = _deviceDataAccess.ListDevicesByRegionSbRtpPolicy(e.Id).ToArray();
 
                     foreach (var device in devices_Region)
                         AddTag(device.Id, e.Tag, e.Value);
@@ -272,7 +272,7 @@ namespace Velrarix.CMS.RequestBuilding
                 if (e.Type != MediaPolicyType.RtpGateway && e.Type != MediaPolicyType.SbRtp)
                     return;
 
-                DeviceDataAccess.IG330DeviceData[] devices = _deviceDataAccess.ListIG330DevicesByMediaPolicy(e.Type, e.Id);
+                DeviceDataAccess.IG330DeviceData[] devices = _deviceDataAccess.ListIG330DevicesByMediaPolicy(e.Type, e.Id).ToArray();
                 foreach (var device in devices)
                 {
                     string value = e.Value;
@@ -316,7 +316,7 @@ namespace Velrarix.CMS.RequestBuilding
             }
             else
             {
-                DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByMediaPolicy(e.Type, e.Id);
+                DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByMediaPolicy(e.Type, e.Id).ToArray();
                 foreach (var device in devices)
                 {
                     IContributor contributor = _contributorFactory.GetMediaPolicyContributor(e.Type, e.Tag, e.Value, device.Type);
@@ -339,7 +339,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void EthernetUpdate(object sender, EthernetUpdateEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByEthernetPolicy(e.EthernetId);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByEthernetPolicy(e.EthernetId).ToArray();
             foreach (DeviceDataAccess.DeviceData device in devices)
             {
                 // IP_ENABLE is skipped for devices whose type and firmware are not IPv6
@@ -403,7 +403,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void PrivilegesUpdate(object sender, PrivilegesUpdateEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByPrivileges(e.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByPrivileges(e.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor = _contributorFactory.GetPrivilegesTagContributor(e.Tag, e.Value, device.Type);
@@ -413,7 +413,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void PreferencesUpdate(object sender, PreferencesUpdateEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByPreferences(e.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByPreferences(e.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor;
@@ -428,7 +428,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void VoicemailUpdate(object sender, VoicemailUpdateEventArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByVoicemail(e.Id);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByVoicemail(e.Id).ToArray();
             foreach (var device in devices)
             {
                 IContributor contributor = _contributorFactory.GetVoicemailTagContributor(e.Tag, e.Value);
@@ -449,7 +449,7 @@ namespace Velrarix.CMS.RequestBuilding
             _iG330MixerGroupResetHandler.ResetAllMixerGroups_Digital(e.DeviceId);
             SendDigitalIdleChannels(e.DeviceId);
 
-            Device device = Velrarix.CMS.Domains.Device.LoadByID(e.DeviceId);
+            Device device = Domains.Device.LoadByID(e.DeviceId);
             string tagValue = FirmwareCompatability.GetTrunkTypeCommsValue(device, e.TrunkType);
             AddTag(e.DeviceId, "LINE_INTERFACE_TYPE_1", tagValue);
 
@@ -459,7 +459,7 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void DigitalTrunkPolicyUpdate(object sender, DigitalTrunkPolicyUpdateArgs e)
         {
-            DeviceDataAccess.DeviceData[] policyDevices = _deviceDataAccess.ListDevicesByDigitalTrunkPolicy(e.TrunkType, e.TrunkPolicyId);
+            DeviceDataAccess.DeviceData[] policyDevices = _deviceDataAccess.ListDevicesByDigitalTrunkPolicy(e.TrunkType, e.TrunkPolicyId).ToArray();
 
             foreach (var device in policyDevices)
             {
@@ -472,12 +472,12 @@ namespace Velrarix.CMS.RequestBuilding
 
         private void CAS_SignallingPolicyUpdate(object sender, CAS_SignallingPolicyUpdateArgs e)
         {
-            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCAS_SignallingPolicy(e.CASPolicyId);
+            DeviceDataAccess.DeviceData[] devices = _deviceDataAccess.ListDevicesByCAS_SignallingPolicy(e.CASPolicyId).ToArray();
             foreach (var device in devices)
             {
                 // The channel list depends only on the CAS policy, so it is the same for every
                 // device and is loaded again on each pass of the outer loop.
-                DigitalChannel[] digitalChannels = Domains.Device.ListDigitalChannelsByCustomCAS(e.CASPolicyId);
+                IList<DigitalChannel> digitalChannels = Domains.Device.ListDigitalChannelsByCustomCAS(e.CASPolicyId);
 
                 foreach (var channel in digitalChannels)
                 {
@@ -486,7 +486,7 @@ namespace Velrarix.CMS.RequestBuilding
                     _iG330MixerGroupResetHandler.ResetMixerGroupIfRequired(mixerGroup, e.Tag);
                 }
 
-                DeviceCASPolicyAllocation[] allocations = Domains.Device.ListDeviceCASPolicyAllocationByDeviceId(device.Id);
+                IList<DeviceCASPolicyAllocation> allocations = Domains.Device.ListDeviceCASPolicyAllocationByDeviceId(device.Id);
                 foreach (var allocation in allocations)
                 {
                     // A device can hold several allocations. Each one matching this policy writes

@@ -93,7 +93,7 @@ namespace Velrarix.CMS.RequestBuilding
                 if (seatableDevice != null)
                 {
                     User seatedUser = seatableDevice.SeatedUser;
-                    if (seatedUser != null && seatedUser.CBMicrophonePreference != CBMicrophonePreference.BuiltInMic)
+                    if (seatedUser != null && seatedUser.CBMicrophonePreference != HandsetMode.Off)
                     {
                         AddTag(device.Id, "HANDSET_MODE", CommsValueAttribute.GetString(seatedUser.CBMicrophonePreference));
                     }

@@ -94,7 +94,7 @@ namespace Velrarix.CMS.RequestBuilding
                         // Stops the whole scan at the first matched channel above the device's
                         // channel limit, not just that channel, so any later channels are never
                         // processed. This relies on LanChannels being ordered by channel number.
-                        if (channel.ChannelNumber > device.GetMaxChannelsAllowedForDevice())
+                        if (channel.ChannelNumber > BusinessProcess.Device.GetMaxChannelsAllowedForDevice(device))
                         {
                             return;
                         }
@@ -128,7 +128,7 @@ namespace Velrarix.CMS.RequestBuilding
 
                         // As with sub voice services, the first matched channel past the device's
                         // channel limit ends the scan, so later channels are never visited.
-                        if (channel.ChannelNumber > device.GetMaxChannelsAllowedForDevice())
+                        if (channel.ChannelNumber > BusinessProcess.Device.GetMaxChannelsAllowedForDevice(device))
                         {
                             return;
                         }
@@ -636,7 +636,7 @@ namespace Velrarix.CMS.RequestBuilding
                 {
                     // The first channel past the device's channel limit ends the loop, so any
                     // later channels get no settings.
-                    if (channel.ChannelNumber > device.GetMaxChannelsAllowedForDevice())
+                    if (channel.ChannelNumber > BusinessProcess.Device.GetMaxChannelsAllowedForDevice(device))
                     {
                         return;
                     }
@@ -666,7 +666,7 @@ namespace Velrarix.CMS.RequestBuilding
                     // With the LAN mixer off, an IG124 channel has conferencing off. Voice service
                     // info is only added when a WAN channel is mapped to this LAN channel, and
                     // only once, at the first match.
-                    if (ig124.LanMixerMode == LanMixerMode.Off)
+                    if (ig124.LanMixerMode == eVoiceServiceMode.Off)
                     {
                         AddChannelTag(device, Tags.CONF_MODE, channel.ChannelNumber, Tags.CONF_MODE_OFF);
                         foreach (WanDeviceChannel wanChannel in ig124.WanChannels)

@@ -961,7 +961,7 @@ namespace Velrarix.CMS.RequestBuilding
 
             if (device != null)
             {
-                if (actionType == KeyPagePolicyActionType.NoAction)
+                if (actionType == KeyPagePolicyActionType.DeletePolicyKeysKeepAliases)
                 {
                     if (FirmwareCompatability.CanID808SupportKeyAlias(device.FirmwareVersion, device.Type))
                     {

@@ -11,6 +11,13 @@ namespace Velrarix.CMS.Common.Comms
         DeviceSyncNoReset,
         DeviceSync,
         CloudBaseServerSync,
-        Unseat
+        Unseat,
+        SyncPBX,
+        DeviceDeletedFromCms,
+        DeviceGroupAddedRemoved,
+        SystemConfigurationUpdate,
+        UserDeletedFromCms,
+        ServerConfigurationUpdate,
+        LicenceUpdate
     }
 }

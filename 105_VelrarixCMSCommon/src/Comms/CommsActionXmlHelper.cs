@@ -6,18 +6,18 @@ namespace Velrarix.CMS.Common.Comms
 {
     public static class CommsActionXmlHelper
     {
-        public static IEnumerable<int> GetDeviceIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("device", xmlData);
+        public static List<int> GetDeviceIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("device", xmlData);
 
-        public static IEnumerable<int> GetPbxIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("pbx", xmlData);
+        public static List<int> GetPbxIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("pbx", xmlData);
 
-        public static IEnumerable<int> GetCloudBaseServerIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("server", xmlData);
+        public static List<int> GetCloudBaseServerIdsFromCommsActionData(string xmlData) => GetIdsFromCommsActionData("server", xmlData);
 
 
         /// <summary>
         /// Collects the id attribute of every matching element at any depth; null or empty input
         /// gives an empty list.
         /// </summary>
-        private static IEnumerable<int> GetIdsFromCommsActionData(string elementName, string xmlData)
+        private static List<int> GetIdsFromCommsActionData(string elementName, string xmlData)
         {
             var idList = new List<int>();
             if (!String.IsNullOrEmpty(xmlData))

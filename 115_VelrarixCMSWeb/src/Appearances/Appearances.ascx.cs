@@ -12,7 +12,6 @@ namespace Velrarix.CMS.Web.Appearances
     using Velrarix.CMS.Exceptions;
     using Velrarix.CMS.Common;
     using Velrarix.CMS.DataAccess.Exceptions;
-    using Velrarix.CMS.Web.Common;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.Filters;
     using Velrarix.CMS.Audit;

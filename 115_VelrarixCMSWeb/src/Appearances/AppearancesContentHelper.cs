@@ -5,7 +5,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Web.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;

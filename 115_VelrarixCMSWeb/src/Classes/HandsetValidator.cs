@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.SoftClient;
-using Velrarix.CMS.Resources;
 using Velrarix.CMS.Web.Sql;
 
 namespace Velrarix.CMS.Web.Classes

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 using Velrarix.CMS.Web.Security;
 
 namespace Velrarix.CMS.Web.Controls

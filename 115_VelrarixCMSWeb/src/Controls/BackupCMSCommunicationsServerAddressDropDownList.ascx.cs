@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Web;
-using Velrarix.DataAccess.Client;
 
 namespace Velrarix.CMS.Web.Controls
 {

@@ -1,5 +1,4 @@
 using Velrarix.CMS.Web;
-using Velrarix.DataAccess.Client;
 
 namespace Velrarix.CMS.Web.Controls
 {

@@ -1,7 +1,6 @@
 using Telerik.Web.UI;
 using System.ComponentModel;
-using AccessControl;
-using SB534NIntegration;
+using static Velrarix.CMS.Web.SB534NIntegration;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Common;
 

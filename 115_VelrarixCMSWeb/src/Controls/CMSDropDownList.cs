@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 using Velrarix.CMS.Business;
 using log4net.Repository.Hierarchy;
 using Velrarix.CMS.Web.Security;
-using SB534NIntegration;
+using static Velrarix.CMS.Web.SB534NIntegration;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Sql;
 

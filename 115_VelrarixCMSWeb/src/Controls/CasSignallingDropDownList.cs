@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.ObjectModel;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Security;
-using AccessControl;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.Common;
 

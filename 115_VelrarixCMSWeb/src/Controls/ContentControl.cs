@@ -50,16 +50,24 @@ namespace Velrarix.CMS.Web.Controls
         /// <summary>The content's title, shown after the title text components in the banner.</summary>
         public abstract string TitleBarText { get; }
 
-        public abstract NavigationBarControl ContentNavBar { get; }
+        /// <summary>The content's navigation bar (its sub-pages), or null for a content without one.</summary>
+        public virtual NavigationBarControl ContentNavBar => null;
 
         public virtual NavigationBarControl SecondaryContentNavBar => null;
 
-        public abstract ToolbarControl ContentToolbar { get; }
+        /// <summary>The content's toolbar, or null for a content without one.</summary>
+        public virtual ToolbarControl ContentToolbar => null;
 
         public abstract RadSplitter ContentSplitter { get; }
 
-        /// <summary>Creates the helper that validates and initialises this content (with its domain helper).</summary>
-        protected abstract ContentHelper CreateHelper();
+        /// <summary>
+        /// Creates the helper that validates and initialises this content (with its domain helper); a content
+        /// that belongs to no cluster of pages (for example the home page) gets the plain helpers.
+        /// </summary>
+        protected virtual ContentHelper CreateHelper()
+        {
+            return new ContentHelper(this, ViewState, new DomainContentHelper(this, ViewState));
+        }
 
         protected virtual void ModeChanged_Empty()
         {
@@ -78,6 +86,23 @@ namespace Velrarix.CMS.Web.Controls
         }
 
         protected virtual void ModeChanged_PositionalAdd()
+        {
+        }
+
+        protected virtual void ModeChanged_Insert()
+        {
+        }
+
+        protected virtual void ModeChanged_Copy()
+        {
+        }
+
+        protected virtual void ModeChanged_Move()
+        {
+        }
+
+        /// <summary>Runs after every change of mode, once the mode's own set-up (ModeChanged_…) has run.</summary>
+        protected virtual void CMSContentControl_ModeChanged(object sender, EventArgs e)
         {
         }
 
@@ -146,7 +171,17 @@ namespace Velrarix.CMS.Web.Controls
                 case ContentState.PositionalAdd:
                     ModeChanged_PositionalAdd();
                     break;
+                case ContentState.Insert:
+                    ModeChanged_Insert();
+                    break;
+                case ContentState.Copy:
+                    ModeChanged_Copy();
+                    break;
+                case ContentState.Move:
+                    ModeChanged_Move();
+                    break;
             }
+            CMSContentControl_ModeChanged(this, EventArgs.Empty);
         }
 
         #endregion

@@ -140,7 +140,7 @@ namespace Velrarix.CMS.Web.Controls
                 // it as InitialisationException.
                 if (!ContentGrid.SelectRow(recordID))
                 {
-                    throw new RowDoesNotExistException(ContentGrid.RowType != RecordType.Unknown ? string.Format(global::Velrarix.CMS.Web.Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(ContentGrid.RowType)) : string.Format(global::Velrarix.CMS.Web.Resources.Error.RecordItemDoesntExist, theNavCmd.ContentUrl.ToString().ConvertToReadableFormat()));
+                    throw new RowDoesNotExistException(ContentGrid.RowType != RecordType.Unknown ? string.Format(global::Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(ContentGrid.RowType)) : string.Format(global::Resources.Error.RecordItemDoesntExist, theNavCmd.ContentUrl.ToString().ConvertToReadableFormat()));
                 }
             }
         }

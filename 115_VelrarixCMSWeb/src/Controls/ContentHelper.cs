@@ -5,8 +5,6 @@ using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Business;
 using Telerik.Web.UI;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.BusinessModel.DataAccess;
-using CustomControls.ChangeTrackingControls;
 using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.Web.Controls

@@ -211,7 +211,7 @@ namespace Velrarix.CMS.Web.Controls
             {
                 throw new RowDoesNotExistException(
                     string.Format(
-                    Velrarix.CMS.Web.Resources.Error.RecordDoesntExist,
+                    Resources.Error.RecordDoesntExist,
                     UIDescriptionAttribute.GetString(theRecordType)));
             }
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 
 namespace Velrarix.CMS.Web.Controls
 {

@@ -6,7 +6,6 @@ namespace Velrarix.CMS.Web.Controls
 
     using Velrarix.CMS.BusinessModel;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Enumerations;
     using Velrarix.CMS.DataAccess.Exceptions;
     using Velrarix.CMS.Web.Classes;
 

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 
 using Velrarix.CMS.Common;
-using Velrarix.Web;
 
 namespace Velrarix.CMS.Web.Controls
 {

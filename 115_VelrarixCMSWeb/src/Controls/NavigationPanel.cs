@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.Web.Devices.CloudBase;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.WebServices;
 
 namespace Velrarix.CMS.Web.Controls
 {

@@ -6,13 +6,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using System.Web;
-using CustomControls.ChangeTrackingControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Business;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.BusinessModel.Security;
 using System.Linq;
-using SB534NIntegration;
+using static Velrarix.CMS.Web.SB534NIntegration;
 using Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.Web.Controls

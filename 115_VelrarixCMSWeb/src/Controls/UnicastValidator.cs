@@ -1,6 +1,5 @@
 using System;
 
-using Velrarix.Web;
 
 namespace Velrarix.CMS.Web.Controls
 {

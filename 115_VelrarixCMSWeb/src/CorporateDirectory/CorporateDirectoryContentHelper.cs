@@ -6,7 +6,7 @@ using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 using System.Threading.Tasks;
 
 namespace Velrarix.CMS.Web.CorporateDirectory

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Blade;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.BusinessProcess;
@@ -16,7 +15,6 @@ using System.Data;
 using System.Web.UI.WebControls;
 using Image = System.Web.UI.WebControls.Image;
 using Telerik.Web.UI;
-using Velrarix.CMS.Telephone.Dial.Common;
 
 namespace Velrarix.CMS.Web.CorporateDirectory
 {
@@ -298,7 +296,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
             {
                 if (entryId != null)
                 {
-                    CMSGrid.ConfigureRowIconImage(itemIcon, (isManualMatch) ? Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryManualMatchImgUrl : Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryImgUrl);
+                    CMSGrid.ConfigureRowIconImage(itemIcon, (isManualMatch) ? Resources.Grid.CorporateDirectoryManualMatchImgUrl : Resources.Grid.CorporateDirectoryImgUrl);
                     zLink.ConfigureAsGotoCorporateDirectory(entryId.Value);
 
                     // Clear is only offered when there is a match to clear; the separator is
@@ -553,7 +551,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
 
                 if (itemIcon != null)
                 {
-                    CMSGrid.ConfigureRowIconImage(itemIcon, Velrarix.CMS.Web.Resources.Grid.UserImgUrl);
+                    CMSGrid.ConfigureRowIconImage(itemIcon, Resources.Grid.UserImgUrl);
                 }
 
                 DataRowView zDataItem = e.Item.DataItem as DataRowView;
@@ -586,28 +584,28 @@ namespace Velrarix.CMS.Web.CorporateDirectory
 
                         case MergeUserAction.Cancelled:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
-                                                Velrarix.CMS.Web.Resources.Grid.CancelledImgUrl, Velrarix.CMS.Web.Resources.Grid.MergeUsersActionCancelledAltText,
+                                                Resources.Grid.CancelledImgUrl, Resources.Grid.MergeUsersActionCancelledAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 false, true);
                             break;
 
                         case MergeUserAction.CreateEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
-                                                Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryAddEntryImgUrl, Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryAddEntryAltText,
+                                                Resources.Grid.CorporateDirectoryAddEntryImgUrl, Resources.Grid.CorporateDirectoryAddEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 true, false);
                             break;
 
                         case MergeUserAction.CreateSubEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
-                                                Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryAddSubEntryImgUrl, Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryAddSubEntryAltText,
+                                                Resources.Grid.CorporateDirectoryAddSubEntryImgUrl, Resources.Grid.CorporateDirectoryAddSubEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 true, false);
                             break;
 
                         case MergeUserAction.RenameSubEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
-                                                Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryUpdateSubEntryImgUrl, Velrarix.CMS.Web.Resources.Grid.CorporateDirectoryUpdateSubEntryAltText,
+                                                Resources.Grid.CorporateDirectoryUpdateSubEntryImgUrl, Resources.Grid.CorporateDirectoryUpdateSubEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 true, false);
                             break;

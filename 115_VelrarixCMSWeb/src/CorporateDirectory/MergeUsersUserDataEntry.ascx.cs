@@ -5,7 +5,6 @@ using Image = System.Web.UI.WebControls.Image;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.Users;
-using Velrarix.CMS.Shared;
 
 namespace Velrarix.CMS.Web.CorporateDirectory
 {

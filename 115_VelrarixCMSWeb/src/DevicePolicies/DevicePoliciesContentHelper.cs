@@ -6,7 +6,6 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Web.Content;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using CMSBusiness;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessProcess.DevicePolicies;

@@ -16,14 +16,12 @@ using Velrarix.CMS.BusinessProcess.DevicePolicies;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Exceptions.Web;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
-using Velrarix.CMS.Web.Devices.Gateway;
 using Velrarix.CMS.Web.DevicePolicies;
 using Velrarix.CMS.Web.Security;
 

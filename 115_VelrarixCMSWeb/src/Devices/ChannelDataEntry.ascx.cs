@@ -6,7 +6,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Resources;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 
@@ -56,7 +55,7 @@ namespace Velrarix.CMS.Web.Devices
 			    // been removed or reset since the page was built.
 			    if (channel.VoiceService == null)
 			    {				    
-				    throw new RowDoesNotExistException(global::Velrarix.CMS.Resources.Error.DeviceChannelDoesntExist);
+				    throw new RowDoesNotExistException(global::Resources.Error.DeviceChannelDoesntExist);
 			    }
 
 			    // WHY: we need to first populate the voice services list so

@@ -7,7 +7,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.ViewState;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;

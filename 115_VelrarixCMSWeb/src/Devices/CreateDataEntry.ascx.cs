@@ -9,7 +9,7 @@ using Velrarix;
 using Velrarix.CMS;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.WebCommon;
+using static Velrarix.CMS.Web.WebCommon;
 using Velrarix.CMS.Web.Security;
 
 namespace Velrarix.CMS.Web.Devices

@@ -4,10 +4,8 @@ using System.Web.UI.WebControls;
 
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Browsing;
 
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Configuration;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 

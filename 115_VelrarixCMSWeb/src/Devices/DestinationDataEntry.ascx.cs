@@ -15,7 +15,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.WebCommon;
+using static Velrarix.CMS.Web.WebCommon;
 using Telerik.Web.UI;
 
 namespace Velrarix.CMS.Web.Devices

@@ -14,7 +14,6 @@ using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Web.Utility;   // FrontendRequest
 
 using TextCategory = Velrarix.CMS.Common.ApplicationLog.TextCategory;
 using L = Velrarix.CMS.Applog.Logger;

@@ -2,7 +2,6 @@ using System;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.Web.Common;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Common;
 

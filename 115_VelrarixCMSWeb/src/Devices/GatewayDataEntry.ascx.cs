@@ -8,16 +8,12 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Collections;
 using Velrarix.CMS.BusinessModel.Devices.Defaults;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Common.Attributes;
-using Velrarix.CMS.BusinessLogic;
 using Velrarix.CMS.Web.Devices;
 using System.Web.UI.WebControls.WebParts;
-using Velrarix.CMS.BusinessProcess.Messages;
-using Velrarix.CMS.Web.Security.Permissions;
 
 using GatewayMode = Velrarix.CMS.BusinessModel.GatewayMode;
 

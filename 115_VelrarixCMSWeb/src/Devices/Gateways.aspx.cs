@@ -16,9 +16,8 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Resources;
+using Resources;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.EmbeddedControls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
@@ -68,7 +67,7 @@ namespace Velrarix.CMS.Web.Devices
         /// <value>The help URL.</value>
         public override string HelpUrl
         {
-            get { return Velrarix.CMS.Resources.Help.HelpUrlGateways; }
+            get { return Resources.Help.HelpUrlGateways; }
         }
 
         /// <summary>
@@ -77,7 +76,7 @@ namespace Velrarix.CMS.Web.Devices
         /// <value>The title bar text.</value>
         public override string TitleBarText
         {
-            get { return Velrarix.CMS.Resources.TitleBar.GatewaysText; }
+            get { return Resources.TitleBar.GatewaysText; }
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using Resources;
 
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Business.OutOfServiceCore;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
@@ -21,7 +20,6 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Controls.OutOfService;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.UserControls;
 
 using Device = Velrarix.CMS.BusinessModel.Device;
 

@@ -18,20 +18,14 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.Devices;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Collections;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Mail;
-using Velrarix.CMS.Security;
-using Velrarix.CMS.Sql;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Devices;
-using Velrarix.CMS.Web.Controls.Grid;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.UserStateProvider;
 using Newtonsoft.Json;
 
 namespace Velrarix.CMS.Web.Devices

@@ -77,7 +77,7 @@ public partial class FirmwareDownloadDataEntry : System.Web.UI.UserControl
             txtFilename.Text = FirmwareDefaultsModel.GetFirmwareFilenameDefaultFormat(dType);
         }
 
-        valRequiredFilename.ErrorMessage = string.Format(Velrarix.CMS.Web.Resources.Error.FirmwareDownloadFilenameRequired, UIDescriptionAttribute.GetString(dType));
+        valRequiredFilename.ErrorMessage = string.Format(Resources.Error.FirmwareDownloadFilenameRequired, UIDescriptionAttribute.GetString(dType));
         }
     }
 

@@ -14,7 +14,6 @@ namespace Velrarix.CMS.Web.Domains
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using Velrarix.CMS.Audit;
-    using Velrarix.CMS.BusinessModel.Filters;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.Filters;
     using Telerik.Web.UI;

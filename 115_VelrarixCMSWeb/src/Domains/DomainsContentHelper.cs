@@ -2,7 +2,6 @@ namespace Velrarix.CMS.Web.Domains
 {
     using Velrarix.CMS.BusinessProcess;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Logging;
     using Velrarix.CMS.Web.Controls;
     using System;
     using System.Collections.Generic;

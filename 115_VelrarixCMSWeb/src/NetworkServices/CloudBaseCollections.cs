@@ -12,11 +12,9 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Web.Driver;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices.CloudBase;
-using Velrarix.CMS.Web.Properties;
 using Velrarix.CMS.Web.Security;
 
 using System.Web.UI;

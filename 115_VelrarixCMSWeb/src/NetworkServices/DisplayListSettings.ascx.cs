@@ -1,9 +1,8 @@
 using System;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Web.Common;
 using Velrarix.CMS.Web.Security;
-using WebCommon;
+using static Velrarix.CMS.Web.WebCommon;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {

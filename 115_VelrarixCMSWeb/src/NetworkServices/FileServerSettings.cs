@@ -2,7 +2,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Web.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Net;

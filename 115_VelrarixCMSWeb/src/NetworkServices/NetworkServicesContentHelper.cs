@@ -11,7 +11,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Web.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
@@ -99,7 +98,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             CMSRecordType lType = GetTypeFromGridId(theRecordID.ToString()).ConvertNetworkServiceTypeToCMSRecordType();
             if (!SqlHelper.DoesRecordExist(lType, lID))
             {
-                throw new RowDoesNotExistException(String.Format(Velrarix.CMS.Web.Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(lType)));
+                throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(lType)));
             }
         }
 

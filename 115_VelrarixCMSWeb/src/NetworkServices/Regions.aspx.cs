@@ -16,7 +16,7 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {

@@ -6,7 +6,6 @@ using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Resources;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 
 
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Application;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 

@@ -9,7 +9,6 @@ using Telerik.Web.UI;
 
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Models;
 
 
 namespace Velrarix.CMS.Web.Pages

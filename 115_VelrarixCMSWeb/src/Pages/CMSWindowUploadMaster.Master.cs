@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 
 using Telerik.Web.UI;
 
-using Velrarix.CMS.Common.DomainModel;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Controls;
 

@@ -3,10 +3,8 @@ using System.Web;
 using System.Web.UI;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Security;
 using Velrarix.CMS.Web.Security;
 using System.Web.Security;
-using Velrarix.CMS.Utilities;
 
 namespace Velrarix.CMS.Web.Pages
 {

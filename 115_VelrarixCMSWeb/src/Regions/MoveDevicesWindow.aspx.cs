@@ -3,33 +3,25 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Web;
-using System.Web.ApplicationServices;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
-using Velrarix.CMS.Launch;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.Business.Statistics;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.Business.Devices;
 using Velrarix.CMS.BusinessModel.NetworkServices;
-using Velrarix.CMS.Business.Directory;
 using Velrarix.CMS.Business.Common;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Diagnostics;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.CallPlan;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Devices.Defaults;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.Sip;
 
 namespace Velrarix.CMS.Web.Regions
 {

@@ -9,7 +9,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Audit;
 using Telerik.Web.UI;

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Business.Integration;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
@@ -16,11 +15,9 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.NetworkServices.Validation;
 using Telerik.Web.UI;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.Icons.CMSHTML;
 
 namespace Velrarix.CMS.Web.Regions
 {

@@ -5,12 +5,10 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Velrarix.CMS.Business.Integration;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.DataAccess.Sql;
 using Telerik.Web.UI;
 
 namespace Velrarix.CMS.Web.Regions

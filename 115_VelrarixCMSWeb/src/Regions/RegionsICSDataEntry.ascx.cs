@@ -4,8 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Web.Components;
-using Velrarix.CMS.Web.Components.Telerik;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Devices.Defaults;
 using Velrarix.CMS.Web.Security;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Web;
-using System.Web.ApplicationServices;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -17,9 +16,7 @@ using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Diagnostics;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Web.Components;
 using Velrarix.CMS.Web.Controls;
 
 namespace Velrarix.CMS.Web.Regions

@@ -12,19 +12,12 @@ namespace Velrarix.CMS.Web.Reports
     using System.Web.UI.HtmlControls;
     
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Caching;
-    using Velrarix.CMS.Common.Database;
-    using Velrarix.CMS.Common.Debugging;
-    using Velrarix.CMS.Common.Logging;
-    using Velrarix.CMS.Business.Services;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.LogFile;
-    using Velrarix.CMS.Web.Navigation;
     using Velrarix.CMS.Web.Security;
     using Velrarix.CMS.Web.Sql;
     using Telerik.Web.UI;
 
-    using CMSResources = Velrarix.CMS.Web.Resources;
+    using CMSResources = Resources;
     using SqlHelper = Velrarix.CMS.Web.Sql.SqlHelper;
 
     

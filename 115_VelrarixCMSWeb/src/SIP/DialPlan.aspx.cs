@@ -8,16 +8,12 @@ using Velrarix.CMS.BusinessProcess.Pbxs;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Specifications;
-using Velrarix.CMS.Data;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.XmlWsdl.XsdBConLib;
 
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Exceptions;
 using Telerik.Web.UI;
-using Velrarix.CMS.XmlWsdl.XsdBConLib.BusinessRuleEngine;
 
 using DialPlanBP = Velrarix.CMS.BusinessModel.DialPlan;
 

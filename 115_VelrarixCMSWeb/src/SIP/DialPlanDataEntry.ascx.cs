@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.DataAccess;
-using Velrarix.CMS.BusinessFacade;
-using Velrarix.CMS.Utility;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 

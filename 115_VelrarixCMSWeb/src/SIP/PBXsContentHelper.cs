@@ -8,20 +8,14 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Sql;
-using Velrarix.CMS.Common.Security;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Configuration;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Filters;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.Management;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Resources;
 
 using ListItem = System.Web.UI.WebControls.ListItem;
-using Velrarix.CMS.Web.Common.Api;
-using Velrarix.CMS.Integrator.Interface.Schema;
 
 namespace Velrarix.CMS.Web.SIP
 {

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Data;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Business;

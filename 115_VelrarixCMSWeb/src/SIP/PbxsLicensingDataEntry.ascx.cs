@@ -12,7 +12,7 @@ using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 
-using WebCommon = Velrarix.CMS.Web.Common.Common;
+using WebCommon = Velrarix.CMS.Web.WebCommon;
 
 namespace Velrarix.CMS.Web.SIP
 {

@@ -14,16 +14,10 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.Pbxs;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Specifications;
-using Velrarix.CMS.Configuration;
-using Velrarix.CMS.Data;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.XmlWsdl.XsdBConLib;
 
-using Velrarix.CMS.Web.Configuration;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Audit;
-using Velrarix.CMS.XmlWsdl.XsdBConLib.BusinessRuleEngine;
 
 namespace Velrarix.CMS.Web.SIP
 {

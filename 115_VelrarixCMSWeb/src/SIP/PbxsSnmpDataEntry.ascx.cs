@@ -11,13 +11,8 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.Pbxs;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess;
-using Velrarix.CMS.DataAccess.Bracket;
-using Velrarix.CMS.Security;
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Web.Authorization;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.DataAccess;
-using Velrarix.CMS.Web.SecurityManagement;
 
 namespace Velrarix.CMS.Web.SIP
 {

@@ -14,7 +14,6 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
 using BusinessModels = Velrarix.CMS.Business.Models;
-using Resources = Velrarix.CMS.Resources;
 using SBAudit = Velrarix.CMS.Business.Audit;
 using SGAudit = Velrarix.CMS.Audit;
 

@@ -4,14 +4,12 @@ using System.Web.Security;
 using System.Web.UI.WebControls;
 
 using Velrarix.CMS.Audit;
-using Velrarix.CMS.Business.Models;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.ApiAuthorization;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
-using Resources = Velrarix.CMS.Resources;
 
 namespace Velrarix.CMS.Web.Security
 {

@@ -10,7 +10,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
-using Velrarix.CMS.Web.Extensions;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.DataAccess.Exceptions;

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Business.Security;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.Security;
 using Velrarix.CMS.Web.Controls;

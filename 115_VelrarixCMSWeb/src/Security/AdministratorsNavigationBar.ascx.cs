@@ -6,7 +6,6 @@ using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Business.Security;
 using System.Web.Security;
 
 namespace Velrarix.CMS.Web.Security

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CMSBusiness;
-using CMSCommon;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Web.DevicePolicies.Constants;
 using Velrarix.CMS.Web.Sql;
 
 namespace Velrarix.CMS.Web.Security

@@ -5,10 +5,9 @@ using System.Web.Configuration;
 using System.Web.Security;
 using System.Configuration.Provider;
 using System.Web.UI;
-using CMSBusiness;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Classes.Security.Models;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 using Velrarix.CMS.Web.Sql;
 
 namespace Velrarix.CMS.Web.Security

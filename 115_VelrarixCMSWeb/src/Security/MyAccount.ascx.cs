@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
 using Velrarix.CMS.Audit;
-using Velrarix.CMS.Business.Security;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Sql;
@@ -70,7 +69,7 @@ namespace Velrarix.CMS.Web.Security
     /// </summary>
     public override string TitleBarText
     {
-      get { return Velrarix.CMS.Web.Resources.TitleBar.MyAccountText; }
+      get { return Resources.TitleBar.MyAccountText; }
     }
 
     /// <summary>
@@ -336,7 +335,7 @@ namespace Velrarix.CMS.Web.Security
           }
           catch (ArgumentNullException)
           {
-            SetValidatorError(valGeneralError, Velrarix.CMS.Web.Resources.Error.AdminDoesntExist);
+            SetValidatorError(valGeneralError, Resources.Error.AdminDoesntExist);
           }
           catch (Exception ex)
           {
@@ -350,7 +349,7 @@ namespace Velrarix.CMS.Web.Security
         }
         else
         {
-          SetValidatorError(valGeneralError, Velrarix.CMS.Web.Resources.Error.AdminDoesntExist);
+          SetValidatorError(valGeneralError, Resources.Error.AdminDoesntExist);
         }
       }
     }

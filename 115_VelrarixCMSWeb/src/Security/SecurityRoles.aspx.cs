@@ -2,7 +2,6 @@ using System.Data;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Resources;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 

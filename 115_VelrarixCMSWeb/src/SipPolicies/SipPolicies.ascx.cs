@@ -16,14 +16,13 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.Controls.Navigation;
 
 namespace Velrarix.CMS.Web.SipPolicies
 {
     public partial class SipPolicies : ContentControlGridAndForm, IOptionalValidation
     {
-        public override string HelpUrl { get { return Velrarix.CMS.Web.Resources.Help.HelpUrlSipPolicies; } }
-        public override string TitleBarText { get { return Velrarix.CMS.Web.Resources.TitleBar.SipPoliciesText; } }
+        public override string HelpUrl { get { return Resources.Help.HelpUrlSipPolicies; } }
+        public override string TitleBarText { get { return Resources.TitleBar.SipPoliciesText; } }
         public override NavigationBarControl ContentNavBar { get { return this.spNavBar.NavigationBar; } }
         public override FilterBarControl ContentFilterBar { get { return this.spFilterBar; } }
         public override ToolbarControl ContentToolbar { get { return this.spToolbar; } }

@@ -10,7 +10,6 @@ using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Sql;
 using Resources;
-using Velrarix.CMS.Web.Helpers;
 
 namespace Velrarix.CMS.Web.SipPolicies
 {

@@ -8,23 +8,16 @@ using System.Collections.Generic;
 using Resources;
 
 using Velrarix.CMS.BusinessModel.SipPolicies;
-using Velrarix.CMS.BusinessModel.Indexing;
-using Velrarix.CMS.BusinessModel.Phone;
-using Velrarix.CMS.BusinessModel.Phone.Messaging;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.ValidationCheck;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Helpers;
-using Velrarix.CMS.Web.Exceptions;
 using Velrarix.CMS.Web.Security;
 
 using WebCommon = Velrarix.CMS.Web.SipPolicies;
-using Velrarix.CMS.Web.Storage;
 using Telerik.Web.UI;
 
 namespace Velrarix.CMS.Web.SipPolicies

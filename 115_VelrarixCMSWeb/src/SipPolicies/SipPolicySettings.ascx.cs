@@ -5,7 +5,6 @@ using Velrarix.CMS.BusinessModel.SipPolicies;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess;
-using Velrarix.CMS.DataAccess.ValidationCheck;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using WebCommon = Velrarix.CMS.Web.SipPolicies;

@@ -1,4 +1,3 @@
-using Velrarix.CMS.AddressBook.Domain;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Business.Audit;
@@ -8,7 +7,6 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.Locations;
 using System;
 using System.Web;
 using System.Web.UI.WebControls;

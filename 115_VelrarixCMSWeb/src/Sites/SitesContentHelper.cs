@@ -1,4 +1,3 @@
-using Velrarix.CMS.AddressBook.Domain;
 using System.Collections.Generic;
 using System.Web.UI;
 using Velrarix.CMS.Web.Controls;

@@ -1,9 +1,7 @@
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
-using Velrarix.Velrarix_CMSDBTableAdapters;
 using System;
 using System.Web;
-using Velrarix.CMS.AddressBook.Domain;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;

@@ -7,8 +7,6 @@ using System.Web;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
-using Velrarix.CMS.Common.Configuration;
-using Velrarix.CMS.Security;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Common.Sql;

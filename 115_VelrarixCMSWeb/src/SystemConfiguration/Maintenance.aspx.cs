@@ -10,7 +10,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 using Telerik.Web.UI;
 
 namespace Velrarix.CMS.Web.SystemConfiguration

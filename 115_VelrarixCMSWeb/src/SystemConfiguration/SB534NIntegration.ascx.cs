@@ -8,7 +8,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.Diagnostics;
 
 namespace Velrarix.CMS.Web.SystemConfiguration
 {

@@ -9,15 +9,11 @@ using Velrarix.CMS.Business;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Common.Services;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessService.Integration;
 using Velrarix.CMS.Audit;
-using Velrarix.CMS.Resources;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Resources;
 
 namespace Velrarix.CMS.Web.SystemConfiguration
 {
@@ -39,11 +35,11 @@ namespace Velrarix.CMS.Web.SystemConfiguration
 		private const string LDAPAutomationEmailNotificationClicked_StartupScriptKey = "LDAPAutomationEmailNotificationClicked";
 
 		public override string HelpUrl
-		{ get { return Velrarix.CMS.Web.Resources.Help.HelpUrlSyncAutomation; } }
+		{ get { return Resources.Help.HelpUrlSyncAutomation; } }
 		public override RadSplitter ContentSplitter
 		{ get { return this.SyncAutomationSplitter; } }
 		public override string TitleBarText
-		{ get { return Velrarix.CMS.Web.Resources.TitleBar.SyncAutomationText; } }
+		{ get { return Resources.TitleBar.SyncAutomationText; } }
 		public override NavigationBarControl ContentNavBar
 		{ get { return this.SystemNavBar.NavigationBar; } }
 		public override ToolbarControl ContentToolbar

@@ -9,7 +9,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
-using Velrarix.Diagnostics;
 using Velrarix.CMS.Web.Sql;
 
 namespace Velrarix.CMS.Web.SystemConfiguration

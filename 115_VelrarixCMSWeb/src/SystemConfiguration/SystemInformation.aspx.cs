@@ -10,13 +10,12 @@ namespace Velrarix.CMS.Web.SystemConfiguration
     using System.Web.UI.HtmlControls;
 
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Logging;
     using Velrarix.CMS.Common.Sql;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Security;
     using Velrarix.CMS.Web.Sql;
 
-    using CMSResources = Velrarix.CMS.Web.Resources;
+    using CMSResources = Resources;
 
 
     /// <summary>

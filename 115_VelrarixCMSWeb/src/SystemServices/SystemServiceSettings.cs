@@ -7,7 +7,7 @@ using Velrarix.CMS.Web.Security;
 using System;
 using System.Web.UI;
 
-using WebCommon = Velrarix.CMS.Web.Common.Common;
+using WebCommon = Velrarix.CMS.Web.WebCommon;
 
 namespace Velrarix.CMS.Web.SystemServices
 {

@@ -6,18 +6,14 @@ using System.Threading.Tasks;
 using System.Web.UI;
 
 using Velrarix.CMS.Business.Common;
-using Velrarix.CMS.Business.SystemServices;
 using Velrarix.CMS.BusinessModel.SystemServices;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.LCR;
-using Velrarix.CMS.Common.SystemServices;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.UI.CmsServerControls;
 
-using WebCommon = Velrarix.CMS.Web.Common.Common;
+using WebCommon = Velrarix.CMS.Web.WebCommon;
 
 namespace Velrarix.CMS.Web.SystemServices
 {

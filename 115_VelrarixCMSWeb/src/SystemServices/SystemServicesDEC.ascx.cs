@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Business.Common;
-using Velrarix.CMS.BusinessModel.Integration;
 using Velrarix.CMS.BusinessModel.SystemServices;
 using Velrarix.CMS.BusinessProcess.SystemServices;
 using Velrarix.CMS.Common;

@@ -7,10 +7,8 @@ using Telerik.Web.UI;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Business.Common;
-using Velrarix.CMS.BusinessModel.Integration;
 using Velrarix.CMS.BusinessModel.SystemServices;
 using Velrarix.CMS.BusinessProcess;
-using Velrarix.CMS.BusinessProcess.Integration;
 using Velrarix.CMS.BusinessProcess.SystemServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
@@ -81,12 +79,12 @@ namespace Velrarix.CMS.Web.SystemServices
 
         public override string HelpUrl
         {
-            get { return Velrarix.CMS.Resources.Help.HelpUrlSystemServices; }
+            get { return Resources.Help.HelpUrlSystemServices; }
         }
 
         public override string TitleBarText
         {
-            get { return Velrarix.CMS.Resources.TitleBar.SystemServerText; }
+            get { return Resources.TitleBar.SystemServerText; }
         }
 
 
@@ -169,7 +167,7 @@ namespace Velrarix.CMS.Web.SystemServices
             {
                 // The confirmation text includes the number of rows, so it is rebuilt on every
                 // selection change.
-                DeleteButton.AddDeleteConfirmation(Velrarix.CMS.Resources.iManager.GridType_SystemService, SelectedGridRowCount);
+                DeleteButton.AddDeleteConfirmation(Resources.iManager.GridType_SystemService, SelectedGridRowCount);
             }
         }
 

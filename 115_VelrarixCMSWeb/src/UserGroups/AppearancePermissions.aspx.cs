@@ -12,8 +12,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
-using Velrarix.CMS.Web.PBXAppearances;
-using Velrarix.CMS.Web.Pbxs;
 
 using Telerik.Web.UI;
 
@@ -175,7 +173,7 @@ namespace Velrarix.CMS.Web.UserGroups
                 Image img = (Image)e.Item.FindControl("icon");
                 if (img != null)
                 {
-                    CMSGrid.ConfigureRowIconImage(img, Velrarix.CMS.Web.Resources.Grid.PBXAppearanceImgUrl);
+                    CMSGrid.ConfigureRowIconImage(img, Resources.Grid.PBXAppearanceImgUrl);
                 }
 
                 DataRowView row = e.Item.DataItem as System.Data.DataRowView;

@@ -8,10 +8,9 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.Resources;
+using Resources;
 
 namespace Velrarix.CMS.Web.UserGroups
 {

@@ -13,7 +13,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Sql;
-using Velrarix.CMS.Web.PBXAppearances;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Sites;
 using Velrarix.CMS.Web.Regions;

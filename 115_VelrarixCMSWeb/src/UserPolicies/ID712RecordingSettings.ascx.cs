@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.DataAccess.UserPolicies;
 using Telerik.Web.UI;
 
 namespace Velrarix.CMS.Web.UserPolicies

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.Web;
-using CMSResources;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;

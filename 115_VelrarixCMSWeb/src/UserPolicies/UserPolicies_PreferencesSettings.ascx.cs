@@ -8,9 +8,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Data;
 using Velrarix.CMS.Web.Controls;
-using Resources = Velrarix.CMS.Web.Resources.iManager;
+using Resources = Resources.iManager;
 
 namespace Velrarix.CMS.Web.UserPolicies
 {

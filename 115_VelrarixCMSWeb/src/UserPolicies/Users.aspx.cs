@@ -7,7 +7,6 @@ using Telerik.Web.UI;
 
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.UserPolicies;
-using Velrarix.CMS.BusinessModel.Data;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
@@ -18,7 +17,6 @@ using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Users;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.Web.Communications;
 
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Business.Audit;

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
-using CMSResources;
 using Velrarix.CMS.Common;
 
 namespace Velrarix.CMS.Web.UserPolicies

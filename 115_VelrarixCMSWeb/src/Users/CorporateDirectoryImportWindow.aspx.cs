@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Localize = System.Web.UI.WebControls.Localize;
 using Label = System.Web.UI.WebControls.Label;
 
-using Velrarix.Common;
 
 using Velrarix.CMS;
 using Velrarix.CMS.BusinessModel.NetworkServices;

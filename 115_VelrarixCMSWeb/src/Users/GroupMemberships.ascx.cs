@@ -38,7 +38,7 @@ namespace Velrarix.CMS.Web.Users
         /// </summary>
         public override string TitleBarText
         {
-            get { return Velrarix.CMS.Web.Resources.TitleBar.UserGroupMembershipsText; }
+            get { return Resources.TitleBar.UserGroupMembershipsText; }
         }
         /// <summary>
         /// Overrides the base implementation and returns the valid navigation bar
@@ -154,7 +154,7 @@ namespace Velrarix.CMS.Web.Users
 
             // add confirm dialog to remove 
             if (RemoveMembershipButton.Enabled)
-                RemoveMembershipButton.AddGeneralConfirmation(string.Format((GetLocalResourceObject("ConfRemoveMembershipMsg") as string), SelectedGridRowCount), Velrarix.CMS.Web.Resources.iManager.ConfirmUpdateTitle, true);
+                RemoveMembershipButton.AddGeneralConfirmation(string.Format((GetLocalResourceObject("ConfRemoveMembershipMsg") as string), SelectedGridRowCount), Resources.iManager.ConfirmUpdateTitle, true);
         }
 
         protected void GroupMembershipsGrid_SqlDS_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
@@ -368,7 +368,7 @@ namespace Velrarix.CMS.Web.Users
         /// </summary>
         public override string TitleBarText
         {
-            get { return Velrarix.CMS.Web.Resources.TitleBar.AppearancePermissionsText; }
+            get { return Resources.TitleBar.AppearancePermissionsText; }
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Velrarix.CMS.BusinessModel.VirtualDataEntities;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Pages;

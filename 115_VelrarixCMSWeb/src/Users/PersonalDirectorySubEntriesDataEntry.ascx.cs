@@ -1,7 +1,7 @@
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Controls;
 
-using Resources_Error = Velrarix.CMS.Web.Resources.Error;
+using Resources_Error = Resources.Error;
 using System.Web.UI.WebControls;
 
 namespace Velrarix.CMS.Web.Users

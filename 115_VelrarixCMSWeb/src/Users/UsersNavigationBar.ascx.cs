@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using Velrarix.CMS.Common.Interfaces;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;

@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Common.Attributes;
-using Velrarix.CMS.Common.Extensions;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.Users.Defaults;

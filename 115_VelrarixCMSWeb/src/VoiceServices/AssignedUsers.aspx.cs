@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.Business.Sites;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
 using Velrarix.CMS.Web.Users;

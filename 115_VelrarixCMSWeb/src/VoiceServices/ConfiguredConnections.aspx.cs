@@ -12,7 +12,6 @@ using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Business.VoiceServices;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Devices;
 

@@ -1,8 +1,6 @@
 using System;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Controls;
-using Velrarix.CMS.Security;
 using Velrarix.CMS.Web.Controls;
 
 #region VoiceServiceSettings

@@ -11,7 +11,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Sql;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
 
 using Velrarix.CMS.BusinessModel;

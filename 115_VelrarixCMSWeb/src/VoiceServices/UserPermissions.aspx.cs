@@ -14,8 +14,6 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Web.Audio;
-using Velrarix.CMS.Web.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;

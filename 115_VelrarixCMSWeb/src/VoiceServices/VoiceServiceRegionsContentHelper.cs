@@ -17,15 +17,11 @@ using Velrarix.CMS.Common.Sql;
 
 using Resources;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.SearchParameters;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.DataAccess;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.StateManagement;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.DataAccess;
-using Velrarix.CMS.Web.Products;
 using Velrarix.CMS.Web.Regions;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.VoiceServices;

@@ -2,7 +2,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Security;
-using Velrarix.Velrarix_CMSDBTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Web;

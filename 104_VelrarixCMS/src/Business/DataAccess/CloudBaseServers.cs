@@ -253,7 +253,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
 			switch (type)
 			{
-				case MediaPolicyType.SBRTP:
+				case MediaPolicyType.SbRtp:
 					rowsToImportAndReturn = _taCloudBaseServer.GetDataByMediaSbRTP(Id);
 					break;
 

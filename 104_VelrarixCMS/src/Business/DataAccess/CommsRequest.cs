@@ -186,7 +186,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 // query returns, or cached rows and loaded rows would disagree.
                 return row.DeviceID == deviceId && 
                     (row.Status == (int)CommsRequestStatus.Added || 
-                     row.Status == (int)CommsRequestStatus.Sent || 
+                     row.Status == (int)CommsRequestStatus.Queued || 
                      row.Status == (int)CommsRequestStatus.Responding);
             };
 

@@ -189,7 +189,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 // Intercom addresses go only into the address-to-entry map; every other address
                 // type is also listed per entry and goes into the standard map.
-                if (autoMatchSubEntryRow.Type == (int)CorporateDirectoryAddressType.Intercom)
+                if (autoMatchSubEntryRow.Type == (int)DirectoryEntryType.Intercom)
                 {
                     AddEntryToSubEntryAddressMap(intercomAddressEntryIds, autoMatchSubEntryRow.Address, autoMatchSubEntryRow.CorporateDirectoryID);
                 }

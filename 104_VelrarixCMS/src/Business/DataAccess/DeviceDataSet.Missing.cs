@@ -435,6 +435,25 @@ namespace Velrarix.CMS.Business.DataAccess
             public int GroupNumber { get => GetValue<int>("GroupNumber"); set => SetValue("GroupNumber", value); }
             public int ReservedDMVSID { get => GetValue<int>("ReservedDMVSID"); set => SetValue("ReservedDMVSID", value); }
             public DigitalChannelRow[] GetDigitalChannelRows() => (DigitalChannelRow[])GetChildRows("FK_DeviceChannelGroup_DigitalChannelLoad");
+            public byte[] AuthenticationPassword { get => GetValue<byte[]>("AuthenticationPassword"); set => SetValue("AuthenticationPassword", value); }
+            public byte[] AuthenticationPasswordSecurityStamp { get => GetValue<byte[]>("AuthenticationPasswordSecurityStamp"); set => SetValue("AuthenticationPasswordSecurityStamp", value); }
+            public bool HandsetAttached { get => GetValue<bool>("HandsetAttached"); set => SetValue("HandsetAttached", value); }
+            public bool IsAuthenticationPasswordNull() => IsNull("AuthenticationPassword");
+            public bool IsAuthenticationPasswordSecurityStampNull() => IsNull("AuthenticationPasswordSecurityStamp");
+            public bool IsRegionLinkIDNull() => IsNull("RegionLinkID");
+            public bool IsReservedDMVSIDNull() => IsNull("ReservedDMVSID");
+            public bool IsVoiceServiceIDNull() => IsNull("VoiceServiceID");
+            public bool IsrvNull() => IsNull("rv");
+            public int MixerMode { get => GetValue<int>("MixerMode"); set => SetValue("MixerMode", value); }
+            public int RegionLinkID { get => GetValue<int>("RegionLinkID"); set => SetValue("RegionLinkID", value); }
+            public bool ReservedForDMVS { get => GetValue<bool>("ReservedForDMVS"); set => SetValue("ReservedForDMVS", value); }
+            public void SetAuthenticationPasswordNull() => SetValue("AuthenticationPassword", null);
+            public void SetAuthenticationPasswordSecurityStampNull() => SetValue("AuthenticationPasswordSecurityStamp", null);
+            public void SetRegionLinkIDNull() => SetValue("RegionLinkID", null);
+            public void SetReservedDMVSIDNull() => SetValue("ReservedDMVSID", null);
+            public void SetVoiceServiceIDNull() => SetValue("VoiceServiceID", null);
+            public int VoiceServiceID { get => GetValue<int>("VoiceServiceID"); set => SetValue("VoiceServiceID", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class DeviceCommsDataTable : TypedTableBase<DeviceCommsRow>
@@ -1106,6 +1125,18 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public int ChannelGroupID { get => GetValue<int>("ChannelGroupID"); set => SetValue("ChannelGroupID", value); }
             public int ChannelNumber { get => GetValue<int>("ChannelNumber"); set => SetValue("ChannelNumber", value); }
+            public int CAS_Signalling { get => GetValue<int>("CAS_Signalling"); set => SetValue("CAS_Signalling", value); }
+            public string CircuitReference { get => GetValue<string>("CircuitReference"); set => SetValue("CircuitReference", value); }
+            public int CustomCAS_SignallingID { get => GetValue<int>("CustomCAS_SignallingID"); set => SetValue("CustomCAS_SignallingID", value); }
+            public bool IsCircuitReferenceNull() => IsNull("CircuitReference");
+            public bool IsCustomCAS_SignallingIDNull() => IsNull("CustomCAS_SignallingID");
+            public bool IsrvNull() => IsNull("rv");
+            public int RingMode { get => GetValue<int>("RingMode"); set => SetValue("RingMode", value); }
+            public int RxGain { get => GetValue<int>("RxGain"); set => SetValue("RxGain", value); }
+            public bool RxMute { get => GetValue<bool>("RxMute"); set => SetValue("RxMute", value); }
+            public void SetCustomCAS_SignallingIDNull() => SetValue("CustomCAS_SignallingID", null);
+            public int TxGain { get => GetValue<int>("TxGain"); set => SetValue("TxGain", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class ExpansionUnitsDataTable : TypedTableBase<ExpansionUnitsRow>
@@ -1410,6 +1441,10 @@ namespace Velrarix.CMS.Business.DataAccess
             public void SetSoftClientWebServerAddressIDNull() => SetValue("SoftClientWebServerAddressID", null);
             public bool IsDiagnosticServerAddressIDNull() => IsNull("DiagnosticServerAddressID");
             public void SetDiagnosticServerAddressIDNull() => SetValue("DiagnosticServerAddressID", null);
+            public int CloudBaseServerID { get => GetValue<int>("CloudBaseServerID"); set => SetValue("CloudBaseServerID", value); }
+            public int CustomID712AudioID { get => GetValue<int>("CustomID712AudioID"); set => SetValue("CustomID712AudioID", value); }
+            public bool IsCustomID712AudioIDNull() => IsNull("CustomID712AudioID");
+            public void SetCustomID712AudioIDNull() => SetValue("CustomID712AudioID", null);
         }
 
         public partial class PeerGatewayDataTable : TypedTableBase<PeerGatewayRow>
@@ -1559,6 +1594,8 @@ namespace Velrarix.CMS.Business.DataAccess
             public int ChannelNumber { get => GetValue<int>("ChannelNumber"); set => SetValue("ChannelNumber", value); }
             public int WANLinkID { get => GetValue<int>("WANLinkID"); set => SetValue("WANLinkID", value); }
             public DeviceChannelGroupRow DeviceChannelGroupRow { get => (DeviceChannelGroupRow)GetParentRow("FK_DeviceChannelGroup_RtpChannel"); set => SetParentRow(value, Table.ParentRelations["FK_DeviceChannelGroup_RtpChannel"]); }
+            public bool IsWANLinkIDNull() => IsNull("WANLinkID");
+            public void SetWANLinkIDNull() => SetValue("WANLinkID", null);
         }
 
         public partial class SbRtpChannelDataTable : TypedTableBase<SbRtpChannelRow>
@@ -1612,6 +1649,11 @@ namespace Velrarix.CMS.Business.DataAccess
             public int ChannelNumber { get => GetValue<int>("ChannelNumber"); set => SetValue("ChannelNumber", value); }
             public int SubVoiceServiceID { get => GetValue<int>("SubVoiceServiceID"); set => SetValue("SubVoiceServiceID", value); }
             public int MediaSbRTP_ID { get => GetValue<int>("MediaSbRTP_ID"); set => SetValue("MediaSbRTP_ID", value); }
+            public bool EnableTx { get => GetValue<bool>("EnableTx"); set => SetValue("EnableTx", value); }
+            public bool IsEnableTxNull() => IsNull("EnableTx");
+            public bool IsrvNull() => IsNull("rv");
+            public bool RxMute { get => GetValue<bool>("RxMute"); set => SetValue("RxMute", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class SubVoiceServiceAllocationListDataTable : TypedTableBase<SubVoiceServiceAllocationListRow>
@@ -1804,6 +1846,9 @@ namespace Velrarix.CMS.Business.DataAccess
             public void SetRTPConnectionAddressIDNull() => SetValue("RTPConnectionAddressID", null);
             public WANChannelRow[] GetWANChannelRows() => (WANChannelRow[])GetChildRows("WANLink_WANChannel");
             public RtpChannelRow[] GetRtpChannelRows() => (RtpChannelRow[])GetChildRows("FK_WANLink_RtpChannel");
+            public bool IsEnableRTCPNull() => IsNull("EnableRTCP");
+            public bool IsrvNull() => IsNull("rv");
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class iE801DeviceDataTable : TypedTableBase<iE801DeviceRow>

@@ -419,7 +419,7 @@ namespace Velrarix.CMS.Business.DataAccess
             if (currentEthernetRow == null)
                 throw new RowDoesNotExistException(Velrarix.CMS.Business.Properties.Resources.EthernetDoesntExist);
             else if (ethernetPorts.Count != Ethernet.GetEthernetPortCount((EthernetPortsPolicyType)currentEthernetRow.Type))
-                throw new Common.Exceptions.BadLogicException(string.Format("Wrong number of ethernet ports loaded for ethernet policy with Id:{0}/n", id));
+                throw new Velrarix.CMS.Common.Exceptions.BadLogicException(string.Format("Wrong number of ethernet ports loaded for ethernet policy with Id:{0}/n", id));
             
             return new Ethernet(currentEthernetRow, ethernetPorts);
         }

@@ -33,6 +33,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
                 Columns.Add("Name", typeof(string));
+                DataColumn rv = Columns.Add("rv", typeof(byte[]));
+                rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -55,6 +57,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
             public string Name { get => GetValue<string>("Name"); set => SetValue("Name", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class DomainDomainMembersDataTable : TypedTableBase<DomainDomainMembersRow>

@@ -210,6 +210,9 @@ namespace Velrarix.CMS.Business.DataAccess
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public bool IsPortNull() => IsNull("Port");
             public void SetPortNull() => SetValue("Port", null);
+            public bool IsAddressNull() => IsNull("Address");
+            public bool IsrvNull() => IsNull("rv");
+            public void SetAddressNull() => SetValue("Address", null);
         }
 
         public partial class CMSServerDataTable : TypedTableBase<CMSServerRow>
@@ -359,6 +362,9 @@ namespace Velrarix.CMS.Business.DataAccess
             public string IPAddress { get => GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public int Port { get => GetValue<int>("Port"); set => SetValue("Port", value); }
+            public bool IsIPAddressNull() => IsNull("IPAddress");
+            public bool IsrvNull() => IsNull("rv");
+            public void SetIPAddressNull() => SetValue("IPAddress", null);
         }
 
         public partial class DNSServerDataTable : TypedTableBase<DNSServerRow>
@@ -479,6 +485,8 @@ namespace Velrarix.CMS.Business.DataAccess
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public bool IsrvNull() => IsNull("rv");
             public void SetrvNull() => SetValue("rv", null);
+            public bool IsIPAddressNull() => IsNull("IPAddress");
+            public void SetIPAddressNull() => SetValue("IPAddress", null);
         }
 
         public partial class NTPServerDataTable : TypedTableBase<NTPServerRow>
@@ -812,6 +820,8 @@ namespace Velrarix.CMS.Business.DataAccess
             public string IPAddress { get => GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public string IP6Address { get => GetValue<string>("IP6Address"); set => SetValue("IP6Address", value); }
+            public bool IsIP6AddressNull() => IsNull("IP6Address");
+            public void SetIP6AddressNull() => SetValue("IP6Address", null);
         }
 
         public partial class VoiceRecorderDataTable : TypedTableBase<VoiceRecorderRow>
@@ -1877,6 +1887,10 @@ namespace Velrarix.CMS.Business.DataAccess
             public string Password { get => GetValue<string>("Password"); set => SetValue("Password", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public void SetPrimaryServerIPAddressNull() => SetValue("PrimaryServerIPAddress", null);
+            public bool IsBackupDomainNameNull() => IsNull("BackupDomainName");
+            public bool IsPasswordNull() => IsNull("Password");
+            public bool IsPrimaryDomainNameNull() => IsNull("PrimaryDomainName");
+            public bool IsPrimaryServerIPAddressNull() => IsNull("PrimaryServerIPAddress");
         }
 
         public partial class WebRTCGatewayDataTable : TypedTableBase<WebRTCGatewayRow>

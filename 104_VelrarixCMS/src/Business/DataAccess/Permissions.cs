@@ -53,7 +53,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
         private PermissionsDataSet _ds;
 
-        private Collection<User> _users;
+        private Collection<BusinessModel.User> _users;
 
         #endregion
 
@@ -164,7 +164,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             // Users are fetched once through the ListUsers event, and if no handler is attached
             // this collection is null.
-            foreach (User user in Users)
+            foreach (BusinessModel.User user in Users)
             {
                 PermissionsDataSet.UserVoiceServicePermissionRow permissionRow =
                     _ds.UserVoiceServicePermission.FindByUserIDVoiceServiceID(user.Id, voiceServiceId);
@@ -461,7 +461,7 @@ namespace Velrarix.CMS.Business.DataAccess
             _userTA.Transaction = transaction;
         }
 
-        private Collection<User> Users
+        private Collection<BusinessModel.User> Users
         {
             get
             {

@@ -76,7 +76,7 @@ namespace Velrarix.CMS.Business.DataAccess
         {
             PBX pbx;
             // Only CMS exchanges carry a comms row; any other type is built without one.
-            if (pbxRow.PBXType == (int)PBXType.CMS) // This is a CMS pbx, try and load the IP address
+            if (pbxRow.PBXType == (int)PBXType.ICS) // This is a CMS pbx, try and load the IP address
             {
                 SIP_PBXDataSet.PBXCommsRow pbxCommsRow = LoadPbxCommsRow(pbxRow.ID);
                 pbx = new PBX(pbxRow, pbxCommsRow); // Now get the internalized PBX model as a whole.

@@ -505,6 +505,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
+                Columns.Add("PBX_ID", typeof(int));
+                Columns.Add("DialRule", typeof(string));
+                DataColumn rv = Columns.Add("rv", typeof(byte[]));
+                rv.ReadOnly = true;
                 PrimaryKey = new[] { id };
             }
 
@@ -524,6 +528,10 @@ namespace Velrarix.CMS.Business.DataAccess
             {
             }
 
+            public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public int PBX_ID { get => GetValue<int>("PBX_ID"); set => SetValue("PBX_ID", value); }
+            public string DialRule { get => GetValue<string>("DialRule"); set => SetValue("DialRule", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
 
         public partial class SipTrunkDataTable : TypedTableBase<SipTrunkRow>

@@ -73,6 +73,21 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "AutoSync";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                Columns.Add("AutoICSSyncEnabled", typeof(bool));
+                Columns.Add("AutoICSSyncInterval", typeof(int));
+                Columns.Add("AutoSB534NSyncEnabled", typeof(bool));
+                Columns.Add("AutoSB534NSyncInterval", typeof(int));
+                Columns.Add("AutoSB534NICSSyncEnabled", typeof(bool));
+                Columns.Add("AutoSB534NDeviceSyncEnabled", typeof(bool));
+                DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
+                rvColumn.ReadOnly = true;
+                Columns.Add("AutoLDAPSyncEnabled", typeof(bool));
+                Columns.Add("AutoLDAPSyncDailySyncTime", typeof(DateTime));
+                Columns.Add("AutoLDAPSyncFailureEmailNotificationEnabled", typeof(bool));
+                Columns.Add("AutoLDAPSyncFailureRecipientEmailAddress", typeof(string));
+                Columns.Add("AutoLDAPSyncSMTPServerID", typeof(int));
+                Columns.Add("AutoCloudBaseSyncEnabled", typeof(bool));
+                Columns.Add("AutoCloudBaseSyncInterval", typeof(int));
                 PrimaryKey = new[] { id };
             }
 
@@ -92,6 +107,24 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public int ID { get => GetValue<int>("ID"); set => SetValue("ID", value); }
+            public bool AutoICSSyncEnabled { get => GetValue<bool>("AutoICSSyncEnabled"); set => SetValue("AutoICSSyncEnabled", value); }
+            public int AutoICSSyncInterval { get => GetValue<int>("AutoICSSyncInterval"); set => SetValue("AutoICSSyncInterval", value); }
+            public bool AutoSB534NSyncEnabled { get => GetValue<bool>("AutoSB534NSyncEnabled"); set => SetValue("AutoSB534NSyncEnabled", value); }
+            public int AutoSB534NSyncInterval { get => GetValue<int>("AutoSB534NSyncInterval"); set => SetValue("AutoSB534NSyncInterval", value); }
+            public bool AutoSB534NICSSyncEnabled { get => GetValue<bool>("AutoSB534NICSSyncEnabled"); set => SetValue("AutoSB534NICSSyncEnabled", value); }
+            public bool AutoSB534NDeviceSyncEnabled { get => GetValue<bool>("AutoSB534NDeviceSyncEnabled"); set => SetValue("AutoSB534NDeviceSyncEnabled", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public bool AutoLDAPSyncEnabled { get => GetValue<bool>("AutoLDAPSyncEnabled"); set => SetValue("AutoLDAPSyncEnabled", value); }
+            public DateTime AutoLDAPSyncDailySyncTime { get => GetValue<DateTime>("AutoLDAPSyncDailySyncTime"); set => SetValue("AutoLDAPSyncDailySyncTime", value); }
+            public bool AutoLDAPSyncFailureEmailNotificationEnabled { get => GetValue<bool>("AutoLDAPSyncFailureEmailNotificationEnabled"); set => SetValue("AutoLDAPSyncFailureEmailNotificationEnabled", value); }
+            public string AutoLDAPSyncFailureRecipientEmailAddress { get => GetValue<string>("AutoLDAPSyncFailureRecipientEmailAddress"); set => SetValue("AutoLDAPSyncFailureRecipientEmailAddress", value); }
+            public int AutoLDAPSyncSMTPServerID { get => GetValue<int>("AutoLDAPSyncSMTPServerID"); set => SetValue("AutoLDAPSyncSMTPServerID", value); }
+            public bool AutoCloudBaseSyncEnabled { get => GetValue<bool>("AutoCloudBaseSyncEnabled"); set => SetValue("AutoCloudBaseSyncEnabled", value); }
+            public int AutoCloudBaseSyncInterval { get => GetValue<int>("AutoCloudBaseSyncInterval"); set => SetValue("AutoCloudBaseSyncInterval", value); }
+            public bool IsAutoLDAPSyncFailureRecipientEmailAddressNull() => IsNull("AutoLDAPSyncFailureRecipientEmailAddress");
+            public void SetAutoLDAPSyncFailureRecipientEmailAddressNull() => SetValue("AutoLDAPSyncFailureRecipientEmailAddress", null);
+            public bool IsAutoLDAPSyncSMTPServerIDNull() => IsNull("AutoLDAPSyncSMTPServerID");
+            public void SetAutoLDAPSyncSMTPServerIDNull() => SetValue("AutoLDAPSyncSMTPServerID", null);
         }
 
         public partial class SB534NSyncDataTable : TypedTableBase<SB534NSyncRow>

@@ -1561,7 +1561,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
         #region UserVoiceService Public Methods
 
-        public Velrarix.CMS.BusinessModel.UserVoiceService LoadUserVoiceService(int userId, VoiceService voiceService)
+        public Velrarix.CMS.BusinessModel.UserVoiceService LoadUserVoiceService(int userId, BusinessModel.VoiceService voiceService)
         {
             UserDataSet.UserVoiceServiceRow userVoiceServiceRow = LoadUserVoiceServiceRow(userId, voiceService.Id);
             if (userVoiceServiceRow == null)
@@ -1590,7 +1590,7 @@ namespace Velrarix.CMS.Business.DataAccess
         /// The new row is added to the cache and saved on the next Update. For MRD mode the ring
         /// duration is set to 4, and other modes keep the column default.
         /// </summary>
-        private UserDataSet.UserVoiceServiceRow CreateUserVoiceServiceRow(int userId, VoiceService voiceService)
+        private UserDataSet.UserVoiceServiceRow CreateUserVoiceServiceRow(int userId, BusinessModel.VoiceService voiceService)
         {
             UserDataSet.UserVoiceServiceRow newRow = _ds.UserVoiceService.NewUserVoiceServiceRow();
             newRow.UserID = userId;

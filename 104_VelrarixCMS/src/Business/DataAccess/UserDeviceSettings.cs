@@ -5,6 +5,7 @@ using Velrarix.CMS.Business.DataAccess.UserDeviceSettingsDataSetTableAdapters;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess;
+using Velrarix.CMS.DataAccess.Exceptions;
 
 namespace Velrarix.CMS.Business.DataAccess
 {

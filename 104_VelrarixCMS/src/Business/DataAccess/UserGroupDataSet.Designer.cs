@@ -34,6 +34,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public GroupMembersRow this[int index] => (GroupMembersRow)Rows[index];
             public GroupMembersRow NewGroupMembersRow() => (GroupMembersRow)NewRow();
             public void AddGroupMembersRow(GroupMembersRow row) => Rows.Add(row);
+            public GroupMembersRow FindByGroupIDUserID(int GroupID, int UserID) => (GroupMembersRow)Rows.Find(new object[] { GroupID, UserID });
             protected override DataTable CreateInstance() => new GroupMembersDataTable();
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new GroupMembersRow(builder);
             protected override Type GetRowType() => typeof(GroupMembersRow);
@@ -89,6 +90,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "UserGroup";
                 DataColumn id = Columns.Add("ID", typeof(int));
+                id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 Columns.Add("Name", typeof(string));
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
@@ -103,6 +105,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public UserGroupRow this[int index] => (UserGroupRow)Rows[index];
             public UserGroupRow NewUserGroupRow() => (UserGroupRow)NewRow();
             public void AddUserGroupRow(UserGroupRow row) => Rows.Add(row);
+            public UserGroupRow FindByID(int ID) => (UserGroupRow)Rows.Find(ID);
             protected override DataTable CreateInstance() => new UserGroupDataTable();
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new UserGroupRow(builder);
             protected override Type GetRowType() => typeof(UserGroupRow);
@@ -119,5 +122,32 @@ namespace Velrarix.CMS.Business.DataAccess
             public Guid Guid { get => GetValue<Guid>("Guid"); set => SetValue("Guid", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
         }
+    }
+}
+
+namespace Velrarix.CMS.Business.DataAccess.UserGroupDataSetTableAdapters
+{
+    public partial class UserGroupTableAdapter : TableAdapterBase<UserGroupDataSet.UserGroupDataTable>
+    {
+        protected override string TableName => "UserGroup";
+
+        public virtual int Fill(UserGroupDataSet.UserGroupDataTable dataTable) => FillBy(dataTable, "UserGroupSelect");
+        public virtual int FillByID(UserGroupDataSet.UserGroupDataTable dataTable, int ID) => FillBy(dataTable, "UserGroupSelectByID", "@ID", ID);
+    }
+
+    public partial class GroupMembersTableAdapter : TableAdapterBase<UserGroupDataSet.GroupMembersDataTable>
+    {
+        protected override string TableName => "GroupMembers";
+
+        public virtual int Fill(UserGroupDataSet.GroupMembersDataTable dataTable) => FillBy(dataTable, "GroupMembersSelect");
+        public virtual int FillByGroup(UserGroupDataSet.GroupMembersDataTable dataTable, int GroupID) => FillBy(dataTable, "GroupMembersSelectByGroup", "@GroupID", GroupID);
+        public virtual int FillByUser(UserGroupDataSet.GroupMembersDataTable dataTable, int UserID) => FillBy(dataTable, "GroupMembersSelectByUser", "@UserID", UserID);
+    }
+
+    public partial class GroupNonMembersTableAdapter : TableAdapterBase<UserGroupDataSet.GroupNonMembersDataTable>
+    {
+        protected override string TableName => "GroupNonMembers";
+
+        public virtual int FillByGroup(UserGroupDataSet.GroupNonMembersDataTable dataTable, int GroupID) => FillBy(dataTable, "GroupNonMembersSelectByGroup", "@GroupID", GroupID);
     }
 }

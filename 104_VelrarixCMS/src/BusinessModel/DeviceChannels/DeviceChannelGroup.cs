@@ -119,5 +119,42 @@ namespace Velrarix.CMS.BusinessModel.DeviceChannels
                 }
             }
         }
+
+        /// <summary>
+        /// The password the group's reserved DMVS registration authenticates with; empty when the
+        /// group has none. It is kept AES-256 encrypted with a per-group security stamp.
+        /// </summary>
+        public string AuthenticationPassword
+        {
+            get
+            {
+                if (_row.IsAuthenticationPasswordNull() || _row.IsAuthenticationPasswordSecurityStampNull())
+                {
+                    return string.Empty;
+                }
+                return BusinessProcess.EncryptionHelper.DecryptAES256(_row.AuthenticationPassword,
+                    BusinessProcess.EncryptionHelper.GenerateByteArrayFromString(BusinessProcess.EncryptionHelper.DeviceChannelGroupDataTableName),
+                    _row.AuthenticationPasswordSecurityStamp);
+            }
+            internal set
+            {
+                if (AuthenticationPassword == value)
+                {
+                    return;
+                }
+                if (string.IsNullOrEmpty(value))
+                {
+                    _row.SetAuthenticationPasswordNull();
+                    _row.SetAuthenticationPasswordSecurityStampNull();
+                }
+                else
+                {
+                    _row.AuthenticationPasswordSecurityStamp = BusinessProcess.EncryptionHelper.CreateInitializationVector();
+                    _row.AuthenticationPassword = BusinessProcess.EncryptionHelper.EncryptAES256(value,
+                        BusinessProcess.EncryptionHelper.GenerateByteArrayFromString(BusinessProcess.EncryptionHelper.DeviceChannelGroupDataTableName),
+                        _row.AuthenticationPasswordSecurityStamp);
+                }
+            }
+        }
     }
 }

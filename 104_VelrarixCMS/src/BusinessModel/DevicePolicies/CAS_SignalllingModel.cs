@@ -206,7 +206,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
         {
             switch (CAS_Type)
             {
-                case CAS_Type.PLAR_Custom: return "D4_PLAR_CUSTOM_{0}_ON_HOOK";
+                case CAS_Type.D4_PLAR_Custom: return "D4_PLAR_CUSTOM_{0}_ON_HOOK";
                 case CAS_Type.Ringdown_Custom: return "RINGDOWN_CUSTOM_{0}_IDLE";
                 // Any other CAS type throws, so the flag setters can only be used on PLAR_Custom
                 // or Ringdown_Custom rows.
@@ -218,7 +218,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
             // Off-hook maps to the RINGING tag for Ringdown, just as on-hook maps to IDLE.
             switch (CAS_Type)
             {
-                case CAS_Type.PLAR_Custom: return "D4_PLAR_CUSTOM_{0}_OFF_HOOK";
+                case CAS_Type.D4_PLAR_Custom: return "D4_PLAR_CUSTOM_{0}_OFF_HOOK";
                 case CAS_Type.Ringdown_Custom: return "RINGDOWN_CUSTOM_{0}_RINGING";
                 default: throw new BadLogicException("Unexpected CAS type.");
             }

@@ -43,7 +43,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
         {
             if (MediaPolicyUpdate != null)
             {
-                MediaPolicyUpdate(this, new MediaPolicyUpdateEventArgs(_type, _id, tag, value, isIG330: true));
+                MediaPolicyUpdate(this, new MediaPolicyUpdateEventArgs(_type, _id, tag, value, iG330Specific: true));
             }
         }
 
@@ -631,9 +631,9 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
             {
                 if (PreferredIntercomCodec != value)
                 {
-                    // Intercom accepts only NotSpecified or PCMU. Any other value throws before
+                    // Intercom accepts only PCMA or PCMU. Any other value throws before
                     // the row is touched, so nothing is stored or sent.
-                    if (value != CodecPreference.NotSpecified && value != CodecPreference.PCMU)
+                    if (value != CodecPreference.PCMA && value != CodecPreference.PCMU)
                         throw new BadLogicException("Intercoms only supports G.711 codec flavours");
 
                     _row.PreferredIntercomCodec = (int)value;

@@ -37,9 +37,9 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
         public Recording(RecordingRow row)
         {
             _row = row;
-            // A row of any type other than Recorder is rejected while the object is being built,
-            // so every live instance is a Recorder policy.
-            if (_row.Type != (int)RecordingPolicyType.Recorder)
+            // A row of any type other than Device is rejected while the object is being built,
+            // so every live instance is a Device policy.
+            if (_row.Type != (int)RecordingPolicyType.Device)
             {
                 throw new BadLogicException(string.Format("Loaded obsolete device recording policy, ID: {0}, type: {1}", _row.ID, _row.Type));
             }

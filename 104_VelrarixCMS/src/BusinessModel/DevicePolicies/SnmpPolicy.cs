@@ -218,7 +218,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
 		{
 			// A stored password alone does not count; the scheme must also be something other than
 			// NOENC.
-			get { return !(_row.IsEncryptionPasswordNull()) && EncryptionScheme != SNMPEncryptionScheme.NOENC; }
+			get { return !(_row.IsEncryptionPasswordNull()) && EncryptionScheme != SNMPEncryptionScheme.Off; }
 		}
 
 		[DataColumn(typeof(DevicePoliciesDataSet.SnmpDataTable), "EncryptionPasswordColumn")]		
@@ -274,7 +274,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
 				{
 					// Switching to NOENC drops the stored password before the scheme is saved, so
 					// HasEncryption turns false.
-					if (value == SNMPEncryptionScheme.NOENC)
+					if (value == SNMPEncryptionScheme.Off)
 					{
 						_row.SetEncryptionPasswordNull();
 					}

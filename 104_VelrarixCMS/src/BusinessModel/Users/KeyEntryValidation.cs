@@ -129,7 +129,7 @@ namespace Velrarix.CMS.BusinessModel.Users
                 case KeyEntryType.VPWAppearance:
                 case KeyEntryType.IntercomAppearance:
                 case KeyEntryType.Function:
-                if (linkType != KeyLinkType.none)
+                if (linkType != KeyLinkType.NoLink)
                 {
                     throw new BadLogicException(
                         string.Format(

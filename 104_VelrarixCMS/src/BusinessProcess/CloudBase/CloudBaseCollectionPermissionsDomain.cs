@@ -23,7 +23,7 @@ namespace Velrarix.CMS.BusinessProcess.CloudBase
         public bool UserHasPermissionByUserAndDevice(int userId, int deviceId)
         {
             // Passes the AssignDevice and UseGroup permission values to the query as ints.
-            return CollectionsPermissionsDA.UserHasPermissionByUserAndDevice(userId, deviceId, (int)eCloudBaseCollectionUserPermission.AssignDevice, (int)eCloudBaseCollectionUserPermission.UseGroup);
+            return CollectionsPermissionsDA.UserHasPermissionByUserAndDevice(userId, deviceId, (int)eCloudBaseCollectionUserPermission.Allow, (int)eCloudBaseCollectionUserPermission.UseGroup);
         }
 
         public void UpdateUserPermissionsForCollection(int collectionId, eCloudBaseCollectionUserPermission permission, ReadOnlyCollection<int> userIds, ReadOnlyCollection<string> rowVersions)
@@ -151,12 +151,12 @@ namespace Velrarix.CMS.BusinessProcess.CloudBase
         }
 
         /// <summary>
-        /// None deletes an existing record after a row-version check. Any other value creates a
+        /// Deny deletes an existing record after a row-version check. Any other value creates a
         /// record only when none exists; an existing record is left unchanged.
         /// </summary>
         private void UpdateGroupPermission(int collectionId, eCloudBaseCollectionGroupPermission permission, int groupId, string rowVersion, GroupCloudBaseCollectionPermission existingPermission)
         {
-            if (permission == eCloudBaseCollectionGroupPermission.None)
+            if (permission == eCloudBaseCollectionGroupPermission.Deny)
             {
                 if (existingPermission != null)
                 {

@@ -1447,7 +1447,7 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 				{
 					case DevicePolicyType.Snmp:
 						// Only SNMP policies of type Device can be assigned to devices.
-						if ((Domains.DevicePolicies.LoadPolicy(id, type) as SnmpPolicy).PolicyType != SnmpPolicyType.Device)
+						if ((Domains.DevicePolicies.LoadPolicy(id, type) as SnmpPolicy).PolicyType != PolicyType.DevicePolicy)
 						{
 							throw new BadLogicException("Attempting to assign devices to an SNMP policy that is not a device policy.");
 						}
@@ -1488,9 +1488,9 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 						{
 							// An IG330 must be in a configurable mode, and backup devices never
 							// take a CMS connection policy.
-							Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
+							BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
 						}
-						Device.EnsureNotBackupDevice(device);
+						BusinessProcess.Device.EnsureNotBackupDevice(device);
 						device.CMSConnectionId = id;
 						break;
 					case DevicePolicyType.TurretEthernet:
@@ -1526,8 +1526,8 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 						}
 						else if (device is IG330)
 						{
-							Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
-							Device.EnsureNotBackupDevice(device);
+							BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
+							BusinessProcess.Device.EnsureNotBackupDevice(device);
 							((IG330) device).EthernetId = id;
 						}
 						else
@@ -1553,8 +1553,8 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 					case DevicePolicyType.E1_Trunk:
 						if (device is IG330)
 						{
-							Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
-							Device.EnsureNotBackupDevice(device);
+							BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
+							BusinessProcess.Device.EnsureNotBackupDevice(device);
 							// The trunk policy kind must match the IG330's configured digital
 							// trunk type.
 							EnsureValidDigitalTrunkType((IG330) device, eTrunkType.E1);
@@ -1568,8 +1568,8 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 					case DevicePolicyType.T1_Trunk:
 						if (device is IG330)
 						{
-							Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
-							Device.EnsureNotBackupDevice(device);
+							BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330) device).ConfigurationMode);
+							BusinessProcess.Device.EnsureNotBackupDevice(device);
 							EnsureValidDigitalTrunkType((IG330) device, eTrunkType.T1);
 							((IG330) device).SetTrunkPolicy(eTrunkType.T1, id);
 						}

@@ -77,7 +77,7 @@ namespace Velrarix.CMS.BusinessProcess.DevicePolicies
 
             // Rejects the update when the new range would leave a linked iDUCX device outside it;
             // the cleaned addresses are what the data layer compares.
-            BooleanExtensions.ThrowVelrarixExceptionOnFalse(MacAddressRangeDA.CheckForOrphanedIDUCX(id, data.StartAddress.CleanMACAddress(), data.EndAddress.CleanMACAddress(), (int)DeviceType.iDUCX), Resources.CannotUpdateLinkedPolicyRange);
+            BooleanExtensions.ThrowVelrarixExceptionOnFalse(MacAddressRangeDA.CheckForOrphanedIDUCX(id, data.StartAddress.CleanMACAddress(), data.EndAddress.CleanMACAddress(), (int)DeviceType.IDUCX), Resources.CannotUpdateLinkedPolicyRange);
 
             var businessModel = new MACAddressRangeBusinessModel(MacAddressRangeDA.LoadMACAddressRange(id, true));
             // Optimistic concurrency check against the stored row version before changes are

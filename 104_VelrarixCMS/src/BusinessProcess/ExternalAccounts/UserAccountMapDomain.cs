@@ -28,7 +28,7 @@ namespace Velrarix.CMS.BusinessProcess.ExternalAccounts
             switch (externalAccountType)
             {
                 case ExternalAccountType.ActiveDirectory:
-                    return CmsApiAuthenticationType.ActiveDirectoryDomain;
+                    return CmsApiAuthenticationType.ActiveDirectory;
                 case ExternalAccountType.Microsoft:
                     return CmsApiAuthenticationType.Microsoft;
                 default:

@@ -12,9 +12,12 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Common.Helpers;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.DataAccess.NetworkServices;
+using CloudBaseCollection = Velrarix.CMS.BusinessModel.CloudBaseCollection;
 
 namespace Velrarix.CMS.BusinessProcess.NetworkServices
 {
+    using Device = Velrarix.CMS.BusinessModel.Device;
+
     public class FileServerDomain : BusinessProcessEntityFrameworkUpdater, INetworkServiceDomain
     {
         private FileServerDataAccess FileServerDA
@@ -78,7 +81,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
 
         private FileServerBusinessModel LoadFileServer(int id)
         {
-            var fileServer = FileServerDA.LoadFileServerById(id, fetchAddresses: true);
+            var fileServer = FileServerDA.LoadFileServerById(id, true);
 
             var (publicAddress, privateAddress, ipv6Address) = ProcessFileServerAddresses(fileServer.FileServerAddress);
 
@@ -92,7 +95,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
         /// <returns>FileServerBusinessModel</returns>
         public FileServerBusinessModel LoadFileServerByAddress(int addressID)
         {
-            var fileServer = FileServerDA.LoadFileServerByAddress(addressID, fetchAddresses: true);
+            var fileServer = FileServerDA.LoadFileServerByAddress(addressID, true);
 
             var (publicAddress, privateAddress, ipv6Address) = ProcessFileServerAddresses(fileServer.FileServerAddress);
 
@@ -355,7 +358,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
             EnsureThereIsAtLeastOneAddress(addresses);
             EnsureAddressesMatchesProtocol(addresses, fileServer.Protocol);
 
-            var model = FileServerDA.LoadFileServerById(id, fetchAddresses: true);
+            var model = FileServerDA.LoadFileServerById(id, true);
             var (publicAddress, privateAddress, ipv6Address) = ProcessFileServerAddresses(model.FileServerAddress);
             FileServerBusinessModel server = new FileServerBusinessModel(model, publicAddress, privateAddress, ipv6Address);
 

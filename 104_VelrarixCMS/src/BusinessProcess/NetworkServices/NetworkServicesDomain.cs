@@ -14,6 +14,10 @@ using Velrarix.CMS.Exceptions;
 
 namespace Velrarix.CMS.BusinessProcess.NetworkServices
 {
+    using Device = Velrarix.CMS.BusinessModel.Device;
+    using Region = Velrarix.CMS.BusinessModel.Region;
+    using Properties = Velrarix.CMS.Business.Properties;
+
     public class NetworkServicesDomain : BusinessProcessUpdater, INetworkServiceDomain
     {
         #region Constructors
@@ -1653,11 +1657,11 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                             // any CMS, gateway, DNS or NTP assignment.
                             if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
                             }
 
                             // A Device cannot be a backup device to another device.
-                            Device.EnsureNotBackupDevice(device);
+                            BusinessProcess.Device.EnsureNotBackupDevice(device);
 
                             device.CMSServerAddressID = addressId;
 
@@ -1680,7 +1684,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                         {
                             if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
                             }
 
                             // A default gateway, and a primary or backup DNS server, may only be
@@ -1713,7 +1717,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                         {
                             if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
                             }
 
                             EnsureStaticIPMode(device, networkServiceType);
@@ -1729,8 +1733,8 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                             }
                             else if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
-                                Device.EnsureNotBackupDevice(device);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureNotBackupDevice(device);
                                 device.NTPServerAddressID = addressId;
                             }
                             else
@@ -1822,7 +1826,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                             }
                             else if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
                                 device.BackupDNSServerAddressID = addressId;
                             }
                             else
@@ -1839,8 +1843,8 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                             }
                             else if (device is IG330)
                             {
-                                Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
-                                Device.EnsureNotBackupDevice(device);
+                                BusinessProcess.Device.EnsureIG330CanBeConfigured(((IG330)device).ConfigurationMode);
+                                BusinessProcess.Device.EnsureNotBackupDevice(device);
                                 device.BackupNTPServerAddressID = addressId;
                             }
                             else

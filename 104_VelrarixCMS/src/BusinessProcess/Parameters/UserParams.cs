@@ -183,15 +183,15 @@ namespace Velrarix.CMS.BusinessProcess.Parameters
     /// A user's recording settings: the mode, the recording policy per device type and the
     /// warning tones.
     /// </summary>
-    public class UserRecordingParams
+    public class UserRecordingParams : IUserRecordingPolicies
     {
         public readonly RecordingMode RecordingMode;
-        public readonly int ITurretRecordingId;
-        public readonly int AYRERecordingId;
-        public readonly int ARIARecordingId;
-        public readonly int ID712RecordingId;
-        public readonly int SE708RecordingId;
-        public readonly int ID704RecordingId;
+        public int ITurretRecordingId { get; }
+        public int AYRERecordingId { get; }
+        public int ARIARecordingId { get; }
+        public int ID712RecordingId { get; }
+        public int SE708RecordingId { get; }
+        public int ID704RecordingId { get; }
         public readonly bool RecordingWarningTone;
         public readonly bool RecordingToneTelephonyCalls;
         public readonly bool RecordingToneARD;

@@ -200,7 +200,7 @@ namespace Velrarix.CMS.BusinessProcess.Pbxs
         {
             PbxDeviceFailoverMode defaultDeviceFailoverMode = PbxDeviceFailoverMode.ManualPrimary;
 
-            if ((deviceFailoverMode == PbxDeviceFailoverMode.Auto) ||
+            if ((deviceFailoverMode == PbxDeviceFailoverMode.Automatic) ||
                 (deviceFailoverMode == PbxDeviceFailoverMode.ManualTertiary))
             {
                 return defaultDeviceFailoverMode;
@@ -360,7 +360,7 @@ namespace Velrarix.CMS.BusinessProcess.Pbxs
         /// True only when the device's region has an ICS controller whose mode is ManualSecondary
         /// or ManualTertiary; a device with no region gives false.
         /// </summary>
-        internal bool IsDeviceInIcsManualFailoverMode(Device device)
+        internal bool IsDeviceInIcsManualFailoverMode(BusinessModel.Device device)
         {
             if ((device != null) && (device.RegionId != null))
             {

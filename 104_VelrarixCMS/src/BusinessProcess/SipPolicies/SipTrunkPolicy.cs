@@ -68,8 +68,8 @@ namespace Velrarix.CMS.BusinessProcess.SipPolicies
                 // transaction that was just begun.
                 switch (parameters.PolicyType)
                 {
-                    case SipPolicyType.SipTrunked:
-                    case SipPolicyType.Velrarix_SipTrunked:
+                    case SipPolicyType.SipTrunk:
+                    case SipPolicyType.VelrarixSipTrunk:
                         sipTrunkPolicy = Load(id);
                         // A stale row version throws here and the whole update is rolled back.
                         BaseObject.CheckRowVersionsEqual(rowVersion, sipTrunkPolicy.RowVersion);
@@ -98,8 +98,8 @@ namespace Velrarix.CMS.BusinessProcess.SipPolicies
         {
             switch (sipPolicyType)
             {
-                case SipPolicyType.SipTrunked:
-                case SipPolicyType.Velrarix_SipTrunked:
+                case SipPolicyType.SipTrunk:
+                case SipPolicyType.VelrarixSipTrunk:
                     var sipTrunkPolicy =_dataAccess.CopySipTrunkPolicy(id);
                     WireUpSipTrunkPolicyUpdater(sipTrunkPolicy);
                     Update();
@@ -114,8 +114,8 @@ namespace Velrarix.CMS.BusinessProcess.SipPolicies
         {
             switch (sipPolicyType)
             {
-                case SipPolicyType.SipTrunked:
-                case SipPolicyType.Velrarix_SipTrunked:
+                case SipPolicyType.SipTrunk:
+                case SipPolicyType.VelrarixSipTrunk:
 
                     _dataAccess.DeleteSipTrunkPolicy(id);
                     Update();
@@ -138,8 +138,8 @@ namespace Velrarix.CMS.BusinessProcess.SipPolicies
                 {
                     switch (sipPolicyType)
                     {
-                        case SipPolicyType.SipTrunked:
-                        case SipPolicyType.Velrarix_SipTrunked:
+                        case SipPolicyType.SipTrunk:
+                        case SipPolicyType.VelrarixSipTrunk:
                             var sipTrunk = Domains.SipTrunkRepository.Load(znSipTrunkId);
                             // Only staged in memory; the single Update after the loop saves all
                             // trunks in the transaction.

@@ -391,7 +391,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors
         /// managers, which also receives the IPv6 address. Every other device type gets the
         /// single-manager builder, which ignores ip6Address.
         /// </summary>
-        public IContributor GetSnmpPolicyContributor(int policyId, DeviceType deviceType, string firmwareVersion, IPAddress ip6Address, int? deletedSnmpMangerId)
+        public IContributor GetSnmpPolicyContributor(int policyId, DeviceType deviceType, string firmwareVersion, IPAddress ip6Address, int? deletedSnmpMangerId = null)
         {
             if (deviceType == DeviceType.IDUCX)
                 return new BuildNothingContributor();

@@ -1,10 +1,8 @@
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Classes;
 using Velrarix.CMS.Web.Controls.Filters;
-using Velrarix.CMS.Web.DAL;
 using Velrarix.CMS.Web.Security;
 using System.Web.UI.WebControls;
-using Velrarix.CMS.Business.LDAP;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Pages;
 

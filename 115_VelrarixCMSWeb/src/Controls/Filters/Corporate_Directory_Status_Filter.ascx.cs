@@ -1,4 +1,3 @@
-using Velrarix.CMS.BusinessModel.Directories;
 using System;
 
 namespace Velrarix.CMS.Web.Controls.Filters

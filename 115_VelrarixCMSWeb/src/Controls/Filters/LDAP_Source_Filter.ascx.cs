@@ -1,4 +1,3 @@
-using Velrarix.CMS.Business.LDAP;
 
 namespace Velrarix.CMS.Web.Controls.Filters
 {

@@ -1,6 +1,5 @@
 using System;
 
-using Velrarix.CMS.BusinessModel.CloudBaseServer;
 
 namespace Velrarix.CMS.Web.Controls.Filters
 {

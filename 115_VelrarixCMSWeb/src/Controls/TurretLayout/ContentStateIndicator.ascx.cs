@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Globalization;
 using Velrarix.CMS.Web;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout

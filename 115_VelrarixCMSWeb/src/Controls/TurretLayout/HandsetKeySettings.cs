@@ -3,7 +3,6 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
     using Velrarix.CMS.BusinessModel;
     using Velrarix.CMS.BusinessProcess;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Enumerations;
     using Velrarix.CMS.Common.SoftClient;
     using Velrarix.CMS.Web.Classes;
 

@@ -6,7 +6,6 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
     using Velrarix.CMS.BusinessModel;
     using Velrarix.CMS.BusinessProcess;
-    using Velrarix.CMS.Common.Enumerations;
     using Velrarix.CMS.Common.Exceptions;
 
     using FieldSet = CMSFieldSet;

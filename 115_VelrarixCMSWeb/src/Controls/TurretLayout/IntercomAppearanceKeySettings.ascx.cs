@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Globalization;
 using Velrarix.CMS.Web.Pages;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout

@@ -10,7 +10,6 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess;
-using Velrarix.CMS.Web.Controls.KeyLink;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout
 {

@@ -7,7 +7,6 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Web.WebModel;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 

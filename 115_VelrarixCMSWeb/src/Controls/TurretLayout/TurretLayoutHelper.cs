@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 using log4net;
-using Velrarix.CMS.Web.Controls.VPWWizard;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout
 {

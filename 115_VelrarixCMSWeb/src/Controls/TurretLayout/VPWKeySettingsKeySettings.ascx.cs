@@ -4,7 +4,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
-using Velrarix.CMS.Globalization;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout
 {

@@ -10,7 +10,6 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.CloudBase;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.DataEntry;
 using Velrarix.CMS.Web.Security;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase

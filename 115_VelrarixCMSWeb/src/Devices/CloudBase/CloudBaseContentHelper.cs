@@ -6,7 +6,6 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Resources;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase
 {

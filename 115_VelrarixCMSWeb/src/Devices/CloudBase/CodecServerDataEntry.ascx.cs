@@ -6,7 +6,6 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.Validation;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase
 {

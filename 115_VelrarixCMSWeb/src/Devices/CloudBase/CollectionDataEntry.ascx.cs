@@ -9,8 +9,6 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.CloudBase;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.Advanced;
-using Velrarix.CMS.Web.Controls.DataEntry;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
 

@@ -15,7 +15,6 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.Controls.DataEntry;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
 

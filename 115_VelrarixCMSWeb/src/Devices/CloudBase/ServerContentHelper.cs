@@ -51,7 +51,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
             // returning null, even though the return type is nullable.
             if (collectionId == null)
             {
-                throw new RowDoesNotExistException(String.Format(Velrarix.CMS.Web.Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseServer)));
+                throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseServer)));
             }
 
             // This assumes the CloudBaseCollectionID column holds an int. A DBNull value is not
@@ -67,7 +67,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
             if (collectionId == null)
             {
-                throw new RowDoesNotExistException(String.Format(Velrarix.CMS.Web.Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseServer)));
+                throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseServer)));
             }
 
             return CollectionsContentHelper.GetSiteId((int)collectionId);
@@ -159,28 +159,28 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
                         if (outOfSyncCount > 0)
                         {
-                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Velrarix.CMS.Web.Resources.iManager.AttentionRequiredTooltip, outOfSyncCount, Resources.iManager.CloudBaseServerStatus_OutOfSync))}";
+                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Resources.iManager.AttentionRequiredTooltip, outOfSyncCount, Resources.iManager.CloudBaseServerStatus_OutOfSync))}";
                         }
 
                         int deviceServiceErrorCount = (int)row["DeviceServerError"];
 
                         if (deviceServiceErrorCount > 0)
                         {
-                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Velrarix.CMS.Web.Resources.iManager.AttentionRequiredTooltip, deviceServiceErrorCount, Resources.iManager.CloudBaseServerStatus_DeviceServerError))}";
+                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Resources.iManager.AttentionRequiredTooltip, deviceServiceErrorCount, Resources.iManager.CloudBaseServerStatus_DeviceServerError))}";
                         }
 
                         int dspServiceErrorCount = (int)row["DSPServerError"];
 
                         if (dspServiceErrorCount > 0)
                         {
-                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Velrarix.CMS.Web.Resources.iManager.AttentionRequiredTooltip, dspServiceErrorCount, Resources.iManager.CloudBaseServerStatus_DSPServerError))}";
+                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Resources.iManager.AttentionRequiredTooltip, dspServiceErrorCount, Resources.iManager.CloudBaseServerStatus_DSPServerError))}";
                         }
 
                         int codecServiceErrorCount = (int)row["CodecServerError"];
 
                         if (codecServiceErrorCount > 0)
                         {
-                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Velrarix.CMS.Web.Resources.iManager.AttentionRequiredTooltip, codecServiceErrorCount, Resources.iManager.CloudBaseServerStatus_CodecServerError))}";
+                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Resources.iManager.AttentionRequiredTooltip, codecServiceErrorCount, Resources.iManager.CloudBaseServerStatus_CodecServerError))}";
                         }
 
                         // StoredRequests adds up request counts, not servers, so it can be larger
@@ -189,7 +189,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
                         if (storedRequestsCount > 0)
                         {
-                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Velrarix.CMS.Web.Resources.iManager.AttentionRequiredTooltip, storedRequestsCount, Resources.iManager.CloudBaseServerStatus_StoredRequests))}";
+                            tooltip += $"{(tooltip.Length > 0 ? "\r\n" : String.Empty)}{(String.Format(Resources.iManager.AttentionRequiredTooltip, storedRequestsCount, Resources.iManager.CloudBaseServerStatus_StoredRequests))}";
                         }
                     }
                 }

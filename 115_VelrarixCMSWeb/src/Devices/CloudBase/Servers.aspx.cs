@@ -86,7 +86,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
         public override string HelpUrl
         {
-            get { return Velrarix.CMS.Web.Resources.Help.HelpUrlCloudBaseServers; }
+            get { return Resources.Help.HelpUrlCloudBaseServers; }
         }
 
         public override string TitleBarText
@@ -401,7 +401,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                     Image icon = (Image)e.Item.FindControl("icon");
                     if (icon != null)
                     {
-                        CMSGrid.ConfigureRowIconImage(icon, Velrarix.CMS.Web.Resources.Grid.CloudBaseServerImgUrl);
+                        CMSGrid.ConfigureRowIconImage(icon, Resources.Grid.CloudBaseServerImgUrl);
                     }
 
                     CMSGridLink collectionLink = (CMSGridLink)e.Item.FindControl("collectionLink");

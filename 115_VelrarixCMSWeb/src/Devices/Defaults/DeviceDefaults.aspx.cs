@@ -25,7 +25,6 @@ namespace Velrarix.CMS.Web.Devices.Defaults
 
     using Resources;
 
-    using Selection;
 
     #endregion
 

@@ -161,7 +161,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
 		#region Content control overrides / interface
 
-		public override string HelpUrl { get { return Velrarix.CMS.Web.Resources.Help.HelpUrlKeyPageLayout; } }
+		public override string HelpUrl { get { return Resources.Help.HelpUrlKeyPageLayout; } }
 
 		public override RadSplitter ContentSplitter
 		{

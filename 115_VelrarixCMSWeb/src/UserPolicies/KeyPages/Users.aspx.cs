@@ -20,7 +20,6 @@ using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.UserPolicies;
-using Velrarix.CMS.Web.UserPolicies.Users;
 using Velrarix.CMS.Web.Users;
 
 namespace Velrarix.CMS.Web.UserPolicies.KeyPages

@@ -1,12 +1,8 @@
 using System;
 
-using Velrarix.CMS.Business.Request.Contracts;
-using Velrarix.CMS.Business.Request;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.Common;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Interfaces;
 using Velrarix.CMS.Web.Controls;
 
 namespace Velrarix.CMS.Web.Users.SpeakerChannels

@@ -5,17 +5,11 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
-using Velrarix.CMS.BusinessModel.TurretConfiguration;
-using Velrarix.CMS.BusinessModel.CustomButtons.Layout;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Control;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.TurretLayout;
-using Velrarix.CMS.Web.CustomDataTypes;
-using Velrarix.CMS.BusinessModel.CustomButtons;
-using Velrarix.CMS.CustomConfiguration;
 using Velrarix.CMS.Web.Security;
 
 

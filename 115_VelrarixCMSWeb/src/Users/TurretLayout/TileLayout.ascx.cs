@@ -14,10 +14,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
     using System.Web.UI.WebControls;
     using Velrarix.CMS.Audit;
     using Velrarix.CMS.Business.Audit;
-    using Velrarix.CMS.BusinessModel.Users.TurretLayout;
     using Velrarix.CMS.BusinessProcess;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.TurretMaps.SpeakerPosition;
     using Velrarix.CMS.DataAccess.Exceptions;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.TurretLayout;

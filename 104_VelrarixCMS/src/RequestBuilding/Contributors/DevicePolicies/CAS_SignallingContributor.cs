@@ -23,7 +23,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies
         {
             // Only the two custom CAS types have pattern tags. Any other type throws at Build, not
             // at construction.
-            if (_casSignallingPolicy.CAS_Type == CAS_Type.PLAR_Custom)
+            if (_casSignallingPolicy.CAS_Type == CAS_Type.D4_PLAR_Custom)
             {
                 var onHookTag = string.Format("D4_PLAR_CUSTOM_{0}_ON_HOOK", _casVariantNumber);
                 builder(onHookTag, _casSignallingPolicy.OnHookBitPattern.ToString());

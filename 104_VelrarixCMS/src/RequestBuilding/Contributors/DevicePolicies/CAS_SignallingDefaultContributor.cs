@@ -22,7 +22,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies
 
         public void Build(ContributorBuilderDelegate builder)
         {
-            if (_casType == CAS_Type.PLAR_Custom)
+            if (_casType == CAS_Type.D4_PLAR_Custom)
             {
                 var onHookTag = string.Format("D4_PLAR_CUSTOM_{0}_ON_HOOK", _casVariantNumber);
                 // These literals must stay in line with the values that CAS_SignallingContributor

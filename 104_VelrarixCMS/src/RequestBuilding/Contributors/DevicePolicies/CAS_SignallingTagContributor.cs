@@ -17,7 +17,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies
 
         public CAS_SignallingTagContributor(string tag, string value, CAS_Type casType)
         {
-            if (casType == CAS_Type.PLAR_Custom)
+            if (casType == CAS_Type.D4_PLAR_Custom)
             {
                 // Only variants 1 to 3 are accepted. A tag for variant 4 or higher fails the check
                 // below.

@@ -33,7 +33,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.NetworkServices
 		/// Ids are read from the device record at Build time, because _loadAddressIdsFromRecord
 		/// defaults to true.
 		/// </summary>
-		public CMSCommunicationsServerContributor(int deviceId, Device deviceBP, NetworkServicesDomain networkServicesBP,
+		public CMSCommunicationsServerContributor(int deviceId, Velrarix.CMS.BusinessProcess.Device deviceBP, NetworkServicesDomain networkServicesBP,
 			DeviceType deviceType, string firmwareVersion)
 		{
 			_deviceType = deviceType;

@@ -9,6 +9,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies.SnmpContributors;
 using Velrarix.CMS.RequestBuilding.Contributors.NetworkServices;
 using System;
 using System.Collections.Generic;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

@@ -7,6 +7,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.User;
 using Velrarix.CMS.RequestBuilding.Contributors.UserPolicies;
 using System;
 using System.Collections.Generic;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {
@@ -213,8 +214,8 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
                     stringBuilder.AppendFormat("<{0}>{1}</{0}>", "MODE", FirmwareCompatability.GetAlertModeCommsValue(_device, alert.AlertMode));
                     // An Unknown style is sent as Style1 with USEKEYSTYLE ON. A known style is
                     // sent as-is with USEKEYSTYLE OFF.
-                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "STYLE", CommsValueAttribute.GetString(alert.Style == AlertStyle.Unknown ? AlertStyle.Style1 : alert.Style));
-                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "USEKEYSTYLE", alert.Style == AlertStyle.Unknown ? "ON" : "OFF");
+                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "STYLE", CommsValueAttribute.GetString(alert.Style == (AlertStyle)Alert.kUseKeyStyle ? AlertStyle.Style1 : alert.Style));
+                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "USEKEYSTYLE", alert.Style == (AlertStyle)Alert.kUseKeyStyle ? "ON" : "OFF");
                     stringBuilder.AppendFormat("<{0}>{1}</{0}>", "VOLUME", FirmwareCompatability.GetAlertVolumeCommsValue(_device, alert.Volume));
                     // PRIORITY is one lower than the stored priority, for example priority 1 is
                     // sent as 0.

@@ -207,7 +207,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             intercomCallForwardingContributer.Build(builder);
         }
 
-        protected virtual void BuildUserDeviceSettings(ContributorBuilderDelegate builder, UserDevicePreferences.UserDeviceSettings settings)
+        protected virtual void BuildUserDeviceSettings(ContributorBuilderDelegate builder, BusinessModel.UserDevicePreferences.UserDeviceSettings settings)
         {
             builder("UI_P2P_CALL_VOLUME_LEVEL", settings.P2PCallVolumeLevel.ToString());
             builder("UI_GROUP_CALL_VOLUME_LEVEL", settings.GroupCallVolumeLevel.ToString());

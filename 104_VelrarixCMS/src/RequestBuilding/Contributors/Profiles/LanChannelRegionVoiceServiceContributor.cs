@@ -23,7 +23,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             _channelNo = channelNo;
         }
 
-        void IContributor.Build(ContributorBuilderDelegate builder)
+        public void Build(ContributorBuilderDelegate builder)
         {
             // An empty or IPv6 multicast address turns the channel off; the label, port and delay
             // are still sent either way.
@@ -73,7 +73,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             _channelNo = channelNo;
         }
 
-        void IContributor.Build(ContributorBuilderDelegate builder)
+        public void Build(ContributorBuilderDelegate builder)
         {
             //don't send out commands for channel numbers greater than supported by this device
             if (_channelNo > BusinessProcess.Device.GetMaxChannelsAllowedForDevice(_device))

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel.UserDevicePreferences;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies.SnmpContributors;
 using Velrarix.CMS.RequestBuilding.Contributors.User;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

@@ -3,6 +3,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.BusinessModel.UserDevicePreferences;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Collections.ObjectModel;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
-using CommsHelper = Velrarix.CMS.Comms.CommsHelper;
 using Velrarix.CMS.RequestBuilding.Contributors.NetworkServices;
 using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies;
 using Velrarix.CMS.RequestBuilding.Contributors.Device;
@@ -309,7 +308,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 
             // A quiet office device of NONE leaves the key out entirely, so the turret keeps
             // whatever value it applies by default.
-            if (_user.QuietOfficeDevice != QuietOfficeDeviceType.NONE)
+            if (_user.QuietOfficeDevice != QuietOfficeDevice.Disabled)
             {
                 builder("UI_QUIET_OFFICE_DEVICE", CommsValueAttribute.GetString(_user.QuietOfficeDevice));
             }
@@ -378,8 +377,8 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
                     stringBuilder.AppendFormat("<{0}>{1}</{0}>", "MODE", FirmwareCompatability.GetAlertModeCommsValue(_device, alert.AlertMode));
                     // An alert with no style is sent as Style1 with USEKEYSTYLE ON. An explicit
                     // style is sent as itself with USEKEYSTYLE OFF.
-                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "STYLE", CommsValueAttribute.GetString(alert.Style == AlertStyle.NotSet ? AlertStyle.Style1 : alert.Style));
-                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "USEKEYSTYLE", alert.Style == AlertStyle.NotSet ? OnOffBool.ON : OnOffBool.OFF);
+                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "STYLE", CommsValueAttribute.GetString(alert.Style == (AlertStyle)Alert.kUseKeyStyle ? AlertStyle.Style1 : alert.Style));
+                    stringBuilder.AppendFormat("<{0}>{1}</{0}>", "USEKEYSTYLE", alert.Style == (AlertStyle)Alert.kUseKeyStyle ? OnOffBool.ON : OnOffBool.OFF);
                     stringBuilder.AppendFormat("<{0}>{1}</{0}>", "VOLUME", FirmwareCompatability.GetAlertVolumeCommsValue(_device, alert.Volume));
                     // Priority is shifted down by one. For example, a stored priority of 1 is sent
                     // as 0.
@@ -416,7 +415,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
         {
             // Levels and microphone settings are kept for each user on each device, so the same
             // user can get different values on another turret.
-            UserDevicePreferences.UserDeviceSettings settings = _factory.UserDeviceSettings.GetUserDeviceSettings(_user.Id, _device.Id);
+            BusinessModel.UserDevicePreferences.UserDeviceSettings settings = _factory.UserDeviceSettings.GetUserDeviceSettings(_user.Id, _device.Id);
 
             builder("UI_HANDSET_1_VOLUME", settings.Handset1SpeakerLevel.ToString());
             builder("UI_HANDSET_2_VOLUME", settings.Handset2SpeakerLevel.ToString());

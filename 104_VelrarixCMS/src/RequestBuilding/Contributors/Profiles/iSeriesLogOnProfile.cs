@@ -13,10 +13,10 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
     {
         private BusinessProcessFactory _factory;
         private BusinessModel.Device _device;
-        private User _user;
+        private BusinessModel.User _user;
         private ReadOnlyCollection<LanDeviceChannel> _channels;
 
-        public iSeriesLogOnProfile(BusinessProcessFactory factory, BusinessModel.Device device, User user, ReadOnlyCollection<LanDeviceChannel> channels)
+        public iSeriesLogOnProfile(BusinessProcessFactory factory, BusinessModel.Device device, BusinessModel.User user, ReadOnlyCollection<LanDeviceChannel> channels)
         {
             _factory = factory;
             _device = device;

@@ -24,7 +24,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
         /// </summary>
         private BusinessProcessFactory _factory;
         private BusinessModel.Device _device;
-        private User _user;
+        private BusinessModel.User _user;
         /// <summary>
         /// Null when the device is not an iSeriesDevice. BuildDeviceSettings reads this field
         /// without checking it.
@@ -36,7 +36,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
         /// The device must implement I_iSeriesGatewayCapable, because the cast result is
         /// dereferenced without a null check.
         /// </summary>
-        public iSeriesProfile(BusinessProcessFactory factory, BusinessModel.Device device, User user)
+        public iSeriesProfile(BusinessProcessFactory factory, BusinessModel.Device device, BusinessModel.User user)
         {
             _factory = factory;
             _device = device;

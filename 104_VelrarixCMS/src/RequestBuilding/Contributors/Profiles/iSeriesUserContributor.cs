@@ -38,7 +38,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
                 device.Type, firmwareVersion));
         }
 
-        void IContributor.Build(ContributorBuilderDelegate builder)
+        public void Build(ContributorBuilderDelegate builder)
         {
             builder("USER_NAME", CommsRequestBuilder.GetUserName_iSeriesDevice(_user.Name));
             builder("LOCAL_MUTING", CommsValueAttribute.GetString(_user.LocalDipping));
@@ -72,7 +72,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             _user = user;
         }
 
-        void IContributor.Build(ContributorBuilderDelegate builder)
+        public void Build(ContributorBuilderDelegate builder)
         {
             // The handset mode comes from the user's preference that matches the fitted handset
             // type; any other handset type is sent as Off.
@@ -132,7 +132,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
         }
 
         // ---------------- IContributor Methods ---------------- 
-        void IContributor.Build(ContributorBuilderDelegate builder)
+        public void Build(ContributorBuilderDelegate builder)
         {
             // Fixed placeholder values replace the user's name, ID and PIN when nobody is logged
             // on.

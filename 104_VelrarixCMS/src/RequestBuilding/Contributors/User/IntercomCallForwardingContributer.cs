@@ -10,7 +10,7 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.User;
 class IntercomCallForwardingContributer : IContributor
 {
     int? _userId = null;
-    IntercomCallForwardingMode _callForwardingMode = IntercomCallForwardingMode.DisableCallForwarding;
+    IntercomCallForwardingMode _callForwardingMode = IntercomCallForwardingMode.Off;
 
     public IntercomCallForwardingContributer(BusinessProcessFactory factory, int? userId, IntercomCallForwardingMode callForwardingMode)
     {

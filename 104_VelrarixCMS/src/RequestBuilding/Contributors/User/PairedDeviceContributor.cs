@@ -16,7 +16,7 @@ class PairedDeviceContributor : IContributor
     /// </summary>
     BusinessProcessFactory _factory;
     BusinessModel.User? _user;
-    Device? _device;
+    BusinessModel.Device? _device;
     int? _newPairedUserId;
 
     /// <summary>
@@ -41,7 +41,7 @@ class PairedDeviceContributor : IContributor
     /// This is used for efficiency, during log on all the required information is already
     /// available so this simply calculates the response to send to the b2bua
     /// </summary>
-    public PairedDeviceContributor(BusinessProcessFactory factory, BusinessModel.User? user, Device? device)
+    public PairedDeviceContributor(BusinessProcessFactory factory, BusinessModel.User? user, BusinessModel.Device? device)
     {
         _factory = factory;
         _user = user;
@@ -101,7 +101,7 @@ class PairedDeviceContributor : IContributor
             if (pairedUser != null)
             {
                 // Get the new paired users device to get the new user's IP address
-                Device? deviceToPairWith = _factory.Device.LoadDeskstationByUser(pairedUser.Id);
+                BusinessModel.Device? deviceToPairWith = _factory.Device.LoadDeskstationByUser(pairedUser.Id);
                 if (FirmwareCompatability.DeviceSupportsPairing(deviceToPairWith))
                 {
                     // Need to send null or the .ToString() will fail

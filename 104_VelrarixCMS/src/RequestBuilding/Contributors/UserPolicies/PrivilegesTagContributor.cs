@@ -1,3 +1,4 @@
+using System;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common.Exceptions;
 

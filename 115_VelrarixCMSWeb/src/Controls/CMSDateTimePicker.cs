@@ -1,0 +1,54 @@
+using System.ComponentModel;
+using System.Web.UI;
+
+namespace Velrarix.CMS.Web.Controls
+{
+    /// <summary>
+    /// The site's date and time picker (~/Controls/CMSDateTimePicker.ascx): a RadDateTimePicker (cmsDTP).
+    /// Like the other CMS controls it disables itself at render time when the administrator's role lacks write
+    /// access.
+    /// </summary>
+    public class CMSDateTimePicker : UserControl, ICanBeEnabledControl, IAccessControlField
+    {
+        protected global::Telerik.Web.UI.RadDateTimePicker cmsDTP;
+
+        /// <summary>The date and time picked, or null when none is.</summary>
+        public System.DateTime? SelectedDate
+        {
+            get { return cmsDTP.SelectedDate; }
+            set { cmsDTP.SelectedDate = value; }
+        }
+
+        public bool Enabled
+        {
+            get { return cmsDTP.Enabled; }
+            set { cmsDTP.Enabled = value; }
+        }
+
+        [Description("A role must have at least this level of write permission to use the picker."),
+            DefaultValue(typeof(Security.eWritePermission), "AmendOnly")]
+        public Security.eWritePermission MinimumRequiredWritePermission
+        {
+            get
+            {
+                if (ViewState[AccessControlFieldHelper.MinimumRequiredWritePermission_ViewStateKey] == null)
+                {
+                    return Security.eWritePermission.AmendOnly;
+                }
+
+                return (Security.eWritePermission)ViewState[AccessControlFieldHelper.MinimumRequiredWritePermission_ViewStateKey];
+            }
+
+            set
+            {
+                ViewState[AccessControlFieldHelper.MinimumRequiredWritePermission_ViewStateKey] = value;
+            }
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            AccessControlFieldHelper.DisableOnRestrictedAccess(this);
+            base.Render(writer);
+        }
+    }
+}
