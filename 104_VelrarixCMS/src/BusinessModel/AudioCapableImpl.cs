@@ -52,12 +52,12 @@ namespace Velrarix.CMS.BusinessModel
         [CommsElement("IGMP_QUERYING")]
         internal bool IgmpQueryEnabled
         {
-            get { return _deviceData.IgmpQueryEnabled; }
+            get { return !_deviceData.IsIGMPNull() && _deviceData.IGMP; }
             set
             {
-                if (value != _deviceData.IgmpQueryEnabled)
+                if (value != IgmpQueryEnabled)
                 {
-                    _deviceData.IgmpQueryEnabled = value;
+                    _deviceData.IGMP = value;
                     OnAudioUpdate("IGMP_QUERYING", (OnOffBool)value);
                 }
             }

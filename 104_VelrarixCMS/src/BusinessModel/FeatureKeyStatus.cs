@@ -8,6 +8,7 @@ namespace Velrarix.CMS.BusinessModel
         NotSet = -1,
         OK = 0,
         SendFailed = 1,
-        Failed = 2
+        Failed = 2,
+        PendingRestart = 3
     }
 }

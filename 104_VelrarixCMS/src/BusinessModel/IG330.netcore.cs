@@ -28,6 +28,8 @@ namespace Velrarix.CMS.BusinessModel
         /// RedundancyRowVersion all handle that case.
         /// </summary>
         private DeviceRedundancy _deviceRedundancy;
+        // Eight zero bytes, the size of a rowversion: the redundancy row version of a gateway without redundancy.
+        private static readonly byte[] NullRowVersion = new byte[8];
 
         /// <summary>
         /// Constructor wraps the device data row and stores it. Should only be called by the provisioning engine since it does not contain comms.

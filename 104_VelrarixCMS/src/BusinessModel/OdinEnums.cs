@@ -538,6 +538,101 @@ namespace Velrarix.CMS.BusinessModel
         IBAW = 17,
 
         [CommsValue("iBAWDAFS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Gateway)]
-        IBAWDAFS = 18
+        IBAWDAFS = 18,
+
+        /// <summary>
+        /// The types below are the ones the communications service recognises in device messages;
+        /// they have no resource text. Each sends its own name as its device string (with a
+        /// lower-case i for the iXnnn models, as above).
+        /// </summary>
+        [CommsValue("Corbel"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        Corbel = 19,
+
+        [CommsValue("iD703"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID703 = 20,
+
+        [CommsValue("iD704AP"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID704AP = 21,
+
+        [CommsValue("iD910corded"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID910corded = 22,
+
+        [CommsValue("iD910mobile"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID910mobile = 23,
+
+        [CommsValue("iD924corded"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID924corded = 24,
+
+        [CommsValue("iD924mobile"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ID924mobile = 25,
+
+        [CommsValue("iE828TeamStation"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IE828TeamStation = 26,
+
+        [CommsValue("iM830IPLoudspeaker"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IM830IPLoudspeaker = 27,
+
+        [CommsValue("iP31BA"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP31BA = 28,
+
+        [CommsValue("iP912SOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP912SOS = 29,
+
+        [CommsValue("iP924DCECU"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP924DCECU = 30,
+
+        [CommsValue("iP935Push"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP935Push = 31,
+
+        [CommsValue("NGEN_DUAD_CONTROLLER"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        NGEN_DUAD_CONTROLLER = 32,
+
+        [CommsValue("NebulaCorbel"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        NebulaCorbel = 33,
+
+        [CommsValue("ONYX"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        ONYX = 34,
+
+        [CommsValue("SBC001"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Gateway)]
+        SBC001 = 35,
+
+        [CommsValue("T_boardPT"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        T_boardPT = 36,
+
+        [CommsValue("UnisonT3intercom"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        UnisonT3intercom = 37,
+
+        [CommsValue("VelrarixIG330S"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Gateway)]
+        VelrarixIG330S = 38,
+
+        [CommsValue("VelrarixLIM30"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        VelrarixLIM30 = 39,
+
+        [CommsValue("iE400Android"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE400Android = 40,
+
+        [CommsValue("iE400iOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE400iOS = 41,
+
+        [CommsValue("iE600Android"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE600Android = 42,
+
+        [CommsValue("iE600iOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE600iOS = 43,
+
+        [CommsValue("iE650Android"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE650Android = 44,
+
+        [CommsValue("iE650iOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE650iOS = 45,
+
+        [CommsValue("iE801"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE801 = 46,
+
+        [CommsValue("iE801Android"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE801Android = 47,
+
+        [CommsValue("iE801iOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        iE801iOS = 48
     }
 }

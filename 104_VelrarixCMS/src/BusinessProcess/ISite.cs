@@ -12,7 +12,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <param name="id">The site id.</param>
         /// <returns>The site</returns>
-        Site LoadSite(int id);
+        BusinessModel.Site LoadSite(int id);
 
         /// <summary>
         /// Creates the site.
@@ -20,7 +20,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="name">The name.</param>
         /// <param name="remoteSite">if set to <c>true</c> [remote site].</param>
         /// <returns>The updated site</returns>
-        Site CreateSite(string name, bool remoteSite);
+        BusinessModel.Site CreateSite(string name, bool remoteSite);
 
         /// <summary>
         /// Updates the specified site.
@@ -30,7 +30,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="name">The name.</param>
         /// <param name="remoteSite">if set to <c>true</c> [remote site].</param>
         /// <returns>The modified site</returns>
-        Site UpdateSite(int id, string rowVersion, string name, bool remoteSite);
+        BusinessModel.Site UpdateSite(int id, string rowVersion, string name, bool remoteSite);
 
         /// <summary>
         /// Deletes the site with the given id.

@@ -1533,7 +1533,7 @@ namespace Velrarix.CMS.BusinessProcess
                 _fileBuilderFactory = new ICSFileBuilderFactory();
             }
 
-            var icsFileDataTable = FileBuilderDataAccess.GetICSFileDataTable( file, pbxId: pbxId );
+            var icsFileDataTable = FileBuilderDataAccess.GetICSFileDataTable( file, icsId: pbxId );
             // Only the servers file needs licence data merged in before it is built.
             if (file == ICSFiles.Servers)
             {

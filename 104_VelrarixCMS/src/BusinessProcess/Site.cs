@@ -45,7 +45,7 @@ namespace Velrarix.CMS.BusinessProcess
         public BusinessModel.Site UpdateSite(int id, string rowVersion, string name, bool remoteSite)
         {
             BusinessModel.Site site = LoadSite(id);
-            BaseObject.CheckRowVersionsEqual(rowVersion, site.RowVersion);
+            BusinessModel.BaseObject.CheckRowVersionsEqual(rowVersion, site.RowVersion);
 
             Domains.RequestBuilder.WireUpSiteUpdate(site);
             Domains.FileBuilder.WireUpSiteUpdate(site);

@@ -30,7 +30,7 @@ namespace Velrarix.CMS.RequestBuilding
         /// must keep a distinct single bit; two members sharing a bit would rebuild together.
         /// </summary>
         [Flags]
-        internal enum XmlFiles
+        internal enum XmlFiles : long
         {
             /// <summary>
             /// None is the zero value. A key device with no fixed, paged or speaker key still gets
@@ -70,11 +70,24 @@ namespace Velrarix.CMS.RequestBuilding
             MacAddresses                    = 0x04000000,
             SE708VoiceRecording             = 0x08000000,
             ID704IntercomSpeakers           = 0x10000000,
+            ID704VoiceRecording             = 0x20000000,
             /// <summary>
-            /// The top used bit is 0x20000000. The underlying type is int, so only 0x40000000 is
-            /// left before a new member would need the sign bit.
+            /// The SE708 provisioning and settings files. They go past the 32 bits of an int, so the
+            /// underlying type is long.
             /// </summary>
-            ID704VoiceRecording             = 0x20000000
+            VSchemeandTelephonyId           = 0x0040000000L,
+            VSchemeandIntercomId            = 0x0080000000L,
+            XMLFileProvisioning             = 0x0100000000L,
+            ExternalProvisioningId_TEL      = 0x0200000000L,
+            ExternalProvisioningId_IC       = 0x0400000000L,
+            ExternalProvisioningPass        = 0x0800000000L,
+            XMLFileSettings                 = 0x1000000000L,
+            TelephonyPasscode               = 0x2000000000L,
+            IntercomPasscode                = 0x4000000000L,
+            XmlModalProfileAssignments_ID3  = 0x8000000000L,
+            XmlModalProfileDefinitions_ID3  = 0x10000000000L,
+            AudioDetectConfiguration        = 0x20000000000L,
+            XmlGPIOStates                   = 0x40000000000L
         }
 
         /// <summary>

@@ -102,5 +102,40 @@ namespace Velrarix.CMS.DataAccess.ApiAuthorization
             }
             return rowsAffected;
         }
+
+        /// <summary>
+        /// The first user holding the named role, or null when the role has no users.
+        /// </summary>
+        public CmsapiUsers GetFirstUserInVelrarixRole(string roleName)
+        {
+            return (from userRole in DbContext.CmsapiUserRoles
+                    join role in DbContext.CmsapiRoles on userRole.RoleId equals role.Id
+                    join user in DbContext.CmsapiUsers on userRole.UserId equals user.Id
+                    where role.Name == roleName
+                    select user).AsNoTracking().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// One export line per user and role, for the users holding any of the named roles. The
+        /// lock-out state is worked out when the rows are read.
+        /// </summary>
+        public List<APIAccountExport> ListAPIAccountExportUsers(ICollection<string> roleNames)
+        {
+            var rows = (from userRole in DbContext.CmsapiUserRoles
+                        join role in DbContext.CmsapiRoles on userRole.RoleId equals role.Id
+                        join user in DbContext.CmsapiUsers on userRole.UserId equals user.Id
+                        where roleNames.Contains(role.Name)
+                        select new { role, user }).AsNoTracking().ToList();
+
+            return rows.Select(row => new APIAccountExport
+            {
+                RoleId = row.role.Id,
+                RoleName = row.role.Name,
+                UserName = row.user.UserName,
+                UserEmail = row.user.Email,
+                IsLockedOut = row.user.IsLockedOut,
+                FailedLoginAttempts = row.user.AccessFailedCount
+            }).ToList();
+        }
     }
 }

@@ -108,5 +108,23 @@ namespace Velrarix.CMS.DataAccess.DevicePolicies
             }
         }
 
+
+        /// <summary>
+        /// True when no device of the given type that is linked to a cloud base server using this
+        /// range has a MAC address outside the new start and end addresses (compared as their hex
+        /// digits, as the range stores them).
+        /// </summary>
+        public bool CheckForOrphanedIDUCX(int id, string startAddress, string endAddress, int deviceType)
+        {
+            var macAddresses = (from server in DbContext.CloudBaseServer
+                                join ngenDevice in DbContext.NgenDeskstationDevice on server.Id equals ngenDevice.CloudBaseServerId
+                                join device in DbContext.Device on ngenDevice.DeskstationDeviceId equals device.Id
+                                where server.MacaddressRangeId == id && device.Type == deviceType
+                                select device.Macaddress).AsNoTracking().ToList();
+
+            return macAddresses.All(macAddress =>
+                string.Compare(macAddress, startAddress, System.StringComparison.OrdinalIgnoreCase) >= 0 &&
+                string.Compare(macAddress, endAddress, System.StringComparison.OrdinalIgnoreCase) <= 0);
+        }
     }
 }

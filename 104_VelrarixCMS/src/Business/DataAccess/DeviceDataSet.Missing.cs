@@ -229,6 +229,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("EMDirection", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
+                Columns.Add("RingGroup", typeof(int));
                 PrimaryKey = new[] { analogueChannel };
             }
 
@@ -248,6 +249,7 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public DataColumn AnalogueChannelColumn => Columns["AnalogueChannel"];
+            public DataColumn RingGroupColumn => Columns["RingGroup"];
             public AnalogueSignallingChannelRow FindByAnalogueChannel(int AnalogueChannel) => (AnalogueSignallingChannelRow)Rows.Find(AnalogueChannel);
             protected override DataTable CreateInstance() => new AnalogueSignallingChannelDataTable();
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new AnalogueSignallingChannelRow(builder);
@@ -272,6 +274,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public int EMType { get => GetValue<int>("EMType"); set => SetValue("EMType", value); }
             public int EMDirection { get => GetValue<int>("EMDirection"); set => SetValue("EMDirection", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public int RingGroup { get => GetValue<int>("RingGroup"); set => SetValue("RingGroup", value); }
         }
 
         public partial class DeskstationDeviceDataTable : TypedTableBase<DeskstationDeviceRow>
@@ -1070,6 +1073,8 @@ namespace Velrarix.CMS.Business.DataAccess
             public bool IsAdditionalInformationTwoNull() => IsNull("AdditionalInformationTwo");
             public void SetAdditionalInformationTwoNull() => SetValue("AdditionalInformationTwo", null);
             public bool IsStoredRequestsNull() => IsNull("StoredRequests");
+            public bool IGMP { get => GetValue<bool>("IGMP"); set => SetValue("IGMP", value); }
+            public bool IsIGMPNull() => IsNull("IGMP");
         }
 
         public partial class DigitalChannelDataTable : TypedTableBase<DigitalChannelRow>
@@ -1555,6 +1560,9 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn channelGroupID = Columns.Add("ChannelGroupID", typeof(int));
                 DataColumn channelNumber = Columns.Add("ChannelNumber", typeof(int));
                 Columns.Add("WANLinkID", typeof(int));
+                Columns.Add("RxMute", typeof(bool));
+                DataColumn rv = Columns.Add("rv", typeof(byte[]));
+                rv.ReadOnly = true;
                 PrimaryKey = new[] { channelGroupID, channelNumber };
             }
 
@@ -1596,6 +1604,9 @@ namespace Velrarix.CMS.Business.DataAccess
             public DeviceChannelGroupRow DeviceChannelGroupRow { get => (DeviceChannelGroupRow)GetParentRow("FK_DeviceChannelGroup_RtpChannel"); set => SetParentRow(value, Table.ParentRelations["FK_DeviceChannelGroup_RtpChannel"]); }
             public bool IsWANLinkIDNull() => IsNull("WANLinkID");
             public void SetWANLinkIDNull() => SetValue("WANLinkID", null);
+            public bool RxMute { get => GetValue<bool>("RxMute"); set => SetValue("RxMute", value); }
+            public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public bool IsrvNull() => IsNull("rv");
         }
 
         public partial class SbRtpChannelDataTable : TypedTableBase<SbRtpChannelRow>

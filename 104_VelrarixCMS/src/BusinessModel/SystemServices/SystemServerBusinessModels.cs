@@ -1,11 +1,12 @@
 using System;
 using Velrarix.CMS.DataAccess.Models;
-using IntegrationServer = Velrarix.CMS.DataAccess.Models.IntegrationServer;
-using MaintenanceServer = Velrarix.CMS.DataAccess.Models.MaintenanceServer;
-using SchedulerServer = Velrarix.CMS.DataAccess.Models.SchedulerServer;
 
 namespace Velrarix.CMS.BusinessModel.SystemServices
 {
+	using IntegrationServer = Velrarix.CMS.DataAccess.Models.IntegrationServer;
+	using MaintenanceServer = Velrarix.CMS.DataAccess.Models.MaintenanceServer;
+	using SchedulerServer = Velrarix.CMS.DataAccess.Models.SchedulerServer;
+
 	/// <summary>
 	/// The iCMS scheduler server: its name, host name and when it last reported in.
 	/// </summary>

@@ -571,9 +571,9 @@ namespace Velrarix.CMS.BusinessModel.UserPolicies
         }
 
         [Common.DataColumn(typeof(UserPoliciesDataSet.PreferencesDataTable), nameof(UserPoliciesDataSet.PreferencesDataTable.LanguageColumn))]
-        public Velrarix.CMS.Language Language
+        public Velrarix.CMS.BusinessModel.UserPolicies.Language Language
         {
-            get => (Velrarix.CMS.Language)_row.Language;
+            get => (Velrarix.CMS.BusinessModel.UserPolicies.Language)_row.Language;
             set
             {
                 if (Language != value)

@@ -75,7 +75,7 @@ namespace Velrarix.CMS.BusinessProcess.CloudBase
             return _dataAccess.ListServersByNetworkServiceAddress(networkServiceType, networkServiceAddressId);
         }
 
-        public ReadOnlyCollection<CloudBaseServer> ListServersByMediaPolicy(DevicePolicies.MediaPolicyType type, int Id)
+        public ReadOnlyCollection<CloudBaseServer> ListServersByMediaPolicy(BusinessModel.DevicePolicies.MediaPolicyType type, int Id)
         {
             return _dataAccess.ListServersByMediaPolicy(type, Id);
         }

@@ -2052,7 +2052,7 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                     }
                     break;
                 case DeviceNetworkServiceType.DiagnosticServer:
-                    FileServer diagnosticServer = Domains.NetworkService_FileServer.LoadFileServerByAddress(networkServiceAddressId);
+                    FileServerBusinessModel diagnosticServer = Domains.NetworkService_FileServer.LoadFileServerByAddress(networkServiceAddressId);
                     isConfigured = !string.IsNullOrEmpty(diagnosticServer.GetFileServerAddress(networkServiceAddressId).Address);
                     break;
                 case DeviceNetworkServiceType.VoiceRecorder:

@@ -67,11 +67,11 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             var macAddress = InboundMessageHelper.GetMacAddressFromMessage(message);
             var commsClientType = CommsClientTypeAttribute.GetCommsClientType(InboundMessageHelper.GetDeviceTypeFromMessage(message));
 
-            if (commsClientType == CommsClientType.Default)
+            if (commsClientType == CommsClientType.Device)
             {
                 SetDeviceOutOfSync(macAddress);
             }
-            else if (commsClientType == CommsClientType.CloudBase)
+            else if (commsClientType == CommsClientType.Server)
             {
                 SetServerOutOfSync(macAddress);
             }

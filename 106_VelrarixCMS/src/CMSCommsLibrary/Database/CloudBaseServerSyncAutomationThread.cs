@@ -166,7 +166,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                     _cloudBaseSyncStartTime = DateTime.Now;
                     cmsBusiness.GetCloudBaseServersDomain().SynchroniseAllServers(serverId);
                     int syncDuration = Convert.ToInt32(DateTime.Now.Subtract(_cloudBaseSyncStartTime).TotalMilliseconds);
-                    cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer).UpdateCMSCommunicationsServerLastCloudBaseSyncDuration(serverId, syncDuration);
+                    ((NetworkServicesDomain)cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer)).UpdateCMSCommunicationsServerLastCloudBaseSyncDuration(serverId, syncDuration);
 
                     if (!_logProcessAutoSyncErrors)
                     {

@@ -80,7 +80,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                 using (Velrarix.CMS.BusinessProcess.Settings sBusiness = new Velrarix.CMS.BusinessProcess.Settings())
                 {
                     ServiceIdentity identity = ServiceIdentity.Get();
-                    sBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer).UpdateCMSCommunicationsServerLastContacted(identity.RecordId);
+                    ((NetworkServicesDomain)sBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer)).UpdateCMSCommunicationsServerLastContacted(identity.RecordId);
 
                     if (!_logWriteServerStatusErrors)
                     {
@@ -141,7 +141,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                     using (var cmsBusiness = new Velrarix.CMS.BusinessProcess.Settings())
                     {
                         ServiceIdentity identity = ServiceIdentity.Get();
-                        CMSCommunicationsServer server = cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer).LoadCMSCommunicationsServer(identity.RecordId);
+                        CMSCommunicationsServer server = ((NetworkServicesDomain)cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer)).LoadCMSCommunicationsServer(identity.RecordId);
 
                         // The hostname match ignores case, so differences in letter case alone are
                         // not treated as a change.

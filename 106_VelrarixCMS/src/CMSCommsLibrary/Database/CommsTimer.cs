@@ -33,7 +33,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             {
                 using (var cmsBusiness = new Velrarix.CMS.BusinessProcess.Settings())
                 {
-                    var commsServerDomain = cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer);
+                    var commsServerDomain = (NetworkServicesDomain)cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer);
                     var commsServer = commsServerDomain.LoadCMSCommunicationsServer(ServiceIdentity.Get().RecordId);
 
                     if (commsServer.PollingInterval > 0)

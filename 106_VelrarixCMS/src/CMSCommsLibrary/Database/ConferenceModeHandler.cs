@@ -37,7 +37,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             {
                 DeviceType deviceType = InboundMessageHelper.GetDeviceTypeFromMessage(message);
 
-                if (CommsClientTypeAttribute.GetCommsClientType(deviceType) == CommsClientType.Handset && InboundMessageHelper.IsResponseMessage(message))
+                if (CommsClientTypeAttribute.GetCommsClientType(deviceType) == CommsClientType.Device && InboundMessageHelper.IsResponseMessage(message))
                 {
                     // A new instance per message holds that message's eight channel modes, so no
                     // state is shared between messages.
@@ -195,12 +195,12 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
         {
             // A channel is in error only when the handset reports a mode other than what was sent
             // and other than Disabled, so a handset already reporting Disabled is never corrected.
-            bool result = sentConferenceMode != receivedConferenceMode && receivedConferenceMode != eVoiceServiceMode.Disabled;
+            bool result = sentConferenceMode != receivedConferenceMode && receivedConferenceMode != eVoiceServiceMode.Off;
 
             // If Disabled was sent and the handset still reports another mode, this is the reply
             // to an earlier clearing profile; no second profile is queued, so clearing is tried
             // once and never loops.
-            if (result && sentConferenceMode == eVoiceServiceMode.Disabled)
+            if (result && sentConferenceMode == eVoiceServiceMode.Off)
             {
                 CommsHandlerLogger.Log.Error("ConferenceModeHandler failed to turn off conference mode and will not retry");
                 result = false;
@@ -211,7 +211,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 
         private static string GetDisableConferenceModeProfile(int channelNo)
         {
-            string stringValue = CommsValueAttribute.GetString(eVoiceServiceMode.Disabled);
+            string stringValue = CommsValueAttribute.GetString(eVoiceServiceMode.Off);
             return string.Format("<{0}>{1}</{0}>", GetConferenceModeElementName(channelNo), stringValue);
         }
 

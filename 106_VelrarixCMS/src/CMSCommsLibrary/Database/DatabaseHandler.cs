@@ -82,7 +82,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 							catch (Exception e)
 							{
 								CommsHandlerLogger.Log.Error($"Failed to process request {newRequest.Id}", e);
-								RequestHandler.SetStatusForProcessedRequest(newRequest, CommsRequestStatus.ErrorProcessing);
+								RequestHandler.SetStatusForProcessedRequest(newRequest, CommsRequestStatus.Error);
 							}
 						}
 
@@ -97,7 +97,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 							catch (Exception e)
 							{
 								CommsHandlerLogger.Log.Error($"Failed to process failed request {failedRequest.Id}!", e);
-								RequestHandler.SetStatusForProcessedRequest(failedRequest, CommsRequestStatus.ErrorProcessing);
+								RequestHandler.SetStatusForProcessedRequest(failedRequest, CommsRequestStatus.Error);
 							}
 						}
 
@@ -122,7 +122,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			var outOfService = commsClient.OutOfService;
 
 			// Only iDUCX devices depend on a cloud base server.
-			if (commsClient.DeviceType == DeviceType.iDUCX)
+			if (commsClient.DeviceType == DeviceType.IDUCX)
 			{
 				using (var settings = new Settings())
 				{
@@ -896,7 +896,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 							// A feature key that failed or was rejected earlier is sent again when
 							// the device next contacts the CMS. The status is set to Success even
 							// when there is no key to send, so the resend happens once.
-							if (seriesDevice.FKStatus == FeatureKeyStatus.Error || seriesDevice.FKStatus == FeatureKeyStatus.SendFailed)
+							if (seriesDevice.FKStatus == FeatureKeyStatus.Failed || seriesDevice.FKStatus == FeatureKeyStatus.SendFailed)
 							{
 								// The database says that it wasn’t successful in sending feature key
 								// or a previous feature key had made the SMP unhappy
@@ -907,7 +907,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 									seriesDevice.SendOutFeatureKey();
 								}
 
-								seriesDevice.FKStatus = FeatureKeyStatus.Success;
+								seriesDevice.FKStatus = FeatureKeyStatus.OK;
 								settings.GetDeviceDomain().Update();
 							}
 						}
@@ -963,7 +963,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 				OutboundMessageQueue.Queue(outboundMessage);
 				// Status and queuing CMS are set on the in-memory request only. The caller's
 				// Update call saves them.
-				request.Status = CommsRequestStatus.Sending;
+				request.Status = CommsRequestStatus.Queued;
 				request.QueuedCMSServerID = ServiceIdentity.Get().RecordId;
 			}
 			else
@@ -1342,13 +1342,13 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 				{
 					var device = commsClient as Device;
 
-					var messageIPMode = IPAllocationMode.DHCP;
+					var messageIPMode = IPAllocationMode.Dhcp;
 
 					if (InboundMessageHelper.GetIPModeFromMessageHeader(message, out messageIPMode))
 					{
 						// Automatic iG330s take their IP mode from the message. Other devices must
 						// already match the configured mode, or only a warning is logged.
-						if ((device is IG330) && ((device as IG330).ConfigurationMode == eiG330ConfigMode.Automatic))
+						if ((device is IG330) && ((device as IG330).ConfigurationMode == eiG330ConfigMode.iCMS))
 						{
 							// Handle devices that can gain an IP address from the CMSs address pool.
 							// The RealIPAddress and IP6Address on the comms client is updated with 
@@ -1358,7 +1358,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 							UpdateRealIPAddress(settings, message, device);
 							UpdateRealIP6Address(settings, message, device);
 
-							if (messageIPMode == IPAllocationMode.Manual)
+							if (messageIPMode == IPAllocationMode.Static)
 							{
 								var subnetMask = InboundMessageHelper.GetValueFromHeaderElement(message, ElementNames.hSUBNET_MASK);
 								device.SubnetMask = System.Net.IPAddress.Parse(subnetMask);
@@ -1399,8 +1399,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 
 			if (sipDevice != null)
 			{
-				UpdateExpansionUnitIPAddress(message, sipDevice, iE801ExpansionUnit.ExpansionUnit1);
-				UpdateExpansionUnitIPAddress(message, sipDevice, iE801ExpansionUnit.ExpansionUnit2);
+				UpdateExpansionUnitIPAddress(message, sipDevice, iE801ExpansionUnit.FirstUnit);
+				UpdateExpansionUnitIPAddress(message, sipDevice, iE801ExpansionUnit.SecondUnit);
 			}
 		}
 

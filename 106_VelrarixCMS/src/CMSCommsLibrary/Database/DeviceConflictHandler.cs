@@ -71,7 +71,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 							// The request is not cancelled outright; it is marked ConflictDetected
 							// and stamped with this server's hostname, so it is clear which server
 							// flagged it.
-							request.Status = CommsRequestStatus.ConflictDetected;
+							request.Status = CommsRequestStatus.DeviceConflict;
 							request.CMSServerHostname = ServiceIdentity.Get().Hostname;
 
 							CommsHandlerLogger.Log.ErrorFormat("Request with id {0} has a conflict error", request.Id);

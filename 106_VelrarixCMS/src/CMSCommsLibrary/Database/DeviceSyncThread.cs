@@ -71,7 +71,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             {
                 switch (action.ActionType)
                 {
-                    case CommsActionType.DeviceBackgroundSync:
+                    case CommsActionType.DeviceSyncNoReset:
                         ProcessDeviceBackgroundSync(action);
                         break;
                     case CommsActionType.DeviceSync:

@@ -94,7 +94,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 		{
 			return device.FeatureKey.Length == 0
 				|| device.FKStatus == BusinessModel.FeatureKeyStatus.PendingRestart
-				|| device.FKStatus == BusinessModel.FeatureKeyStatus.Error;
+				|| device.FKStatus == BusinessModel.FeatureKeyStatus.Failed;
 		}
 
 		#region feature_key_updating_methods
@@ -153,9 +153,9 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 		private static FeatureKeyStatus GetFeatureKeyStatusFromMessageStatus(InboundCommsMessage message)
 		{
 			// Every status other than Completed is treated as an error.
-			FeatureKeyStatus newStatus = FeatureKeyStatus.Error;
+			FeatureKeyStatus newStatus = FeatureKeyStatus.Failed;
 
-			if (RequestHandler.GetRequestStatusFromMessageStatus(message) == CommsRequestStatus.Completed)
+			if (RequestHandler.GetRequestStatusFromMessageStatus(message) == CommsRequestStatus.Complete)
 			{
 				newStatus = FeatureKeyStatus.PendingRestart;
 			}

@@ -158,7 +158,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                     _icsSyncStartTime = DateTime.Now;
                     cmsBusiness.GetSIP_PBXDomain().SynchroniseAllICSs(serverId);
                     int syncDuration = Convert.ToInt32(DateTime.Now.Subtract(_icsSyncStartTime).TotalMilliseconds);
-                    cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer).UpdateCMSCommunicationsServerLastICSSyncDuration(serverId, syncDuration);
+                    ((NetworkServicesDomain)cmsBusiness.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer)).UpdateCMSCommunicationsServerLastICSSyncDuration(serverId, syncDuration);
 
                     if (!_logProcessAutoSyncErrors)
                     {

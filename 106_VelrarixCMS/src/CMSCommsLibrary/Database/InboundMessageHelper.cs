@@ -170,7 +170,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             {
                 if (String.Compare(elementValue, "ON") == 0)
                 {
-                    ipMode = IPAllocationMode.Dynamic;
+                    ipMode = IPAllocationMode.Dhcp;
                 }
 
                 return true;

@@ -49,7 +49,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                         commsRequestDomain.CommsRequestAdded += (sender, e) => addedRequests.Add(e.Request);
 
                         LogOnOffStatus logOnOffStatus = settings.GetUserDomain().Logon(device, logonName, logonPassword, ref userId);
-                        if (logOnOffStatus == LogOnOffStatus.Successful)
+                        if (logOnOffStatus == LogOnOffStatus.Success)
                         {
                             success = true;
                         }
@@ -125,7 +125,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                         // Called even when user is null, so the user domain gets to decide the
                         // result for an unknown logon name.
                         LogOnOffStatus logOnOffStatus = userDomain.LogoffUser(device, user);
-                        if (logOnOffStatus == LogOnOffStatus.Successful)
+                        if (logOnOffStatus == LogOnOffStatus.Success)
                         {
                             success = true;
                         }

@@ -65,7 +65,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                 
                 // Every other lost request path ends here, marked as sent with no response and
                 // released from any queue.
-                RequestHandler.SetStatusForProcessedRequest(request, CommsRequestStatus.RequestSentWithNoResponse);
+                RequestHandler.SetStatusForProcessedRequest(request, CommsRequestStatus.Lost);
                 return true;
             }
             

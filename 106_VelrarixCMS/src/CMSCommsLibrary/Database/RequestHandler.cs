@@ -38,11 +38,11 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
         {
             // Any status not listed below counts as a NAK; OK, ACK and LoggedOff for a LogOff or
             // LogOffSync action keep the received status.
-            CommsRequestStatus requestStatus = CommsRequestStatus.RequestReceivedFromClient;
+            CommsRequestStatus requestStatus = CommsRequestStatus.Complete;
 			switch (message.Message.Status)
 			{
 			    case "NAK":
-			        requestStatus = CommsRequestStatus.RequestReceivedNak;
+			        requestStatus = CommsRequestStatus.Error;
 			        break;
 			    case "OK":
 			    case "ACK":
@@ -52,10 +52,10 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			    case "LoggedOff" when message.Message.Action == "LogOffSync":
 			        break;
                 case "CheckProfile":
-                    requestStatus = CommsRequestStatus.RequestReceivedNak;
+                    requestStatus = CommsRequestStatus.Error;
                     break;
                 default:
-                    requestStatus = CommsRequestStatus.RequestReceivedNak;
+                    requestStatus = CommsRequestStatus.Error;
                     break;
 			}
             

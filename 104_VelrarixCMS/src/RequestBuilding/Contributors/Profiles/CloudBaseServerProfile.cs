@@ -11,6 +11,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies;
 using System.Collections.ObjectModel;
 using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.RequestBuilding.Contributors.Region;
+using Site = Velrarix.CMS.BusinessModel.Site;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

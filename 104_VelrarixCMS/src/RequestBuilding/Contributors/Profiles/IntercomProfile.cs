@@ -9,6 +9,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.User;
 using Velrarix.CMS.RequestBuilding.Contributors.UserPolicies;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
+using Site = Velrarix.CMS.BusinessModel.Site;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

@@ -11,6 +11,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.UserPolicies;
 using Velrarix.CMS.RequestBuilding.Contributors.Region;
 using Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies.SnmpContributors;
 using Velrarix.CMS.RequestBuilding.Contributors.User;
+using Site = Velrarix.CMS.BusinessModel.Site;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

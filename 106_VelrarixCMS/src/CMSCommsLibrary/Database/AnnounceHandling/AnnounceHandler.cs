@@ -81,7 +81,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                                 catch (Exception e)
                                 {
                                     CommsHandlerLogger.Log.Error(String.Format(@"Failed to send stored request {0}", request.Id), e);
-                                    request.Status = CommsRequestStatus.ServerFailed;
+                                    request.Status = CommsRequestStatus.SendFailed;
 
                                     // Records which host failed it, so the failure can be traced
                                     // to this server.

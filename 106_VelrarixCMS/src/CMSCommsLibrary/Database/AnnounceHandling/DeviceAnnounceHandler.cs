@@ -85,7 +85,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                     {
                         // iDUCX devices are never created on announce; an unknown one is logged as
                         // an error through the catch below.
-                        if (headerDetails.DeviceType == DeviceType.iDUCX)
+                        if (headerDetails.DeviceType == DeviceType.IDUCX)
                         {
                             throw new VelrarixException(String.Format("Unexpected announcement from iDUCX device with mac address: {0}, not present in current iCB configuration", headerDetails.MacAddress)); 
                         }
@@ -159,7 +159,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
 
                     // FTP servers also need credentials and the current software version; other
                     // protocols use the IP address only.
-                    if (fileServerModel.Type == DeviceFileTransferProtocol.FTP)
+                    if (fileServerModel.Type == DeviceFileTransferProtocol.SFTP)
                     {
                         commsRequest.CreateFirmwareDownloadRequest(
                             newDeviceId.Value,
@@ -323,7 +323,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                          || isDevice is ID924)
                         {
                             //if it is in privacy mode don't push IUCs out
-                            if (isDevice is IG330 && (isDevice as IG330).ConfigurationMode == eiG330ConfigMode.editingPrivacyLocal) return;
+                            if (isDevice is IG330 && (isDevice as IG330).ConfigurationMode == eiG330ConfigMode.DeviceWebPage) return;
                             
                             //if firmware version changed, resync
                             if (firmwareVersionChanged)

@@ -64,7 +64,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                     {
                         switch (headerDetails.DeviceType)
                         {
-                            case DeviceType.CBS:
+                            case DeviceType.ICB:
                                 commsClientDomain = settings.GetCloudBaseServersDomain();
                                 commsClient = (commsClientDomain as CloudBaseServersDomain).CreateServerOnAnnounce(
                                     headerDetails.MacAddress);

@@ -119,7 +119,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         private static bool UpdateAlertMode(Alert alert, string value)
         {
-            AlertMode commsValue = AlertMode.SINGLE_TONE;
+            AlertMode commsValue = AlertMode.Off;
 
             if (CommsAttributeHelper.GetEnumValueForCommsValueString(value, ref commsValue))
             {
@@ -149,7 +149,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         private static bool UpdateAlertRingTone(Alert alert, string value)
         {
-            AlertRingTone commsValue = AlertRingTone.NONE;
+            AlertRingTone commsValue = AlertRingTone.RingTone1;
 
             if (CommsAttributeHelper.GetEnumValueForCommsValueString(value, ref commsValue))
             {
@@ -163,7 +163,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         private static bool UpdateAlertStyle(Alert alert, string value)
         {
-            AlertStyle commsValue = AlertStyle.Alert;
+            AlertStyle commsValue = AlertStyle.Style1;
 
             if (CommsAttributeHelper.GetEnumValueForCommsValueString(value, ref commsValue))
             {
@@ -182,7 +182,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             // earlier STYLE node still stands.
             if (value == "ON")
             {
-                alert.Style = AlertStyle.Static;
+                alert.Style = (AlertStyle)Alert.kUseKeyStyle;
                 return true;
             }
 

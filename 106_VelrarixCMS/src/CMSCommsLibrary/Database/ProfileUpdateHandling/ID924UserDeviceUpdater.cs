@@ -24,7 +24,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool headsetMicPreferred = false;
             // These defaults are never stored. A value is applied only when its Found flag is
             // true.
-            Id924HeadsetHandsetAssociation headsetHandsetAssociation = Id924HeadsetHandsetAssociation.Always;
+            Id924HeadsetHandsetAssociation headsetHandsetAssociation = Id924HeadsetHandsetAssociation.Handset1;
             int screenBrightness = 58;
             bool monoSpeakersEnabled = false;
 

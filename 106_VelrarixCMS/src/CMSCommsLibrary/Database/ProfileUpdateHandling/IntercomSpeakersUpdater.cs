@@ -98,24 +98,24 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
         /// </summary>
         private static AutoLevelReduction GetALRValueForAttribute(string alr)
         {
-            AutoLevelReduction retVal = AutoLevelReduction.None;
+            AutoLevelReduction retVal = AutoLevelReduction.Off;
 
             switch (alr)
             {
                 case "o":
-                    retVal = AutoLevelReduction.None;
+                    retVal = AutoLevelReduction.Off;
                     break;
                 case "9":
-                    retVal = AutoLevelReduction.Low;
+                    retVal = AutoLevelReduction.Reduce9dB;
                     break;
                 case "15":
-                    retVal = AutoLevelReduction.Medium;
+                    retVal = AutoLevelReduction.Reduce15dB;
                     break;
                 case "21":
-                    retVal = AutoLevelReduction.High;
+                    retVal = AutoLevelReduction.Reduce21dB;
                     break;
                 case "m":
-                    retVal = AutoLevelReduction.Muted;
+                    retVal = AutoLevelReduction.Mute;
                     break;
 
             }
@@ -130,7 +130,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
         /// </summary>
         private static RingVolume ExtractRingVolume(XmlNode entry)
         {
-            RingVolume retVal = RingVolume.Normal;
+            RingVolume retVal = RingVolume.RingOff;
 
             string xmlValue = entry.Attributes["pr"].Value;
             if (!CommsAttributeHelper.GetEnumValueForCommsValueString(xmlValue, ref retVal))

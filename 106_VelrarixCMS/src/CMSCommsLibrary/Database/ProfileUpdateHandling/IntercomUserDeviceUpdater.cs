@@ -34,17 +34,17 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool hootVolumeFound = ExtractProfileElementValue(message, "UI_BCAST_CALL_VOLUME_LEVEL", ref hootVolume);
             bool handsetVolumeFound = ExtractProfileElementValue(message, "UI_HANDSET_CALL_VOLUME_LEVEL", ref handsetVolume);
             bool announceToneVolumeFound = ExtractProfileElementValue(message, "ANNOUNCE_TONE_VOLUME", ref announceToneVolume);
-            MicrophoneType microphoneType = MicrophoneType.NONE;
+            MicrophoneType microphoneType = MicrophoneType.Gooseneck;
             bool microphoneTypeFound = ExtractProfileElementValue(message, "CURRENT_MIC", ref microphoneType);
-            SpeakerType speakerType = SpeakerType.NONE;
+            SpeakerType speakerType = SpeakerType.Main;
             bool speakerTypeFound = ExtractProfileElementValue(message, "CURRENT_SPEAKER", ref speakerType);
             bool acousticShockProtection = true;
             bool acousticShockProtectionFound = ExtractProfileElementValue(message, "UI_ACOUSTIC_SHOCK_PROTECTION", ref acousticShockProtection);
             int intercomRingVolume = 4;
             bool intercomRingVolumeFound = ExtractProfileElementValue(message, "UI_INTERCOM_ALERT_PROFILE", ref intercomRingVolume);
-            MicrophoneType micType = MicrophoneType.SPK;
+            MicrophoneType micType = MicrophoneType.Gooseneck;
             bool micTypeFound = ExtractProfileElementValue(message, "UI_SPEAKER_MIC_TYPE", ref micType);
-            MicrophoneType telephonyMicType = MicrophoneType.SPK_OFF_HOOK_HANDSET_ON_HOOK;
+            MicrophoneType telephonyMicType = MicrophoneType.Gooseneck;
             bool telephonyMicTypeFound = ExtractProfileElementValue(message, "UI_TELEPHONY_SPEAKER_MIC_TYPE", ref telephonyMicType);
 
             // The user is loaded and saved only when at least one setting was present and parsed.

@@ -25,7 +25,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool privacyEnabled = false;
             bool privacyEnabledFound = ExtractProfileElementValue(message, "UI_PRIVACY_ENABLED", ref privacyEnabled);
 
-            IntercomDirectory favouriteDirectory = IntercomDirectory.SYSTEM;
+            IntercomDirectory favouriteDirectory = IntercomDirectory.Global;
             bool favouriteDirectoryFound = ExtractProfileElementValue(message, "UI_FAVOURITE_DIR", ref favouriteDirectory);
 
             // A nullable int is used so that site 0 can be turned into null.
@@ -35,19 +35,19 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool muteHootChannel = false;
             bool muteHootChannelFound = ExtractProfileElementValue(message, "UI_MUTE_VOICE_SERVICES", ref muteHootChannel);
             
-            HandsetPreference handsetPreference = HandsetPreference.DEFAULT;
+            HandsetPreference handsetPreference = HandsetPreference.PushToTalk;
             bool handsetPreferenceFound = ExtractProfileElementValue(message, "UI_HANDSET_MODE", ref handsetPreference);
             
-            LocalMuting localMuting = LocalMuting.DISABLED;
+            LocalMuting localMuting = LocalMuting.Off;
             bool localMutingFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING", ref localMuting);
             
-            LocalDippingLevelReduction localDippingLevelReduction = LocalDippingLevelReduction.DIP4;
+            LocalDippingLevelReduction localDippingLevelReduction = LocalDippingLevelReduction.OneQuarter;
             bool localDippingLevelReductionFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING_DIP_LEVEL", ref localDippingLevelReduction);
             
             int audioRestoreDelay = 0;
             bool audioRestoreDelayFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING_RESTORE_DELAY", ref audioRestoreDelay);
             
-            LatchingType latchingType = LatchingType.SWITCH;
+            LatchingType latchingType = LatchingType.TapLatch;
             bool latchingTypeFound = ExtractProfileElementValue(message, "UI_LATCHING", ref latchingType);
             
             int homePage = 0;
@@ -77,7 +77,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool autoCallback = false;
             bool autoCallbackFound = ExtractProfileElementValue(message, "UI_INTERCOM_AUTO_CALL_BACK", ref autoCallback);
             
-            IntercomCallForwardingMode callForwardingMode = IntercomCallForwardingMode.DISABLED;
+            IntercomCallForwardingMode callForwardingMode = IntercomCallForwardingMode.Off;
             bool callForwardingModeFound = ExtractProfileElementValue(message, "UI_INTERCOM_CALL_FWD", ref callForwardingMode);
 
             int? callForwardingUserId = 0;
@@ -180,11 +180,11 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                         // stay consistent.
                         if(quietOfficeMode)
                         {
-                            user.QuietOfficeDevice = QuietOfficeDevice.DESKSTATION_LIMITED_FUNCTIONALITY;
+                            user.QuietOfficeDevice = QuietOfficeDevice.HandsetHeadset1;
                         }
                         else
                         {
-                            user.QuietOfficeDevice = QuietOfficeDevice.NONE;
+                            user.QuietOfficeDevice = QuietOfficeDevice.Disabled;
                         }
                     }
 

@@ -605,7 +605,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             short keyIndex = 0;
             short alertNumber = 0;
             KeyEntryType type = KeyEntryType.Line;
-            KeyLineMode lineMode = KeyLineMode.Line;
+            KeyLineMode lineMode = KeyLineMode.SingleLineMode;
             // Fixed keys never overwrite this value, so every fixed key is stored and looked up on
             // page 1000.
             short page = 1000;
@@ -613,7 +613,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             short shortcut = 0;
             bool alertEnabled = false;
             bool presenceMode = true;
-            KeyStyle style = KeyStyle.Normal;
+            KeyStyle style = KeyStyle.Default;
             short pagedKeyEntryID = 0;
             int? directoryKeyAppearanceId = null;
             KeyTilePosition? tilePosition = null;
@@ -667,11 +667,11 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             KeyLinkType linkType = CalculateLinkType(type, directoryRef);
             int? appearanceId = null;
             int? voiceServiceId = null;
-            if (appearanceRef == KeyAppearanceRef.Appearance)
+            if (appearanceRef == KeyAppearanceRef.Line)
             {
                 appearanceId = directoryKeyAppearanceId;
             }
-            else if(appearanceRef == KeyAppearanceRef.VoiceService)
+            else if(appearanceRef == KeyAppearanceRef.Channel)
             {
                 voiceServiceId = directoryKeyAppearanceId;
             }
@@ -816,11 +816,11 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         /// <summary>
         /// Maps an entry type to the link kind stored with it. Types not listed, and the types
-        /// grouped first, give KeyLinkType.None.
+        /// grouped first, give KeyLinkType.NoLink.
         /// </summary>
         private static KeyLinkType CalculateLinkType(KeyEntryType zEntryType, KeyDirectoryRef zDirectoryRef)
         {
-            KeyLinkType linkType = KeyLinkType.None;
+            KeyLinkType linkType = KeyLinkType.NoLink;
             switch (zEntryType)
             {
                 case KeyEntryType.None:
@@ -833,7 +833,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                 case KeyEntryType.AttendantConsole:
                 case KeyEntryType.DoorbellLine:
                 case KeyEntryType.Queue:
-                    linkType = KeyLinkType.None;
+                    linkType = KeyLinkType.NoLink;
                     break;
                 case KeyEntryType.Presence:
                 case KeyEntryType.Group:
@@ -852,7 +852,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                         linkType = KeyLinkType.CorporateDirectorySubEntry;
                     else if (zDirectoryRef == KeyDirectoryRef.Personal)
                         linkType = KeyLinkType.PersonalDirectorySubEntry;
-                    else if (zDirectoryRef == KeyDirectoryRef.Direct)
+                    else if (zDirectoryRef == KeyDirectoryRef.GroupCall)
                         linkType = KeyLinkType.Presence;
                     else
                         throw new BadLogicException("Need a directory type in order to create a speed-dial key entry.");
@@ -884,7 +884,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             string softClientTypeString = message.Message.XmlDocument.SelectSingleNode(kSoftClientTypeElementXPath)?.InnerXml;
             if (string.IsNullOrEmpty(softClientTypeString))
             {
-                return SoftClientApplicationType.Unspecified;
+                return SoftClientApplicationType.None;
             }
             else
             {
@@ -1186,7 +1186,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         private static KeyLineMode ExtractKeyLineMode(XmlNode keyEntry)
         {
-            KeyLineMode linemode = KeyLineMode.None;
+            KeyLineMode linemode = KeyLineMode.SingleLineMode;
             string modeValue = keyEntry.Attributes["dm"].Value;
             if (!CommsAttributeHelper.GetEnumValueForCommsValueString(modeValue, ref linemode))
             {

@@ -45,13 +45,13 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
             // Log filters that do not convert are treated as absent instead of failing the update;
             // see ExtractProfileElementValue below.
-            LoggingFilter logFiltering1 = LoggingFilter.AddressOfRecordAudioDisabled;
+            LoggingFilter logFiltering1 = LoggingFilter.Off;
             bool logFiltering1Found = ExtractProfileElementValue(message, "UI_LOG_FILTER_1", ref logFiltering1);
 
-            LoggingFilter logFiltering2 = LoggingFilter.AddressOfRecordAudioDisabled;
+            LoggingFilter logFiltering2 = LoggingFilter.Off;
             bool logFiltering2Found = ExtractProfileElementValue(message, "UI_LOG_FILTER_2", ref logFiltering2);
 
-            LoggingFilter logFiltering3 = LoggingFilter.AddressOfRecordAudioDisabled;
+            LoggingFilter logFiltering3 = LoggingFilter.Off;
             bool logFiltering3Found = ExtractProfileElementValue(message, "UI_LOG_FILTER_3", ref logFiltering3);
 
             if (networkTraceFound || sipLogsFound || otherLogsFound || 

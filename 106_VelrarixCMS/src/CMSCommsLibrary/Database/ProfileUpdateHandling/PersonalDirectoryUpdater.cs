@@ -18,7 +18,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
         public override bool SupportsDeviceType(DeviceType deviceType)
         {
             // Only interested in 801s and Turrets
-            return deviceType == DeviceType.Turret || deviceType == DeviceType.iE801;
+            return deviceType == DeviceType.ID808 || deviceType == DeviceType.iE801;
         }
 
         public override void ProcessUpdate(InboundCommsMessage message)
@@ -107,7 +107,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         private static DirectoryEntryType ExtractSubEntryType(string type)
         {
-            DirectoryEntryType returnValue = DirectoryEntryType.Other;
+            DirectoryEntryType returnValue = DirectoryEntryType.General;
 
             if (!CommsAttributeHelper.GetEnumValueForCommsValueString(type, ref returnValue))
             {

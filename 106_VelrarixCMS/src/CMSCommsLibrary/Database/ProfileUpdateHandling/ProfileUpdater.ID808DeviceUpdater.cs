@@ -24,8 +24,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             // elements leave the stored value unchanged.
             bool environmentProfileFound = ExtractProfileElementValue(message, "UI_ENVIRONMENT", ref environmentProfile);
 
-            AudioPortType audioPort1 = AudioPortType.Astra;
-            AudioPortType audioPort2 = AudioPortType.Astra;
+            AudioPortType audioPort1 = AudioPortType.Handset;
+            AudioPortType audioPort2 = AudioPortType.Handset;
             bool audioPort1Found = ExtractProfileElementValue(message, "UI_AUDIO_DEVICE_TYPE_PORT_1", ref audioPort1);
             bool audioPort2Found = ExtractProfileElementValue(message, "UI_AUDIO_DEVICE_TYPE_PORT_2", ref audioPort2);
 

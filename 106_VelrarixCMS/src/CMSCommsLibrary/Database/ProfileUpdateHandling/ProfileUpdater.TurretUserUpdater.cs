@@ -19,16 +19,16 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
         public override void ProcessUpdate(InboundCommsMessage message)
         {
-            ViewMode directoryView = ViewMode.Default;
+            ViewMode directoryView = ViewMode.Long;
             // Enum values go through FindProfileElement, which logs an error and reports "not
             // found" when the text maps to no member, so an unparseable value is skipped rather
             // than stored.
             bool directoryViewFound = FindProfileElement<ViewMode>(message, "UI_DIRECTORY_VIEW", ref directoryView, "Failed to determine view mode value for {0}");
                 
-            ViewMode callRegisterView = ViewMode.Default;
+            ViewMode callRegisterView = ViewMode.Long;
             bool callRegisterViewFound = FindProfileElement<ViewMode>(message, "UI_CALL_REG_VIEW", ref callRegisterView, "Failed to determine view mode value for {0}");
 
-            AlertOverrideMode alertOverrideMode = AlertOverrideMode.DefaultProfile;
+            AlertOverrideMode alertOverrideMode = AlertOverrideMode.Disabled;
             bool alertOverrideModeFound = FindProfileElement<AlertOverrideMode>(message, "UI_ALERT_OVERRIDE_MODE", ref alertOverrideMode, "Failed to determine alert override mode value for {0}");
 
             bool alertRingDisplayedPage = false;
@@ -60,7 +60,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool autoAnswerSpeakerTone = true;
             bool autoAnswerSpeakerToneFound = ExtractProfileElementValue(message, "UI_AUTO_SPEAKER_ANNOUNCE_TONE", ref autoAnswerSpeakerTone);
 
-            HandsetPreference handsetPreference = HandsetPreference.Manual;
+            HandsetPreference handsetPreference = HandsetPreference.PushToTalk;
             // These enum reads use the base-class overload rather than FindProfileElement, so
             // their failure handling is whatever that overload does.
             bool handsetPreferenceFound = ExtractProfileElementValue(message, "UI_HANDSET_MODE", ref handsetPreference);
@@ -83,22 +83,22 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool callForwardBusy = false;
             bool callForwardBusyFound = ExtractProfileElementValue(message, "UI_CALL_FORWARD_ON_BUSY", ref callForwardBusy);
 
-            LocalMuting localMuting = LocalMuting.Always;
+            LocalMuting localMuting = LocalMuting.Off;
             bool localMutingFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING", ref localMuting);
 
-            LocalDippingLevelReduction localDippingLevelReduction = LocalDippingLevelReduction.TwentyTwoDecibels;
+            LocalDippingLevelReduction localDippingLevelReduction = LocalDippingLevelReduction.OneQuarter;
             bool localDippingLevelReductionFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING_DIP_LEVEL", ref localDippingLevelReduction);
 
             int audioRestoreDelay = 0;
             bool audioRestoreDelayFound = ExtractProfileElementValue(message, "UI_LOCAL_MUTING_RESTORE_DELAY", ref audioRestoreDelay);
 
-            LatchingType latchingType = LatchingType.Automatic;
+            LatchingType latchingType = LatchingType.TapLatch;
             bool latchingTypeFound = ExtractProfileElementValue(message, "UI_LATCHING", ref latchingType);
 
-            MoveToIdleHandset moveToIdleHandset = MoveToIdleHandset.Disabled;
+            MoveToIdleHandset moveToIdleHandset = MoveToIdleHandset.MoveCall;
             bool moveToIdleHandsetFound = FindProfileElement<MoveToIdleHandset>(message, "UI_MOVE_TO_IDLE_HANDSET", ref moveToIdleHandset, "Failed to determine move to idle handset value for {0}");
                                         
-            AnswerOnIdleHandset answerOnIdleHandset = AnswerOnIdleHandset.Disabled;
+            AnswerOnIdleHandset answerOnIdleHandset = AnswerOnIdleHandset.Off;
             bool answerOnIdleHandsetFound = FindProfileElement<AnswerOnIdleHandset>(message, "UI_ANSWER_ON_IDLE_HANDSET", ref answerOnIdleHandset, "Failed to determine answer on idle handset value for {0}");
 
             int speakerPage = 0;
@@ -108,7 +108,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             bool autoHideMenu = false;
             bool autoHideMenuFound = ExtractProfileElementValue(message, "UI_AUTO_HIDE_MENU", ref autoHideMenu);
 
-            AutoHoldClearMode autoHoldClearMode = AutoHoldClearMode.Single;
+            AutoHoldClearMode autoHoldClearMode = AutoHoldClearMode.Off;
             bool autoHoldClearModeFound = FindProfileElement<AutoHoldClearMode>(message, "UI_AUTO_HOLD_MODE", ref autoHoldClearMode, "Failed to determine auto hold clear mode value for {0}");
 
             bool groupMemberMuting = false;
@@ -132,16 +132,16 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             HandsetPrivacyDefault handsetPrivacyDefault = HandsetPrivacyDefault.On;
             bool handsetPrivacyDefaultFound = FindProfileElement<HandsetPrivacyDefault>(message, "UI_HANDSET_PRIVACY_DEFAULT", ref handsetPrivacyDefault, "Failed to determine handset privacy default for {0}");
 
-            Id808IntercomAudioDevice intercomAudioDevice = Id808IntercomAudioDevice.InternalSpeaker;
+            Id808IntercomAudioDevice intercomAudioDevice = Id808IntercomAudioDevice.Handsfree;
             bool intercomAudioDeviceFound = FindProfileElement<Id808IntercomAudioDevice>(message, "UI_INTERCOM_AUDIO_DEVICE", ref intercomAudioDevice, "Failed to determine intercom audio device value for {0}");
 
-            DefaultHandset defaultHandset = DefaultHandset.None;
+            DefaultHandset defaultHandset = DefaultHandset.SelectedHandset;
             bool defaultHandsetFound = FindProfileElement<DefaultHandset>(message, "UI_DEFAULT_HANDSET", ref defaultHandset, "Failed to determine default handset device value for {0}");
 
             bool quietOfficeMode = false;
             bool quietOfficeModeFound = ExtractProfileElementValue(message, "UI_QUIET_OFFICE_MODE", ref quietOfficeMode);
 
-            QuietOfficeDevice quietOfficeDevice = QuietOfficeDevice.SelectAll;
+            QuietOfficeDevice quietOfficeDevice = QuietOfficeDevice.Disabled;
             bool quietOfficeDeviceFound = FindProfileElement<QuietOfficeDevice>(message, "UI_QUIET_OFFICE_DEVICE", ref quietOfficeDevice, "Failed to determine quiet office device value for {0}");
 
             bool unreadMissedCalls = false;

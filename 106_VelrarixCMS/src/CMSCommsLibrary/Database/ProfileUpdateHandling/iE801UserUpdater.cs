@@ -47,8 +47,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             // Short-circuits on the first element found, so unit B is only checked when neither
             // the group buttons nor unit A reported anything.
             return GroupButtonSettingChanged(message) ||
-                   SpeakerUnitSettingChanged(message, iE801ExpansionUnit.A) ||
-                   SpeakerUnitSettingChanged(message, iE801ExpansionUnit.B);
+                   SpeakerUnitSettingChanged(message, iE801ExpansionUnit.FirstUnit) ||
+                   SpeakerUnitSettingChanged(message, iE801ExpansionUnit.SecondUnit);
         }
 
         bool GroupButtonSettingChanged(InboundCommsMessage message)
@@ -90,16 +90,16 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
         void UpdateUserSettings(InboundCommsMessage message, BusinessModel.User user)
         {
             UpdateGroupButtonSettings(message, user);
-            UpdateSpeakerUnitSettings(message, iE801ExpansionUnit.A, user);
-            UpdateSpeakerUnitSettings(message, iE801ExpansionUnit.B, user);
+            UpdateSpeakerUnitSettings(message, iE801ExpansionUnit.FirstUnit, user);
+            UpdateSpeakerUnitSettings(message, iE801ExpansionUnit.SecondUnit, user);
         }
 
         void UpdateGroupButtonSettings(InboundCommsMessage message, BusinessModel.User user)
         {
             // Both units are loaded up front because the four group buttons are split between
             // them.
-            iE801User settingsExpansionUnitA = user.GetiE801Settings(iE801ExpansionUnit.A);
-            iE801User settingsExpansionUnitB = user.GetiE801Settings(iE801ExpansionUnit.B);
+            iE801User settingsExpansionUnitA = user.GetiE801Settings(iE801ExpansionUnit.FirstUnit);
+            iE801User settingsExpansionUnitB = user.GetiE801Settings(iE801ExpansionUnit.SecondUnit);
 
             // Groups 1 and 2 map to Group1 and Group2 on unit A, and groups 3 and 4 map to Group1
             // and Group2 on unit B. Any number above 4 would be matched by no branch and silently
@@ -171,21 +171,21 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             }
 
             // This default is never stored by itself; it is only replaced by a parsed value.
-            SpeakerConfiguration speakerConfiguration = SpeakerConfiguration.MonoMode;
+            SpeakerConfiguration speakerConfiguration = SpeakerConfiguration.Split;
 
             if (FindProfileElement(message, GetSpeakerConfigurationElementName(expansionUnit), ref speakerConfiguration))
             {
                 unitSettings.SpeakerConfiguration = speakerConfiguration;
             }
 
-            F1ButtonMode f1ButtonMode = F1ButtonMode.Central;
+            F1ButtonMode f1ButtonMode = F1ButtonMode.Signal;
 
             if (FindProfileElement(message, GetF1ButtonModeElementName(expansionUnit), ref f1ButtonMode))
             {
                 unitSettings.F1ButtonMode = f1ButtonMode;
             }
 
-            F2ButtonMode f2ButtonMode = F2ButtonMode.Central;
+            F2ButtonMode f2ButtonMode = F2ButtonMode.Program;
 
             if (FindProfileElement(message, GetF2ButtonModeElementName(expansionUnit), ref f2ButtonMode))
             {

@@ -158,7 +158,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                                             // stored as mode 2 instead. For example, HANDSET_MODE
                                             // mapping to 1 becomes PushButtonPreference =
                                             // (HandsetMode)2.
-                                            if ((handed.HandsetType == HandsetType.PushButton) && (handsetmodevalue == 1))
+                                            if ((handed.HandsetType == HandsetType.PushButtonHandset) && (handsetmodevalue == 1))
                                             {
                                                 handsetmodevalue = 2;
                                             }
@@ -171,17 +171,17 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                                                 // device of any other type only gets a warning.
                                                 switch (handed.HandsetType)
                                                 {
-                                                    case HandsetType.CBMicrophone:
+                                                    case HandsetType.CBMicrophoneHandset:
                                                         seateduser.CBMicrophonePreference = hsm;
                                                         CommsHandlerLogger.Log.DebugFormat("CB Microphone handset preference of user id {0} set to {1}", userids, hsm.ToString());
                                                         break;
 
-                                                    case HandsetType.OnOffSwitch:
+                                                    case HandsetType.OnOffSwitchHandset:
                                                         seateduser.OnOffSwitchPreference = hsm;
                                                         CommsHandlerLogger.Log.DebugFormat("On Off Switch handset preference of user id {0} set to {1}", userids, hsm.ToString());
                                                         break;
 
-                                                    case HandsetType.PushButton:
+                                                    case HandsetType.PushButtonHandset:
                                                         seateduser.PushButtonPreference = hsm;
                                                         CommsHandlerLogger.Log.DebugFormat("Push Button handset preference of user id {0} set to {1}", userids, hsm.ToString());
                                                         break;
@@ -340,7 +340,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                 findstring = string.Format("RING_TONE_{0}",(vindex + 1).ToString());
                 if (message.Message.GetFirstElementValue(findstring, ref valuestring))
                 {
-                    RingTone setmode = RingTone.One;
+                    RingTone setmode = RingTone.RingTone1;
                     if (CommsAttributeHelper.GetEnumValueForCommsValueString(valuestring, ref setmode))
                     {
                         vals[vindex] = (int)setmode;
@@ -378,7 +378,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                 findstring = string.Format("RING_VOL_{0}",(vindex + 1).ToString());
                 if (message.Message.GetFirstElementValue(findstring, ref valuestring))
                 {
-                    iSeriesRingVolume setvol = iSeriesRingVolume.Four;
+                    iSeriesRingVolume setvol = iSeriesRingVolume.Low;
                     if (CommsAttributeHelper.GetEnumValueForCommsValueString(valuestring, ref setvol))
                     {
                         vals[vindex] = (int)setvol;
@@ -415,7 +415,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                  findstring = string.Format("RING_TIME_{0}",(vindex + 1).ToString());
                  if (message.Message.GetFirstElementValue(findstring, ref valuestring))
                  {
-                     RingDuration setduration = RingDuration.Medium;
+                     RingDuration setduration = RingDuration.DoNotRing;
                      if (CommsAttributeHelper.GetEnumValueForCommsValueString(valuestring, ref setduration))
                      {
                          vals[vindex] = (int)setduration;
@@ -443,7 +443,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
             if (message.Message.GetFirstElementValue("HANDSET_MODE", ref hsvalue))
             {
-                HandsetMode setmode = HandsetMode.Analogue;
+                HandsetMode setmode = HandsetMode.Off;
                 if (CommsAttributeHelper.GetEnumValueForCommsValueString(hsvalue, ref setmode))
                 {
                     hsmode = (int)setmode;
@@ -470,7 +470,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
             if (message.Message.GetFirstElementValue("CALL_WAIT", ref callwait_value))
             {
-                eCallWaitingAlertMode setmode = eCallWaitingAlertMode.Disabled;
+                eCallWaitingAlertMode setmode = eCallWaitingAlertMode.Once;
                 if (CommsAttributeHelper.GetEnumValueForCommsValueString(callwait_value, ref setmode))
                 {
                     callwait = (int)setmode;

@@ -78,7 +78,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling.CloudBaseS
 
         public override bool SupportsDeviceType(BusinessModel.DeviceType deviceType)
         {
-            return deviceType == BusinessModel.DeviceType.CBS;
+            return deviceType == BusinessModel.DeviceType.ICB;
         }
 
         public override void ProcessUpdate(InboundCommsMessage inboundCommsMessage)
