@@ -58,3 +58,13 @@ namespace Velrarix.CMS.Business.DataAccess
         }
     }
 }
+
+namespace Velrarix.CMS.Business.DataAccess.SiteDataSetTableAdapters
+{
+    public partial class NetworkSiteTableAdapter : TableAdapterBase<SiteDataSet.NetworkSiteDataTable>
+    {
+        protected override string TableName => "NetworkSite";
+
+        public virtual int FillByID(SiteDataSet.NetworkSiteDataTable dataTable, int ID) => FillBy(dataTable, "NetworkSiteSelectByID", "@ID", ID);
+    }
+}
