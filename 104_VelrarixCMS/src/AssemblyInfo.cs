@@ -10,3 +10,4 @@ using System.Resources;
 [assembly: AssemblyVersion("4.400.4.0")]
 [assembly: AssemblyFileVersion("4.400.4.0")]
 [assembly: CLSCompliant(true)]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Velrarix.CMS.Business.Tests")]

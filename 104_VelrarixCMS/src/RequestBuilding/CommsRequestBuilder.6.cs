@@ -15,6 +15,7 @@ namespace Velrarix.CMS.RequestBuilding
     using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
     using Device = Velrarix.CMS.BusinessModel.Device;
     using User = Velrarix.CMS.BusinessModel.User;
+    using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
     
     internal partial class CommsRequestBuilder : BusinessProcessBase, IXmlBuilder
     {

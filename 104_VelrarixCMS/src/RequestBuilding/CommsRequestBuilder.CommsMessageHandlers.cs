@@ -12,6 +12,7 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.RequestBuilding.Contributors;
 using Device = Velrarix.CMS.BusinessModel.Device;
 using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
+using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
 
 namespace Velrarix.CMS.RequestBuilding
 { 

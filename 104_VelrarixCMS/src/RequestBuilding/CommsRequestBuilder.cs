@@ -16,6 +16,7 @@ using Velrarix.CMS.Business.RequestBuilding.DataAccess;
 using Device = Velrarix.CMS.BusinessModel.Device;
 using User = Velrarix.CMS.BusinessModel.User;
 using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
+using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
 
 namespace Velrarix.CMS.RequestBuilding
 {

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Telerik.Web.UI;
 using Label = System.Web.UI.WebControls.Label;
-using Constants = Velrarix.CMS.BusinessModel.Constants;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel.CloudBase;
 

@@ -204,33 +204,143 @@ namespace Velrarix.CMS.BusinessModel.UserDevicePreferences
             }
         }
 
-        public int AnnounceToneVolumeLevel { get { return _row.AnnounceToneVolumeLevel; } }
+        public int AnnounceToneVolumeLevel
+        {
+            get { return _row.AnnounceToneVolumeLevel; }
+            set
+            {
+                if (AnnounceToneVolumeLevel != value)
+                {
+                    _row.AnnounceToneVolumeLevel = value;
+                    OnUserDeviceUpdate("ANNOUNCE_TONE_VOLUME", value.ToString());
+                }
+            }
+        }
 
-        public int AyreScreenBrightness { get { return _row.AyreScreenBrightness; } }
+        public int AyreScreenBrightness
+        {
+            get { return _row.AyreScreenBrightness; }
+            set
+            {
+                if (AyreScreenBrightness != value)
+                {
+                    _row.AyreScreenBrightness = value;
+                    OnUserDeviceUpdate("DISPLAY_BRIGHTNESS", value.ToString());
+                }
+            }
+        }
 
         #endregion
 
         #region Intercom settings
 
-        public int P2PCallVolumeLevel { get { return _row.P2PCallVolumeLevel; } }
+        public int P2PCallVolumeLevel
+        {
+            get { return _row.P2PCallVolumeLevel; }
+            set
+            {
+                if (P2PCallVolumeLevel != value)
+                {
+                    _row.P2PCallVolumeLevel = value;
+                    OnUserDeviceUpdate("UI_P2P_CALL_VOLUME_LEVEL", value.ToString());
+                }
+            }
+        }
 
-        public int GroupCallVolumeLevel { get { return _row.GroupCallVolumeLevel; } }
+        public int GroupCallVolumeLevel
+        {
+            get { return _row.GroupCallVolumeLevel; }
+            set
+            {
+                if (GroupCallVolumeLevel != value)
+                {
+                    _row.GroupCallVolumeLevel = value;
+                    OnUserDeviceUpdate("UI_GROUP_CALL_VOLUME_LEVEL", value.ToString());
+                }
+            }
+        }
 
-        public int HootVolumeLevel { get { return _row.HootVolumeLevel; } }
+        public int HootVolumeLevel
+        {
+            get { return _row.HootVolumeLevel; }
+            set
+            {
+                if (HootVolumeLevel != value)
+                {
+                    _row.HootVolumeLevel = value;
+                    OnUserDeviceUpdate("UI_BCAST_CALL_VOLUME_LEVEL", value.ToString());
+                }
+            }
+        }
 
-        public int HandsetVolumeLevel { get { return _row.HandsetVolumeLevel; } }
+        public int HandsetVolumeLevel
+        {
+            get { return _row.HandsetVolumeLevel; }
+            set
+            {
+                if (HandsetVolumeLevel != value)
+                {
+                    _row.HandsetVolumeLevel = value;
+                    OnUserDeviceUpdate("UI_HANDSET_CALL_VOLUME_LEVEL", value.ToString());
+                }
+            }
+        }
 
-        public int IntercomRingVolume { get { return _row.IntercomRingVolume; } }
+        public int IntercomRingVolume
+        {
+            get { return _row.IntercomRingVolume; }
+            set
+            {
+                if (IntercomRingVolume != value)
+                {
+                    _row.IntercomRingVolume = value;
+                    OnUserDeviceUpdate("UI_INTERCOM_ALERT_PROFILE", value.ToString());
+                }
+            }
+        }
 
         /// <summary>
         /// The microphone an intercom terminal uses (the same stored value as MicrophoneType, read
         /// with the intercom microphone list).
         /// </summary>
-        public MicrophoneType IntercomMicrophoneType { get { return (MicrophoneType)_row.MicrophoneType; } }
+        public MicrophoneType IntercomMicrophoneType
+        {
+            get { return (MicrophoneType)_row.MicrophoneType; }
+            set
+            {
+                if (IntercomMicrophoneType != value)
+                {
+                    _row.MicrophoneType = (int)value;
+                    OnUserDeviceUpdate("CURRENT_MIC", CommsValueAttribute.GetString(value));
+                }
+            }
+        }
 
-        public SpeakerType IntercomSpeakerType { get { return (SpeakerType)_row.SpeakerType; } }
+        public SpeakerType IntercomSpeakerType
+        {
+            get { return (SpeakerType)_row.SpeakerType; }
+            set
+            {
+                if (IntercomSpeakerType != value)
+                {
+                    _row.SpeakerType = (int)value;
+                    OnUserDeviceUpdate("CURRENT_SPEAKER", CommsValueAttribute.GetString(value));
+                }
+            }
+        }
 
-        public MicrophoneType TelephonyMicrophoneType { get { return (MicrophoneType)_row.TelephonyMicrophoneType; } }
+        public MicrophoneType TelephonyMicrophoneType
+        {
+            get { return (MicrophoneType)_row.TelephonyMicrophoneType; }
+            set
+            {
+                if (TelephonyMicrophoneType != value)
+                {
+                    _row.TelephonyMicrophoneType = (int)value;
+                    OnUserDeviceUpdate("UI_TELEPHONY_SPEAKER_MIC_TYPE", CommsValueAttribute.GetString(value));
+                }
+            }
+        }
 
         #endregion
 

@@ -54,7 +54,7 @@ namespace Velrarix.CMS.BusinessProcess.Parameters
         public short PagedKeyIdentity { get; set; }
         public short KeyIndex { get; set; }
         public short Page { get; set; }
-        public short? SubIndex { get; set; }
+        public short SubIndex { get; set; }
         public short? TileX { get; set; }
         public short? TileY { get; set; }
         public short? TileWidth { get; set; }

@@ -1344,7 +1344,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 
 					var messageIPMode = IPAllocationMode.Dhcp;
 
-					if (InboundMessageHelper.GetIPModeFromMessageHeader(message, out messageIPMode))
+					if (InboundMessageHelper.GetIPModeFromMessageHeader(message, ref messageIPMode))
 					{
 						// Automatic iG330s take their IP mode from the message. Other devices must
 						// already match the configured mode, or only a warning is logged.

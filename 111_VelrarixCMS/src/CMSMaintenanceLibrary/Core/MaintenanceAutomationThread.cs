@@ -7,6 +7,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessProcess.NetworkServices;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.NetworkServices;
+using MaintenanceAction = Velrarix.CMS.BusinessModel.MaintenanceAction;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Scheduling;
 using System;
@@ -334,7 +335,7 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Core
 			{
 				using(Settings settings = new Settings())
 				{
-					NetworkServicesDomain networkServicesDomain = (NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.SMTP);
+					NetworkServicesDomain networkServicesDomain = (NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.SMTPServer);
 					return (SMTPServer)networkServicesDomain.LoadSMTPServer(id);
 				}
 			}

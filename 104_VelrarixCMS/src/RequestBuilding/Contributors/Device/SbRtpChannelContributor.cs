@@ -6,6 +6,7 @@ using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessProcess;
 using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
+using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Device
 {

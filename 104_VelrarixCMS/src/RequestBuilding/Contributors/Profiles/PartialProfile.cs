@@ -5,6 +5,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.User;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.Common.Exceptions;
+using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

@@ -9,6 +9,7 @@ using Velrarix.CMS.RequestBuilding.Contributors.NetworkServices;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using RegionVoiceService = Velrarix.CMS.BusinessModel.RegionVoiceService;
 
 namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
 {

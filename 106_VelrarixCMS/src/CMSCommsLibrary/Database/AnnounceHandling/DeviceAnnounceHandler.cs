@@ -174,7 +174,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
                     {
                         commsRequest.CreateFirmwareDownloadRequest(
                             newDeviceId.Value, 
-                            fileServerAddressModel.IPAddress, 
+                            System.Net.IPAddress.Parse(fileServerAddressModel.Address), 
                             fileServerModel.ServerPort, 
                             firmwareModel.GetFilenameByDeviceType(newDevice.Type));
                     }

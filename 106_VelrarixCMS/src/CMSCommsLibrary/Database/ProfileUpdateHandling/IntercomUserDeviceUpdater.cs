@@ -5,6 +5,7 @@ using Velrarix.CMS.CMSCommsLibrary.Interface;
 using Velrarix.CMS.Common;
 using User = Velrarix.CMS.BusinessModel.User;
 using Device = Velrarix.CMS.BusinessModel.Device;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 
 namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 {
@@ -105,7 +106,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
 
                     if (micTypeFound)
                     {
-                        intercomSettings.MicrophoneType = micType;
+                        intercomSettings.MicrophoneType = (Id808MicrophoneType)micType;
                     }
 
                     if (telephonyMicTypeFound)

@@ -41,7 +41,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             _profileUpdaters.Add(new IntercomHootChannelUpdater());
             _profileUpdaters.Add(new LoggingUpdater());
             _profileUpdaters.Add(new iG330DeviceUpdater());
-            _profileUpdaters.Add(new CloudBaseServerStatusProfileUpdater(new CloudBaseServerProfileUpdate()));
+            _profileUpdaters.Add(new CloudBaseServerStatusProfileUpdater(new CloudBaseServerStatusProfile(new CloudBaseServerLoader())));
             _profileUpdaters.Add(new ID924UserUpdater());
             _profileUpdaters.Add(new ID924UserDeviceUpdater());
         }

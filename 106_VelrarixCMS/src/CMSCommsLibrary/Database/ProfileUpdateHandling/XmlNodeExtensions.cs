@@ -79,5 +79,32 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
             }
             return splitNodes;
         }
+
+        /// <summary>
+        /// A copy of the node in the form with a child element: a node that already has a child
+        /// with the given name is copied as it is; otherwise the listed attributes it carries are
+        /// moved into a new child of that name (e p="0" l="4" gives e with pos p="0" l="4").
+        /// </summary>
+        public static XmlNode ConvertXml(this XmlNode node, string elementName, string[] attributeNames)
+        {
+            XmlNode converted = node.CloneNode(true);
+            if (converted.HasSubElement(elementName))
+            {
+                return converted;
+            }
+
+            XmlElement element = converted.OwnerDocument.CreateElement(elementName);
+            foreach (string attributeName in attributeNames)
+            {
+                XmlAttribute attribute = converted.Attributes[attributeName];
+                if (attribute != null)
+                {
+                    converted.Attributes.Remove(attribute);
+                    element.Attributes.Append(attribute);
+                }
+            }
+            converted.AppendChild(element);
+            return converted;
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling.CloudBaseS
     /// Applies a server status message in one manual transaction: the server's own component
     /// statuses and its devices' statuses are written together or not at all.
     /// </summary>
-    public class CloudBaseServerStatusProfile
+    public class CloudBaseServerStatusProfile : IProfileUpdate
     {
         private readonly CloudBaseServerLoader cloudBaseServerLoader;
 
