@@ -184,6 +184,50 @@ namespace Velrarix.CMS.BusinessProcess
             Update();
         }
 
+        /// <summary>
+        /// Backs the database up now (the database keeps the backup files for the retention
+        /// configured). May run for up to ten minutes.
+        /// </summary>
+        public void RunBackupDatabase()
+        {
+            _dataAccess.RunBackupDatabase();
+        }
+
+        /// <summary>
+        /// Purges audit log, comms requests and tracking statistics past their retention.
+        /// </summary>
+        public void RunDataMaintenance()
+        {
+            _dataAccess.RunDataMaintenance();
+        }
+
+        /// <summary>
+        /// The full daily maintenance: data maintenance and database backup.
+        /// </summary>
+        public void RunCompleteMaintenance()
+        {
+            _dataAccess.RunCompleteMaintenance();
+        }
+
+        public void UpdateLastAutoMaintenance(DateTime dateTime)
+        {
+            _dataAccess.UpdateLastAutoMaintenance(dateTime);
+        }
+
+        public bool GetMaintenanceFailed()
+        {
+            return _dataAccess.GetMaintenanceFailed();
+        }
+
+        /// <summary>
+        /// Records whether the last maintenance failed, and saves it.
+        /// </summary>
+        public void UpdateMaintenanceFailed(bool failed)
+        {
+            _dataAccess.UpdateMaintenanceFailed(failed);
+            Update();
+        }
+
         #endregion
 
         #region Licence

@@ -10,6 +10,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Scheduling;
 using System.Diagnostics;
 using Velrarix.CMS.CMSIntegrationLibrary.Properties;
+using IntegrationAction = Velrarix.CMS.BusinessModel.IntegrationAction;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.Core
 {

@@ -13,6 +13,7 @@ using Velrarix.CMS.CMSIntegrationLibrary.Properties;
 using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync;
 using Velrarix.CMS.Collections.Generic;
 using Velrarix.CMS.Threading;
+using IntegrationAction = Velrarix.CMS.BusinessModel.IntegrationAction;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.Core
 {

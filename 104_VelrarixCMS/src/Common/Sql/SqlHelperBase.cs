@@ -76,6 +76,14 @@ namespace Velrarix.CMS.Common.Sql
             }
         }
 
+        /// <summary>
+        /// Runs SQL text without parameters on an open connection.
+        /// </summary>
+        public static DataTable ExecuteQueryCommand(SqlConnection connection, string commandText)
+        {
+            return ExecuteQuery(connection, CommandType.Text, commandText);
+        }
+
         #endregion
 
         #region Queries returning one value
