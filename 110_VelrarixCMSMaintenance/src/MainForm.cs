@@ -1657,7 +1657,7 @@ namespace Velrarix.CMS.Maintenance
 
                     // The licence is regenerated only for a Valid or Evaluation product key. Any
                     // other state gives a warning, which does not count as an error.
-                    if (productKey.State == ProductKeyState.Valid || productKey.State == ProductKeyState.Evaluation)
+                    if (productKey.State == ProductKeyState.ValidProductKey || productKey.State == ProductKeyState.GracePeriod)
                     {
                         system.GenerateActivationKey();
                     }

@@ -37,6 +37,12 @@ namespace Velrarix.CMS.Web
     /// </summary>
     public class IncompatiblePageRequestException : VelrarixException
     {
+        /// <summary>A post-back from a page of another version of the site (see CMSMasterPage).</summary>
+        public IncompatiblePageRequestException()
+            : base(Resources.Error.IncompatiblePageRequestExceptionErrorMsg)
+        {
+        }
+
         public IncompatiblePageRequestException(string message)
             : base(message)
         {

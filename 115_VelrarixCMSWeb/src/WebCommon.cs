@@ -297,7 +297,7 @@ namespace Velrarix.CMS.Web
         /// Shows an alert dialog with a title; on closing it sends "command|argument" to the page's AJAX
         /// manager (for example a NavigationCommand), or nothing when no command is given.
         /// </summary>
-        public static void ShowAlertDialog(string title, string message, bool isCodeBehind, string ajaxCommand = null,
+        public static void ShowAlertDialog(string title, string message, bool isCodeBehind = true, string ajaxCommand = null,
             string ajaxArgument = null, bool appendToJSArray = false)
         {
             ShowDialog(title, message, isCodeBehind, string.IsNullOrEmpty(ajaxCommand) ? null : ajaxCommand, ajaxArgument ?? string.Empty, appendToJSArray);

@@ -114,5 +114,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// </summary>
         /// <returns>The UserGroup Domain</returns>
         UserGroup GetUserGroup();
+
+        ExternalAccounts.UserAccountMapDomain GetUserAccountMapDomain();
     }
 }

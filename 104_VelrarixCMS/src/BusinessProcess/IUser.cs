@@ -196,5 +196,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <param name="userId">user id</param>
         /// <param name="enable">True/false - enable or disable</param>
         void CompliantCallForwardingToggle(int userId, bool enable);
+
+        int TotalSeatedUserCount(int? userId);
     }
 }

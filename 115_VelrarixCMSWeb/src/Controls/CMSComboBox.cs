@@ -105,8 +105,8 @@ namespace Velrarix.CMS.Web.Controls
             // Done in Render rather than earlier so the checks see property values set at any
             // point in the page lifecycle.
             AccessControlFieldHelper.DisableOnRestrictedAccess(this);
-            SB534NIntegration.SB534NIntegration.DisableOnIntegrated(this);
-            SB534NIntegration.SB534NIntegration.DisableOnNotIntegrated(this);
+            SB534NIntegration.DisableOnIntegrated(this);
+            SB534NIntegration.DisableOnNotIntegrated(this);
 
             base.Render(writer);
         }

@@ -3,6 +3,7 @@ namespace Velrarix.CMS.Web.Controls
     using System.Collections.Generic;
 
     using Velrarix.CMS.Common;
+    using Velrarix.CMS.Common.Exceptions;
     using Velrarix.CMS.DataAccess;
     using Velrarix.CMS.DataAccess.Exceptions;
     using Velrarix.CMS.Web.Security;

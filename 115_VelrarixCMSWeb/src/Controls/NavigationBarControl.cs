@@ -105,7 +105,7 @@ namespace Velrarix.CMS.Web.Controls
     public class NavigationBarButton : CMSButton
     {
         bool m_Active = false;
-        ContentUrl m_BaseContentUrl = null;
+        ContentUrl m_BaseContentUrl = ContentUrl.None;
         bool m_PrimaryClusterButton = false;
         bool m_SecondaryBarButton = false;
 

@@ -14,6 +14,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
 using Resources;
+using Error = Resources.Error;
 
 namespace Velrarix.CMS.Web.Security
 {
