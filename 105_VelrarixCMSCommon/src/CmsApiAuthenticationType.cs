@@ -6,6 +6,10 @@ namespace Velrarix.CMS.Common
         /// Uses int.MinValue so it can never clash with the positive values below.
         /// </summary>
         Swagger = int.MinValue,
+        /// <summary>
+        /// A missing or unrecognised authentication type.
+        /// </summary>
+        Unknown = 0,
         Iturret = 1,
         Intercom = 2,
         ActiveDirectory = 3,
@@ -14,5 +18,9 @@ namespace Velrarix.CMS.Common
         DeskstationNoAdIntegration = 6,
         ID712SoftphoneNoAdIntegration = 7,
         ID712UsingSynchronisedCredentials = 8,
+        /// <summary>
+        /// Signed in with the CMS logon name.
+        /// </summary>
+        CMSLogin = 9,
     }
 }

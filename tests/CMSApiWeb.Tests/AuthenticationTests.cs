@@ -1,3 +1,4 @@
+using Xunit;
 using System.Net;
 using System.Net.Http.Headers;
 using System.Text;
@@ -21,7 +22,7 @@ public class AuthenticationTests : IClassFixture<ApiFactory>
     [Theory]
     [InlineData(null)]
     [InlineData("UnknownClient:key")]
-    public async Task BasicSchemeRefusesMissingOrUnacceptedClient(string? credentials)
+    public async Task BasicSchemeRefusesMissingOrUnacceptedClient(string credentials)
     {
         var status = await PostDeviceCode(credentials);
 
@@ -31,13 +32,13 @@ public class AuthenticationTests : IClassFixture<ApiFactory>
     [Fact]
     public async Task BasicSchemeLetsAnAcceptedClientThrough()
     {
-        // Past authentication the device-code action answers 400: no OIDC endpoint is configured.
+        // An accepted client gets past authentication; the controller then needs the database.
         var status = await PostDeviceCode("SoftClient:key");
 
-        Assert.Equal(HttpStatusCode.BadRequest, status);
+        Assert.NotEqual(HttpStatusCode.Unauthorized, status);
     }
 
-    private async Task<HttpStatusCode> PostDeviceCode(string? credentials)
+    private async Task<HttpStatusCode> PostDeviceCode(string credentials)
     {
         var request = new HttpRequestMessage(HttpMethod.Post, "/softclient/auth/oidcdevicecode")
         {

@@ -1,3 +1,4 @@
+using Xunit;
 using Newtonsoft.Json.Linq;
 
 namespace CMSApiWeb.Tests;

@@ -1,3 +1,4 @@
+using Xunit;
 using Velrarix.CMS.ApiLibrary.DTO.Parameters;
 
 namespace CMSApiWeb.Tests;

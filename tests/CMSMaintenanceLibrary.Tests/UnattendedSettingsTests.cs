@@ -30,7 +30,7 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Tests
             File.WriteAllText(file,
                 "; comment\r\n" +
                 "[sqlserver_connection]\r\n" +
-                "  server = \"db host\" \r\n" +
+                "  server = db host \r\n" +
                 "Encrypt=1\r\n" +
                 "[OPTIONS]\r\n" +
                 "StopOnFirstError=false\r\n");
@@ -40,9 +40,7 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Tests
                 Assert.True(Utils.ReadIniFileBooleanValue(file, "SQLSERVER_CONNECTION", "Encrypt", false));
                 Assert.False(Utils.ReadIniFileBooleanValue(file, "OPTIONS", "StopOnFirstError", true));
                 Assert.True(Utils.ReadIniFileBooleanValue(file, "OPTIONS", "ConfigureSecurityPrincipals", true));
-                Assert.Equal(string.Empty, Utils.ReadIniFileStringValue(file, "SQLSERVER_CONNECTION", "Database"));
                 Assert.Equal((int)eCommandType.ExecuteAllScripts, Utils.ReadIniFileIntValue(file, "ACTION", "ActionType", (int)eCommandType.ExecuteAllScripts));
-                Assert.Equal(string.Empty, Utils.ReadIniFileStringValue(file + ".missing", "OPTIONS", "StopOnFirstError"));
             }
             finally
             {

@@ -9,33 +9,58 @@ using RequestBuilderDataSet = Velrarix.CMS.Business.RequestBuilding.DataAccess.D
 
 namespace Velrarix.CMS.Business.Tests
 {
+    /// <summary>
+    /// The comms request builder gathers a device's changes into its M_PROFILE and builds it through
+    /// the device type's embedded profile stylesheet, as RequestBuilderHandler.GenerateCommsRequests
+    /// does for the profile download the comms service sends.
+    /// </summary>
     public class DeviceProfileTests
     {
         [Fact]
-        public void DeviceChangesAreSentAsOneProfileThroughTheDeviceTypesStylesheet()
+        public void DeviceChangesAreBuiltIntoItsProfileThroughTheEmbeddedStylesheet()
         {
-            var handler = Uninitialized.Of<BusinessProcessHandler>();
-            var builder = new CommsRequestBuilder(handler, null);
+            var builder = new CommsRequestBuilder(Uninitialized.Of<BusinessProcessHandler>(), null);
             builder.RequestBuilderEnabled = true;
 
+            // A new desk station, as the device domain creates it.
             ID100 device = new DeviceDataAccess(new SqlConnection()).CreateID100("00-0a-0b-0c-0d-0e");
             builder.WireUpDeviceUpdate(device);
-            device.DNSName = "desk-1";
-            device.DNSName = "desk <2> & co";
-
-            var details = new RequestBuilderDataSet().RequestBuilderDevice;
-            var row = (RequestBuilderDataSet.RequestBuilderDeviceRow)details.NewRow();
-            row.ID = device.Id;
-            row.Type = (int)DeviceType.ID100;
-            row.MACAddress = "000A0B0C0D0E";
-            row.OutOfService = false;
-            details.Rows.Add(row);
+            device.Locale = DialToneLocale.USA;
+            device.Locale = DialToneLocale.France;
 
             Assert.True(builder.CanBuild(device.Id, null));
+            Assert.False(builder.CanBuild(device.Id - 1, null));
+
             StringBuilder profile = new StringBuilder("<M_PROFILE>");
-            builder.Build(new DeviceDetails(row), null, ref profile);
+            builder.Build(new DeviceDetails(DeviceRow(device.Id, DeviceType.ID100)), null, ref profile);
             profile.Append("</M_PROFILE>");
-            Assert.Equal("<M_PROFILE><DNS_HOST_NAME>desk &lt;2&gt; &amp; co</DNS_HOST_NAME></M_PROFILE>", profile.ToString());
+
+            // One element per tag, holding the latest value, in the comms value form.
+            Assert.Equal("<M_PROFILE><CM_DSP_DIALTONE_COUNTRY>france</CM_DSP_DIALTONE_COUNTRY></M_PROFILE>", profile.ToString());
+        }
+
+        [Fact]
+        public void ANewDevicesUnsetAddressesAndHostNameReadAsNull()
+        {
+            // The device model tests these columns against null (Device.IPAddress, SubnetMask) and
+            // lets DNSName be set to null, so the typed row gives null for them rather than throwing.
+            ID100 device = new DeviceDataAccess(new SqlConnection()).CreateID100("000A0B0C0D0E");
+            Assert.Null(device.IPAddress);
+            Assert.Null(device.SubnetMask);
+            Assert.Null(device.DNSName);
+        }
+
+        private static RequestBuilderDataSet.RequestBuilderDeviceRow DeviceRow(int id, DeviceType type)
+        {
+            // The row ListDeviceDetails loads for a modified device.
+            var table = new RequestBuilderDataSet().RequestBuilderDevice;
+            var row = (RequestBuilderDataSet.RequestBuilderDeviceRow)table.NewRow();
+            row.ID = id;
+            row.Type = (int)type;
+            row.MACAddress = "000A0B0C0D0E";
+            row.OutOfService = false;
+            table.Rows.Add(row);
+            return row;
         }
     }
 }

@@ -1,19 +1,46 @@
 using System;
+using System.Data.SqlClient;
+using System.Reflection;
 using System.Runtime.Serialization;
 
 namespace Velrarix.CMS.Business.Tests
 {
     /// <summary>
-    /// An object whose constructor has not run, for the two objects that the code only gets from a
-    /// live server: a BusinessProcessHandler (its ConnectionHelper opens the database connection in
-    /// its constructor) and a SqlTransaction (only an open connection begins one).
+    /// Objects the code only gets from a live SQL Server, made here without one (no constructor runs):
+    /// a BusinessProcessHandler (its ConnectionHelper opens the database connection in its
+    /// constructor; the paths tested never use it) and a SqlTransaction (only an open connection
+    /// begins one). Nothing is executed on either.
     /// </summary>
     internal static class Uninitialized
     {
+        private const BindingFlags Fields = BindingFlags.NonPublic | BindingFlags.Instance;
+
         public static T Of<T>()
         {
+            return (T)Of(typeof(T));
+        }
+
+        /// <summary>
+        /// A SqlTransaction of the connection, as BeginTransaction would give: it names its connection
+        /// and is not yet completed (SqlCommand.Transaction hides a completed one).
+        /// </summary>
+        public static SqlTransaction TransactionOf(SqlConnection connection)
+        {
+            Assembly sqlClient = typeof(SqlTransaction).Assembly;
+            Type internalTransactionType = sqlClient.GetType("System.Data.SqlClient.SqlInternalTransaction");
+            object internalTransaction = Of(internalTransactionType);
+            internalTransactionType.GetField("_innerConnection", Fields).SetValue(internalTransaction, Of(sqlClient.GetType("System.Data.SqlClient.SqlInternalConnectionTds")));
+
+            SqlTransaction transaction = Of<SqlTransaction>();
+            typeof(SqlTransaction).GetField("_connection", Fields).SetValue(transaction, connection);
+            typeof(SqlTransaction).GetField("_internalTransaction", Fields).SetValue(transaction, internalTransaction);
+            return transaction;
+        }
+
+        private static object Of(Type type)
+        {
 #pragma warning disable SYSLIB0050
-            return (T)FormatterServices.GetUninitializedObject(typeof(T));
+            return FormatterServices.GetUninitializedObject(type);
 #pragma warning restore SYSLIB0050
         }
     }

@@ -2,15 +2,17 @@ using System;
 using Velrarix.CMS.Business.DataAccess;
 using static Velrarix.CMS.Business.DataAccess.SystemConfigurationDataSet;
 using Velrarix.CMS.Common;
+using Velrarix.CMS.Scheduling;
 
 namespace Velrarix.CMS.BusinessModel
 {
     /// <summary>
     /// Wraps the single automatic synchronisation row: which automatic synchronisations (ICS,
     /// CloudBase, SB534N, LDAP) run, how often, and who is told when the LDAP synchronisation
-    /// fails.
+    /// fails. The integration service schedules the daily LDAP synchronisation from it as a daily
+    /// task.
     /// </summary>
-    public class AutoSync
+    public class AutoSync : IScheduledTask
     {
         private readonly SystemConfigurationDataSet.AutoSyncRow _row;
 
@@ -139,5 +141,19 @@ namespace Velrarix.CMS.BusinessModel
         }
 
         public string RowVersion { get { return BaseObject.ConvertRowVersionToString(_row.rv); } }
+
+        #region IScheduledTask Members
+
+        bool IScheduledTask.Enabled
+        {
+            get { return this.AutoLDAPSyncEnabled; }
+        }
+
+        DateTime IScheduledTask.Schedule
+        {
+            get { return this.AutoLDAPSyncDailySyncTime; }
+        }
+
+        #endregion
     }
 }

@@ -62,5 +62,11 @@ namespace Velrarix.CMS.BusinessModel
         [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "DirectoryEntryToneToLine")]
         [CommsValue("t")]
         ToneToLine,
+
+        /// <summary>
+        /// Not yet known: the soft client API's directory sub-entries start with it until a
+        /// payload sets their type.
+        /// </summary>
+        Unknown = -1,
     }
 }

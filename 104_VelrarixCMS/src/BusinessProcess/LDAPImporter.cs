@@ -30,7 +30,7 @@ namespace Velrarix.CMS.BusinessProcess
         public LDAPImporter()
         { }
 
-        public bool ImportLDAPUsers(out int initialNoOfEntries, out int entriesInImport, out int noOfInvalidEntries, out int entriesCreated, out int entriesDeleted, out int entriesUpdated, bool commitImport, int? ldapDirectoryId, int? ldapServerId)
+        public bool ImportLDAPUsers(out int initialNoOfEntries, out int entriesInImport, out int noOfInvalidEntries, out int entriesCreated, out int entriesDeleted, out int entriesUpdated, bool commitImport = true, int? ldapDirectoryId = null, int? ldapServerId = null)
         {
             bool success = false;
             using (RequestSettings requestSettings = new RequestSettings())

@@ -132,6 +132,24 @@ namespace Velrarix.CMS.BusinessProcess
             _dataAccess.UpdateLastLDAPSynchronisation(dateTime);
         }
 
+        public bool GetAutoLDAPSyncFailed()
+        {
+            return _dataAccess.GetAutoLDAPSyncFailed();
+        }
+
+        /// <summary>
+        /// How long the last synchronisations took and when maintenance last ran automatically.
+        /// </summary>
+        public SyncDuration LoadSyncDuration()
+        {
+            return _dataAccess.LoadSyncDuration();
+        }
+
+        public void UpdateLastSB534NSyncDuration(int duration)
+        {
+            _dataAccess.UpdateLastSB534NSyncDuration(duration);
+        }
+
         public void UpdateAutoLDAPSyncFailed(bool failed)
         {
             _dataAccess.UpdateAutoLDAPSyncFailed(failed);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 
 namespace Velrarix.CMS.Common
 {
@@ -153,57 +154,97 @@ namespace Velrarix.CMS.Common
 
         #region INI files
 
-        /// <summary>
-        /// The value of the key in the section of the INI file ("[SECTION]" then "Key=Value"
-        /// lines; names ignore case), or null when it is not there.
-        /// </summary>
         public static string ReadIniFileStringValue(string fileName, string section, string key)
         {
-            string currentSection = null;
-            foreach (string rawLine in File.ReadAllLines(fileName))
-            {
-                string line = rawLine.Trim();
-                if (line.Length == 0 || line.StartsWith(";", StringComparison.Ordinal))
-                {
-                    continue;
-                }
-                if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))
-                {
-                    currentSection = line.Substring(1, line.Length - 2).Trim();
-                    continue;
-                }
+            return ReadIniFileValue(fileName, section, key) ?? string.Empty;
+        }
 
-                int separator = line.IndexOf('=');
-                if (separator > 0 &&
-                    string.Equals(currentSection, section, StringComparison.OrdinalIgnoreCase) &&
-                    string.Equals(line.Substring(0, separator).Trim(), key, StringComparison.OrdinalIgnoreCase))
+        /// <summary>
+        /// True/False in any case, or a number (non-zero is true); an empty value gives the default.
+        /// </summary>
+        public static bool ReadIniFileBooleanValue(string fileName, string section, string key, bool defaultValue)
+        {
+            string value = ReadIniFileValue(fileName, section, key);
+            if (string.IsNullOrEmpty(value))
+                return defaultValue;
+
+            bool result;
+            if (bool.TryParse(value, out result))
+                return result;
+
+            return ParseLeadingInteger(value) != 0;
+        }
+
+        /// <summary>
+        /// As GetPrivateProfileInt: an empty value gives the default, otherwise the number the value
+        /// starts with, or 0 when it starts with none.
+        /// </summary>
+        public static int ReadIniFileIntValue(string fileName, string section, string key, int defaultValue)
+        {
+            string value = ReadIniFileValue(fileName, section, key);
+            if (string.IsNullOrEmpty(value))
+                return defaultValue;
+
+            return ParseLeadingInteger(value);
+        }
+
+        /// <summary>
+        /// The value of the key, or null when the file, the section or the key is missing.
+        /// </summary>
+        private static string ReadIniFileValue(string fileName, string section, string key)
+        {
+            if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
+                return null;
+
+            bool inSection = false;
+
+            using (StreamReader reader = new StreamReader(fileName, Encoding.UTF8, true))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
-                    return line.Substring(separator + 1).Trim();
+                    line = line.Trim();
+
+                    if (line.Length == 0 || line[0] == ';')
+                        continue;
+
+                    if (line[0] == '[')
+                    {
+                        int end = line.IndexOf(']');
+                        string name = (end < 0 ? line.Substring(1) : line.Substring(1, end - 1)).Trim();
+                        inSection = string.Equals(name, section, StringComparison.OrdinalIgnoreCase);
+                        continue;
+                    }
+
+                    if (!inSection)
+                        continue;
+
+                    int equals = line.IndexOf('=');
+                    string lineKey = (equals < 0 ? line : line.Substring(0, equals)).Trim();
+                    if (!string.Equals(lineKey, key, StringComparison.OrdinalIgnoreCase))
+                        continue;
+
+                    string value = equals < 0 ? string.Empty : line.Substring(equals + 1).Trim();
+                    if (value.Length > 1 && (value[0] == '"' || value[0] == '\'') && value[value.Length - 1] == value[0])
+                        value = value.Substring(1, value.Length - 2);
+
+                    return value;
                 }
             }
+
             return null;
         }
 
-        public static bool ReadIniFileBooleanValue(string fileName, string section, string key, bool defaultValue)
+        private static int ParseLeadingInteger(string value)
         {
-            string value = ReadIniFileStringValue(fileName, section, key);
-            bool result;
-            if (bool.TryParse(value, out result))
-            {
-                return result;
-            }
-            int number;
-            if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out number))
-            {
-                return number != 0;
-            }
-            return defaultValue;
-        }
+            int length = 0;
+            if (length < value.Length && (value[length] == '-' || value[length] == '+'))
+                length++;
+            while (length < value.Length && value[length] >= '0' && value[length] <= '9')
+                length++;
 
-        public static int ReadIniFileIntValue(string fileName, string section, string key, int defaultValue)
-        {
             int result;
-            return int.TryParse(ReadIniFileStringValue(fileName, section, key), NumberStyles.Integer, CultureInfo.InvariantCulture, out result) ? result : defaultValue;
+            return int.TryParse(value.Substring(0, length), NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out result) ? result : 0;
         }
 
         #endregion

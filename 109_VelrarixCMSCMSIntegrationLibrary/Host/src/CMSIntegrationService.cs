@@ -39,9 +39,16 @@ namespace Velrarix.CMS.CMSIntegrationService
 			{
 				service.OnStart(args);
 			}
-			catch (Exception)
+			catch (ApplicationException)
 			{
 				// The library has logged why it could not start.
+				return 1;
+			}
+			catch (Exception ex)
+			{
+				// Not one of the library's own start-up failures (for example a port of the soft
+				// client API already in use).
+				log4net.LogManager.GetLogger("Integration.Library").Error("The iCMS integration service failed to start.", ex);
 				return 1;
 			}
 

@@ -11,6 +11,7 @@ using Velrarix.CMS.Scheduling;
 using System.Diagnostics;
 using Velrarix.CMS.CMSIntegrationLibrary.Properties;
 using IntegrationAction = Velrarix.CMS.BusinessModel.IntegrationAction;
+using Settings = Velrarix.CMS.BusinessProcess.Settings;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.Core
 {

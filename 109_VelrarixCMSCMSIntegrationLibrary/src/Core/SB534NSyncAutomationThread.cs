@@ -14,6 +14,7 @@ using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync;
 using Velrarix.CMS.Collections.Generic;
 using Velrarix.CMS.Threading;
 using IntegrationAction = Velrarix.CMS.BusinessModel.IntegrationAction;
+using Settings = Velrarix.CMS.BusinessProcess.Settings;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.Core
 {

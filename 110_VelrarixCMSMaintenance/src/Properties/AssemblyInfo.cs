@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Velrarix.CMS;
 
@@ -11,4 +10,3 @@ using Velrarix.CMS;
 [assembly: ComVisible(false)]
 // The log4net section of the program's .config file sets up MaintenanceApplicationLogger's output.
 [assembly: log4net.Config.XmlConfigurator()]
-[assembly: InternalsVisibleTo("CMSMaintenanceLibrary.Tests")]

@@ -84,7 +84,7 @@ namespace Velrarix.CMS.Scheduling
         {
             // When a job under this name already exists, nothing is built and _job and _trigger
             // stay unset.
-            IJobDetail existingJob = await _taskScheduler.GetJobDetail(new JobKey(JobName));
+            IJobDetail existingJob = await _taskScheduler.GetJobDetail(new JobKey(JobName, GroupName));
             if (existingJob != null)
             {
                 //Job already exists

@@ -32,6 +32,9 @@ namespace Velrarix.CMS.Web.Controls
         /// <summary>The navigation argument with the id of the record to select when the content opens.</summary>
         public const string RecordIDToSelect_ArgKey = "SelectID";
 
+        /// <summary>The navigation argument with the mode (a ContentState) the content starts in, for example "Add".</summary>
+        public const string StartMode_ArgKey = "StartMode";
+
         /// <summary>The AJAX request key of a button clicked in a grid row.</summary>
         public const string CONSTAjaxEventKey_RowButtonClicked = "RowButtonClicked";
 

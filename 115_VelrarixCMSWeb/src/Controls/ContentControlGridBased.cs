@@ -1,5 +1,6 @@
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
+using RecordType = Velrarix.CMS.Common.CMSRecordType;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;

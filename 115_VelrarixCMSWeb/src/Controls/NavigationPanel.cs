@@ -154,7 +154,7 @@ namespace Velrarix.CMS.Web.Controls
 
             ConfigureNavigationLinksVisibility();
 
-            Page.RegisterAsyncTask(new PageAsyncTask(ConfigureAttentionRequiredImages));
+            Page.RegisterAsyncTask(PageAsyncTask.Create(ConfigureAttentionRequiredImages));
         }
     }
 }

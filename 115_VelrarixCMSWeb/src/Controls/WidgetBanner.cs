@@ -60,7 +60,7 @@ namespace Velrarix.CMS.Web.Controls
                 attentionRequiredToggleButton.ImageUrl = attentionRequiredIconsEnabled ? Resources.WidgetBanner.AttnReqToggleButtonOnImgUrl : Resources.WidgetBanner.AttnReqToggleButtonOffImgUrl;
             }
         }
-    
+
         /// <summary>
         /// Signing out (the banner's LoginStatus) ends the administrator's session, as CMSAdministrators.SignOut
         /// does; the LoginStatus then clears the forms ticket and returns to the login page.

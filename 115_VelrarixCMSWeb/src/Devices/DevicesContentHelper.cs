@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
+using Device = Velrarix.CMS.BusinessModel.Device;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
@@ -316,7 +317,7 @@ namespace Velrarix.CMS.Web.Devices
 		internal static bool CanSynchroniseDevicesOnAllRestrictedSites(ContentUrl contentUrl,
 			eWritePermission minimumRequiredWritePermission, ICollection<int> restrictedSiteIds)
 		{
-			AdministratorAccess access = CMSAccessControl.GetAccessForContent(contentUrl, restrictedSiteIds);
+			AccessControlList access = CMSAccessControl.GetAccessForContent(contentUrl, restrictedSiteIds);
 			return CMSAccessControl.DoesAdministratorHaveAccessToAllRestrictedSites(minimumRequiredWritePermission, access);
 		}
     }

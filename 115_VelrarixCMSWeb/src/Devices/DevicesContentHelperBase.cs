@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
+using Device = Velrarix.CMS.BusinessModel.Device;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Common.Exceptions;
 using Resources;

@@ -8,6 +8,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Velrarix.CMS.Web.Controls;
+using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
@@ -368,7 +369,7 @@ namespace Velrarix.CMS.Web.Pages
 							{
 								// Device ids are resolved to their site id before the restricted
 								// record id is looked up.
-								int iClusterId = DevicesContentHelper.GetSiteId(iDeviceId);
+								int? iClusterId = DevicesContentHelper.GetSiteId(iDeviceId);
 								return new List<int>(){CMSAccessControl.GetRestrictedRecordIdForSiteId(iClusterId)};
 							}
 							else
@@ -421,7 +422,7 @@ namespace Velrarix.CMS.Web.Pages
 							int iDeviceId;
 							if (int.TryParse(theNavCmd.InitArgs["DeviceID"], out iDeviceId))
 							{
-								int clusterId = DevicesContentHelper.GetSiteId(iDeviceId);
+								int? clusterId = DevicesContentHelper.GetSiteId(iDeviceId);
 								return new List<int>() { CMSAccessControl.GetRestrictedRecordIdForSiteId(clusterId) };
 							}
 							else

@@ -169,7 +169,7 @@ namespace Velrarix.CMS.Web.SIP
             if (selectRecordOnNavigation)
             {
                 // The current exchange id becomes the row to select on the target page.
-                theInitArgs.Add(SelectIDArgKey, PbxId.ToString());
+                theInitArgs.Add(ContentControl.RecordIDToSelect_ArgKey, PbxId.ToString());
             }
 
             return NavigationCommand.CreateClientClickJSNavCommand(BuildContentNavigationUrl(theBaseContentUrl, theInitArgs));
@@ -198,7 +198,7 @@ namespace Velrarix.CMS.Web.SIP
 
         public static (int pbxId, PBXType pbxType) GetPbxIdAndPbxTypeForSipTrunk(int sipTrunkId) 
         {
-            using (Settings businessProcess = new Settings())
+            using (BusinessProcess.Settings businessProcess = new BusinessProcess.Settings())
             {
                 try
                 {

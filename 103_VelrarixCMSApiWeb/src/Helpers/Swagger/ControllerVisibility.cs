@@ -13,14 +13,17 @@ namespace Velrarix.CMS.ApiWeb.Helpers.Swagger
         {
             foreach (var controller in application.Controllers)
             {
-                if (controller.ControllerType.GetCustomAttribute<SwaggerUiIgnoreAttribute>(true) != null)
+                var controllerIgnored = controller.ControllerType.GetCustomAttribute<SwaggerUiIgnoreAttribute>(true) != null;
+                if (controllerIgnored)
                 {
                     controller.ApiExplorer.IsVisible = false;
                 }
 
+                // Actions of an API controller carry their own visibility, which wins over the
+                // controller's, so each one is set.
                 foreach (var action in controller.Actions)
                 {
-                    if (action.ActionMethod.GetCustomAttribute<SwaggerUiIgnoreAttribute>(true) != null)
+                    if (controllerIgnored || action.ActionMethod.GetCustomAttribute<SwaggerUiIgnoreAttribute>(true) != null)
                     {
                         action.ApiExplorer.IsVisible = false;
                     }

@@ -37,7 +37,7 @@ namespace Velrarix.CMS.Common.Sql
             return builder.ConnectionString;
         }
 
-        public static SqlConnection OpenSqlConnection(string connectionStr)
+        public static SqlConnection OpenSqlConnection(string connectionStr = null)
         {
             if (string.IsNullOrEmpty(connectionStr))
             {
@@ -52,11 +52,11 @@ namespace Velrarix.CMS.Common.Sql
 
         #region Queries returning a table
 
-        public static DataTable ExecuteQuery(string connectionStr, CommandType commandType, string commandText, int? timeout = null, SqlParameter[] parameters = null, SqlInfoMessageEventHandler infoEventHandler = null)
+        public static DataTable ExecuteQuery(string connectionStr, CommandType commandType, string commandText, int? timeout = null, SqlParameter[] parameters = null, SqlInfoMessageEventHandler infoEventHandler = null, StatementCompletedEventHandler statementCompletedEventHandler = null)
         {
             using (SqlConnection connection = OpenSqlConnection(connectionStr))
             {
-                return ExecuteQuery(connection, commandType, commandText, parameters, infoEventHandler, null, null, timeout);
+                return ExecuteQuery(connection, commandType, commandText, parameters, infoEventHandler, statementCompletedEventHandler, null, timeout);
             }
         }
 
@@ -88,11 +88,11 @@ namespace Velrarix.CMS.Common.Sql
 
         #region Queries returning one value
 
-        public static object GetValueFromQuery(string connectionStr, CommandType commandType, string commandText, SqlParameter[] parameters = null, SqlInfoMessageEventHandler infoEventHandler = null)
+        public static object GetValueFromQuery(string connectionStr, CommandType commandType, string commandText, SqlParameter[] parameters = null, SqlInfoMessageEventHandler infoEventHandler = null, StatementCompletedEventHandler statementCompletedEventHandler = null)
         {
             using (SqlConnection connection = OpenSqlConnection(connectionStr))
             {
-                return GetValueFromQuery(connection, commandType, commandText, parameters, infoEventHandler);
+                return GetValueFromQuery(connection, commandType, commandText, parameters, infoEventHandler, statementCompletedEventHandler);
             }
         }
 
@@ -110,7 +110,7 @@ namespace Velrarix.CMS.Common.Sql
         /// <summary>
         /// Runs the SQL text on the CMS database and returns the first column of the first row.
         /// </summary>
-        public static object GetValueFromQueryCommand(string commandText, SqlParameter[] parameters)
+        public static object GetValueFromQueryCommand(string commandText, SqlParameter[] parameters = null)
         {
             return GetValueFromQuery(string.Empty, CommandType.Text, commandText, parameters);
         }
