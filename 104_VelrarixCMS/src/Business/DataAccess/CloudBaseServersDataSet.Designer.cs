@@ -89,7 +89,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public int CodecServerPort { get => GetValue<int>("CodecServerPort"); set => SetValue("CodecServerPort", value); }
             public int ReservedRecordingResources { get => GetValue<int>("ReservedRecordingResources"); set => SetValue("ReservedRecordingResources", value); }
             public int DSPServerResourceLimit { get => GetValue<int>("DSPServerResourceLimit"); set => SetValue("DSPServerResourceLimit", value); }
-            public string IPAddress { get => GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
+            public string IPAddress { get => IsNull("IPAddress") ? null : GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
             public int ServerCommsID { get => GetValue<int>("ServerCommsID"); set => SetValue("ServerCommsID", value); }
             public string IP6Address { get => GetValue<string>("IP6Address"); set => SetValue("IP6Address", value); }
             public int MACAddressRangeId { get => GetValue<int>("MACAddressRangeId"); set => SetValue("MACAddressRangeId", value); }

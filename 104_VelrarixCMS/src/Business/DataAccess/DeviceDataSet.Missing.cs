@@ -603,7 +603,7 @@ namespace Velrarix.CMS.Business.DataAccess
             public string UnitName { get => GetValue<string>("UnitName"); set => SetValue("UnitName", value); }
             public int Type { get => GetValue<int>("Type"); set => SetValue("Type", value); }
             public string ApplicationVersion { get => GetValue<string>("ApplicationVersion"); set => SetValue("ApplicationVersion", value); }
-            public string IPAddress { get => GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
+            public string IPAddress { get => IsNull("IPAddress") ? null : GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
             public string IP6Address { get => GetValue<string>("IP6Address"); set => SetValue("IP6Address", value); }
             public bool IsApplicationVersionNull() => IsNull("ApplicationVersion");
             public bool IsIP6AddressNull() => IsNull("IP6Address");
@@ -991,16 +991,16 @@ namespace Velrarix.CMS.Business.DataAccess
             public string UnitName { get => GetValue<string>("UnitName"); set => SetValue("UnitName", value); }
             public string Location { get => GetValue<string>("Location"); set => SetValue("Location", value); }
             public string MACAddress { get => GetValue<string>("MACAddress"); set => SetValue("MACAddress", value); }
-            public string DNSName { get => GetValue<string>("DNSName"); set => SetValue("DNSName", value); }
-            public string DNSDomain { get => GetValue<string>("DNSDomain"); set => SetValue("DNSDomain", value); }
+            public string DNSName { get => IsNull("DNSName") ? null : GetValue<string>("DNSName"); set => SetValue("DNSName", value); }
+            public string DNSDomain { get => IsNull("DNSDomain") ? null : GetValue<string>("DNSDomain"); set => SetValue("DNSDomain", value); }
             public bool DHCP { get => GetValue<bool>("DHCP"); set => SetValue("DHCP", value); }
             public int DHCPTimeout { get => GetValue<int>("DHCPTimeout"); set => SetValue("DHCPTimeout", value); }
             public bool DomainViaDHCP { get => GetValue<bool>("DomainViaDHCP"); set => SetValue("DomainViaDHCP", value); }
             public bool EthernetAutoNegotiate { get => GetValue<bool>("EthernetAutoNegotiate"); set => SetValue("EthernetAutoNegotiate", value); }
             public bool WebServerInterfaceTimeout { get => GetValue<bool>("WebServerInterfaceTimeout"); set => SetValue("WebServerInterfaceTimeout", value); }
             public bool WebServerLimitTraffic { get => GetValue<bool>("WebServerLimitTraffic"); set => SetValue("WebServerLimitTraffic", value); }
-            public string IPAddress { get => GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
-            public string SubnetMask { get => GetValue<string>("SubnetMask"); set => SetValue("SubnetMask", value); }
+            public string IPAddress { get => IsNull("IPAddress") ? null : GetValue<string>("IPAddress"); set => SetValue("IPAddress", value); }
+            public string SubnetMask { get => IsNull("SubnetMask") ? null : GetValue<string>("SubnetMask"); set => SetValue("SubnetMask", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
             public bool ToBeDeleted { get => GetValue<bool>("ToBeDeleted"); set => SetValue("ToBeDeleted", value); }
             public string PublicAddress { get => GetValue<string>("PublicAddress"); set => SetValue("PublicAddress", value); }
