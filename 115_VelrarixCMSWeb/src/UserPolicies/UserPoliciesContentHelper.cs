@@ -15,9 +15,9 @@ using Velrarix.CMS.BusinessProcess;
 
 
 namespace Velrarix.CMS.Web.UserPolicies
-{
+{   
     // Inside the namespace, so that it is found before the namespace Velrarix.CMS.CMSBusiness.
-    using CMSBusiness = Velrarix.CMS.BusinessModel;   
+    using CMSBusiness = Velrarix.CMS.BusinessModel;
     /// <summary>
     /// Content helper for the user policies pages; keeps the selected policy's id and type in view
     /// state and turns them into and out of the combined grid id.

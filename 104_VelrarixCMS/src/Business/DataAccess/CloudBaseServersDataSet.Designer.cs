@@ -34,10 +34,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("BackupDSPServerID", typeof(int));
                 Columns.Add("PrimaryCodecServerID", typeof(int));
                 Columns.Add("BackupCodecServerID", typeof(int));
-                Columns.Add("DeviceCount", typeof(int));
+                Columns.Add("DeviceCount", typeof(int)).DefaultValue = 0;
                 Columns.Add("DSPServerPort", typeof(int));
-                Columns.Add("CodecServerPort", typeof(int));
-                Columns.Add("ReservedRecordingResources", typeof(int));
+                Columns.Add("CodecServerPort", typeof(int)).DefaultValue = 1958;
+                Columns.Add("ReservedRecordingResources", typeof(int)).DefaultValue = 0;
                 Columns.Add("DSPServerResourceLimit", typeof(int));
                 DataColumn iPAddress = Columns.Add("IPAddress", typeof(string));
                 iPAddress.MaxLength = 39;

@@ -145,13 +145,13 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 Columns.Add("VoiceServiceID", typeof(int));
                 Columns.Add("ChannelNumber", typeof(int));
-                Columns.Add("VoiceRecordingMode", typeof(bool));
-                Columns.Add("InputSquelch", typeof(int));
-                Columns.Add("InputGain", typeof(int));
-                Columns.Add("InputFilter", typeof(int));
-                Columns.Add("OutputFilter", typeof(int));
-                Columns.Add("OutputGain", typeof(int));
-                Columns.Add("SbRTPTransmission", typeof(bool));
+                Columns.Add("VoiceRecordingMode", typeof(bool)).DefaultValue = false;
+                Columns.Add("InputSquelch", typeof(int)).DefaultValue = 0;
+                Columns.Add("InputGain", typeof(int)).DefaultValue = 0;
+                Columns.Add("InputFilter", typeof(int)).DefaultValue = 0;
+                Columns.Add("OutputFilter", typeof(int)).DefaultValue = 0;
+                Columns.Add("OutputGain", typeof(int)).DefaultValue = 0;
+                Columns.Add("SbRTPTransmission", typeof(bool)).DefaultValue = false;
                 Columns.Add("GatewayDeviceID", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
@@ -217,19 +217,19 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "AnalogueSignallingChannel";
                 DataColumn analogueChannel = Columns.Add("AnalogueChannel", typeof(int));
-                Columns.Add("GlitchFilter", typeof(int));
-                Columns.Add("RingingMutePeriod", typeof(int));
-                Columns.Add("RingingCadenceGap", typeof(int));
-                Columns.Add("ConnectionDelay", typeof(int));
-                Columns.Add("DisconnectionDelay", typeof(int));
-                Columns.Add("HookFlashFilter", typeof(bool));
-                Columns.Add("PortMode", typeof(int));
-                Columns.Add("EMOperation", typeof(int));
-                Columns.Add("EMType", typeof(int));
-                Columns.Add("EMDirection", typeof(int));
+                Columns.Add("GlitchFilter", typeof(int)).DefaultValue = 0;
+                Columns.Add("RingingMutePeriod", typeof(int)).DefaultValue = 0;
+                Columns.Add("RingingCadenceGap", typeof(int)).DefaultValue = 0;
+                Columns.Add("ConnectionDelay", typeof(int)).DefaultValue = 0;
+                Columns.Add("DisconnectionDelay", typeof(int)).DefaultValue = 0;
+                Columns.Add("HookFlashFilter", typeof(bool)).DefaultValue = false;
+                Columns.Add("PortMode", typeof(int)).DefaultValue = 0;
+                Columns.Add("EMOperation", typeof(int)).DefaultValue = 0;
+                Columns.Add("EMType", typeof(int)).DefaultValue = 0;
+                Columns.Add("EMDirection", typeof(int)).DefaultValue = 0;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("RingGroup", typeof(int));
+                Columns.Add("RingGroup", typeof(int)).DefaultValue = 0;
                 PrimaryKey = new[] { analogueChannel };
             }
 
@@ -1086,9 +1086,9 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn channelNumber = Columns.Add("ChannelNumber", typeof(int));
                 Columns.Add("CAS_Signalling", typeof(int));
                 Columns.Add("CustomCAS_SignallingID", typeof(int));
-                Columns.Add("RingMode", typeof(int));
-                Columns.Add("RxGain", typeof(int));
-                Columns.Add("TxGain", typeof(int));
+                Columns.Add("RingMode", typeof(int)).DefaultValue = 0;
+                Columns.Add("RxGain", typeof(int)).DefaultValue = 0;
+                Columns.Add("TxGain", typeof(int)).DefaultValue = 0;
                 Columns.Add("RxMute", typeof(bool));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
@@ -1778,7 +1778,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn iD = Columns.Add("ID", typeof(int));
                 iD.AutoIncrement = true; iD.AutoIncrementSeed = -1; iD.AutoIncrementStep = -1;
                 iD.ReadOnly = true;
-                Columns.Add("RingGroup", typeof(int));
+                Columns.Add("RingGroup", typeof(int)).DefaultValue = 0;
                 Columns.Add("WANPortAddress", typeof(int));
                 DataColumn relayIPAddress = Columns.Add("RelayIPAddress", typeof(string));
                 relayIPAddress.MaxLength = 39;

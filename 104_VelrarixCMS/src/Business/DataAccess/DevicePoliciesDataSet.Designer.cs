@@ -53,7 +53,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("CAS_Type", typeof(int));
+                Columns.Add("CAS_Type", typeof(int)).DefaultValue = 0;
                 Columns.Add("OnHook_TxA", typeof(bool));
                 Columns.Add("OnHook_TxB", typeof(bool));
                 Columns.Add("OnHook_TxC", typeof(bool));
@@ -138,11 +138,11 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("ConnectTimeout", typeof(int));
-                Columns.Add("DisconnectTimeout", typeof(int));
-                Columns.Add("ReceiveTimeout", typeof(int));
-                Columns.Add("RetryCount", typeof(int));
-                Columns.Add("PollingInterval", typeof(int));
+                Columns.Add("ConnectTimeout", typeof(int)).DefaultValue = 1;
+                Columns.Add("DisconnectTimeout", typeof(int)).DefaultValue = 1;
+                Columns.Add("ReceiveTimeout", typeof(int)).DefaultValue = 1;
+                Columns.Add("RetryCount", typeof(int)).DefaultValue = 1;
+                Columns.Add("PollingInterval", typeof(int)).DefaultValue = 1;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { iD };
@@ -190,10 +190,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 nameColumn.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("CDRProtocolVersion", typeof(int));
+                Columns.Add("CDRProtocolVersion", typeof(int)).DefaultValue = 0;
                 Columns.Add("PrimaryCDSAddressID", typeof(int));
                 Columns.Add("SecondaryCDSAddressID", typeof(int));
-                Columns.Add("LogRingEvents", typeof(bool));
+                Columns.Add("LogRingEvents", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { iD };
             }
 
@@ -242,8 +242,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 rv.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("SpeakerDigitalBoost", typeof(short));
-                Columns.Add("GooseneckMicDigitalBoost", typeof(short));
+                Columns.Add("SpeakerDigitalBoost", typeof(short)).DefaultValue = (short)0;
+                Columns.Add("GooseneckMicDigitalBoost", typeof(short)).DefaultValue = (short)0;
                 PrimaryKey = new[] { iD };
             }
 
@@ -283,10 +283,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 rv.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("SpeakerDigitalBoost", typeof(int));
-                Columns.Add("GooseneckMicAttenuationNormal", typeof(int));
-                Columns.Add("GooseneckMicAttenuationHigh", typeof(int));
-                Columns.Add("MicrophoneSensitivity", typeof(short));
+                Columns.Add("SpeakerDigitalBoost", typeof(int)).DefaultValue = 0;
+                Columns.Add("GooseneckMicAttenuationNormal", typeof(int)).DefaultValue = 0;
+                Columns.Add("GooseneckMicAttenuationHigh", typeof(int)).DefaultValue = 0;
+                Columns.Add("MicrophoneSensitivity", typeof(short)).DefaultValue = (short)0;
                 PrimaryKey = new[] { iD };
             }
 
@@ -328,20 +328,20 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("NetworkMasteringMode", typeof(int));
-                Columns.Add("NetworkMasteringClock", typeof(int));
-                Columns.Add("Framing", typeof(int));
-                Columns.Add("Codec", typeof(int));
-                Columns.Add("CAS_Alarm", typeof(bool));
-                Columns.Add("RingIndicationTone", typeof(bool));
-                Columns.Add("RingIndicationVolume", typeof(int));
-                Columns.Add("MRD_MinTxRingDuration", typeof(int));
-                Columns.Add("MRD_MinRxRingDuration", typeof(int));
-                Columns.Add("FarEndAnswerSupervisionSupported", typeof(bool));
-                Columns.Add("LineIdleCode", typeof(int));
+                Columns.Add("NetworkMasteringMode", typeof(int)).DefaultValue = 0;
+                Columns.Add("NetworkMasteringClock", typeof(int)).DefaultValue = 0;
+                Columns.Add("Framing", typeof(int)).DefaultValue = 0;
+                Columns.Add("Codec", typeof(int)).DefaultValue = 0;
+                Columns.Add("CAS_Alarm", typeof(bool)).DefaultValue = false;
+                Columns.Add("RingIndicationTone", typeof(bool)).DefaultValue = false;
+                Columns.Add("RingIndicationVolume", typeof(int)).DefaultValue = 0;
+                Columns.Add("MRD_MinTxRingDuration", typeof(int)).DefaultValue = 0;
+                Columns.Add("MRD_MinRxRingDuration", typeof(int)).DefaultValue = 0;
+                Columns.Add("FarEndAnswerSupervisionSupported", typeof(bool)).DefaultValue = false;
+                Columns.Add("LineIdleCode", typeof(int)).DefaultValue = 1;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("HootTxIdleCasPattern", typeof(bool));
+                Columns.Add("HootTxIdleCasPattern", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { iD };
             }
 
@@ -441,8 +441,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 rv.ReadOnly = true;
                 Columns.Add("Type", typeof(int));
                 Columns.Add("MTU", typeof(int));
-                Columns.Add("SpanningTreeEnabled", typeof(bool));
-                Columns.Add("EnableIPv6", typeof(bool));
+                Columns.Add("SpanningTreeEnabled", typeof(bool)).DefaultValue = false;
+                Columns.Add("EnableIPv6", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { iD };
             }
 
@@ -554,19 +554,19 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("TTL", typeof(byte));
-                Columns.Add("RTPDSCPValue", typeof(byte));
-                Columns.Add("RTCPDSCPValue", typeof(byte));
-                Columns.Add("VAD", typeof(bool));
+                Columns.Add("TTL", typeof(byte)).DefaultValue = (byte)1;
+                Columns.Add("RTPDSCPValue", typeof(byte)).DefaultValue = (byte)46;
+                Columns.Add("RTCPDSCPValue", typeof(byte)).DefaultValue = (byte)46;
+                Columns.Add("VAD", typeof(bool)).DefaultValue = false;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("PreferredIntercomCodec", typeof(int));
-                Columns.Add("PreferredCodec", typeof(int));
-                Columns.Add("PreferredAriaCodec", typeof(int));
-                Columns.Add("UdpSipSignallingEnabled", typeof(bool));
-                Columns.Add("SIPDSCPValue", typeof(byte));
-                Columns.Add("AyreVad", typeof(bool));
-                Columns.Add("AyreCodec", typeof(int));
+                Columns.Add("PreferredIntercomCodec", typeof(int)).DefaultValue = 0;
+                Columns.Add("PreferredCodec", typeof(int)).DefaultValue = 0;
+                Columns.Add("PreferredAriaCodec", typeof(int)).DefaultValue = 1;
+                Columns.Add("UdpSipSignallingEnabled", typeof(bool)).DefaultValue = true;
+                Columns.Add("SIPDSCPValue", typeof(byte)).DefaultValue = (byte)24;
+                Columns.Add("AyreVad", typeof(bool)).DefaultValue = false;
+                Columns.Add("AyreCodec", typeof(int)).DefaultValue = 0;
                 PrimaryKey = new[] { iD };
             }
 
@@ -631,10 +631,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("VAD", typeof(bool));
                 Columns.Add("TurretBandwidth", typeof(int));
                 Columns.Add("Version", typeof(int));
-                Columns.Add("PacketSize", typeof(int));
+                Columns.Add("PacketSize", typeof(int)).DefaultValue = 1;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("SbRTPInactivityTimeout", typeof(int));
+                Columns.Add("SbRTPInactivityTimeout", typeof(int)).DefaultValue = 500;
                 Columns.Add("RTCPKeepAlive", typeof(bool));
                 PrimaryKey = new[] { iD };
             }
@@ -696,15 +696,15 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("LocalRecordingWarningToneVolume", typeof(int));
-                Columns.Add("RemoteRecordingWarningToneVolume", typeof(int));
-                Columns.Add("PrimaryStartingPort", typeof(int));
-                Columns.Add("SecondaryStartingPort", typeof(int));
-                Columns.Add("Codec", typeof(int));
-                Columns.Add("IntercomCodec", typeof(int));
-                Columns.Add("PacketSize", typeof(int));
-                Columns.Add("RTCP", typeof(bool));
-                Columns.Add("VAD", typeof(bool));
+                Columns.Add("LocalRecordingWarningToneVolume", typeof(int)).DefaultValue = 1;
+                Columns.Add("RemoteRecordingWarningToneVolume", typeof(int)).DefaultValue = 1;
+                Columns.Add("PrimaryStartingPort", typeof(int)).DefaultValue = 1024;
+                Columns.Add("SecondaryStartingPort", typeof(int)).DefaultValue = 1024;
+                Columns.Add("Codec", typeof(int)).DefaultValue = 1;
+                Columns.Add("IntercomCodec", typeof(int)).DefaultValue = 1;
+                Columns.Add("PacketSize", typeof(int)).DefaultValue = 0;
+                Columns.Add("RTCP", typeof(bool)).DefaultValue = false;
+                Columns.Add("VAD", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { iD };
             }
 
@@ -805,13 +805,13 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 Columns.Add("PolicyType", typeof(int));
-                Columns.Add("Version", typeof(int));
+                Columns.Add("Version", typeof(int)).DefaultValue = 3;
                 DataColumn contact = Columns.Add("Contact", typeof(string));
                 contact.MaxLength = 255;
                 DataColumn authenticationName = Columns.Add("AuthenticationName", typeof(string));
                 authenticationName.MaxLength = 255;
-                Columns.Add("AuthenticationScheme", typeof(int));
-                Columns.Add("EncryptionScheme", typeof(int));
+                Columns.Add("AuthenticationScheme", typeof(int)).DefaultValue = 0;
+                Columns.Add("EncryptionScheme", typeof(int)).DefaultValue = 0;
                 Columns.Add("AuthenticationPassword", typeof(byte[]));
                 Columns.Add("EncryptionPassword", typeof(byte[]));
                 Columns.Add("EncryptionSecurityStamp", typeof(byte[]));
@@ -873,20 +873,20 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("NetworkMasteringMode", typeof(int));
-                Columns.Add("NetworkMasteringClock", typeof(int));
-                Columns.Add("Framing", typeof(int));
-                Columns.Add("Codec", typeof(int));
-                Columns.Add("BuildOut", typeof(int));
-                Columns.Add("RingIndicationTone", typeof(bool));
-                Columns.Add("RingIndicationVolume", typeof(int));
-                Columns.Add("MRD_MinTxRingDuration", typeof(int));
-                Columns.Add("MRD_MinRxRingDuration", typeof(int));
-                Columns.Add("FarEndAnswerSupervisionSupported", typeof(bool));
-                Columns.Add("LineIdleCode", typeof(int));
+                Columns.Add("NetworkMasteringMode", typeof(int)).DefaultValue = 0;
+                Columns.Add("NetworkMasteringClock", typeof(int)).DefaultValue = 0;
+                Columns.Add("Framing", typeof(int)).DefaultValue = 1;
+                Columns.Add("Codec", typeof(int)).DefaultValue = 0;
+                Columns.Add("BuildOut", typeof(int)).DefaultValue = 0;
+                Columns.Add("RingIndicationTone", typeof(bool)).DefaultValue = false;
+                Columns.Add("RingIndicationVolume", typeof(int)).DefaultValue = 0;
+                Columns.Add("MRD_MinTxRingDuration", typeof(int)).DefaultValue = 0;
+                Columns.Add("MRD_MinRxRingDuration", typeof(int)).DefaultValue = 0;
+                Columns.Add("FarEndAnswerSupervisionSupported", typeof(bool)).DefaultValue = false;
+                Columns.Add("LineIdleCode", typeof(int)).DefaultValue = 1;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("HootTxIdleCasPattern", typeof(bool));
+                Columns.Add("HootTxIdleCasPattern", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { iD };
             }
 
@@ -944,9 +944,9 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn nameColumn = Columns.Add("Name", typeof(string));
                 nameColumn.MaxLength = 50;
-                Columns.Add("VLANID", typeof(int));
-                Columns.Add("VoicePriority", typeof(int));
-                Columns.Add("DataPriority", typeof(int));
+                Columns.Add("VLANID", typeof(int)).DefaultValue = 1;
+                Columns.Add("VoicePriority", typeof(int)).DefaultValue = 0;
+                Columns.Add("DataPriority", typeof(int)).DefaultValue = 0;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { iD };

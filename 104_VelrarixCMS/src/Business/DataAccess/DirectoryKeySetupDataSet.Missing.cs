@@ -328,7 +328,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("AlertEnabled", typeof(bool));
                 Columns.Add("Style", typeof(int));
                 Columns.Add("PagedKeyIdentity", typeof(short));
-                Columns.Add("ImmediateTransfer", typeof(bool));
+                Columns.Add("ImmediateTransfer", typeof(bool)).DefaultValue = false;
                 Columns.Add("IntercomAppearanceNumber", typeof(int));
                 PrimaryKey = new[] { id };
             }

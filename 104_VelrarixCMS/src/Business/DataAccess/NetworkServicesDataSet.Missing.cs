@@ -1266,8 +1266,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 senderEmailAddress.MaxLength = 256;
                 DataColumn address = Columns.Add("Address", typeof(string));
                 address.MaxLength = 255;
-                Columns.Add("Port", typeof(int));
-                Columns.Add("UseSSL", typeof(bool));
+                Columns.Add("Port", typeof(int)).DefaultValue = 587;
+                Columns.Add("UseSSL", typeof(bool)).DefaultValue = false;
                 DataColumn login = Columns.Add("Login", typeof(string));
                 login.MaxLength = 256;
                 Columns.Add("Password", typeof(byte[]));
@@ -1491,7 +1491,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("Port", typeof(int));
+                Columns.Add("Port", typeof(int)).DefaultValue = 0;
                 Columns.Add("UseSSL", typeof(bool));
                 PrimaryKey = new[] { id };
             }

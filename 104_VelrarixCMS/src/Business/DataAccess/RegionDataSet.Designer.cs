@@ -45,9 +45,9 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("IGMPAutoLeave", typeof(bool)).DefaultValue = false;
                 Columns.Add("IntercomDMVS", typeof(bool)).DefaultValue = false;
                 Columns.Add("SB534N_ID", typeof(int));
-                Columns.Add("SB534N_SystemController", typeof(bool));
-                Columns.Add("SB534N_ClientNumber", typeof(int));
-                Columns.Add("SB534N_SiteNumber", typeof(int));
+                Columns.Add("SB534N_SystemController", typeof(bool)).DefaultValue = false;
+                Columns.Add("SB534N_ClientNumber", typeof(int)).DefaultValue = 0;
+                Columns.Add("SB534N_SiteNumber", typeof(int)).DefaultValue = 0;
                 Columns.Add("TranslationServiceAddressID", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;

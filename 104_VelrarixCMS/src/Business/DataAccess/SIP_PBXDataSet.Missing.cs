@@ -326,16 +326,16 @@ namespace Velrarix.CMS.Business.DataAccess
                 columnJitterBufferSize = Columns.Add("JitterBufferSize", typeof(short));
                 columnOwnerID = Columns.Add("OwnerID", typeof(int));
                 columnPacketSize = Columns.Add("PacketSize", typeof(short));
-                columnMaxAppearances = Columns.Add("MaxAppearances", typeof(short));
-                columnRecieveMessageWaitingIndication = Columns.Add("RecieveMessageWaitingIndication", typeof(bool));
+                columnMaxAppearances = Columns.Add("MaxAppearances", typeof(short)); columnMaxAppearances.DefaultValue = (short)1;
+                columnRecieveMessageWaitingIndication = Columns.Add("RecieveMessageWaitingIndication", typeof(bool)); columnRecieveMessageWaitingIndication.DefaultValue = false;
                 columnDestinationAddress = Columns.Add("DestinationAddress", typeof(string));
                 columnDestinationAddress.MaxLength = 255;
                 columnDestinationShortLabel = Columns.Add("DestinationShortLabel", typeof(string));
                 columnDestinationShortLabel.MaxLength = 20;
                 columnDestinationLongLabel = Columns.Add("DestinationLongLabel", typeof(string));
                 columnDestinationLongLabel.MaxLength = 40;
-                columnOutboundCalls = Columns.Add("OutboundCalls", typeof(int));
-                columnCallPickup = Columns.Add("CallPickup", typeof(bool));
+                columnOutboundCalls = Columns.Add("OutboundCalls", typeof(int)); columnOutboundCalls.DefaultValue = 0;
+                columnCallPickup = Columns.Add("CallPickup", typeof(bool)); columnCallPickup.DefaultValue = false;
                 columnGlobalMuting = Columns.Add("GlobalMuting", typeof(bool));
                 columnGuid = Columns.Add("Guid", typeof(Guid));
                 columnAuthenticationPasswordSecurityStamp = Columns.Add("AuthenticationPasswordSecurityStamp", typeof(byte[]));
@@ -554,7 +554,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 rv.ReadOnly = true;
                 DataColumn destinationAddress = Columns.Add("DestinationAddress", typeof(string));
                 destinationAddress.MaxLength = 255;
-                Columns.Add("DestinationPort", typeof(int));
+                Columns.Add("DestinationPort", typeof(int)).DefaultValue = 5060;
                 PrimaryKey = new[] { id };
             }
 
@@ -614,8 +614,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("PBXID", typeof(int));
                 Columns.Add("VoiceServiceID", typeof(int));
                 Columns.Add("RTPConnectionAddressID", typeof(int));
-                Columns.Add("Port", typeof(int));
-                Columns.Add("Codec", typeof(int));
+                Columns.Add("Port", typeof(int)).DefaultValue = 8000;
+                Columns.Add("Codec", typeof(int)).DefaultValue = 0;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };

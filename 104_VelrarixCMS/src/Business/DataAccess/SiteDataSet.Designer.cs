@@ -26,7 +26,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 rv.ReadOnly = true;
                 DataColumn name = Columns.Add("Name", typeof(string));
                 name.MaxLength = 50;
-                Columns.Add("RemoteSite", typeof(bool));
+                Columns.Add("RemoteSite", typeof(bool)).DefaultValue = false;
                 PrimaryKey = new[] { id };
             }
 

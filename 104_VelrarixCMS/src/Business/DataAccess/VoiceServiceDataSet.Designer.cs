@@ -48,7 +48,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn dialNumber = Columns.Add("DialNumber", typeof(string));
                 dialNumber.MaxLength = 15;
                 Columns.Add("GroupCallPrecedence", typeof(int));
-                Columns.Add("GroupCallSetupTimeout", typeof(int));
+                Columns.Add("GroupCallSetupTimeout", typeof(int)).DefaultValue = 1;
                 Columns.Add("GroupCallLockedVolume", typeof(int));
                 DataColumn hostDialNumber = Columns.Add("HostDialNumber", typeof(string));
                 hostDialNumber.MaxLength = 255;
