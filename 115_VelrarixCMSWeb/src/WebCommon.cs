@@ -276,7 +276,7 @@ namespace Velrarix.CMS.Web
         /// appendToJSArray queues this dialog after the others of the response instead of replacing them;
         /// contentRefreshSourceNoLongerExists tells the opener that the record it showed is gone.
         /// </summary>
-        public static void ShowAlertDialog(string message, bool isCodeBehind, string key = null, bool discardAction = false,
+        public static void ShowAlertDialog(string message, bool isCodeBehind = true, string key = null, bool discardAction = false,
             bool appendToJSArray = false, bool contentRefreshSourceNoLongerExists = false)
         {
             string command = discardAction && key == null ? null : AlertClosed_AjaxCommand;

@@ -35,6 +35,9 @@ namespace Velrarix.CMS.Web.Controls
         /// <summary>The navigation argument with the mode (a ContentState) the content starts in, for example "Add".</summary>
         public const string StartMode_ArgKey = "StartMode";
 
+        /// <summary>The navigation argument (and grid data key) that tells a user template from a user.</summary>
+        public const string IsTemplate_ArgKey = "IsTemplate";
+
         /// <summary>The AJAX request key of a button clicked in a grid row.</summary>
         public const string CONSTAjaxEventKey_RowButtonClicked = "RowButtonClicked";
 

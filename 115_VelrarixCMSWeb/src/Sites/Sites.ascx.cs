@@ -178,9 +178,9 @@ namespace Velrarix.CMS.Web.Sites
 			{
 				// The delete confirmation is rebuilt on each selection change so the count and
 				// text match the current selection.
-				string tNames = string.Format(Velrarix.Resources.iManager.DeleteWillMoveDevices, UIDescriptionAttribute.GetString(CMSRecordType.Site));
-				string confirmation = string.Format(Velrarix.Resources.iManager.ConfirmDeleteMultiple, SelectedGridRowCount, UIDescriptionAttribute.GetString(CMSRecordType.Site));
-				DeleteButton.AddGeneralConfirmation(string.Format("{0}<br><br>{1}", confirmation, tNames), Velrarix.Resources.iManager.DeleteConfirmationTitleText, false);
+				string tNames = string.Format(Resources.iManager.DeleteWillMoveDevices, UIDescriptionAttribute.GetString(CMSRecordType.Site));
+				string confirmation = string.Format(Resources.iManager.ConfirmDeleteMultiple, SelectedGridRowCount, UIDescriptionAttribute.GetString(CMSRecordType.Site));
+				DeleteButton.AddGeneralConfirmation(string.Format("{0}<br><br>{1}", confirmation, tNames), Resources.iManager.DeleteConfirmationTitleText, false);
 				if (SyncDevicesButton.Enabled)
 				{
 					SyncDevicesButton.OnClientClick = string.Format("OpenCMSWindow('Controls/DevicesBulkSynchroniseWindow.aspx?{0}={1}&{2}={3}'); return false;",
@@ -210,7 +210,7 @@ namespace Velrarix.CMS.Web.Sites
 				Image i = (Image)e.Item.FindControl("icon");
 				if (i != null)
 				{
-					CMSGrid.ConfigureRowIconImage(i, Velrarix.Resources.Grid.SiteImgUrl);
+					CMSGrid.ConfigureRowIconImage(i, Resources.Grid.SiteImgUrl);
 				}
 			}
 		}

@@ -15,7 +15,7 @@ using Velrarix.CMS.BusinessProcess;
 
 
 namespace Velrarix.CMS.Web.UserPolicies
-{   
+{
     // Inside the namespace, so that it is found before the namespace Velrarix.CMS.CMSBusiness.
     using CMSBusiness = Velrarix.CMS.BusinessModel;
     /// <summary>

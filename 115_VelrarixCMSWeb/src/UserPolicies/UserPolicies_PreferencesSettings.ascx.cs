@@ -9,7 +9,6 @@ using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
-using Resources = Resources.iManager;
 
 namespace Velrarix.CMS.Web.UserPolicies
 {
@@ -190,7 +189,7 @@ namespace Velrarix.CMS.Web.UserPolicies
                     }
                     else
                     {
-                        sText = String.Format("{0} {1}", i.ToString(), i == 1 ? Resources.SecondText : Resources.SecondsText);
+                        sText = String.Format("{0} {1}", i.ToString(), i == 1 ? Resources.iManager.SecondText : Resources.iManager.SecondsText);
                     }
                     ddlInterdigitTimeout.AddItem(sText, i.ToString());
                 }

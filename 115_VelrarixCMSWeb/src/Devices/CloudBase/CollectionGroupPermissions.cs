@@ -44,7 +44,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
         {
             get
             {
-                return Web.Resources.Help.HelpUrlCloudBaseCollectionGroupPermissions;
+                return Resources.Help.HelpUrlCloudBaseCollectionGroupPermissions;
             }
         }
 
@@ -52,7 +52,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
         {
             get
             {
-                return Web.Resources.TitleBar.UserGroupPermissionsText;
+                return Resources.TitleBar.UserGroupPermissionsText;
             }
         }
 
@@ -211,7 +211,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
                 if (rowImage != null)
                 {
-                    CMSGrid.ConfigureRowIconImage(rowImage, Web.Resources.Grid.UserGroupImgUrl);
+                    CMSGrid.ConfigureRowIconImage(rowImage, Resources.Grid.UserGroupImgUrl);
                 }
 
                 // Set the link for the group
