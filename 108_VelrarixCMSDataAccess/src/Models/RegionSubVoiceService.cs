@@ -15,6 +15,16 @@ namespace Velrarix.CMS.DataAccess.Models
         [Key]
         [Column("RegionID", Order = 1)]
         public int RegionId { get; set; }
+        [StringLength(50)]
+        public string ReferenceLabel { get; set; }
+        public int PortAddress { get; set; }
+        public int Protocol { get; set; }
+        public int ExternalConnection { get; set; }
+        [StringLength(39)]
+        public string MulticastAddress { get; set; }
+        [Required]
+        [Column("rv")]
+        public byte[] Rv { get; set; }
 
         [ForeignKey("RegionId")]
         [InverseProperty("RegionSubVoiceService")]

@@ -16,8 +16,8 @@ namespace Velrarix.CMS.Web.Pages
 		{
 			base.OnLoad(e);
 			// FindControl relies on the login template keeping these control IDs; a renamed
-			// control makes these lines throw.
-			Page.Form.DefaultButton = loginCtrl.FindControl("LoginLinkButton").UniqueID;
+			// control makes these lines throw. (Mono's own template names the link button LoginButton.)
+			Page.Form.DefaultButton = (loginCtrl.FindControl("LoginLinkButton") ?? loginCtrl.FindControl("LoginButton")).UniqueID;
 			(loginCtrl.FindControl("UserName") as System.Web.UI.WebControls.TextBox).Focus();
 
 			if(!IsPostBack)

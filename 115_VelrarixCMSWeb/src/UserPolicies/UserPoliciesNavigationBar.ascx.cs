@@ -1,11 +1,12 @@
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Web.Controls;
-using CMSBusiness = Velrarix.CMS.BusinessModel;
 
 
 namespace Velrarix.CMS.Web.UserPolicies
 {
+    // Inside the namespace, so that it is found before the namespace Velrarix.CMS.CMSBusiness.
+    using CMSBusiness = Velrarix.CMS.BusinessModel;
     public partial class UserPoliciesNavigationBar : System.Web.UI.UserControl
     {
         public enum ButtonType
