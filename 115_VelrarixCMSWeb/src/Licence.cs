@@ -36,7 +36,7 @@ namespace Velrarix.CMS.Web
             // Only a running trial or a valid key counts; expired, empty, invalid and over-seated
             // keys all fail.
             ProductKeyState state = GetState();
-            return state == ProductKeyState.InTrial || state == ProductKeyState.Valid;
+            return state == ProductKeyState.GracePeriod || state == ProductKeyState.ValidProductKey;
         }
 
         /// <summary>
@@ -49,20 +49,20 @@ namespace Velrarix.CMS.Web
             ProductKeyState state = GetState();
             switch (state)
             {
-                case ProductKeyState.InTrial:
+                case ProductKeyState.GracePeriod:
                     // The trial text takes the days left as its only format argument.
                     return string.Format(Resources.iManager.TrialLicenceText, GetTrialDaysRemaining());
-                case ProductKeyState.TrialExpired:
+                case ProductKeyState.GracePeriodExpired:
                     return Resources.iManager.TrialLicenceExpiredText;
                 // A missing key and a bad key share the same message.
-                case ProductKeyState.Empty:
-                case ProductKeyState.Invalid:
+                case ProductKeyState.NoProductKey:
+                case ProductKeyState.InvalidProductKey:
                     return Resources.iManager.InvalidLicenceText;
-                case ProductKeyState.SeatedUsersExceeded:
+                case ProductKeyState.LicenceCountExceeded:
                     return Resources.iManager.MaxSeatedUsersExceeded;
-                case ProductKeyState.Expired:
+                case ProductKeyState.ExpiredProductKey:
                     return Resources.iManager.ExpiredLicenceText;
-                case ProductKeyState.Valid:
+                case ProductKeyState.ValidProductKey:
                     {
                         ILicenceCache cache = GetCache();
                         // The reminder appears only in the last 60 days; a valid key with 61 or
@@ -126,7 +126,7 @@ namespace Velrarix.CMS.Web
 
                 if (productKey == null)
                 {
-                    return ProductKeyState.Empty;
+                    return ProductKeyState.NoProductKey;
                 }
                 else
                 {
@@ -138,15 +138,15 @@ namespace Velrarix.CMS.Web
                 if (!cache.State.HasValue)
                 {
                     BusinessModel.ProductKey productKey = LoadFromDatabase();
-                    cache.State = productKey == null ? ProductKeyState.Empty : productKey.State;
+                    cache.State = productKey == null ? ProductKeyState.NoProductKey : productKey.State;
                     // Only an in-trial key records grace days; every other state, including a
                     // missing key, caches zero so the trial count is never left unset once the
                     // state has loaded.
-                    cache.TrialDaysRemaining = productKey != null && productKey.State == ProductKeyState.InTrial ? productKey.GracePeriodDaysRemaining : 0;
+                    cache.TrialDaysRemaining = productKey != null && productKey.State == ProductKeyState.GracePeriod ? productKey.GracePeriodDaysRemaining : 0;
                     // Days left on the licence are kept only for a valid key and stay null
                     // otherwise, which lets the licence text tell "no expiry to report" apart from
                     // a count.
-                    cache.LicenceDaysRemaining = productKey != null && productKey.State == ProductKeyState.Valid ? productKey.LicenceDaysRemaining : null;
+                    cache.LicenceDaysRemaining = productKey != null && productKey.State == ProductKeyState.ValidProductKey ? productKey.LicenceDaysRemaining : null;
                 }
 
                 // After the block above the state always has a value, so Value cannot throw here.
@@ -162,17 +162,17 @@ namespace Velrarix.CMS.Web
             {
                 BusinessModel.ProductKey productKey = LoadFromDatabase();
 
-                return productKey == null || productKey.State != ProductKeyState.InTrial ? 0 : productKey.GracePeriodDaysRemaining;
+                return productKey == null || productKey.State != ProductKeyState.GracePeriod ? 0 : productKey.GracePeriodDaysRemaining;
             }
             else
             {
                 if (!cache.TrialDaysRemaining.HasValue)
                 {
                     BusinessModel.ProductKey productKey = LoadFromDatabase();
-                    cache.TrialDaysRemaining = productKey == null || productKey.State != ProductKeyState.InTrial ? 0 : productKey.GracePeriodDaysRemaining;
+                    cache.TrialDaysRemaining = productKey == null || productKey.State != ProductKeyState.GracePeriod ? 0 : productKey.GracePeriodDaysRemaining;
                     // This also fills the state, so a later state call skips the database, but it
                     // leaves the licence days null even when the key is valid.
-                    cache.State = productKey == null ? ProductKeyState.Empty : productKey.State;
+                    cache.State = productKey == null ? ProductKeyState.NoProductKey : productKey.State;
                 }
 
                 return cache.TrialDaysRemaining.Value;

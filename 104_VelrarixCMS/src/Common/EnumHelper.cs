@@ -23,6 +23,14 @@ namespace Velrarix.CMS.Common
         }
 
         /// <summary>
+        /// The id column named by the value's SQLTableAttribute, or an empty string when it has none.
+        /// </summary>
+        public static string GetIDColumn(this Enum value)
+        {
+            return Attributes.SQLTableAttribute.GetIDColumn(value);
+        }
+
+        /// <summary>
         /// The enum member named by the text (any case, surrounding spaces ignored) or given by its
         /// number. Text naming no member throws ArgumentException, or gives defaultValue when
         /// throwOnError is false.

@@ -259,17 +259,17 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.FileServerAddressHTTP:
                         if (this.NetWorkServiceNavigationByAddressRecord)
                         {
-                            ConfigureAsGotoNetworkService(null, selectedDeviceId, this.NavigationTargetRecordType.ConvertCMSRecordTypeToNetworkServiceType());
+                            ConfigureAsGotoNetworkService(null, selectedDeviceId, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
                         }
                         else
                         {
-                            ConfigureAsGotoNetworkService(selectedDeviceId, null, this.NavigationTargetRecordType.ConvertCMSRecordTypeToNetworkServiceType());
+                            ConfigureAsGotoNetworkService(selectedDeviceId, null, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
                         }
                         break;
                     case CMSRecordType.CallRecordingManager:
                     case CMSRecordType.RecordingSessionServer:
                     case CMSRecordType.RecordingStorageServer:
-                        ConfigureAsGotoNetworkService(selectedDeviceId, null, this.NavigationTargetRecordType.ConvertCMSRecordTypeToNetworkServiceType());
+                        ConfigureAsGotoNetworkService(selectedDeviceId, null, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
                         break;
                     case CMSRecordType.Appearance:
                         ConfigureAsGotoAppearance(selectedDeviceId);
@@ -667,7 +667,7 @@ namespace Velrarix.CMS.Web.Controls
 
         public void ConfigureAsGotoRegistrarAddress(string theRegistrarAddress, PBXType thePbxType)
         {
-            if (thePbxType == PBXType.Cisco_UCM)
+            if (thePbxType == PBXType.Cisco)
             {
                 this.ConfigureAsGotoAddressUrl(true, theRegistrarAddress, Resources.iManager.iCSWebSite);
             }

@@ -53,7 +53,7 @@ namespace Velrarix.CMS.Web.Controls
                     // Only enum values strictly between the Invalid and Max markers are real
                     // modes; the markers themselves are never listed.
                     if ((int)mode < (int)eCAS_SignallingMode.CAS_Signalling_Max &&
-                        (int)mode > (int)eCAS_SignallingMode.CAS_Signalling_Invalid)
+                        (int)mode > (int)eCAS_SignallingMode.Invalid_Signalling)
                     {
                         AddItem(UIDescriptionAttribute.GetString(mode), GetItemValue(mode, -1));
                     }
@@ -70,7 +70,7 @@ namespace Velrarix.CMS.Web.Controls
             {
                 // Custom policies carry CAS_Signalling_Invalid as their mode, so SelectedMode
                 // alone cannot tell which custom policy is chosen; use SelectedCustomId.
-                AddItem(customCasSignallingPolicy.Name, GetItemValue(eCAS_SignallingMode.CAS_Signalling_Invalid,
+                AddItem(customCasSignallingPolicy.Name, GetItemValue(eCAS_SignallingMode.Invalid_Signalling,
                                                                      customCasSignallingPolicy.Id));
             }
 

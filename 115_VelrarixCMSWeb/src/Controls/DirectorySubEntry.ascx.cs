@@ -69,7 +69,7 @@ namespace Velrarix.CMS.Web.Controls
 		public DirectoryType DirType
 		{
 			// With no stored value the directory type counts as Corporate.
-			get { return (ViewState[DirectoryType_ViewStateKey + SubEntryIndex.ToString() ] == null) ? DirectoryType.Corporate : (DirectoryType)Enum.Parse(typeof(DirectoryType), ViewState[DirectoryType_ViewStateKey + SubEntryIndex.ToString() ].ToString()); }
+			get { return (ViewState[DirectoryType_ViewStateKey + SubEntryIndex.ToString() ] == null) ? DirectoryType.CorporateDirectory : (DirectoryType)Enum.Parse(typeof(DirectoryType), ViewState[DirectoryType_ViewStateKey + SubEntryIndex.ToString() ].ToString()); }
 			set { ViewState[DirectoryType_ViewStateKey + SubEntryIndex.ToString() ] = value.ToString(); }
 		}
 
@@ -146,7 +146,7 @@ namespace Velrarix.CMS.Web.Controls
 				{
 					// App entries are offered only for personal directories; every other type is
 					// always added.
-					if ((entryType == DirectoryEntryType.App && DirType == DirectoryType.Personal) || (entryType != DirectoryEntryType.App))
+					if ((entryType == DirectoryEntryType.App && DirType == DirectoryType.PersonalDirectory) || (entryType != DirectoryEntryType.App))
 					{
 						ddlType.AddItemByEnum(entryType);	
 					}
@@ -160,11 +160,11 @@ namespace Velrarix.CMS.Web.Controls
 		{
 			// For any directory type other than Corporate or Personal, the address length limit is
 			// left unchanged.
-			if (dirType == DirectoryType.Corporate)
+			if (dirType == DirectoryType.CorporateDirectory)
 			{
 				txtAddress.MaxLength = DataColumnAttribute.GetLength(typeof(CorporateDirectorySubEntry), "Address");
 			}
-			else if (dirType == DirectoryType.Personal)
+			else if (dirType == DirectoryType.PersonalDirectory)
 			{
 				txtAddress.MaxLength = DataColumnAttribute.GetLength(typeof(PersonalDirectorySubEntry), "Address");
 			}
@@ -194,7 +194,7 @@ namespace Velrarix.CMS.Web.Controls
 			// Nothing is written unless every validator on the page passed.
 			if (Page.IsValid)
 			{
-				if (DirType == DirectoryType.Personal)
+				if (DirType == DirectoryType.PersonalDirectory)
 				{
 					// ID -1 with an address creates, a known ID with an address updates, and a
 					// known ID with an empty address deletes; -1 with no address does nothing.
@@ -213,7 +213,7 @@ namespace Velrarix.CMS.Web.Controls
 						dirDomain.DeletePersonalDirectorySubEntry(id, SubEntryID);
 					}
 				}
-				else if (DirType == DirectoryType.Corporate)
+				else if (DirType == DirectoryType.CorporateDirectory)
 				{
 					if (SubEntryID == -1 && txtAddress.Text != "")
 					{

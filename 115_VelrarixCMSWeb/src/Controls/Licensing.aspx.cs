@@ -225,7 +225,7 @@ namespace Velrarix.CMS.Web.Controls
                         txtStatus.Text = string.Format(iManager.TrialLicenceText, Licence.GetTrialDaysRemaining());
                         break;
 
-                    case ProductKeyState.TrialExpired:
+                    case ProductKeyState.GracePeriodExpired:
                         txtStatus.Text = iManager.TrialLicenceExpiredText;
                         break;
 
@@ -235,7 +235,7 @@ namespace Velrarix.CMS.Web.Controls
                         txtStatus.Text = iManager.InvalidLicenceText;
                         break;
 
-                    case ProductKeyState.OK:
+                    case ProductKeyState.ValidProductKey:
                         txtStatus.Text = string.Format(iManager.ValidProductKeyText, productKey.MaxLicenceCount);
                         break;
 
@@ -243,7 +243,7 @@ namespace Velrarix.CMS.Web.Controls
                         txtStatus.Text = iManager.MaxSeatedUsersExceeded;
                         break;
 
-                    case ProductKeyState.Expired:
+                    case ProductKeyState.ExpiredProductKey:
                         txtStatus.Text = iManager.ExpiredLicenceText;
                         break;
 
@@ -257,26 +257,26 @@ namespace Velrarix.CMS.Web.Controls
                 //   Visibility
                 //
                 ApplyButton.Visible                   = trProductKey.Visible = productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.Trial ||
-                                                        productKey.State == ProductKeyState.TrialExpired || productKey.State == ProductKeyState.TooManyUsers ||
-                                                        productKey.State == ProductKeyState.Expired;
+                                                        productKey.State == ProductKeyState.GracePeriodExpired || productKey.State == ProductKeyState.TooManyUsers ||
+                                                        productKey.State == ProductKeyState.ExpiredProductKey;
 
                 // Activation code generation is offered in every state except Trial and
                 // TrialExpired.
-                GenerateActivationCodeButton.Visible = productKey.State == ProductKeyState.NotSet || productKey.State == ProductKeyState.OK ||
+                GenerateActivationCodeButton.Visible = productKey.State == ProductKeyState.NotSet || productKey.State == ProductKeyState.ValidProductKey ||
                                                        productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.TooManyUsers ||
-                                                       productKey.State == ProductKeyState.Expired;
+                                                       productKey.State == ProductKeyState.ExpiredProductKey;
 
-                trActivationCode.Visible              = productKey.State == ProductKeyState.Trial || productKey.State == ProductKeyState.TrialExpired ||
+                trActivationCode.Visible              = productKey.State == ProductKeyState.Trial || productKey.State == ProductKeyState.GracePeriodExpired ||
                                                         productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.TooManyUsers ||
-                                                        productKey.State == ProductKeyState.Expired;
+                                                        productKey.State == ProductKeyState.ExpiredProductKey;
 
                 UnseatUsers.Visible                   = productKey.State == ProductKeyState.TooManyUsers;
 
-                lblExpireDate.Visible = txtExpireDate.Visible = productKey.State == ProductKeyState.OK;
+                lblExpireDate.Visible = txtExpireDate.Visible = productKey.State == ProductKeyState.ValidProductKey;
 
                 // Regenerating while the licence is OK asks for confirmation first. The message is
                 // formatted with 60.
-                if (GenerateActivationCodeButton.Visible && GenerateActivationCodeButton.Enabled && productKey.State == ProductKeyState.OK)
+                if (GenerateActivationCodeButton.Visible && GenerateActivationCodeButton.Enabled && productKey.State == ProductKeyState.ValidProductKey)
                 {
                     GenerateActivationCodeButton.AddGeneralConfirmation(string.Format(GetLocalResourceObject("ConfirmActivationCodeGenerationMessage").ToString(), 60), GetLocalResourceObject("ConfirmActivationCodeGenerationTitle").ToString(), false);
                 }

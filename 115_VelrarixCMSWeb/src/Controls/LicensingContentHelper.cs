@@ -34,7 +34,7 @@ namespace Velrarix.CMS.Web.Controls
             bool attentionRequiredVisible = false;
             string attentionRequiredTooltip = string.Empty;
 
-            if (navLink.ContentUrl == ContentUrl.Licensing && Licence.GetState() != ProductKeyState.OK)
+            if (navLink.ContentUrl == ContentUrl.Licensing && Licence.GetState() != ProductKeyState.ValidProductKey)
             {
                 attentionRequiredVisible = true;
                 attentionRequiredTooltip = Licence.GetLicenceText();

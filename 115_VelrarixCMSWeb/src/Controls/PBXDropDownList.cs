@@ -20,7 +20,7 @@ namespace Velrarix.CMS.Web.Controls
                 }
                 else
                 {
-                    return PBXType.Avaya_CM4;
+                    return PBXType.Avaya;
                 }
 			}
 		}

@@ -103,14 +103,14 @@ namespace Velrarix.CMS.Web.Controls
             // the group enum values are offered, without UseGroup.
             if (allowUseGroup)    
             {
-                permissionsToAdd.Add(ePBXAppUserPermission.Show);
-                permissionsToAdd.Add(ePBXAppUserPermission.NotShow);
+                permissionsToAdd.Add(ePBXAppUserPermission.Allow);
+                permissionsToAdd.Add(ePBXAppUserPermission.Deny);
                 permissionsToAdd.Add(ePBXAppUserPermission.UseGroup);   
             }
             else
             {
-                permissionsToAdd.Add(ePBXAppGroupPermission.Show);
-                permissionsToAdd.Add(ePBXAppGroupPermission.NotShow);
+                permissionsToAdd.Add(ePBXAppGroupPermission.Allow);
+                permissionsToAdd.Add(ePBXAppGroupPermission.Deny);
             }     
             LoadDataControls(thePermissionToSelect, permissionsToAdd);
         }
@@ -120,14 +120,14 @@ namespace Velrarix.CMS.Web.Controls
             List<System.Enum> permissionsToAdd = new List<System.Enum>();
             if (allowUseGroup)    
             {
-                permissionsToAdd.Add(eCloudBaseCollectionUserPermission.Show);
-                permissionsToAdd.Add(eCloudBaseCollectionUserPermission.NotShow);
+                permissionsToAdd.Add(eCloudBaseCollectionUserPermission.Allow);
+                permissionsToAdd.Add(eCloudBaseCollectionUserPermission.Deny);
                 permissionsToAdd.Add(eCloudBaseCollectionUserPermission.UseGroup);   
             }
             else
             {
-                permissionsToAdd.Add(eCloudBaseCollectionGroupPermission.Show);
-                permissionsToAdd.Add(eCloudBaseCollectionGroupPermission.NotShow);
+                permissionsToAdd.Add(eCloudBaseCollectionGroupPermission.Allow);
+                permissionsToAdd.Add(eCloudBaseCollectionGroupPermission.Deny);
             }     
             LoadDataControls(thePermissionToSelect, permissionsToAdd);
 

@@ -161,7 +161,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 				case DevicePolicyType.MediaSIP:
 					return "[MediaRTPSIPID]";
 
-				case DevicePolicyType.Recording:
+				case DevicePolicyType.DeviceRecording:
 					return "[RecordingID]";
 
 				case DevicePolicyType.CallLogging:

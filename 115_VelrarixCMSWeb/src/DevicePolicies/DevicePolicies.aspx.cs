@@ -208,7 +208,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
         {
             switch (PolicyType)
             {
-                case DevicePolicyType.MediaRtpGateway:
+                case DevicePolicyType.MediaGatewayRTP:
                     AddMediaRtpGatewayApplyButtonConfirmation(policyModel);
                     break;
                 case DevicePolicyType.DevicePolicyRird:

@@ -210,11 +210,11 @@ namespace Velrarix.CMS.Web.DevicePolicies
         {
             switch(theType)
             {
-                case (DevicePolicyType.MediaSbRtp):
+                case (DevicePolicyType.MediaSbRTP):
                     return CMSRecordType.MediaSbRtp;
-                case DevicePolicyType.MediaRtpSip:
+                case DevicePolicyType.MediaSIPRTP:
                     return CMSRecordType.MediaRtpSip;
-                case (DevicePolicyType.MediaRtpGateway):
+                case (DevicePolicyType.MediaGatewayRTP):
                     return CMSRecordType.MediaRtpGateway;
 				case (DevicePolicyType.CMSConnection):
 					return CMSRecordType.CMSConnection;
@@ -224,21 +224,21 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					return CMSRecordType.EthernetCascade;
 				case (DevicePolicyType.VLAN):
 					return CMSRecordType.VLAN;
-				case (DevicePolicyType.Digital_Trunk_T1):
+				case (DevicePolicyType.T1_Trunk):
 					return CMSRecordType.DigitalTrunkT1;
-				case (DevicePolicyType.Digital_Trunk_E1):
+				case (DevicePolicyType.E1_Trunk):
 					return CMSRecordType.DigitalTrunkE1;
 				case (DevicePolicyType.CAS_Signalling):
 					return CMSRecordType.CASSignalling;
-				case (DevicePolicyType.Call_Logging):
+				case (DevicePolicyType.CallLogging):
 					return CMSRecordType.CallLogging;
 				case (DevicePolicyType.CustomTurretAudio):
 					return CMSRecordType.CustomTurretAudio;
-				case (DevicePolicyType.SNMP):
+				case (DevicePolicyType.Snmp):
 					return CMSRecordType.SNMP;
                 case (DevicePolicyType.CustomID712Audio):
                     return CMSRecordType.CustomID712Audio;
-				case DevicePolicyType.Recording:
+				case DevicePolicyType.DeviceRecording:
 					return CMSRecordType.Recording;
 				case DevicePolicyType.LogoffSchedule:
 					return CMSRecordType.LogoffSchedule;
@@ -257,11 +257,11 @@ namespace Velrarix.CMS.Web.DevicePolicies
             switch (theType)
             {
                 case (CMSRecordType.MediaSbRtp):
-                    return DevicePolicyType.MediaSbRtp;
+                    return DevicePolicyType.MediaSbRTP;
                 case CMSRecordType.MediaRtpSip:
-                    return DevicePolicyType.MediaRtpSip;
+                    return DevicePolicyType.MediaSIPRTP;
                 case (CMSRecordType.MediaRtpGateway):
-                    return DevicePolicyType.MediaRtpGateway;
+                    return DevicePolicyType.MediaGatewayRTP;
 				case (CMSRecordType.CMSConnection):
 					return DevicePolicyType.CMSConnection;
 				case (CMSRecordType.Ethernet):
@@ -271,21 +271,21 @@ namespace Velrarix.CMS.Web.DevicePolicies
 				case (CMSRecordType.VLAN):
 					return DevicePolicyType.VLAN;
 				case (CMSRecordType.DigitalTrunkT1):
-					return DevicePolicyType.Digital_Trunk_T1;
+					return DevicePolicyType.T1_Trunk;
 				case (CMSRecordType.DigitalTrunkE1):
-					return DevicePolicyType.Digital_Trunk_E1;
+					return DevicePolicyType.E1_Trunk;
 				case (CMSRecordType.CASSignalling):
 					return DevicePolicyType.CAS_Signalling;
 				case (CMSRecordType.CallLogging):
-					return DevicePolicyType.Call_Logging;
+					return DevicePolicyType.CallLogging;
 				case (CMSRecordType.CustomTurretAudio):
 					return DevicePolicyType.CustomTurretAudio;
 				case (CMSRecordType.SNMP):
-					return DevicePolicyType.SNMP;
+					return DevicePolicyType.Snmp;
                 case (CMSRecordType.CustomID712Audio):
                     return DevicePolicyType.CustomID712Audio;
 				case CMSRecordType.Recording:
-					return DevicePolicyType.Recording;
+					return DevicePolicyType.DeviceRecording;
 				case CMSRecordType.LogoffSchedule:
 					return DevicePolicyType.LogoffSchedule;
                 case CMSRecordType.MACAddressRange:
@@ -299,11 +299,11 @@ namespace Velrarix.CMS.Web.DevicePolicies
         {  
             switch(theType)
             {
-				case DevicePolicyType.MediaSbRtp:
+				case DevicePolicyType.MediaSbRTP:
 					return Resources.Grid.MediaSbRTPImgUrl;
-				case DevicePolicyType.MediaRtpSip:
+				case DevicePolicyType.MediaSIPRTP:
 					return Resources.Grid.MediaRTPSIPImgUrl;
-				case DevicePolicyType.MediaRtpGateway:
+				case DevicePolicyType.MediaGatewayRTP:
 					return Resources.Grid.MediaRTPGatewayImgUrl;
 				case DevicePolicyType.CMSConnection:
 					return Resources.Grid.CMSConnectionImgUrl;
@@ -313,22 +313,22 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					// shares the turret-audio icon. Unknown kinds fall back to an icon rather than
 					// throwing.
 					return Resources.Grid.EthernetImgUrl;
-				case DevicePolicyType.Recording:
+				case DevicePolicyType.DeviceRecording:
 					return Resources.Grid.RecordingImgUrl;
 				case DevicePolicyType.VLAN:
 					return Resources.Grid.VLANImgUrl;
-				case DevicePolicyType.Digital_Trunk_T1:
+				case DevicePolicyType.T1_Trunk:
 					return Resources.Grid.DigitalTrunkT1ImgUrl;
-				case DevicePolicyType.Digital_Trunk_E1:
+				case DevicePolicyType.E1_Trunk:
 					return Resources.Grid.DigitalTrunkE1ImgUrl;
 				case DevicePolicyType.CAS_Signalling:
 					return Resources.Grid.CASSignallingImgUrl;
-				case DevicePolicyType.Call_Logging:
+				case DevicePolicyType.CallLogging:
 					return Resources.Grid.CallLoggingImgUrl;
                 case DevicePolicyType.CustomTurretAudio:
                 case DevicePolicyType.CustomID712Audio:
 					return Resources.Grid.CustomTurretAudioImgUrl;
-				case DevicePolicyType.SNMP:
+				case DevicePolicyType.Snmp:
 					return Resources.Grid.SnmpImgUrl;
 				case DevicePolicyType.LogoffSchedule:
 					return Resources.Grid.LogoffScheduleImgUrl;
@@ -402,17 +402,17 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
 			if (mediaSbRtpPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.MediaSbRtp, mediaSbRtpPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.MediaSbRTP, mediaSbRtpPolicy.Id);
 			}
 
 			else if (mediaRtpSipPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.MediaRtpSip, mediaRtpSipPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.MediaSIPRTP, mediaRtpSipPolicy.Id);
 			}
 
 			else if (mediaRtpGatewayPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.MediaRtpGateway, mediaRtpGatewayPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.MediaGatewayRTP, mediaRtpGatewayPolicy.Id);
 			}
 
 			else if (cmsConnectionPolicy != null)
@@ -422,7 +422,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
             else if (recordingPolicy != null)
             {
-                return GetGridIdForDevicePolicy(DevicePolicyType.Recording, recordingPolicy.Id);
+                return GetGridIdForDevicePolicy(DevicePolicyType.DeviceRecording, recordingPolicy.Id);
             }
 
 			else if (ethernetPolicy != null)
@@ -449,12 +449,12 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
 			else if (t1TrunkPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.Digital_Trunk_T1, t1TrunkPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.T1_Trunk, t1TrunkPolicy.Id);
 			}
 
 			else if (e1TrunkPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.Digital_Trunk_E1, e1TrunkPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.E1_Trunk, e1TrunkPolicy.Id);
 			}
 
 			else if (casSignallingPolicy != null)
@@ -464,7 +464,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			
 			else if (callLoggingPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.Call_Logging, callLoggingPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.CallLogging, callLoggingPolicy.Id);
 			}
 			
 			else if (customTurretAudioPolicy != null)
@@ -474,7 +474,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			
 			else if (snmpPolicy != null)
 			{
-				return GetGridIdForDevicePolicy(DevicePolicyType.SNMP, snmpPolicy.Id);
+				return GetGridIdForDevicePolicy(DevicePolicyType.Snmp, snmpPolicy.Id);
 			}
 			
 			else if (customID712AudioPolicy != null)

@@ -58,7 +58,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 		{
 			set
 			{
-				if (value == DevicePolicyType.VLANPolicy)
+				if (value == DevicePolicyType.VLAN)
 				{
 					// VLAN policies use their own device page, which supports the VLAN membership
 					// actions.
@@ -83,7 +83,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					case DevicePolicyType.Intercom:
 					case DevicePolicyType.Phone:
 					case DevicePolicyType.VoiceTrack:
-					case DevicePolicyType.VLANPolicy:
+					case DevicePolicyType.VLAN:
 					case DevicePolicyType.Speaker:
 					case DevicePolicyType.LiveMonitoring:
 						CloudBaseCollectionsButton.Enabled = true;

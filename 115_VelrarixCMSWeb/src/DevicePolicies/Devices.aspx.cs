@@ -171,10 +171,10 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 case DevicePolicyType.MediaSbRTP:
                     return "d.[MediaSbRTPID]";
 
-                case DevicePolicyType.MediaRtpSip:
+                case DevicePolicyType.MediaSIPRTP:
                     return "d.[MediaRTPSIPID]";
 
-                case DevicePolicyType.MediaRtpGateway:
+                case DevicePolicyType.MediaGatewayRTP:
                     return "gw.[MediaRTPGatewayID]";
 
                 // Both VLAN policy kinds share the device EthernetID column.
@@ -251,7 +251,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
                     // VoIP gateways are excluded from MediaRtpSip even though the attribute
                     // matches them.
-                    if (PolicyType == DevicePolicyType.MediaRtpSip && type == DeviceType.VoIP_Gateway)
+                    if (PolicyType == DevicePolicyType.MediaSIPRTP && type == DeviceType.VoIP_Gateway)
                     {
                         isSupported = false;
                     }
@@ -289,7 +289,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 additionClause += " AND gw.[DigitalTrunkType] = dbo.DigitalTrunkTypeE1()";
             }
 
-            if (PolicyType == DevicePolicyType.MediaRtpSip)
+            if (PolicyType == DevicePolicyType.MediaSIPRTP)
             {
                 // A gateway with a null EnableDMVS counts as enabled.
                 additionClause += " AND COALESCE(gw.[EnableDMVS], 1) = 1";

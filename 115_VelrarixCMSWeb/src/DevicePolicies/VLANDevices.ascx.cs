@@ -191,7 +191,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			var deskstationTypeValues = new List<DeviceType>();
 			foreach (DeviceType deviceType in Enum.GetValues(typeof(DeviceType)))
 			{
-				if (DeviceAttribute.Matches(DevicePolicyType.VLANPolicy, deviceType))
+				if (DeviceAttribute.Matches(DevicePolicyType.VLAN, deviceType))
 				{
 					deskstationTypeValues.Add(deviceType);
 				}
@@ -268,7 +268,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			{
 				using (var settings = new RequestSettings())
 				{
-					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLANPolicy)).AssignVlanPolicyToDevices(PolicyID, ids);
+					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLAN)).AssignVlanPolicyToDevices(PolicyID, ids);
 				}
 
 				// The mode is reset before succeeded is set; if ChangeMode throws, the change that
@@ -310,7 +310,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			{
 				using (var settings = new RequestSettings())
 				{
-					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLANPolicy)).DisableVlanOnDevices(ids);
+					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLAN)).DisableVlanOnDevices(ids);
 				}
 
 				ChangeMode(ContentState.Empty);
@@ -347,7 +347,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			{
 				using (var settings = new RequestSettings())
 				{
-					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLANPolicy)).ChangePrimaryVlanPolicyOnDevices(PolicyID, ids);
+					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLAN)).ChangePrimaryVlanPolicyOnDevices(PolicyID, ids);
 				}
 
 				ChangeMode(ContentState.Empty);
@@ -391,7 +391,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			{
 				using (var settings = new RequestSettings())
 				{
-					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLANPolicy)).ChangeAuxiliaryVlanPolicyOnDevices(PolicyID, ids);
+					((DevicePoliciesDomain)settings.GetDevicePolicyDomainByType(DevicePolicyType.VLAN)).ChangeAuxiliaryVlanPolicyOnDevices(PolicyID, ids);
 				}
 
 				ChangeMode(ContentState.Empty);

@@ -55,7 +55,7 @@ namespace Velrarix.CMS.Web.Devices
 			{
 				switch (DeviceClassAttribute.GetDeviceClass(DeviceType))
 				{
-					case DeviceClass.DeskStation:
+					case DeviceClass.Deskstation:
 						return ContentUrl.Deskstations.ToString();
 
 					case DeviceClass.Gateway:

@@ -47,7 +47,7 @@ namespace Velrarix.CMS.Web.Devices
 			// error and throws rather than falling back to some page.
 			switch (dc)
 			{
-				case DeviceClass.DeskStation:
+				case DeviceClass.Deskstation:
 					return ContentUrl.Deskstations;
 
 				case DeviceClass.Gateway:
@@ -73,7 +73,7 @@ namespace Velrarix.CMS.Web.Devices
 					return DeviceClass.Gateway;
 
 				case ContentUrl.Deskstations:
-					return DeviceClass.DeskStation;
+					return DeviceClass.Deskstation;
 
 				default:
 					throw new BadLogicException("Invalid ContentUrl in url parameter.");
@@ -118,8 +118,8 @@ namespace Velrarix.CMS.Web.Devices
 			// that icon until added here.
 			switch (wType)
 			{
-				case WanLinkType.RELAY: return Grid.RelayImgUrl;
-				case WanLinkType.THIRDPARTY: return Grid.ThirdPartyImgUrl;
+				case WanLinkType.Relay: return Grid.RelayImgUrl;
+				case WanLinkType.ThirdParty: return Grid.ThirdPartyImgUrl;
 			}
 
 			return Grid.UnknownImgUrl;
@@ -137,7 +137,7 @@ namespace Velrarix.CMS.Web.Devices
 			// instead of throwing.
 			switch (theDeviceClass)
 			{
-				case DeviceClass.DeskStation: return TitleBar.DeskstationsText;
+				case DeviceClass.Deskstation: return TitleBar.DeskstationsText;
 				case DeviceClass.Gateway: return TitleBar.GatewaysText;
 			}
 

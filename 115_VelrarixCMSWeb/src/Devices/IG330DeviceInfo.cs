@@ -12,7 +12,7 @@ namespace Velrarix.CMS.Web.Devices
         /// <summary>
         /// Starts as Indeterminate until the constructor assigns the given mode.
         /// </summary>
-        private eiG330ConfigMode _configMode = eiG330ConfigMode.Indeterminate;
+        private eiG330ConfigMode _configMode = eiG330ConfigMode.NotSet;
         private eTrunkType _trunkType;
         private bool _isPeerGateway;
         private bool _isBackup;

@@ -237,21 +237,21 @@ namespace Velrarix.CMS.Web.NetworkServices
             switch (theType)
             {
                 case NetworkServiceType.AssetDiagnosticServer:
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                 case NetworkServiceType.LDAPDirectory:
-                case NetworkServiceType.DNSServerAddress:
-                case NetworkServiceType.NTPServerAddress:
-                case NetworkServiceType.SNMPManagerAddress:
-                case NetworkServiceType.TFTPServerAddress:
+                case NetworkServiceType.DNSServer:
+                case NetworkServiceType.NTPServer:
+                case NetworkServiceType.SNMPManager:
+                case NetworkServiceType.TFTPServer:
                 case NetworkServiceType.VoiceRecorder:
                 case NetworkServiceType.TranslationService:
                 case NetworkServiceType.ThirdPartyDevice:
-                case NetworkServiceType.SystemLogServerAddress:
-                case NetworkServiceType.SNMPRelayAddress:
-                case NetworkServiceType.ComITServerAddress:
+                case NetworkServiceType.SysLogServer:
+                case NetworkServiceType.SNMPRelay:
+                case NetworkServiceType.ComITServer:
                 case NetworkServiceType.WebRTCGateway:
-                case NetworkServiceType.SoftClientWebServerAddress:
-                case NetworkServiceType.SFTPServerAddress:
+                case NetworkServiceType.SoftClientWebServer:
+                case NetworkServiceType.SFTPServer:
                     {
                         // The procedure name is the table name without its brackets plus
                         // "GetIDFromAddress", so each listed type needs a matching stored
@@ -295,26 +295,26 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 case CMSRecordType.AssetDiagnosticServerAddress:
                     return NetworkServiceType.AssetDiagnosticServer;
-                case CMSRecordType.CMSCommunicationsServerAddress:
-                    return NetworkServiceType.CMSCommunicationsServerAddress;
-                case CMSRecordType.DefaultGatewayAddress:
+                case CMSRecordType.CMSServer:
+                    return NetworkServiceType.CMSCommunicationsServer;
+                case CMSRecordType.DefaultGateway:
                     return NetworkServiceType.DefaultGateway;
-                case CMSRecordType.DNSServerAddress:
-                    return NetworkServiceType.DNSServerAddress;
-                case CMSRecordType.NTPServerAddress:
-                    return NetworkServiceType.NTPServerAddress;
+                case CMSRecordType.DNSServer:
+                    return NetworkServiceType.DNSServer;
+                case CMSRecordType.NTPServer:
+                    return NetworkServiceType.NTPServer;
                 case CMSRecordType.ThirdPartyDeviceAddress:
                     return NetworkServiceType.ThirdPartyDevice;
-                case CMSRecordType.SFTPServerAddress:
-                    return NetworkServiceType.SFTPServerAddress;
-                case CMSRecordType.SNMPManagerAddress:
-                    return NetworkServiceType.SNMPManagerAddress;
-                case CMSRecordType.SNMPRelayAddress:
-                    return NetworkServiceType.SNMPRelayAddress;
-                case CMSRecordType.SoftClientWebServerAddress:
-                    return NetworkServiceType.SoftClientWebServerAddress;
-                case CMSRecordType.TFTPServerAddress:
-                    return NetworkServiceType.TFTPServerAddress;
+                case CMSRecordType.SFTPServer:
+                    return NetworkServiceType.SFTPServer;
+                case CMSRecordType.SNMPManager:
+                    return NetworkServiceType.SNMPManager;
+                case CMSRecordType.SNMPRelay:
+                    return NetworkServiceType.SNMPRelay;
+                case CMSRecordType.SoftClientWebServer:
+                    return NetworkServiceType.SoftClientWebServer;
+                case CMSRecordType.TFTPServer:
+                    return NetworkServiceType.TFTPServer;
                 case CMSRecordType.TranslationService:
                     return NetworkServiceType.TranslationService;
                 case CMSRecordType.VoiceRecorder:
@@ -322,14 +322,14 @@ namespace Velrarix.CMS.Web.NetworkServices
 
                 case CMSRecordType.LDAPDirectory:
                     return NetworkServiceType.LDAPDirectory;
-                case CMSRecordType.SMTPServerAddress:
-                    return NetworkServiceType.SMTPServerAddress;
+                case CMSRecordType.SMTPServer:
+                    return NetworkServiceType.SMTPServer;
 
-                case CMSRecordType.SystemLogServerAddress:
-                    return NetworkServiceType.SystemLogServerAddress;
+                case CMSRecordType.SysLogServer:
+                    return NetworkServiceType.SysLogServer;
 
                 case CMSRecordType.ComITServer:
-                    return NetworkServiceType.ComITServerAddress;
+                    return NetworkServiceType.ComITServer;
 
                 case CMSRecordType.WebRTCGateway:
                     return NetworkServiceType.WebRTCGateway;
@@ -346,17 +346,17 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 case NetworkServiceType.AssetDiagnosticServer:
                     return Resources.Grid.CDSServerImgUrl;
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                     return Resources.Grid.CMSCommunicationsServerImgUrl;
                 case NetworkServiceType.DefaultGateway:
                     return Resources.Grid.DefaultGatewayImgUrl;
-                case NetworkServiceType.DNSServerAddress:
+                case NetworkServiceType.DNSServer:
                     return Resources.Grid.DNSServerImgUrl;
-                case NetworkServiceType.NTPServerAddress:
+                case NetworkServiceType.NTPServer:
                     return Resources.Grid.NTPServerImgUrl;
-                case NetworkServiceType.SNMPManagerAddress:
+                case NetworkServiceType.SNMPManager:
                     return Resources.Grid.SNMPManagerImgUrl;
-                case NetworkServiceType.TFTPServerAddress:
+                case NetworkServiceType.TFTPServer:
                     return Resources.Grid.TFTPServerImgUrl;
                 case NetworkServiceType.VoiceRecorder:
                     return Resources.Grid.VoiceRecorderImgUrl;
@@ -364,21 +364,21 @@ namespace Velrarix.CMS.Web.NetworkServices
                     return Resources.Grid.TranslationServiceImgUrl;
                 case NetworkServiceType.ThirdPartyDevice:
                     return Resources.Grid.ThirdPartyImgUrl;
-                case NetworkServiceType.SMTPServerAddress:
+                case NetworkServiceType.SMTPServer:
                     return Resources.Grid.SMTPServerImgUrl;
                 case NetworkServiceType.LDAPDirectory:
                     return Resources.Grid.LDAPDirectoryImgUrl;
-                case NetworkServiceType.SystemLogServerAddress:
+                case NetworkServiceType.SysLogServer:
                     return Resources.Grid.SystemLogServerImgUrl;
-                case NetworkServiceType.SNMPRelayAddress:
+                case NetworkServiceType.SNMPRelay:
                     return Resources.Grid.SNMPRelayImgUrl;
-                case NetworkServiceType.ComITServerAddress:
+                case NetworkServiceType.ComITServer:
                     return Resources.Grid.ComITServerImgUrl;
                 case NetworkServiceType.WebRTCGateway:
                     return Resources.Grid.WebRTCGatewayImgUrl;
-                case NetworkServiceType.SoftClientWebServerAddress:
+                case NetworkServiceType.SoftClientWebServer:
                     return Resources.Grid.SoftClientWebServerImgUrl;
-                case NetworkServiceType.SFTPServerAddress:
+                case NetworkServiceType.SFTPServer:
                     return Resources.Grid.SFTPServerImgUrl;
                 default:
                     // Unlisted types get a generic icon instead of an error.
@@ -410,7 +410,7 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             // These two types have ID columns that do not follow the "table name + ID" pattern, so
             // the column is taken from the record type itself.
-            if (networkServiceType == NetworkServiceType.DefaultGateway || networkServiceType == NetworkServiceType.ComITServerAddress)
+            if (networkServiceType == NetworkServiceType.DefaultGateway || networkServiceType == NetworkServiceType.ComITServer)
             {
                 // exceptional cases
                 return networkServiceType.ConvertNetworkServiceTypeToCMSRecordType().GetIDColumn();
@@ -424,20 +424,20 @@ namespace Velrarix.CMS.Web.NetworkServices
             switch (networkServiceType)
             {
                 case NetworkServiceType.AssetDiagnosticServer:
-                case NetworkServiceType.NTPServerAddress:
-                case NetworkServiceType.TFTPServerAddress:
-                case NetworkServiceType.SystemLogServerAddress:
+                case NetworkServiceType.NTPServer:
+                case NetworkServiceType.TFTPServer:
+                case NetworkServiceType.SysLogServer:
                 case NetworkServiceType.WebRTCGateway:
-                case NetworkServiceType.SoftClientWebServerAddress:
-                case NetworkServiceType.SFTPServerAddress:
+                case NetworkServiceType.SoftClientWebServer:
+                case NetworkServiceType.SFTPServer:
                     return "[Address]";
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                 case NetworkServiceType.DefaultGateway:
-                case NetworkServiceType.DNSServerAddress:
-                case NetworkServiceType.SNMPManagerAddress:
-                case NetworkServiceType.SNMPRelayAddress:
+                case NetworkServiceType.DNSServer:
+                case NetworkServiceType.SNMPManager:
+                case NetworkServiceType.SNMPRelay:
                     return "[IPAddress]";
-                case NetworkServiceType.ComITServerAddress:
+                case NetworkServiceType.ComITServer:
                     return "[PrimaryDomainName]";
                 default:
                     throw new BadLogicException("GetNetworkServiceAddressAddressColumnName called for invalid NetworkServiceType.");
@@ -451,26 +451,26 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             switch (networkServiceType)
             {
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                     return "d.[CMSServerAddressID]";
                 case NetworkServiceType.DefaultGateway:
                     return "d.[DefaultGatewayID]";
-                case NetworkServiceType.DNSServerAddress:
+                case NetworkServiceType.DNSServer:
                     return "d.[DNSServerAddressID]";
-                case NetworkServiceType.NTPServerAddress:
+                case NetworkServiceType.NTPServer:
                     return "d.[NTPServerAddressID]";
-                case NetworkServiceType.TFTPServerAddress:
-                case NetworkServiceType.SFTPServerAddress:
+                case NetworkServiceType.TFTPServer:
+                case NetworkServiceType.SFTPServer:
                     // TFTP and SFTP share the diagnostic server column, so both map to the same
                     // device field.
                     return "ngen.[DiagnosticServerAddressID]";
-                case NetworkServiceType.SystemLogServerAddress:
+                case NetworkServiceType.SysLogServer:
                     return "d.[SystemLogServerAddressID]";
-                case NetworkServiceType.SNMPRelayAddress:
+                case NetworkServiceType.SNMPRelay:
                     return "d.[SNMPRelayAddressID]";
-                case NetworkServiceType.ComITServerAddress:
+                case NetworkServiceType.ComITServer:
                     return "ngen.[ComITServer_ID]";
-                case NetworkServiceType.SoftClientWebServerAddress:
+                case NetworkServiceType.SoftClientWebServer:
                     return "ngen.[SoftClientWebServerAddressID]";
                 default:
                     throw new BadLogicException("GetDeviceColumnForNetworkService called for invalid NetworkServiceType.");
@@ -480,11 +480,11 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             switch (networkServiceType)
             {
-                case NetworkServiceType.DNSServerAddress:
+                case NetworkServiceType.DNSServer:
                     return "d.[BackupDNSServerAddressID]";
-                case NetworkServiceType.NTPServerAddress:
+                case NetworkServiceType.NTPServer:
                     return "d.[BackupNTPServerAddressID]";
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                     return "d.[BackupCMSServerAddressID]";
                 default:
                     // Types with no backup column give the SQL literal NULL, so the column can
@@ -496,18 +496,18 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             switch (networkServiceType)
             {
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                     return "cbCollection.[CMSServerAddressID]";
-                case NetworkServiceType.NTPServerAddress:
+                case NetworkServiceType.NTPServer:
                     return "cbCollection.[NTPServerAddressID]";
-                case NetworkServiceType.TFTPServerAddress:
-                case NetworkServiceType.SFTPServerAddress:
+                case NetworkServiceType.TFTPServer:
+                case NetworkServiceType.SFTPServer:
                     // TFTP and SFTP share one collection column here as well, matching the device
                     // mapping.
                     return "cbCollection.[DiagnosticServerAddressID]";
-                case NetworkServiceType.SystemLogServerAddress:
+                case NetworkServiceType.SysLogServer:
                     return "cbCollection.[SystemLogServerAddressID]";
-                case NetworkServiceType.ComITServerAddress:
+                case NetworkServiceType.ComITServer:
                     return "cbCollection.[ComITServerID]";
                 default:
                     throw new BadLogicException("GetCloudBaseCollectionColumnForNetworkService called for invalid NetworkServiceType.");
@@ -517,9 +517,9 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             switch (networkServiceType)
             {
-                case NetworkServiceType.CMSCommunicationsServerAddress:
+                case NetworkServiceType.CMSCommunicationsServer:
                     return "cbCollection.[BackupCMSServerAddressID]";
-                case NetworkServiceType.NTPServerAddress:
+                case NetworkServiceType.NTPServer:
                     return "cbCollection.[BackupNTPServerAddressID]";
                 default:
                     // As with devices, only CMS and NTP have backup columns; every other type

@@ -60,27 +60,27 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 // Devices can be listed only for these service types; every other type leaves the
                 // Devices button disabled.
-                this.DevicesButton.Enabled = (value == NetworkServiceType.CMSCommunicationsServerAddress ||
-                                              value == NetworkServiceType.NTPServerAddress ||
+                this.DevicesButton.Enabled = (value == NetworkServiceType.CMSCommunicationsServer ||
+                                              value == NetworkServiceType.NTPServer ||
                                               value == NetworkServiceType.DefaultGateway ||
-                                              value == NetworkServiceType.DNSServerAddress ||
-                                              value == NetworkServiceType.TFTPServerAddress ||
-                                              value == NetworkServiceType.SystemLogServerAddress ||
-                                              value == NetworkServiceType.SNMPRelayAddress ||
-                                              value == NetworkServiceType.ComITServerAddress ||
-                                              value == NetworkServiceType.SoftClientWebServerAddress ||
-                                              value == NetworkServiceType.SFTPServerAddress);
+                                              value == NetworkServiceType.DNSServer ||
+                                              value == NetworkServiceType.TFTPServer ||
+                                              value == NetworkServiceType.SysLogServer ||
+                                              value == NetworkServiceType.SNMPRelay ||
+                                              value == NetworkServiceType.ComITServer ||
+                                              value == NetworkServiceType.SoftClientWebServer ||
+                                              value == NetworkServiceType.SFTPServer);
                 // Only a WebRTC gateway is listed by region, so Regions is enabled for that single
                 // type.
                 this.RegionsButton.Enabled = value == NetworkServiceType.WebRTCGateway;
                 // This set is smaller than the Devices set: default gateway, DNS, SNMP relay and
                 // soft client web server get Devices but not cloud base collections.
-                this.CloudBaseCollectionsButton.Enabled = value == NetworkServiceType.CMSCommunicationsServerAddress ||
-                                                            value == NetworkServiceType.NTPServerAddress ||
-                                                            value == NetworkServiceType.TFTPServerAddress ||
-                                                            value == NetworkServiceType.SystemLogServerAddress ||
-                                                            value == NetworkServiceType.ComITServerAddress ||
-                                                            value == NetworkServiceType.SFTPServerAddress;
+                this.CloudBaseCollectionsButton.Enabled = value == NetworkServiceType.CMSCommunicationsServer ||
+                                                            value == NetworkServiceType.NTPServer ||
+                                                            value == NetworkServiceType.TFTPServer ||
+                                                            value == NetworkServiceType.SysLogServer ||
+                                                            value == NetworkServiceType.ComITServer ||
+                                                            value == NetworkServiceType.SFTPServer;
 
                 // The services list is always reachable, whatever type was passed in.
                 this.NetworkServicesButton.Enabled = true;

@@ -74,7 +74,7 @@ namespace Velrarix.CMS.Web.SIP
                 {
                     // With no stored type, Generic is the default, which leaves the SIP trunk and
                     // RTP buttons disabled.
-                    return PBXType.Generic;
+                    return PBXType.Default;
                 }
                 return (PBXType)Convert.ToInt32(ViewState[PbxType_ViewStateKey]);
             }
@@ -239,7 +239,7 @@ namespace Velrarix.CMS.Web.SIP
         {
             switch (theType)
             {
-                case PBXType.Generic:
+                case PBXType.Default:
                     return Grid.PBXImgUrl;
                 case PBXType.Asterisk:
                     return Grid.PBXAsteriskImgUrl;

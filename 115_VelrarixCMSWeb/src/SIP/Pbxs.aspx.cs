@@ -143,7 +143,7 @@ namespace Velrarix.CMS.Web.SIP
                         // If there is no licence, the colour will be default and status blank, simply exit
                         return;
 
-                    case ProductKeyState.Valid:                       // The only "good" status
+                    case ProductKeyState.ValidProductKey:                       // The only "good" status
                         // Default better licence to valid, we'll amend it if it's expiring
                         licensingStatusLabel.Text = Resources.iManager.LicensingStatusValidText;
 

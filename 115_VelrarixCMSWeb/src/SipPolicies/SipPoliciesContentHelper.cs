@@ -164,8 +164,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 case SipPolicyType.SipTrunk: return CMSRecordType.SipTrunkPolicy;
                 case SipPolicyType.VelrarixSipTrunk: return CMSRecordType.VelrarixSipTrunkPolicy;
-                case SipPolicyType.RtpMedia: return CMSRecordType.RtpMediaPolicy;
-                case SipPolicyType.Snmp: return CMSRecordType.SnmpPolicy;
+                case SipPolicyType.MediaRtpSip: return CMSRecordType.RtpMediaPolicy;
+                case SipPolicyType.SNMP: return CMSRecordType.SnmpPolicy;
                 default: throw new BadLogicException("Tried to convert an unrecognised SipPolicyType to a CMSRecordType.");
             }
         }
@@ -176,10 +176,10 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 case CMSRecordType.SipTrunkPolicy: return SipPolicyType.SipTrunk;
                 case CMSRecordType.VelrarixSipTrunkPolicy: return SipPolicyType.VelrarixSipTrunk;
-                case CMSRecordType.RtpMediaPolicy: return SipPolicyType.RtpMedia;
+                case CMSRecordType.RtpMediaPolicy: return SipPolicyType.MediaRtpSip;
                 case CMSRecordType.SnmpPolicy:
                 // Element and field records of an SNMP policy map back to the SNMP policy type.
-                case CMSRecordType.SnmpPolicy_SnmpPolicyElement_SnmpPolicyField: return SipPolicyType.Snmp;
+                case CMSRecordType.SnmpPolicy_SnmpPolicyElement_SnmpPolicyField: return SipPolicyType.SNMP;
                 default: throw new BadLogicException("Tried to convert an unrecognised CMSRecordType to a SipPolicyType.");
             }
         }
@@ -190,8 +190,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 case SipPolicyType.SipTrunk: return Grid.SipTrunkPolicyImgUrl;
                 case SipPolicyType.VelrarixSipTrunk: return Grid.VelrarixSipTrunkPolicyImgUrl;
-                case SipPolicyType.RtpMedia: return Grid.MediaRTPSIPImgUrl;
-                case SipPolicyType.Snmp: return Grid.SnmpImgUrl;
+                case SipPolicyType.MediaRtpSip: return Grid.MediaRTPSIPImgUrl;
+                case SipPolicyType.SNMP: return Grid.SnmpImgUrl;
                 default: return Grid.UnknownImgUrl;
             }
         }

@@ -130,9 +130,9 @@ namespace Velrarix.CMS.Web.SipPolicies
                 case SipPolicyType.SipTrunk:
                 case SipPolicyType.VelrarixSipTrunk:
                     userControl = "~/SipPolicies/SipTrunkSettings.ascx"; break;
-                case SipPolicyType.RtpMedia:
+                case SipPolicyType.MediaRtpSip:
                     userControl = "~/SipPolicies/RtpMediaSettings.ascx"; break;
-                case SipPolicyType.Snmp:
+                case SipPolicyType.SNMP:
                     userControl = "~/SipPolicies/SnmpSettings.ascx"; break;
             }
             // A type with no settings control clears the panel rather than leaving the previous

@@ -45,8 +45,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 this.SipTrunksButton.Enabled = value == SipPolicyType.SipTrunk 
                                             || value == SipPolicyType.VelrarixSipTrunk;
-                this.PbxsButton.Enabled = value == SipPolicyType.RtpMedia
-                                            || value == SipPolicyType.Snmp;
+                this.PbxsButton.Enabled = value == SipPolicyType.MediaRtpSip
+                                            || value == SipPolicyType.SNMP;
                 this.SipPoliciesButton.Enabled = true;
             }
         }

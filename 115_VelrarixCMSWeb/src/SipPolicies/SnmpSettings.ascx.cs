@@ -324,7 +324,7 @@ namespace Velrarix.CMS.Web.SipPolicies
                 }
                 else
                 {
-                    this.GetDefaultValues(SipPolicyType.Snmp);
+                    this.GetDefaultValues(SipPolicyType.SNMP);
                     // Clears the rowversions of any previously loaded policy, so a new policy does
                     // not send stale address-link versions on create.
                     this.AddressLinksRowversions.Clear();

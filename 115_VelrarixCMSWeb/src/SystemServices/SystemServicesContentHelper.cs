@@ -228,16 +228,16 @@ namespace Velrarix.CMS.Web.SystemServices
         {
             switch (systemServiceType)
             {
-                case SystemServiceType.CMSMaintenanceServer:
+                case SystemServiceType.MaintenanceServer:
                     return Resources.Grid.CMSMaintenanceServerImgUrl;
 
-                case SystemServiceType.CMSIntegrationServer:
+                case SystemServiceType.IntegrationServer:
                     return Resources.Grid.CMSIntegrationServerImgUrl;
 
-                case SystemServiceType.CmsCommunicationsServer:
+                case SystemServiceType.CMSCommunicationsServer:
                     return Resources.Grid.CMSCommunicationsServerImgUrl;
 
-                case SystemServiceType.CmsSchedulerServer:
+                case SystemServiceType.CMSSchedulerServer:
                     return Resources.Grid.CMSSchedulerServerImgUrl;
 
                 default:

@@ -38,7 +38,7 @@ namespace Velrarix.CMS.Web.Users
         {
             get
             {
-                return DirectoryType.Personal;
+                return DirectoryType.PersonalDirectory;
             }
         }
 

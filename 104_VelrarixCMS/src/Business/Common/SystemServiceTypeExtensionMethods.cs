@@ -1,3 +1,4 @@
+using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SystemServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
@@ -20,6 +21,22 @@ namespace Velrarix.CMS.Business.Common
 				case SystemServiceType.MaintenanceServer: return CMSRecordType.MaintenanceServer;
 				default: throw new BadLogicException("Tried to convert an unrecognised SystemServiceType to a CMSRecordType.");
 			}
+		}
+
+		/// <summary>
+		/// The text of the service kind, as EnumExtensionMethods.GetString gives it.
+		/// </summary>
+		public static string GetString(this SystemServiceType systemServiceType)
+		{
+			return EnumExtensionMethods.GetString(systemServiceType);
+		}
+
+		/// <summary>
+		/// The text of the record kind, as EnumExtensionMethods.GetString gives it.
+		/// </summary>
+		public static string GetString(this CMSRecordType recordType)
+		{
+			return EnumExtensionMethods.GetString(recordType);
 		}
 	}
 }

@@ -251,7 +251,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 }
 
                 urlDirEntries.NavigationTargetRecordType = CMSRecordType.CorporateDirectoryEntry;
-                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.Corporate;
+                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.CorporateDirectory;
             }
         }
 
@@ -270,7 +270,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 }
 
                 urlDirEntries.NavigationTargetRecordType = CMSRecordType.PersonalDirectoryEntry;
-                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.Personal;
+                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.PersonalDirectory;
             }
         }
 
@@ -286,7 +286,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
                 urlDirEntries.NavigationTargetRecordType = CMSRecordType.CallGroup;
                 // Group calls are marked with the corporate directory type on the drop-down.
-                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.Corporate;
+                ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.CorporateDirectory;
             }
         }
 
