@@ -133,7 +133,11 @@ namespace Velrarix.CMS.BusinessModel
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "ProvisioningProtocolDMVSWithSbRTP")]
             DMVSWithSbRTP = 1 ,
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "ProvisioningProtocolSbRTP")]
-            SbRTP = 2 
+            SbRTP = 2, 
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "ProvisioningProtocolSIP")]
+            SIP = 3,
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "ProvisioningProtocolUndefined")]
+            Undefined = -1
     }
 
     /// <summary>

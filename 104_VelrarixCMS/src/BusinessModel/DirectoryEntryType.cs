@@ -63,6 +63,10 @@ namespace Velrarix.CMS.BusinessModel
         [CommsValue("t")]
         ToneToLine,
 
+        [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "DirectoryEntryApp")]
+        [CommsValue("a")]
+        App,
+
         /// <summary>
         /// Not yet known: the soft client API's directory sub-entries start with it until a
         /// payload sets their type.

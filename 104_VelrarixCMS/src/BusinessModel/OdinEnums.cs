@@ -461,7 +461,11 @@ namespace Velrarix.CMS.BusinessModel
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DeviceFileTransferProtocol_TFTP"), CommsValue("TFTP")]
         TFTP = 1,
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DeviceFileTransferProtocol_SFTP"), CommsValue("SFTP")]
-        SFTP = 2
+        SFTP = 2,
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DeviceFileTransferProtocol_FTP"), CommsValue("FTP")]
+        FTP = 3,
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DeviceFileTransferProtocol_HTTP"), CommsValue("HTTP")]
+        HTTP = 4
     }
 
     /// <summary>
@@ -633,6 +637,30 @@ namespace Velrarix.CMS.BusinessModel
         iE801Android = 47,
 
         [CommsValue("iE801iOS"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
-        iE801iOS = 48
+        iE801iOS = 48,
+
+        [CommsValue("IP_Sound"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP_Sound = 49,
+
+        [CommsValue("IP_SoundPoint"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP_SoundPoint = 50,
+
+        [CommsValue("IP_Strobe"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP_Strobe = 51,
+
+        [CommsValue("IP_Strobe2"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        IP_Strobe2 = 52,
+
+        [CommsValue("VIP_SoundPoint"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        VIP_SoundPoint = 53,
+
+        [CommsValue("VIP_Strobe"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        VIP_Strobe = 54,
+
+        [CommsValue("Model9112"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        Model9112 = 55,
+
+        [CommsValue("Phone_InformaCastSender"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
+        Phone_InformaCastSender = 56,
     }
 }

@@ -57,4 +57,8 @@ public enum eCAS_SignallingMode
     Ringdown_Custom_2 = 14,
     [CommsValue("CAS_RINGDOWN_CUSTOM_3")]
     Ringdown_Custom_3 = 15,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "CAS_Alert_Paging")]
+    [CommsValue("CAS_ALERT_PAGING")]
+    ALERT_PAGING = 16,
+    CAS_Signalling_Max = 17,
 }

@@ -18,5 +18,8 @@ public enum eTrunkType
     E1,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "Disabled")]
     [CommsValue("INTERFACE_DISABLED")]
-    Disabled
+    Disabled,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "is4W_Trunk")]
+    [CommsValue("INTERFACE_4W")]
+    is4W
 }

@@ -39,5 +39,20 @@ public enum eVoiceServiceMode
     /// </summary>
     StandardHoot,
     RingdownMaster,
-    RingdownSlave
+    RingdownSlave,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeCascade")]
+    Cascade,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeTelephony")]
+    Telephony,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeIntercom")]
+    Intercom,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeSIPTelephony")]
+    SIPTelephony,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeOverlayNetwork")]
+    eVoiceServiceOverlay_Network,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeOverlayMobile")]
+    eVoiceServiceOverlay_Mobile,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeOverlayPSTN")]
+    eVoiceServiceOverlay_PSTN,
+    None
 }

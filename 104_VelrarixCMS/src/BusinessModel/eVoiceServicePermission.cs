@@ -17,6 +17,14 @@ public enum eVoiceServicePermission
     TalkOnly,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionTalkListen")]
     TalkListen,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionCanUse")]
+    CanUse,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionCanNOTUse")]
+    CanNOTUse,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionCanUseWithoutOverWrite")]
+    CanUseWithoutOverWrite,
+    [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionCanNOTUseWithoutOverWrite")]
+    CanNOTUseWithoutOverWrite,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "PermissionUseGroup")]
     UseGroup = int.MaxValue
 }

@@ -1468,7 +1468,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         //--Seat--
 
-        public Velrarix.CMS.BusinessModel.Device Seat(int userId, int deviceId, int cloudBaseCollectionId, CmsApiAuthenticationType? signinType, string signinName, string browserAddress)
+        public Velrarix.CMS.BusinessModel.Device Seat(int userId, int deviceId, int cloudBaseCollectionId = -1, CmsApiAuthenticationType? signinType = null, string signinName = null, string browserAddress = null)
         {
             if (cloudBaseCollectionId != -1)
             {

@@ -746,6 +746,331 @@ namespace Velrarix.CMS.Common
         /// </summary>
         [SQLTable("[PBXLicence]", "[ID]", "[ID]", typeof(int))]
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_PBXLicence")]
-        PBXLicence
+        PBXLicence,
+
+        /// <summary>
+        /// A device of any kind.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Devices")]
+        Devices,
+
+        /// <summary>
+        /// A cascade Ethernet configuration.
+        /// </summary>
+        [SQLTable("[Ethernet]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_EthernetCascade")]
+        EthernetCascade,
+
+        /// <summary>
+        /// An FTP file server address.
+        /// </summary>
+        [SQLTable("[FileServer]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_FileServerAddressFTP")]
+        FileServerAddressFTP,
+
+        /// <summary>
+        /// An HTTP file server address.
+        /// </summary>
+        [SQLTable("[FileServer]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_FileServerAddressHTTP")]
+        FileServerAddressHTTP,
+
+        /// <summary>
+        /// A trunk device; rows flagged ToBeDeleted are treated as absent.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Trunk")]
+        Trunk,
+
+        /// <summary>
+        /// A field of a SIP policy SNMP element.
+        /// </summary>
+        [SQLTable("[Snmp]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_SnmpPolicy_SnmpPolicyElement_SnmpPolicyField")]
+        SnmpPolicy_SnmpPolicyElement_SnmpPolicyField,
+
+        /// <summary>
+        /// A Registrar device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Registrar")]
+        Registrar,
+
+        /// <summary>
+        /// A SipUserAgent device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_SipUserAgent")]
+        SipUserAgent,
+
+        /// <summary>
+        /// A Proxy device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Proxy")]
+        Proxy,
+
+        /// <summary>
+        /// A StandaloneRouter device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_StandaloneRouter")]
+        StandaloneRouter,
+
+        /// <summary>
+        /// A Gatekeeper device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Gatekeeper")]
+        Gatekeeper,
+
+        /// <summary>
+        /// A ProxyServer device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ProxyServer")]
+        ProxyServer,
+
+        /// <summary>
+        /// A StandaloneCBX device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_StandaloneCBX")]
+        StandaloneCBX,
+
+        /// <summary>
+        /// A PlayMessageServer device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_PlayMessageServer")]
+        PlayMessageServer,
+
+        /// <summary>
+        /// A ConferenceServer device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ConferenceServer")]
+        ConferenceServer,
+
+        /// <summary>
+        /// A ManagementPoint device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ManagementPoint")]
+        ManagementPoint,
+
+        /// <summary>
+        /// An IIMS_Import device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_IIMS_Import")]
+        IIMS_Import,
+
+        /// <summary>
+        /// An IP_CodecCfg device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_IP_CodecCfg")]
+        IP_CodecCfg,
+
+        /// <summary>
+        /// A ContentMgmt device.
+        /// </summary>
+        [SQLTable("[Device]", "[Name]", "[ID]", typeof(int))]
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ContentMgmt")]
+        ContentMgmt,
+
+        /// <summary>
+        /// A Wall Paper Capabilities Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_WallPaperCapabilitiesPolicy")]
+        WallPaperCapabilitiesPolicy,
+
+        /// <summary>
+        /// A Virtual Appearance.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_VirtualAppearance")]
+        VirtualAppearance,
+
+        /// <summary>
+        /// A Third Party Device Address.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ThirdPartyDeviceAddress")]
+        ThirdPartyDeviceAddress,
+
+        /// <summary>
+        /// A TTS Address.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_TTSAddress")]
+        TTSAddress,
+
+        /// <summary>
+        /// A Routing Proxy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RoutingProxy")]
+        RoutingProxy,
+
+        /// <summary>
+        /// A Recording User Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingUserPolicy")]
+        RecordingUserPolicy,
+
+        /// <summary>
+        /// A Recording Storage Server.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingStorageServer")]
+        RecordingStorageServer,
+
+        /// <summary>
+        /// A Recording Session Server.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingSessionServer")]
+        RecordingSessionServer,
+
+        /// <summary>
+        /// A Recording Session Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingSessionPolicy")]
+        RecordingSessionPolicy,
+
+        /// <summary>
+        /// A Recording Participation Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingParticipationPolicy")]
+        RecordingParticipationPolicy,
+
+        /// <summary>
+        /// A Recording Collection Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_RecordingCollectionPolicy")]
+        RecordingCollectionPolicy,
+
+        /// <summary>
+        /// A Queuing Sip Device.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_QueuingSipDevice")]
+        QueuingSipDevice,
+
+        /// <summary>
+        /// A NOT CMS.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_NOT_CMS")]
+        NOT_CMS,
+
+        /// <summary>
+        /// A Message On Hold Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_MessageOnHoldPolicy")]
+        MessageOnHoldPolicy,
+
+        /// <summary>
+        /// A Jabber User.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_JabberUser")]
+        JabberUser,
+
+        /// <summary>
+        /// A Jabber Customer.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_JabberCustomer")]
+        JabberCustomer,
+
+        /// <summary>
+        /// An Informa Cast Sender Server.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_InformaCastSenderServer")]
+        InformaCastSenderServer,
+
+        /// <summary>
+        /// An Informa Cast Sender Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_InformaCastSenderPolicy")]
+        InformaCastSenderPolicy,
+
+        /// <summary>
+        /// An Info Vision Server List Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_InfoVisionServerListPolicy")]
+        InfoVisionServerListPolicy,
+
+        /// <summary>
+        /// An IP Clock Config Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_IPClockConfigPolicy")]
+        IPClockConfigPolicy,
+
+        /// <summary>
+        /// A File Server Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_FileServerPolicy")]
+        FileServerPolicy,
+
+        /// <summary>
+        /// A File Server Capabilities Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_FileServerCapabilitiesPolicy")]
+        FileServerCapabilitiesPolicy,
+
+        /// <summary>
+        /// A Device Policy Firmware Update.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_DevicePolicyFirmwareUpdate")]
+        DevicePolicyFirmwareUpdate,
+
+        /// <summary>
+        /// A Device Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_DevicePolicy")]
+        DevicePolicy,
+
+        /// <summary>
+        /// A Conferencing Server Capabilities Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ConferencingServerCapabilitiesPolicy")]
+        ConferencingServerCapabilitiesPolicy,
+
+        /// <summary>
+        /// A Conferencing Policy.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_ConferencingPolicy")]
+        ConferencingPolicy,
+
+        /// <summary>
+        /// A Codec.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Codec")]
+        Codec,
+
+        /// <summary>
+        /// A Call Recording Manager.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_CallRecordingManager")]
+        CallRecordingManager,
+
+        /// <summary>
+        /// An Asset Diagnostic Server Address.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_AssetDiagnosticServerAddress")]
+        AssetDiagnosticServerAddress,
+
+        /// <summary>
+        /// An Agent Sip Device.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_AgentSipDevice")]
+        AgentSipDevice,
+
+        /// <summary>
+        /// An Address.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_Address")]
+        Address,
+
+        /// <summary>
+        /// An Access Gateway.
+        /// </summary>
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "RecordType_AccessGateway")]
+        AccessGateway
     }
 }

@@ -55,6 +55,11 @@ namespace Velrarix.CMS.DataAccess.Users
         /// </summary>
         Task<UserDeviceSeatMap> LoadUserDeviceSeatMapByUserIdAndDeskstationDeviceIdAsync(int userId, int? deskstationDeviceId, bool withTracking = false);
 
+        /// <summary>
+        /// Returns null when no user has this logon name.
+        /// </summary>
+        Task<SoftClientUserSeatingConfiguration> GetSoftClientUserSeatingConfigurationAsync(string logonName);
+
 #if SIP_REGISTRATION_MODEL
         /// <summary>
         /// The device type and external account type codes come from the caller, so this lookup

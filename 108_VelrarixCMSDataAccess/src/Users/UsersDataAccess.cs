@@ -478,6 +478,69 @@ namespace Velrarix.CMS.DataAccess.Users
             return null;
         }
 
+        /// <summary>
+        /// Gets what a soft client needs to seat the user with this turret logon name: the user's
+        /// appearances, seat, last turret and language, and whether the seated device's region has a
+        /// WebRTC gateway and its CloudBase collection allows multiple streams. The sign-in is the
+        /// external account the seat was made with (none for other sign-in types).
+        /// </summary>
+        /// <param name="logonName">Turret logon name</param>
+        /// <returns>null when no user has this logon name</returns>
+        public async Task<SoftClientUserSeatingConfiguration> GetSoftClientUserSeatingConfigurationAsync(string logonName)
+        {
+            try
+            {
+                // The logon name is compared without regard to case; if several users match, only
+                // the first is used.
+                var user = await DbContext.User.AsNoTracking()
+                    .Where(usr => usr.SipUser.LogonName.ToLower() == logonName.ToLower())
+                    .Select(usr => new
+                    {
+                        usr.Id,
+                        usr.SipUser.LogonName,
+                        DefaultAppearanceAddress = usr.SipUser.DefaultAppearanceEntryNavigation.Address,
+                        MasterAppearanceAddress = usr.Pbxappearance.Select(app => app.Address).FirstOrDefault(),
+                        SeatedDeviceId = usr.UserDeviceSeatMap != null ? usr.UserDeviceSeatMap.DeskstationDeviceId : null,
+                        usr.SipUser.LastSeatedAtIturretId,
+                        usr.Preferences.Language,
+                        HasWebRtcGateway = usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.DeskstationDevice != null && usr.UserDeviceSeatMap.DeskstationDevice.Device.Region != null &&
+                            usr.UserDeviceSeatMap.DeskstationDevice.Device.Region.WebRtcgatewayAddressRegionMap.Any(),
+                        MultipleStreamsAllowed = usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.CloudBaseCollection != null && usr.UserDeviceSeatMap.CloudBaseCollection.MultipleStreamsAllowed,
+                        AccountType = usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.UserAccountMap != null ? (int?)usr.UserDeviceSeatMap.UserAccountMap.AccountType : null,
+                        AccountName = usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.UserAccountMap != null ? usr.UserDeviceSeatMap.UserAccountMap.AccountName : null,
+                        DomainName = usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.UserAccountMap != null && usr.UserDeviceSeatMap.UserAccountMap.ActiveDirectoryDomain != null ?
+                            usr.UserDeviceSeatMap.UserAccountMap.ActiveDirectoryDomain.Name : null
+                    }).FirstOrDefaultAsync();
+
+                if (user == null)
+                    return null;
+
+                // Account types are stored as 1 for Active Directory (signed in as domain\account)
+                // and 2 for Microsoft; a seat with no account map was made by another sign-in type.
+                return new SoftClientUserSeatingConfiguration()
+                {
+                    Id = user.Id,
+                    LogonName = user.LogonName,
+                    DefaultAppearanceAddress = user.DefaultAppearanceAddress,
+                    MasterAppearanceAddress = user.MasterAppearanceAddress,
+                    SeatedDeviceId = user.SeatedDeviceId,
+                    LastSeatedAtITurretId = user.LastSeatedAtIturretId,
+                    LanguageId = user.Language,
+                    HasWebRtcGateway = user.HasWebRtcGateway,
+                    MultipleStreamsAllowed = user.MultipleStreamsAllowed,
+                    SigninType = user.AccountType == 1 ? CmsApiAuthenticationType.ActiveDirectory : user.AccountType == 2 ? CmsApiAuthenticationType.Microsoft : (CmsApiAuthenticationType?)null,
+                    SigninName = user.AccountType == 1 ? user.DomainName + "\\" + user.AccountName : user.AccountName,
+                    UserWasUnSeated = !user.SeatedDeviceId.HasValue
+                };
+            }
+            catch (SqlException sqlEx)
+            {
+                HandleSqlException(sqlEx);
+            }
+
+            return null;
+        }
+
 #if SIP_REGISTRATION_MODEL // written against SipUser/DTO members and constants the repository lacks; see README
         /// <summary>
         /// Returns the data needed by Velrarix turrets and soft clients to 

@@ -144,7 +144,7 @@ namespace Velrarix.CMS.Web.Controls
         //
         // Properties ------------
         //
-        private CMSRecordType _rowType = CMSRecordType.Undefined;
+        private CMSRecordType _rowType = CMSRecordType.None;
         public CMSRecordType RowType
         {
             get { return _rowType; }

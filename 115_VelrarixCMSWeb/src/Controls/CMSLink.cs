@@ -63,10 +63,10 @@ namespace Velrarix.CMS.Web.Controls
         {
             get
             {
-                // Default: CMSRecordType.Unknown
+                // Default: CMSRecordType.None
                 if (ViewState[NavigationTargetRecordType_ViewStateKey] == null)
                 {
-                    return CMSRecordType.Unknown;
+                    return CMSRecordType.None;
                 }
                 return (CMSRecordType)Convert.ToInt32(ViewState[NavigationTargetRecordType_ViewStateKey]);
             }
@@ -271,7 +271,7 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.RecordingStorageServer:
                         ConfigureAsGotoNetworkService(selectedDeviceId, null, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
                         break;
-                    case CMSRecordType.Appearance:
+                    case CMSRecordType.PBXAppearance:
                         ConfigureAsGotoAppearance(selectedDeviceId);
                         break;
                     case CMSRecordType.Domain:
@@ -320,7 +320,7 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.WallPaperCapabilitiesPolicy:
                         ConfigureAsGotoUserPolicy(selectedDeviceId, UserPoliciesContentHelper.ConvertCMSRecordTypeToUserPolicyType(this.NavigationTargetRecordType));
                         break;
-                    case CMSRecordType.KeyPagePolicy:
+                    case CMSRecordType.KeyPage:
                         ConfigureAsGotoKeyPagePolicy(selectedDeviceId);
                         break;
                     case CMSRecordType.CloudBaseCollection:
@@ -341,7 +341,7 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.User:
                         ConfigureAsGotoUser(selectedDeviceId, false);
                         break;
-                    case CMSRecordType.Template:
+                    case CMSRecordType.UserTemplate:
                         ConfigureAsGotoUser(selectedDeviceId, true);
                         break;
                     default:
@@ -396,7 +396,7 @@ namespace Velrarix.CMS.Web.Controls
 
             if (theUserID > 0)
             {
-                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, isTemplate ? CMSRecordType.Template.GetString() : CMSRecordType.User.GetString());
+                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, isTemplate ? CMSRecordType.UserTemplate.GetString() : CMSRecordType.User.GetString());
 
                 Dictionary<string, string> urlArguments = new Dictionary<string, string>();
                 urlArguments.Add("SelectID", theUserID.ToString());
@@ -443,7 +443,7 @@ namespace Velrarix.CMS.Web.Controls
             ContentUrl url = ContentUrl.Home;
             switch (DeviceClassAttribute.GetDeviceClass(theDeviceType))
             {
-                case DeviceClass.Phone:
+                case DeviceClass.Deskstation:
                     url = ContentUrl.Deskstations;
                     break;
                 case DeviceClass.Gateway:
@@ -628,7 +628,7 @@ namespace Velrarix.CMS.Web.Controls
             CanAdministratorClick = true;
             if (theAppearanceID > 0)
             {
-                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, CMSRecordType.Appearance.GetString());
+                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, CMSRecordType.PBXAppearance.GetString());
 
                 Dictionary<string, string> urlArguments = new Dictionary<string, string>();
                 urlArguments.Add("SelectID", theAppearanceID.ToString());
@@ -897,7 +897,7 @@ namespace Velrarix.CMS.Web.Controls
             CanAdministratorClick = true;
             if (theId > 0)
             {
-                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, CMSRecordType.KeyPagePolicy.GetString());
+                ToolTip = String.Format(Resources.iManager.GotoRecordButtonTooltip, CMSRecordType.KeyPage.GetString());
 
                 Dictionary<string, string> urlArguments = new Dictionary<string, string>();
                 urlArguments.Add("PolicyID", UserPoliciesContentHelper.GetGridIdForUserPolicy(UserPolicyType.KeyPage, theId));

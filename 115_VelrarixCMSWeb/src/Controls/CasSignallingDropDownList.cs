@@ -50,10 +50,10 @@ namespace Velrarix.CMS.Web.Controls
             {
                 foreach (eCAS_SignallingMode mode in Enum.GetValues(typeof(eCAS_SignallingMode)))
                 {
-                    // Only enum values strictly between the Invalid and Max markers are real
+                    // Only enum values strictly between the Custom and Max markers are real
                     // modes; the markers themselves are never listed.
                     if ((int)mode < (int)eCAS_SignallingMode.CAS_Signalling_Max &&
-                        (int)mode > (int)eCAS_SignallingMode.Invalid_Signalling)
+                        (int)mode > (int)eCAS_SignallingMode.Custom)
                     {
                         AddItem(UIDescriptionAttribute.GetString(mode), GetItemValue(mode, -1));
                     }
@@ -68,9 +68,9 @@ namespace Velrarix.CMS.Web.Controls
             // Populate the dropdown list with custom CAS Signalling policies.
             foreach (CAS_Signalling customCasSignallingPolicy in customCasSignallingPolicies)
             {
-                // Custom policies carry CAS_Signalling_Invalid as their mode, so SelectedMode
+                // Custom policies carry Custom as their mode, so SelectedMode
                 // alone cannot tell which custom policy is chosen; use SelectedCustomId.
-                AddItem(customCasSignallingPolicy.Name, GetItemValue(eCAS_SignallingMode.Invalid_Signalling,
+                AddItem(customCasSignallingPolicy.Name, GetItemValue(eCAS_SignallingMode.Custom,
                                                                      customCasSignallingPolicy.Id));
             }
 

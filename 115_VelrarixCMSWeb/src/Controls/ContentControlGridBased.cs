@@ -99,7 +99,7 @@ namespace Velrarix.CMS.Web.Controls
 
                     // With an Unknown row type, no checks run and the selection attempt later
                     // decides.
-                    if (ContentGrid.RowType != RecordType.Unknown)
+                    if (ContentGrid.RowType != RecordType.None)
                     {
                         System.Type idType = SQLTableAttribute.GetIDColumnType(ContentGrid.RowType);
 
@@ -141,7 +141,7 @@ namespace Velrarix.CMS.Web.Controls
                 // it as InitialisationException.
                 if (!ContentGrid.SelectRow(recordID))
                 {
-                    throw new RowDoesNotExistException(ContentGrid.RowType != RecordType.Unknown ? string.Format(global::Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(ContentGrid.RowType)) : string.Format(global::Resources.Error.RecordItemDoesntExist, theNavCmd.ContentUrl.ToString().ConvertToReadableFormat()));
+                    throw new RowDoesNotExistException(ContentGrid.RowType != RecordType.None ? string.Format(global::Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(ContentGrid.RowType)) : string.Format(global::Resources.Error.RecordItemDoesntExist, theNavCmd.ContentUrl.ToString().ConvertToReadableFormat()));
                 }
             }
         }

@@ -147,7 +147,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                 {
                     var domain = settings.GetDirectoryKeySetupDomain();
 
-                    zbIsLDAPConfigured = ((NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.ADLDS)).IsLDAPConfigured();
+                    zbIsLDAPConfigured = ((NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.LDAPDirectory)).IsLDAPConfigured();
 
                     ziUnmatched = domain.CountCorporateDirectoryEntries_NoLDAP();
                     ziMatchedPendingDeletion = domain.CountCorporateDirectoryEntriesPendingDeletion();

@@ -211,39 +211,39 @@ namespace Velrarix.CMS.Web.DevicePolicies
             switch(theType)
             {
                 case (DevicePolicyType.MediaSbRTP):
-                    return CMSRecordType.MediaSbRtp;
+                    return CMSRecordType.MediaSbRTP;
                 case DevicePolicyType.MediaSIPRTP:
-                    return CMSRecordType.MediaRtpSip;
+                    return CMSRecordType.MediaRTPSIP;
                 case (DevicePolicyType.MediaGatewayRTP):
-                    return CMSRecordType.MediaRtpGateway;
+                    return CMSRecordType.MediaRTPGateway;
 				case (DevicePolicyType.CMSConnection):
 					return CMSRecordType.CMSConnection;
 				case (DevicePolicyType.Ethernet):
-					return CMSRecordType.Ethernet;
+					return CMSRecordType.IntercomEthernet;
 				case (DevicePolicyType.Ethernet_Cascade):
 					return CMSRecordType.EthernetCascade;
 				case (DevicePolicyType.VLAN):
 					return CMSRecordType.VLAN;
 				case (DevicePolicyType.T1_Trunk):
-					return CMSRecordType.DigitalTrunkT1;
+					return CMSRecordType.T1_Trunk;
 				case (DevicePolicyType.E1_Trunk):
-					return CMSRecordType.DigitalTrunkE1;
+					return CMSRecordType.E1_Trunk;
 				case (DevicePolicyType.CAS_Signalling):
-					return CMSRecordType.CASSignalling;
+					return CMSRecordType.CAS_Signalling;
 				case (DevicePolicyType.CallLogging):
 					return CMSRecordType.CallLogging;
 				case (DevicePolicyType.CustomTurretAudio):
 					return CMSRecordType.CustomTurretAudio;
 				case (DevicePolicyType.Snmp):
-					return CMSRecordType.SNMP;
+					return CMSRecordType.Snmp;
                 case (DevicePolicyType.CustomID712Audio):
                     return CMSRecordType.CustomID712Audio;
 				case DevicePolicyType.DeviceRecording:
-					return CMSRecordType.Recording;
+					return CMSRecordType.DeviceRecording;
 				case DevicePolicyType.LogoffSchedule:
 					return CMSRecordType.LogoffSchedule;
                 case DevicePolicyType.MACAddressRange:
-                    return CMSRecordType.MACAddressRange;
+                    return CMSRecordType.MacAddressRange;
 				default:
 					// Reaching this means a DevicePolicyType was added without a mapping. It is
 					// also hit by an undefined numeric value cast from a grid id.
@@ -256,39 +256,39 @@ namespace Velrarix.CMS.Web.DevicePolicies
         {
             switch (theType)
             {
-                case (CMSRecordType.MediaSbRtp):
+                case (CMSRecordType.MediaSbRTP):
                     return DevicePolicyType.MediaSbRTP;
-                case CMSRecordType.MediaRtpSip:
+                case CMSRecordType.MediaRTPSIP:
                     return DevicePolicyType.MediaSIPRTP;
-                case (CMSRecordType.MediaRtpGateway):
+                case (CMSRecordType.MediaRTPGateway):
                     return DevicePolicyType.MediaGatewayRTP;
 				case (CMSRecordType.CMSConnection):
 					return DevicePolicyType.CMSConnection;
-				case (CMSRecordType.Ethernet):
+				case (CMSRecordType.IntercomEthernet):
 					return DevicePolicyType.Ethernet;
 				case (CMSRecordType.EthernetCascade):
 					return DevicePolicyType.Ethernet_Cascade;
 				case (CMSRecordType.VLAN):
 					return DevicePolicyType.VLAN;
-				case (CMSRecordType.DigitalTrunkT1):
+				case (CMSRecordType.T1_Trunk):
 					return DevicePolicyType.T1_Trunk;
-				case (CMSRecordType.DigitalTrunkE1):
+				case (CMSRecordType.E1_Trunk):
 					return DevicePolicyType.E1_Trunk;
-				case (CMSRecordType.CASSignalling):
+				case (CMSRecordType.CAS_Signalling):
 					return DevicePolicyType.CAS_Signalling;
 				case (CMSRecordType.CallLogging):
 					return DevicePolicyType.CallLogging;
 				case (CMSRecordType.CustomTurretAudio):
 					return DevicePolicyType.CustomTurretAudio;
-				case (CMSRecordType.SNMP):
+				case (CMSRecordType.Snmp):
 					return DevicePolicyType.Snmp;
                 case (CMSRecordType.CustomID712Audio):
                     return DevicePolicyType.CustomID712Audio;
-				case CMSRecordType.Recording:
+				case CMSRecordType.DeviceRecording:
 					return DevicePolicyType.DeviceRecording;
 				case CMSRecordType.LogoffSchedule:
 					return DevicePolicyType.LogoffSchedule;
-                case CMSRecordType.MACAddressRange:
+                case CMSRecordType.MacAddressRange:
                     return DevicePolicyType.MACAddressRange;
 				default:
 					throw new BadLogicException("Tried to convert an unrecognised CMSRecordType to a DevicePolicyType.");

@@ -44,7 +44,7 @@ namespace Velrarix.CMS.Web.Devices
                 var portCount = pair.Value;
                 // The record name is passed through EncodeJsString because the finished message
                 // may be placed inside client script.
-                var encodedVoiceRecorderName = WebCommon.EncodeJsString(SqlHelper.GetRecordName(CMSRecordType.VoiceRecorders, id));
+                var encodedVoiceRecorderName = WebCommon.EncodeJsString(SqlHelper.GetRecordName(CMSRecordType.VoiceRecorder, id));
                 var line = string.Format(Resources.Error.GeneratePortOverridePortCountForVoiceRecorder, portCount, encodedVoiceRecorderName);
                 builder.Append(WebCommon.AddLineBreakBeforeText(line));
             }

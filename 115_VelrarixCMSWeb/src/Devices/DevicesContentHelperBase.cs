@@ -86,20 +86,18 @@ namespace Velrarix.CMS.Web.Devices
 		/// </summary>
 		public static string GetDeviceGridIconByType(DeviceType dType)
 		{
-			// Several enum names differ from the image property they return (DS100 gives the 101
-			// image, DS100_2 the 100 image), so keep each pairing as written when adding types.
 			// Unlisted types get the unknown icon instead of throwing.
 			switch (dType)
 			{
-				case DeviceType.DS114: return Grid.DeskStationID114ImgUrl;
-				case DeviceType.DS100: return Grid.DeskStationID101ImgUrl;
-				case DeviceType.DS100_2: return Grid.DeskStationID100ImgUrl;
-				case DeviceType.DS208: return Grid.DeskStationID808ImgUrl;
-				case DeviceType.DS_UCX: return Grid.DeskStationIDUCXImgUrl;
-				case DeviceType.DS712: return Grid.DeskStationID712ImgUrl;
-				case DeviceType.DS708: return Grid.DeskStationSE708ImgUrl;
-				case DeviceType.DS_DIMESA: return Grid.DeskStationID924ImgUrl;
-				case DeviceType.DS_IP2: return Grid.DeskStationID704ImgUrl;
+				case DeviceType.ID114: return Grid.DeskStationID114ImgUrl;
+				case DeviceType.ID101: return Grid.DeskStationID101ImgUrl;
+				case DeviceType.ID100: return Grid.DeskStationID100ImgUrl;
+				case DeviceType.ID808: return Grid.DeskStationID808ImgUrl;
+				case DeviceType.IDUCX: return Grid.DeskStationIDUCXImgUrl;
+				case DeviceType.ID712: return Grid.DeskStationID712ImgUrl;
+				case DeviceType.SE708: return Grid.DeskStationSE708ImgUrl;
+				case DeviceType.ID924: return Grid.DeskStationID924ImgUrl;
+				case DeviceType.ID704: return Grid.DeskStationID704ImgUrl;
 				case DeviceType.IG114: return Grid.GatewayIG114ImgUrl;
 				case DeviceType.IG124: return Grid.GatewayIG124ImgUrl;
 				case DeviceType.IG214: return Grid.GatewayIG214ImgUrl;

@@ -158,7 +158,7 @@ namespace Velrarix.CMS.Web.Security
         protected void AdminRolesGrid_SqlDS_Selecting(Object sender, SqlDataSourceSelectingEventArgs e)
         {
             e.Command.Parameters["@SiteRoleRecordType"].Value = (int)CMSRecordType.CMSSite;
-            e.Command.Parameters["@SystemRoleRecordType"].Value = (int)CMSRecordType.CMSRole;
+            e.Command.Parameters["@SystemRoleRecordType"].Value = (int)CMSRecordType.SystemRole;
             e.Command.Parameters["@AdminId"].Value = this.AdministratorId;
             // The command text holds a placeholder that is filled with the membership table name
             // for the current authentication mode.

@@ -203,7 +203,7 @@ namespace Velrarix.CMS.Web.Security
         {
             internal override CMSRecordType GetRecordType()
             {
-                return CMSRecordType.FormsAdministrator;
+                return CMSRecordType.Administrator;
             }
 
             internal override string GetRoleMembershipSQLTable()

@@ -143,7 +143,7 @@ namespace Velrarix.CMS.Web.Security
         private static void CheckRoleExists(string roleName)
         {
             if (!DoesRoleExist(roleName))
-                throw new RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CMSRole)));
+                throw new RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.SystemRole)));
         }
 
         /// <summary>

@@ -163,9 +163,9 @@ namespace Velrarix.CMS.Web.SipPolicies
             switch (sipPolicyType)
             {
                 case SipPolicyType.SipTrunk: return CMSRecordType.SipTrunkPolicy;
-                case SipPolicyType.VelrarixSipTrunk: return CMSRecordType.VelrarixSipTrunkPolicy;
-                case SipPolicyType.MediaRtpSip: return CMSRecordType.RtpMediaPolicy;
-                case SipPolicyType.SNMP: return CMSRecordType.SnmpPolicy;
+                case SipPolicyType.VelrarixSipTrunk: return CMSRecordType.SpeakerSipTrunkPolicy;
+                case SipPolicyType.MediaRtpSip: return CMSRecordType.SipPolicy_MediaRtpSip;
+                case SipPolicyType.SNMP: return CMSRecordType.SipPolicy_Snmp;
                 default: throw new BadLogicException("Tried to convert an unrecognised SipPolicyType to a CMSRecordType.");
             }
         }
@@ -175,9 +175,9 @@ namespace Velrarix.CMS.Web.SipPolicies
             switch (theType)
             {
                 case CMSRecordType.SipTrunkPolicy: return SipPolicyType.SipTrunk;
-                case CMSRecordType.VelrarixSipTrunkPolicy: return SipPolicyType.VelrarixSipTrunk;
-                case CMSRecordType.RtpMediaPolicy: return SipPolicyType.MediaRtpSip;
-                case CMSRecordType.SnmpPolicy:
+                case CMSRecordType.SpeakerSipTrunkPolicy: return SipPolicyType.VelrarixSipTrunk;
+                case CMSRecordType.SipPolicy_MediaRtpSip: return SipPolicyType.MediaRtpSip;
+                case CMSRecordType.SipPolicy_Snmp:
                 // Element and field records of an SNMP policy map back to the SNMP policy type.
                 case CMSRecordType.SnmpPolicy_SnmpPolicyElement_SnmpPolicyField: return SipPolicyType.SNMP;
                 default: throw new BadLogicException("Tried to convert an unrecognised CMSRecordType to a SipPolicyType.");

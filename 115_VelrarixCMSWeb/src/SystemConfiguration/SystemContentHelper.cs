@@ -28,7 +28,7 @@ namespace Velrarix.CMS.Web.SystemConfiguration
         /// </summary>
         internal static string GetLastSB534NSyncFailureMessage()
         {
-            object lastSB534NSyncFailureMessage = SqlHelper.GetRecordValue(CMSRecordType.Integration, "SB534N_LastSyncFailureMessage",
+            object lastSB534NSyncFailureMessage = SqlHelper.GetRecordValue(CMSRecordType.System, "SB534N_LastSyncFailureMessage",
                 "StringValue");
 
             if (lastSB534NSyncFailureMessage is DBNull || lastSB534NSyncFailureMessage == null) { return string.Empty; }

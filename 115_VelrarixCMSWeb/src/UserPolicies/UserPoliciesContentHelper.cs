@@ -206,17 +206,17 @@ namespace Velrarix.CMS.Web.UserPolicies
         {
             switch (theType)
             {
-                case CMSBusiness.UserPolicies.UserPolicyType.Privileges: return CMSRecordType.PolicyPrivileges;
-                case CMSBusiness.UserPolicies.UserPolicyType.Preferences: return CMSRecordType.PolicyPreferences;
-                case CMSBusiness.UserPolicies.UserPolicyType.Voicemail: return CMSRecordType.PolicyVoicemail;
-                case CMSBusiness.UserPolicies.UserPolicyType.SpeakerPageNaming: return CMSRecordType.PolicySpeakerPageNaming;
-                case CMSBusiness.UserPolicies.UserPolicyType.KeyPageNaming: return CMSRecordType.PolicyKeyPageNaming;
-                case CMSBusiness.UserPolicies.UserPolicyType.TurretRecording: return CMSRecordType.PolicyTurretRecording;
-                case CMSBusiness.UserPolicies.UserPolicyType.ID712Recording: return CMSRecordType.PolicyID712Recording;
+                case CMSBusiness.UserPolicies.UserPolicyType.Privileges: return CMSRecordType.Privileges;
+                case CMSBusiness.UserPolicies.UserPolicyType.Preferences: return CMSRecordType.Preferences;
+                case CMSBusiness.UserPolicies.UserPolicyType.Voicemail: return CMSRecordType.Voicemail;
+                case CMSBusiness.UserPolicies.UserPolicyType.SpeakerPageNaming: return CMSRecordType.SpeakerPageNaming;
+                case CMSBusiness.UserPolicies.UserPolicyType.KeyPage: return CMSRecordType.KeyPage;
+                case CMSBusiness.UserPolicies.UserPolicyType.TurretRecording: return CMSRecordType.TurretUserRecording;
+                case CMSBusiness.UserPolicies.UserPolicyType.ID712Recording: return CMSRecordType.ID712UserRecording;
                 // The UserPolicyType and CMSRecordType names differ here, but the two map to each
                 // other in both directions.
-                case CMSBusiness.UserPolicies.UserPolicyType.SE708Recording: return CMSRecordType.PolicyTI508Recording;
-                case CMSBusiness.UserPolicies.UserPolicyType.ID704Recording: return CMSRecordType.PolicyID704Recording;
+                case CMSBusiness.UserPolicies.UserPolicyType.SE708Recording: return CMSRecordType.SE708UserRecording;
+                case CMSBusiness.UserPolicies.UserPolicyType.ID704Recording: return CMSRecordType.ID704UserRecording;
                 default:
                     throw new BadLogicException("Tried to convert an unrecognised UserPolicyType to a CMSRecordType.");
             }
@@ -226,15 +226,15 @@ namespace Velrarix.CMS.Web.UserPolicies
         {
             switch (theType)
             {
-                case CMSRecordType.PolicyPrivileges: return CMSBusiness.UserPolicies.UserPolicyType.Privileges;
-                case CMSRecordType.PolicyPreferences: return CMSBusiness.UserPolicies.UserPolicyType.Preferences;
-                case CMSRecordType.PolicyVoicemail: return CMSBusiness.UserPolicies.UserPolicyType.Voicemail;
-                case CMSRecordType.PolicySpeakerPageNaming: return CMSBusiness.UserPolicies.UserPolicyType.SpeakerPageNaming;
-                case CMSRecordType.PolicyKeyPageNaming: return CMSBusiness.UserPolicies.UserPolicyType.KeyPageNaming;
-                case CMSRecordType.PolicyTurretRecording: return CMSBusiness.UserPolicies.UserPolicyType.TurretRecording;
-                case CMSRecordType.PolicyID712Recording: return CMSBusiness.UserPolicies.UserPolicyType.ID712Recording;
-                case CMSRecordType.PolicyTI508Recording: return CMSBusiness.UserPolicies.UserPolicyType.SE708Recording;
-                case CMSRecordType.PolicyID704Recording: return CMSBusiness.UserPolicies.UserPolicyType.ID704Recording;
+                case CMSRecordType.Privileges: return CMSBusiness.UserPolicies.UserPolicyType.Privileges;
+                case CMSRecordType.Preferences: return CMSBusiness.UserPolicies.UserPolicyType.Preferences;
+                case CMSRecordType.Voicemail: return CMSBusiness.UserPolicies.UserPolicyType.Voicemail;
+                case CMSRecordType.SpeakerPageNaming: return CMSBusiness.UserPolicies.UserPolicyType.SpeakerPageNaming;
+                case CMSRecordType.KeyPage: return CMSBusiness.UserPolicies.UserPolicyType.KeyPage;
+                case CMSRecordType.TurretUserRecording: return CMSBusiness.UserPolicies.UserPolicyType.TurretRecording;
+                case CMSRecordType.ID712UserRecording: return CMSBusiness.UserPolicies.UserPolicyType.ID712Recording;
+                case CMSRecordType.SE708UserRecording: return CMSBusiness.UserPolicies.UserPolicyType.SE708Recording;
+                case CMSRecordType.ID704UserRecording: return CMSBusiness.UserPolicies.UserPolicyType.ID704Recording;
                 default:
                     throw new BadLogicException("Tried to convert an unrecognised CMSRecordType to a UserPolicyType.");
             }
@@ -253,7 +253,7 @@ namespace Velrarix.CMS.Web.UserPolicies
                 case CMSBusiness.UserPolicies.UserPolicyType.Preferences: return Resources.Grid.PreferencesImgUrl;
                 case CMSBusiness.UserPolicies.UserPolicyType.Voicemail: return Resources.Grid.VoicemailImgUrl;
                 case CMSBusiness.UserPolicies.UserPolicyType.SpeakerPageNaming: return Resources.Grid.SpeakerPageNamingImgUrl;
-                case CMSBusiness.UserPolicies.UserPolicyType.KeyPageNaming: return Resources.Grid.KeyPageNamingImgUrl;
+                case CMSBusiness.UserPolicies.UserPolicyType.KeyPage: return Resources.Grid.KeyPageNamingImgUrl;
                 case CMSBusiness.UserPolicies.UserPolicyType.TurretRecording:
 
                 case CMSBusiness.UserPolicies.UserPolicyType.ID712Recording:
@@ -325,7 +325,7 @@ namespace Velrarix.CMS.Web.UserPolicies
             }
             else if (theUserPolicy is CMSBusiness.UserPolicies.KeyPage)
             {
-                return GetGridIdForUserPolicy(CMSBusiness.UserPolicies.UserPolicyType.KeyPageNaming, (theUserPolicy as CMSBusiness.UserPolicies.KeyPage).ID);
+                return GetGridIdForUserPolicy(CMSBusiness.UserPolicies.UserPolicyType.KeyPage, (theUserPolicy as CMSBusiness.UserPolicies.KeyPage).ID);
             }
             else if (theUserPolicy is CMSBusiness.UserPolicies.UserRecording)
             {

@@ -153,7 +153,7 @@ namespace Velrarix.CMS.Web.UserPolicies
                 case UserPolicyType.SpeakerPageNaming:
                     controlPath = "~/Users/Policies/SpeakerPageNamingSettings.ascx";
                     break;
-                case UserPolicyType.KeyPageNaming:
+                case UserPolicyType.KeyPage:
                     controlPath = "~/Users/Policies/KeyPages/KeyPageSettings.ascx";
                     break;
                 case UserPolicyType.TurretRecording:
@@ -235,7 +235,7 @@ namespace Velrarix.CMS.Web.UserPolicies
             }
             else if (thePolicy is KeyPage)
             {
-                Type = UserPolicyType.KeyPageNaming;
+                Type = UserPolicyType.KeyPage;
                 Name = (thePolicy as KeyPage).Name;
             }
             else if (thePolicy is UserRecording)

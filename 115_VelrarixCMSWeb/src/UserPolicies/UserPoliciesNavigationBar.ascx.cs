@@ -56,7 +56,7 @@ namespace Velrarix.CMS.Web.UserPolicies
             {
                 // Key page policies send the Users button to the key page users view and are the
                 // only ones that enable the layout button.
-                if (value == CMSBusiness.UserPolicies.UserPolicyType.KeyPageNaming)
+                if (value == CMSBusiness.UserPolicies.UserPolicyType.KeyPage)
                 {
                     UsersButton.BaseContentUrl = ContentUrl.KeyPageUsers;
                     KeyPageLayoutButton.Enabled = true; // Enable for key page policies

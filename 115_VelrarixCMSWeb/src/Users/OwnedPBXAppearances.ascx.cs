@@ -299,7 +299,7 @@ namespace Velrarix.CMS.Web.Users
 
 			if (SelectedGridRowCount > 0)
 			{
-				DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.Appearance), SelectedGridRowCount);
+				DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.PBXAppearance), SelectedGridRowCount);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace Velrarix.CMS.Web.Users
 				{
 					// An audit entry is written before each delete and amended afterwards with the
 					// outcome. A failed delete leaves the entry marked unsuccessful.
-					int auditRecordID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.Appearance, rowData.RecordIDAsInt, 
+					int auditRecordID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.PBXAppearance, rowData.RecordIDAsInt, 
 						WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 					bool auditAmendmentResult = false;
 
@@ -477,7 +477,7 @@ namespace Velrarix.CMS.Web.Users
 				{
 					// The audit entry is written whether or not the update succeeded, with the
 					// outcome flag recording which.
-					AuditLogHelper.AuditAmendRecord(auditAmendmentResult, CMSRecordType.Appearance, ContentGrid.FirstSelectedRecordIDAsInt, 
+					AuditLogHelper.AuditAmendRecord(auditAmendmentResult, CMSRecordType.PBXAppearance, ContentGrid.FirstSelectedRecordIDAsInt, 
 						WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);					
 				}
 			}

@@ -163,5 +163,29 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
         /// </summary>
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_MACAddressRange")]
 	    MACAddressRange = 21,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_Ethernet_Cascade")]
+        Ethernet_Cascade = 22,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_EmergencyPlay")]
+        EmergencyPlay = 23,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_VoiceTrack")]
+        VoiceTrack = 24,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_Speaker")]
+        Speaker = 25,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_PowerManagement")]
+        PowerManagement = 26,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_Phone")]
+        Phone = 27,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_LiveMonitoring")]
+        LiveMonitoring = 28,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_Intercom")]
+        Intercom = 29,
     }
 }

@@ -12,5 +12,9 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
 
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "EthernetPortsPolicySingle")]
         SinglePort,
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "EthernetPortsPolicyEthernet")]
+        Ethernet,
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "EthernetPortsPolicyEthernetCascade")]
+        Ethernet_Cascade,
     }
 }

@@ -135,5 +135,17 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
         [DeviceAttribute(DeviceType.ID924)]
         [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_SFTPServer")]
         SFTPServer = 19,
+
+        [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_AssetDiagnosticServer")]
+        AssetDiagnosticServer = 20,
+
+        [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_ThirdPartyDevice")]
+        ThirdPartyDevice = 21,
+
+        [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_SpectraLink_IQW")]
+        SpectraLink_IQW = 22,
+
+        [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_Proxy")]
+        Proxy = 23,
     }
 }

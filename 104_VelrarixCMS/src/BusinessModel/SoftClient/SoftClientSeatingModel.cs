@@ -10,7 +10,7 @@ namespace Velrarix.CMS.BusinessModel.SoftClient
     /// </summary>
     public class SoftClientSeatingModel : ISeatingModel
     {
-        public SoftClientSeatingModel(int userId, int deviceId, string logonName, Guid? browserSessionId, string thinClientMACAddress,
+        public SoftClientSeatingModel(int userId, int deviceId, string logonName, Guid browserSessionId, string thinClientMACAddress,
             int cloudbaseCollectionId, CmsApiAuthenticationType? signinType, string signinName, string browserAddress)
         {
             UserId = userId;
@@ -24,14 +24,48 @@ namespace Velrarix.CMS.BusinessModel.SoftClient
             BrowserAddress = browserAddress;
         }
 
-        public int UserId { get; }
-        public int DeviceId { get; }
-        public string LogonName { get; }
-        public Guid? BrowserSessionId { get; }
+        public int UserId { get; set; }
+        public int DeviceId { get; set; }
+        public string LogonName { get; set; }
+        public Guid BrowserSessionId { get; }
         public string ThinClientMACAddress { get; }
         public int CloudbaseCollectionId { get; }
-        public CmsApiAuthenticationType? SigninType { get; }
-        public string SigninName { get; }
-        public string BrowserAddress { get; }
+        public CmsApiAuthenticationType? SigninType { get; set; }
+        public string SigninName { get; set; }
+        public string BrowserAddress { get; set; }
+
+        /// <summary>
+        /// Unseat and logout act on one seat: the user, the device and the browser session that
+        /// holds it.
+        /// </summary>
+        public static bool IsValidUnseatOrLogoutModel(SoftClientSeatingModel model)
+        {
+            return model != null && model.UserId > 0 && model.DeviceId > 0 && model.BrowserSessionId != Guid.Empty;
+        }
+
+        /// <summary>
+        /// An iDUCX host is taken from a CloudBase collection, so the collection is required; the
+        /// device is chosen by the seating itself.
+        /// </summary>
+        public static bool IsValidSeatOnIducxModel(SoftClientSeatingModel model)
+        {
+            return model != null && model.UserId > 0 && model.CloudbaseCollectionId > 0;
+        }
+
+        /// <summary>
+        /// AYRE seats from a thin client, so its MAC address is required besides the iDUCX values.
+        /// </summary>
+        public static bool IsValidSeatOnAyreModel(SoftClientSeatingModel model)
+        {
+            return IsValidSeatOnIducxModel(model) && !string.IsNullOrWhiteSpace(model.ThinClientMACAddress);
+        }
+
+        /// <summary>
+        /// The turret is the one the user last sat at, so only the user is required.
+        /// </summary>
+        public static bool IsValidSeatOnIturretModel(SoftClientSeatingModel model)
+        {
+            return model != null && model.UserId > 0;
+        }
     }
 }

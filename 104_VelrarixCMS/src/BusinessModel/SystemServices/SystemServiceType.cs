@@ -17,5 +17,8 @@ namespace Velrarix.CMS.BusinessModel.SystemServices
 
         [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "SystemServiceType_MaintenanceServer")]
         MaintenanceServer = 21,
+
+        [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "SystemServiceType_Authentication")]
+        Authentication = 22,
     }
 }

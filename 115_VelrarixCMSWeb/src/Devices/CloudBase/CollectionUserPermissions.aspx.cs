@@ -429,7 +429,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                                                                 CMSRecordType.User,
                                                              selectedRows[i].RecordIDAsInt,
 
-                                                             CMSRecordType.Collection,
+                                                             CMSRecordType.CloudBaseCollection,
                                                              this.CollectionId,
 
                                                              WebCommon.GetAuditLogIPAddress(),

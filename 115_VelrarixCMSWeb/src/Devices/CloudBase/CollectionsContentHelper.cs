@@ -103,7 +103,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                         int theCollectionId = Int32.Parse(theNavCmd.InitArgs[CollectionId_ArgKey]);
                         // ArgumentException from this check is also turned into a navigation
                         // error.
-                        CheckRecordExists(CMSRecordType.Collection, theCollectionId);
+                        CheckRecordExists(CMSRecordType.CloudBaseCollection, theCollectionId);
                     }
                     catch (System.FormatException)
                     {
@@ -181,20 +181,20 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
         /// </summary>
         public static Int32? GetSiteId(Int32 theCollectionId)
         {
-            Object theResult = SqlHelper.GetRecordValue(CMSRecordType.Collection, theCollectionId, "SiteID");
+            Object theResult = SqlHelper.GetRecordValue(CMSRecordType.CloudBaseCollection, theCollectionId, "SiteID");
             if (theResult == null)
             {
-                throw new Velrarix.CMS.DataAccess.Exceptions.RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.Collection)));
+                throw new Velrarix.CMS.DataAccess.Exceptions.RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseCollection)));
             }
             return Velrarix.CMS.Web.Controls.CMSGrid.GetNullableIdFromRowData(theResult);
         }
 
         public static Int32? GetRegionId(Int32 theCollectionId)
         {
-            Object theResult = SqlHelper.GetRecordValue(CMSRecordType.Collection, theCollectionId, "RegionID");
+            Object theResult = SqlHelper.GetRecordValue(CMSRecordType.CloudBaseCollection, theCollectionId, "RegionID");
             if (theResult == null)
             {
-                throw new Velrarix.CMS.DataAccess.Exceptions.RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.Collection)));
+                throw new Velrarix.CMS.DataAccess.Exceptions.RowDoesNotExistException(string.Format(Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.CloudBaseCollection)));
             }
             return Velrarix.CMS.Web.Controls.CMSGrid.GetNullableIdFromRowData(theResult);
         }
@@ -203,7 +203,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 
         private String GetCollectionName()
         {
-            String theResult = SqlHelper.GetRecordName(CMSRecordType.Collection, CollectionId );
+            String theResult = SqlHelper.GetRecordName(CMSRecordType.CloudBaseCollection, CollectionId );
 
             return (String)theResult;
         }

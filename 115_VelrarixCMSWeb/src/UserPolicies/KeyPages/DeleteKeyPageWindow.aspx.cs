@@ -99,7 +99,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 // deletes done and audited.
                 foreach (int policyId in PolicyIds)
                 {
-                    int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyPagePolicy, policyId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyPage, policyId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
 
                     bool success = false;
 

@@ -180,7 +180,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.Template), String.Format("&nbsp;{0}", dataRow["Name"].ToString())));
+                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.UserTemplate), String.Format("&nbsp;{0}", dataRow["Name"].ToString())));
                 }
             }
             
@@ -279,13 +279,13 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             switch (SelectedRecordType)
             {
                 case CMSRecordType.User:
-                case CMSRecordType.Template:
+                case CMSRecordType.UserTemplate:
 
                     //  If item is a user or template, publish a link to the Turret Layout page
                     urlKeyLayoutSelector.Style["display"] = "";
                     // SelectedId has a value here because user and template entries always carry a
                     // real row id.
-                    urlKeyLayoutSelector.ConfigureAsGotoUserTurretLayout(this.SelectedId.Value, 1, SelectedRecordType == CMSRecordType.Template);
+                    urlKeyLayoutSelector.ConfigureAsGotoUserTurretLayout(this.SelectedId.Value, 1, SelectedRecordType == CMSRecordType.UserTemplate);
 
                     break;
 

@@ -160,7 +160,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         {
             if (PolicyId != null)
             {
-                object pageName = SqlHelper.GetRecordValue(CMSRecordType.KeyPagePolicy, PolicyId, "PageName");
+                object pageName = SqlHelper.GetRecordValue(CMSRecordType.KeyPage, PolicyId, "PageName");
                 if (pageName != null)
                 {
                     PageName = pageName.ToString();

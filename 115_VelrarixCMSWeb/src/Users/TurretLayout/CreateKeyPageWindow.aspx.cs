@@ -170,7 +170,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 IsTemplate = Convert.ToBoolean(Request.QueryString[IsTemplate_QueryStringKey]);
                 PageNumber = Convert.ToInt16(Request.QueryString[PageNumber_QueryStringKey]);
                 // The name is looked up as a template or as a user, depending on IsTemplate.
-                UserName = SqlHelper.GetRecordName(IsTemplate ? CMSRecordType.Template : CMSRecordType.User,
+                UserName = SqlHelper.GetRecordName(IsTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                                                    UserId);
                 using (RequestSettings settings = new RequestSettings())
                 {
@@ -219,7 +219,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 // audit log
                 AuditLogHelper.AuditCreateRecord(success,
-                                                 CMSRecordType.KeyPagePolicy,
+                                                 CMSRecordType.KeyPage,
                                                  NewPolicyId,
                                                  WebCommon.GetAuditLogIPAddress(),
                                                  WebCommon.GetAuditLogAccount(),
