@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.UI;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Velrarix.CMS.Web.Tests
+{
+    public class WebSiteTests
+    {
+        private static readonly Assembly Web = typeof(Global).Assembly;
+
+        /// <summary>The site folder the build laid out: bin/&lt;Configuration&gt;/net48/site of the web project,
+        /// or bin/Velrarix.CMS.Web/&lt;configuration&gt;/site under an --artifacts-path.</summary>
+        private static string SiteFolder()
+        {
+#if DEBUG
+            const string configuration = "Debug";
+#else
+            const string configuration = "Release";
+#endif
+            for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
+            {
+                foreach (string candidate in new[] { Path.Combine(dir.FullName, "115_VelrarixCMSWeb", "bin", configuration, "net48", "site"),
+                    Path.Combine(dir.FullName, "Velrarix.CMS.Web", configuration.ToLowerInvariant(), "site") })
+                {
+                    if (File.Exists(Path.Combine(candidate, "PrecompiledApp.config")))
+                    {
+                        return candidate;
+                    }
+                }
+            }
+            throw new DirectoryNotFoundException("No laid-out site folder above " + AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        /// <summary>The virtual path each page/control/master class sets, read from an instance made in a request.</summary>
+        private static Dictionary<string, Type> CompiledPaths()
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
+            try
+            {
+                Dictionary<string, Type> byPath = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+                foreach (Type type in Web.GetTypes().Where(t => t.Namespace == "ASP" && !t.IsAbstract
+                    && typeof(TemplateControl).IsAssignableFrom(t)))
+                {
+                    string path = ((TemplateControl)Activator.CreateInstance(type)).AppRelativeVirtualPath;
+                    if (byPath.ContainsKey(path))
+                    {
+                        throw new InvalidOperationException(byPath[path] + " and " + type + " both claim " + path);
+                    }
+                    byPath.Add(path, type);
+                }
+                return byPath;
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
+        }
+
+        /// <summary>Runs in the site's own application domain (System.Web hosting over a copy of the site folder
+        /// beside this assembly, with this assembly in its bin), as under the server.</summary>
+        public class Host : MarshalByRefObject
+        {
+            public Dictionary<string, string> CompiledPaths()
+            {
+                return WebSiteTests.CompiledPaths().ToDictionary(p => p.Key, p => p.Value.FullName, StringComparer.OrdinalIgnoreCase);
+            }
+
+            /// <summary>GETs a page as a browser would, keeping the session cookie and following redirects.</summary>
+            public string Get(string page)
+            {
+                string cookie = null;
+                for (int redirects = 0; ; redirects++)
+                {
+                    Request request = new Request(page, cookie);
+                    HttpRuntime.ProcessRequest(request);
+                    cookie = request.Cookie;
+                    if (request.Location == null || redirects == 5)
+                    {
+                        return request.Output.ToString();
+                    }
+                    page = request.Location.TrimStart('/');
+                }
+            }
+
+            public bool StartApplication()
+            {
+                ASP.global_asax application = new ASP.global_asax();
+                typeof(Global).GetMethod("Application_Start", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(application, new object[] { application, EventArgs.Empty });
+                return log4net.LogManager.GetRepository(typeof(Global).Assembly).Configured;
+            }
+        }
+
+        private class Request : System.Web.Hosting.SimpleWorkerRequest
+        {
+            public readonly StringWriter Output;
+            public string Cookie, Location;
+
+            public Request(string page, string cookie) : this(page.Split('?'), new StringWriter(), cookie) { }
+
+            private Request(string[] url, StringWriter output, string cookie)
+                : base(url[0], url.Length > 1 ? url[1] : "", output)
+            {
+                Output = output;
+                Cookie = cookie;
+            }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                return index == HeaderCookie ? Cookie : base.GetKnownRequestHeader(index);
+            }
+
+            public override void SendKnownResponseHeader(int index, string value)
+            {
+                if (index == HeaderLocation) Location = new Uri(new Uri("http://127.0.0.1/"), value).PathAndQuery;
+                if (index == HeaderSetCookie) Cookie = (Cookie == null ? "" : Cookie + "; ") + value.Split(';')[0];
+            }
+
+            public override void SendUnknownResponseHeader(string name, string value)
+            {
+                if (name == "Set-Cookie") SendKnownResponseHeader(HeaderSetCookie, value);
+            }
+        }
+
+        private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
+        {
+            string site = SiteFolder(), copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site");
+            if (Directory.Exists(copy)) Directory.Delete(copy, true);
+            foreach (string file in Directory.GetFiles(site, "*", SearchOption.AllDirectories))
+            {
+                string target = copy + file.Substring(site.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            File.Copy(typeof(Host).Assembly.Location, Path.Combine(copy, "bin", Path.GetFileName(typeof(Host).Assembly.Location)));
+            return (Host)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Host), "/", copy);
+        });
+
+        [Fact]
+        public void EveryPathTheSiteNavigatesToResolvesToItsCompiledClass()
+        {
+            string site = SiteFolder();
+            Dictionary<string, string> maps = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string file in Directory.GetFiles(Path.Combine(site, "bin"), "*.compiled"))
+            {
+                XElement preserve = XDocument.Load(file).Root;
+                string path = "~" + (string)preserve.Attribute("virtualPath"), type = (string)preserve.Attribute("type");
+                if (type == null) continue; // resource assemblies
+                Assert.False(maps.ContainsKey(path), "two maps claim " + path);
+                maps.Add(path, type);
+                Assert.True(Web.GetType(type) != null, Path.GetFileName(file) + " maps " + path + " to a missing type " + type);
+            }
+            Assert.Equal("ASP.global_asax", maps["~/global.asax"]);
+
+            Dictionary<string, string> compiled = Hosted.Value.CompiledPaths();
+            foreach (KeyValuePair<string, string> page in compiled.Where(p => p.Key.StartsWith("~/")))
+            {
+                Assert.True(maps.ContainsKey(page.Key), "no map for " + page.Key + " (" + page.Value + ")");
+                Assert.Equal(page.Value, maps[page.Key]);
+            }
+
+            // The paths the program navigates to: the pages, the masters, and each ContentUrl whose control is built.
+            List<string> paths = new List<string> { "~/Login.aspx", "~/Error.aspx", "~/BaseLayout.master", "~/CMSWindow.Master" };
+            foreach (ContentUrl member in Enum.GetValues(typeof(ContentUrl)))
+            {
+                string url = UrlAttribute.GetUrl(member);
+                if (url != null && compiled.ContainsKey("~/" + url))
+                {
+                    paths.Add("~/" + url);
+                }
+            }
+            // Default.aspx is markup that Mono compiles: its class, master page and user controls must resolve.
+            string markup = File.ReadAllText(Path.Combine(site, "Default.aspx"));
+            Assert.NotNull(Web.GetType(Regex.Match(markup, "Inherits=\"([^\"]+)\"").Groups[1].Value));
+            paths.AddRange(Regex.Matches(markup, "(?:MasterPageFile|Src)=\"(~/[^\"]+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
+            foreach (string path in paths)
+            {
+                Assert.True(maps.ContainsKey(path), "no compiled class mapped for " + path);
+                Assert.True(compiled.ContainsKey(path) && compiled[path] == maps[path], path + " maps to " + maps[path]);
+            }
+        }
+
+        [Fact]
+        public void LoginPageRendersItsForm()
+        {
+            // The first request stops at the database check (no SQL Server here) and comes back through
+            // Error.aspx to the form, which then shows the database error.
+            string html = Hosted.Value.Get("Login.aspx");
+            foreach (string text in new[] { ">Welcome. Please sign in.<", "UserName\">User name</label>",
+                "PasswordLabel\">Password</label>", "LoginButton&#39;,&#39;&#39;)\">Sign in</a>", "'Database connection error'" })
+            {
+                Assert.Contains(text, html);
+            }
+        }
+
+        [Fact]
+        public void ApplicationStartRunsAndConfiguresLogging()
+        {
+            Assert.True(Hosted.Value.StartApplication());
+        }
+    }
+}
