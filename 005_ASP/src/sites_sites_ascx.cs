@@ -277,7 +277,7 @@ namespace ASP {
             #line hidden
             
             #line 406 "~/Sites/Sites.ascx"
-            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
 
             #line default
             #line hidden
@@ -347,7 +347,7 @@ namespace ASP {
             #line hidden
             
             #line 419 "~/Sites/Sites.ascx"
-            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
 
             #line default
             #line hidden
@@ -1107,8 +1107,8 @@ namespace ASP {
             #line hidden
             
 #line 457 "~/Sites/Sites.ascx"
-            // The grid is tagged with the RemoteSite record type even though it lists every site.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.RemoteSite;
+            // The grid is tagged with the Site record type.
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Site;
 
             #line default
             #line hidden

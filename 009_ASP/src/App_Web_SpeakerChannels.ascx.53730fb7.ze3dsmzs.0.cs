@@ -223,7 +223,7 @@ namespace ASP {
             
             #line 986 "..\..\Users\Users\Intercom\SpeakerChannels\SpeakerChannels.ascx"
             // The toolbar button checks the user's write permission against this minimum.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Minimum;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             
             #line default
             #line hidden
@@ -951,7 +951,7 @@ namespace ASP {
 
             
             #line 1779 "..\..\Users\Users\Intercom\SpeakerChannels\SpeakerChannels.ascx"
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.SpeakerChannel;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.UserChannel;
             
             #line default
             #line hidden

@@ -109,7 +109,7 @@ namespace ASP {
             // own markup has been parsed when ActiveButton is assigned.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CDNavBar";
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.CorporateDirectory.CorporateDirectoryNavigationBar.ButtonType.None;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.CorporateDirectory.CorporateDirectoryNavigationBar.ButtonType.CorporateDirectory;
             this.@__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -204,7 +204,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply needs at least Editor write permission. Cancel and Import below are set to
             // ReadOnly.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Editor;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new global::System.EventHandler(base.ApplyButton_Click);
             @__ctrl.Click += new global::System.EventHandler(base.ApplyButton_Click);
@@ -254,7 +254,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CancelButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.ReadOnly;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "CancelButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new global::System.EventHandler(base.CancelButton_Click);
             @__ctrl.Click += new global::System.EventHandler(base.CancelButton_Click);
@@ -316,7 +316,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImportButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.ReadOnly;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             // The role list restricts Import to the "System Administrator" role, in addition to
             // its ReadOnly permission level.
             this.@__BuildControl__control6(@__ctrl.AccessConfiguration);

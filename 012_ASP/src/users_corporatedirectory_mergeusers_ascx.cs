@@ -10,7 +10,6 @@ namespace ASP {
     using Velrarix.CMS.Common;
     using Velrarix.CMS.Business;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.Metadata;
     using Telerik.Web.UI;
     using System.Collections.Generic;
     using System.Xml.Xsl;
@@ -2387,7 +2386,7 @@ namespace ASP {
             #line hidden
             
             #line 74 "...\Users\CorporateDirectory\MergeUsers.ascx"
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.MergeUsers;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.User;
             
             #line default
             #line hidden

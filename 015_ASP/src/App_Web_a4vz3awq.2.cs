@@ -202,7 +202,7 @@ namespace ASP {
             // The memberships, voice service, phone-system appearance and cloud collection buttons
             // each take their target from a ContentUrl member, so a change to where a button leads
             // belongs in ContentUrl and not here.
-            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserEditMembership;
+            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserGroupUserMemberships;
             
             #line default
             #line hidden
@@ -250,7 +250,7 @@ namespace ASP {
             #line hidden
             
             #line 717 "Users/Groups/UserGroupsNavigationBar.ascx"
-            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserEditVoiceServicePermissions;
+            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserGroupVoiceServicePermissions;
             
             #line default
             #line hidden
@@ -298,7 +298,7 @@ namespace ASP {
             #line hidden
             
             #line 961 "Users/Groups/UserGroupsNavigationBar.ascx"
-            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserEditPBXAppearancePermissions;
+            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserGroupAppearancePermissions;
             
             #line default
             #line hidden
@@ -346,7 +346,7 @@ namespace ASP {
             #line hidden
             
             #line 1206 "Users/Groups/UserGroupsNavigationBar.ascx"
-            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserEditCloudBaseCollectionPermissions;
+            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.UserGroupCloudBaseCollectionPermissions;
             
             #line default
             #line hidden

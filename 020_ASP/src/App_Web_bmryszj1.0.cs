@@ -140,9 +140,9 @@ namespace ASP {
             // here override the skin's values.
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyButton";
-            // Assumed from the property name: the button requires at least Additional write
+            // Assumed from the property name: the button requires at least AmendOnly write
             // permission. How that limit is enforced is up to ToolbarButton.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Additional;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             // The text comes from the global "ToolBar" resource file. Convert.ToString turns a
             // missing entry into an empty string rather than throwing.
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -364,13 +364,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::users_defaults_generaldataentry_ascx @__BuildControlGeneralDEC() {
-            global::users_defaults_generaldataentry_ascx @__ctrl;
+        private global::ASP.users_defaults_generaldataentry_ascx @__BuildControlGeneralDEC() {
+            global::ASP.users_defaults_generaldataentry_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::users_defaults_generaldataentry_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::users_defaults_generaldataentry_ascx))));
+                @__ctrl = ((global::ASP.users_defaults_generaldataentry_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.users_defaults_generaldataentry_ascx))));
             }
             else {
-                @__ctrl = new global::users_defaults_generaldataentry_ascx();
+                @__ctrl = new global::ASP.users_defaults_generaldataentry_ascx();
             }
             this.@GeneralDEC = @__ctrl;
             // User controls need InitializeAsUserControl with the host page before use, so that
@@ -416,13 +416,13 @@ namespace ASP {
             @__ctrl.ID = "GeneralPage";
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control12();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
-            global::users_defaults_generaldataentry_ascx @__ctrl2;
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
+            global::ASP.users_defaults_generaldataentry_ascx @__ctrl2;
             @__ctrl2 = this.@__BuildControlGeneralDEC();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control13();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             // PAGE INSPECTOR METHOD
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)), 
@@ -464,13 +464,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::users_defaults_accountmappingsdataentry_ascx @__BuildControlAccountMappingsDEC() {
-            global::users_defaults_accountmappingsdataentry_ascx @__ctrl;
+        private global::ASP.users_defaults_accountmappingsdataentry_ascx @__BuildControlAccountMappingsDEC() {
+            global::ASP.users_defaults_accountmappingsdataentry_ascx @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::users_defaults_accountmappingsdataentry_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::users_defaults_accountmappingsdataentry_ascx))));
+                @__ctrl = ((global::ASP.users_defaults_accountmappingsdataentry_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.users_defaults_accountmappingsdataentry_ascx))));
             }
             else {
-                @__ctrl = new global::users_defaults_accountmappingsdataentry_ascx();
+                @__ctrl = new global::ASP.users_defaults_accountmappingsdataentry_ascx();
             }
             this.@AccountMappingsDEC = @__ctrl;
             // Same initialization as the general entry control. This must happen before the
@@ -516,13 +516,13 @@ namespace ASP {
             @__ctrl.ID = "AccountMappingsPage";
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control15();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
-            global::users_defaults_accountmappingsdataentry_ascx @__ctrl2;
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
+            global::ASP.users_defaults_accountmappingsdataentry_ascx @__ctrl2;
             @__ctrl2 = this.@__BuildControlAccountMappingsDEC();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control16();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             // PAGE INSPECTOR METHOD
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)), 
@@ -562,19 +562,19 @@ namespace ASP {
             @__ctrl.ID = "DefaultsMultiPage";
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control11();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             global::Velrarix.CMS.Web.Controls.CMSPageView @__ctrl2;
             @__ctrl2 = this.@__BuildControlGeneralPage();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control14();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             global::Velrarix.CMS.Web.Controls.CMSPageView @__ctrl4;
             @__ctrl4 = this.@__BuildControlAccountMappingsPage();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5;
             @__ctrl5 = this.@__BuildControl__control17();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
             // PAGE INSPECTOR METHOD
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)), 
@@ -666,19 +666,19 @@ namespace ASP {
             @__ctrl.ID = "DefaultsFormPane";
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control3();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             global::Velrarix.CMS.Web.Controls.ToolbarControl @__ctrl2;
             @__ctrl2 = this.@__BuildControlDefaultsToolbar();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control5();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             global::System.Web.UI.WebControls.Panel @__ctrl4;
             @__ctrl4 = this.@__BuildControlDefaultsFormPanel();
-            @__ctrl.AddParsedSubObject(@__ctrl4);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5;
             @__ctrl5 = this.@__BuildControl__control19();
-            @__ctrl.AddParsedSubObject(@__ctrl5);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
             // PAGE INSPECTOR METHOD
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)), 
@@ -718,13 +718,13 @@ namespace ASP {
             @__ctrl.ID = "DefaultsSplitter";
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control2();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             global::Telerik.Web.UI.RadPane @__ctrl2;
             @__ctrl2 = this.@__BuildControlDefaultsFormPane();
-            @__ctrl.AddParsedSubObject(@__ctrl2);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control20();
-            @__ctrl.AddParsedSubObject(@__ctrl3);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
             // PAGE INSPECTOR METHOD
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)), 
@@ -739,7 +739,7 @@ namespace ASP {
         private void @__BuildControlTree(global::ASP.users_defaults_userdefaults_ascx @__ctrl) {
             global::Telerik.Web.UI.RadSplitter @__ctrl1;
             @__ctrl1 = this.@__BuildControlDefaultsSplitter();
-            @__ctrl.AddParsedSubObject(@__ctrl1);
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

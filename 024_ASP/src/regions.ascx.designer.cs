@@ -196,7 +196,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyButton";
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);
@@ -242,7 +242,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CancelButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "CancelButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new System.EventHandler(this.CancelButton_Click);
@@ -706,7 +706,7 @@ namespace ASP {
             this.VSRegionsGrid = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "VSRegionsGrid";
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Object;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.RegionVoiceService;
             ((System.Web.UI.WebControls.BaseDataBoundControl)(@__ctrl)).DataSourceID = "VSRegionsGrid_SqlDS";
             this.__BuildControl__control8(@__ctrl.MasterTableView);
             @__ctrl.ItemDataBound -= new Telerik.Web.UI.GridItemEventHandler(this.VSRegionsGrid_ItemDataBound);

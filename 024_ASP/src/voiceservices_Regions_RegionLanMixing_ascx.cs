@@ -2,7 +2,6 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -291,7 +290,7 @@ namespace ASP {
             // Apply also starts out disabled, and must be enabled later for it to be usable.
             @__ctrl.Enabled = false;
             // Apply requires at least Write permission. Cancel, below, needs only Read.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Write;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);
@@ -345,7 +344,7 @@ namespace ASP {
             // Cancel bypasses validation, so the user can always back out of an invalid form.
             @__ctrl.CausesValidation = false;
             // Read permission is enough, so users with view-only rights can still cancel.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "CancelButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new System.EventHandler(this.CancelButton_Click);
@@ -710,7 +709,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "LanMixingGrid";
             // Tells the CMS grid which kind of record its rows hold.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.LANMixedMulticasts;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.SubVoiceService;
             // Bound by ID string. It must equal the ObjectDataSource ID set in
             // __BuildControlLanMixingGrid_ODS, and the data source has to be reachable from the
             // grid's naming container, which it is as a sibling in the same pane.

@@ -16,8 +16,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Data.SqlTypes;
     using Telerik.Web.UI;
-    using CMS.Business.Common;
-    using CMS.Business.VelrarixDAL;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Security;
@@ -108,9 +106,9 @@ namespace ASP {
             // are set. Otherwise it is not wired into the page's lifecycle.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "VoiceServicesNavBar";
-            // NONE means no button is highlighted in the voice services bar, because this screen
+            // Regions is highlighted in the voice services bar, because this screen
             // sits under a region.
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.NONE;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.Regions;
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 643, 104, false });
             return @__ctrl;
         }
@@ -136,7 +134,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "RegionsNavBar";
             // Marks SIP trunks as the active section in the regions navigation bar.
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.VoiceServices.RegionsNavigationBar.ButtonType.SIPTRUNKS;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.VoiceServices.RegionsNavigationBar.ButtonType.SipTrunks;
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 757, 94, false });
             return @__ctrl;
         }
@@ -215,7 +213,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply's minimum write permission is READ. Unlike New, Delete and OK, it does not
             // rely on the control's default setting.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.READ;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);
@@ -259,7 +257,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // Cancel requires the NONE write permission, so users with no write rights can still
             // leave the edit form.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.NONE;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "CancelButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new System.EventHandler(this.CancelButton_Click);
@@ -826,9 +824,9 @@ namespace ASP {
             this.SipTrunkGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "SipTrunkGrid";
-            // RowType marks the grid's rows as SIPTRUNKMAPPING records. This matches the
+            // RowType marks the grid's rows as SipTrunkMappings records. This matches the
             // SipTrunkMappings table that the select command reads from.
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.SIPTRUNKMAPPING;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.SipTrunkMappings;
             // This must equal the data source ID set on SipTrunkGrid_DS. The grid finds its source
             // by that ID, so renaming one without the other leaves the grid with no data.
             @__ctrl.DataSourceID = "SipTrunkGrid_DS";

@@ -129,8 +129,8 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "OutputButton";
             // The output button points at the report output selection page through
-            // ContentUrl.OutputSelection.
-            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.OutputSelection;
+            // ContentUrl.ReportOutput.
+            @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.ReportOutput;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("NavigationBar", "ReportOutputButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             this.@__PageInspector_SetTraceData(new object[] {
             @__ctrl,

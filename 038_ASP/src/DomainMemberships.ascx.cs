@@ -112,7 +112,7 @@ namespace ASP
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DomainsNavBar";
             // Highlights the membership button in the shared domains navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Domains.DomainsNavigationBar.ButtonType.Membership;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Domains.DomainsNavigationBar.ButtonType.DomainMemberships;
             this.@__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)),
                         null,
@@ -155,7 +155,7 @@ namespace ASP
             // or it never becomes usable.
             @__ctrl.Enabled = false;
             // The button also requires at least Write permission for the current user.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Write;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.DisableOnSB534NIntregrated = true;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "AddMembershipButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // Detaching before attaching keeps a single Click subscription on the button.
@@ -187,7 +187,7 @@ namespace ASP
             @__ctrl.CausesValidation = false;
             // Starts disabled for the same reason as the add button and requires Write permission.
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Write;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.DisableOnSB534NIntregrated = true;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "RemoveMembershipButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // Detaching before attaching keeps a single Click subscription on the button.
@@ -634,7 +634,7 @@ namespace ASP
             this.DomainMembershipsGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DomainMembershipsGrid";
-            ((Velrarix.CMS.Web.Controls.CMSGrid)(@__ctrl)).RowType = Velrarix.CMS.Common.CMSRecordType.Membership;
+            ((Velrarix.CMS.Web.Controls.CMSGrid)(@__ctrl)).RowType = Velrarix.CMS.Common.CMSRecordType.Domain;
             ((System.Web.UI.WebControls.BaseDataBoundControl)(@__ctrl)).DataSourceID = "DomainMembershipsGrid_SqlDS";
             this.@__BuildControl__control9(@__ctrl.MasterTableView);
             // Unsubscribing first keeps the ItemDataBound handler from being attached twice.

@@ -16,8 +16,8 @@ namespace ASP {
     
     /// <summary>
     /// Code-behind for the recording-stream panel. It builds one table row that holds a fieldset
-    /// with two nested groups of audio-source tick boxes. The General group holds Line and
-    /// Notifications. The speaker-channel group holds the four Handset_* sources.
+    /// with two nested groups of audio-source tick boxes. The General group holds Handset1 and
+    /// HandsFreeIntercom. The speaker-channel group holds SpeakerChannel1 to SpeakerChannel4.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class users_policies_userrecording_id704recordingstreamdataentry_ascx : global::Velrarix.CMS.Web.UserPolicies.ID704RecordingStreamDataEntry {
@@ -129,7 +129,7 @@ namespace ASP {
             @__ctrl.ID = "AudioSource01";
             // Type decides which audio source this tick box stands for. Two boxes with the same
             // Type in one list would both map to the same source.
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Line;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset1;
             // Every source starts unchecked. Any ticked state has to be applied after the tree is
             // built.
             @__ctrl.Checked = false;
@@ -149,7 +149,7 @@ namespace ASP {
             this.AudioSource27 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource27";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Notifications;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.HandsFreeIntercom;
             @__ctrl.Checked = false;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 1168, 101, false });
             return @__ctrl;
@@ -157,7 +157,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control9(global::System.Collections.Generic.List<global::Velrarix.CMS.Web.UserPolicies.AudioSource> @__ctrl) {
-            // Add order is display order within the group. Line comes first, then Notifications.
+            // Add order is display order within the group. Handset1 comes first, then HandsFreeIntercom.
             global::ASP.users_policies_userrecording_audiosource_ascx @__ctrl1 = this.@__BuildControlAudioSource01();
             @__ctrl.Add(@__ctrl1);
             global::ASP.users_policies_userrecording_audiosource_ascx @__ctrl2 = this.@__BuildControlAudioSource27();
@@ -249,9 +249,9 @@ namespace ASP {
             this.AudioSource03 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource03";
-            // The four Handset_* sources belong only to the speaker-channel group. Keep their
+            // The four SpeakerChannel sources belong only to the speaker-channel group. Keep their
             // Types distinct within this list.
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset_in;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel1;
             @__ctrl.Checked = false;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 2021, 99, false });
             return @__ctrl;
@@ -269,7 +269,7 @@ namespace ASP {
             this.AudioSource04 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource04";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset_call;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel2;
             @__ctrl.Checked = false;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 2174, 99, false });
             return @__ctrl;
@@ -287,7 +287,7 @@ namespace ASP {
             this.AudioSource05 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource05";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset_out;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel3;
             @__ctrl.Checked = false;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 2327, 99, false });
             return @__ctrl;
@@ -305,7 +305,7 @@ namespace ASP {
             this.AudioSource06 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource06";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset_loopback;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel4;
             @__ctrl.Checked = false;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 2480, 99, false });
             return @__ctrl;

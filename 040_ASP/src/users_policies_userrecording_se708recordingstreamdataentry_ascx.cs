@@ -217,7 +217,7 @@ namespace ASP {
             // are set, so Type and Checked are assigned to an initialized control.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource01";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source01;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset1;
             // Every source starts unchecked. A selection shown to the user has to be set after the
             // tree is built.
             @__ctrl.Checked = false;
@@ -247,7 +247,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource27";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source27;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.HandsFreeIntercom;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 1427, 101, false});
         #line hidden
@@ -429,7 +429,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource03";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source03;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel1;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 2280, 99, false});
         #line hidden
@@ -457,7 +457,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource04";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source04;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel2;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 2433, 99, false});
         #line hidden
@@ -485,7 +485,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource05";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source05;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel3;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 2586, 99, false});
         #line hidden
@@ -513,7 +513,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource06";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source06;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel4;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 2739, 99, false});
         #line hidden
@@ -541,7 +541,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource07";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source07;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel5;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 2892, 99, false});
         #line hidden
@@ -569,7 +569,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource08";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source08;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel6;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 3045, 99, false});
         #line hidden
@@ -597,7 +597,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource09";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source09;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel7;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 3198, 99, false});
         #line hidden
@@ -625,7 +625,7 @@ namespace ASP {
         #line hidden
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "AudioSource10";
-            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Source10;
+            @__ctrl.Type = global::Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel8;
             @__ctrl.Checked = false;
             __PageInspector_SetTraceData(new object [] { @__ctrl, null, 3351, 99, false});
         #line hidden

@@ -13,7 +13,6 @@ namespace ASP {
     using System.Web.Routing;
     using System.Collections.Generic;
     using System.Web.ModelBinding;
-    using System.Web.UI.WebControls.DataVisualization.Charting;
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -278,7 +277,7 @@ namespace ASP {
 #line hidden
 
 #line 154 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Microphone01;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset1;
 
 #line default
 #line hidden
@@ -316,7 +315,7 @@ namespace ASP {
 #line hidden
 
 #line 155 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Microphone02;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Handset2;
 
 #line default
 #line hidden
@@ -358,7 +357,7 @@ namespace ASP {
 #line hidden
 
 #line 156 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Microphone27;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.HandsFreeIntercom;
 
 #line default
 #line hidden
@@ -373,7 +372,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Adds the handset sources in markup order: Microphone01, Microphone02, then Microphone27.
+        /// Adds the handset sources in markup order: Handset1, Handset2, then HandsFreeIntercom.
         /// The list order is the only order the sources have here, so any index-based use of
         /// AudioSources follows it.
         /// </summary>
@@ -517,7 +516,7 @@ namespace ASP {
 #line hidden
 
 #line 231 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone01;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel1;
 
 #line default
 #line hidden
@@ -555,7 +554,7 @@ namespace ASP {
 #line hidden
 
 #line 232 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone02;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel2;
 
 #line default
 #line hidden
@@ -593,7 +592,7 @@ namespace ASP {
 #line hidden
 
 #line 233 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone03;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel3;
 
 #line default
 #line hidden
@@ -631,7 +630,7 @@ namespace ASP {
 #line hidden
 
 #line 234 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone04;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel4;
 
 #line default
 #line hidden
@@ -669,7 +668,7 @@ namespace ASP {
 #line hidden
 
 #line 235 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone05;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel5;
 
 #line default
 #line hidden
@@ -707,7 +706,7 @@ namespace ASP {
 #line hidden
 
 #line 236 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone06;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel6;
 
 #line default
 #line hidden
@@ -745,7 +744,7 @@ namespace ASP {
 #line hidden
 
 #line 237 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone07;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel7;
 
 #line default
 #line hidden
@@ -783,7 +782,7 @@ namespace ASP {
 #line hidden
 
 #line 238 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.Telephone08;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel8;
 
 #line default
 #line hidden
@@ -798,9 +797,9 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Adds the eight Telephone01 to Telephone08 sources in ascending order to the first
-        /// speaker-channel group. The field names run AudioSource03 to AudioSource10, two ahead of
-        /// the type numbers. For example, AudioSource05 carries Telephone03.
+        /// Adds the eight SpeakerChannel1 to SpeakerChannel8 sources in ascending order to the first
+        /// speaker-channel group. The field names run AudioSource03 to AudioSource10, the type's
+        /// value. For example, AudioSource05 carries SpeakerChannel3.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control15(global::System.Collections.Generic.List<global::Velrarix.CMS.Web.UserPolicies.AudioSource> @__ctrl) {
@@ -945,7 +944,7 @@ namespace ASP {
 #line hidden
 
 #line 336 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya01;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel1;
 
 #line default
 #line hidden
@@ -983,7 +982,7 @@ namespace ASP {
 #line hidden
 
 #line 337 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya02;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel2;
 
 #line default
 #line hidden
@@ -1021,7 +1020,7 @@ namespace ASP {
 #line hidden
 
 #line 338 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya03;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel3;
 
 #line default
 #line hidden
@@ -1059,7 +1058,7 @@ namespace ASP {
 #line hidden
 
 #line 339 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya04;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel4;
 
 #line default
 #line hidden
@@ -1097,7 +1096,7 @@ namespace ASP {
 #line hidden
 
 #line 340 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya05;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel5;
 
 #line default
 #line hidden
@@ -1135,7 +1134,7 @@ namespace ASP {
 #line hidden
 
 #line 341 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya06;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel6;
 
 #line default
 #line hidden
@@ -1173,7 +1172,7 @@ namespace ASP {
 #line hidden
 
 #line 342 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya07;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel7;
 
 #line default
 #line hidden
@@ -1211,7 +1210,7 @@ namespace ASP {
 #line hidden
 
 #line 343 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel01_Avaya08;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_1_SpeakerChannel8;
 
 #line default
 #line hidden
@@ -1368,7 +1367,7 @@ namespace ASP {
 #line hidden
 
 #line 433 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya01;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel1;
 
 #line default
 #line hidden
@@ -1406,7 +1405,7 @@ namespace ASP {
 #line hidden
 
 #line 434 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya02;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel2;
 
 #line default
 #line hidden
@@ -1444,7 +1443,7 @@ namespace ASP {
 #line hidden
 
 #line 435 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya03;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel3;
 
 #line default
 #line hidden
@@ -1482,7 +1481,7 @@ namespace ASP {
 #line hidden
 
 #line 436 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya04;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel4;
 
 #line default
 #line hidden
@@ -1520,7 +1519,7 @@ namespace ASP {
 #line hidden
 
 #line 437 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya05;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel5;
 
 #line default
 #line hidden
@@ -1558,7 +1557,7 @@ namespace ASP {
 #line hidden
 
 #line 438 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya06;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel6;
 
 #line default
 #line hidden
@@ -1596,7 +1595,7 @@ namespace ASP {
 #line hidden
 
 #line 439 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya07;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel7;
 
 #line default
 #line hidden
@@ -1634,7 +1633,7 @@ namespace ASP {
 #line hidden
 
 #line 440 "..\..\Users\Policies\UserRecording\TurretRecordingStreamDataEntry.ascx"
-                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.SpeakerChannel02_Avaya08;
+                             ((Velrarix.CMS.Web.UserPolicies.AudioSource)(@__ctrl)).Type = Velrarix.CMS.BusinessModel.UserPolicies.UserRecordingAudioSourceType.iE801_2_SpeakerChannel8;
 
 #line default
 #line hidden

@@ -1,9 +1,6 @@
 namespace ASP {
     using Velrarix.CMS.Web;
-    using Velrarix.CMS.Web.Javascript;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.Devices.Controls;
-    using Velrarix.Exceptions;
     using Telerik.Web.UI;
     using System;
     using System.Web;
@@ -15,7 +12,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using global::iManager.Localization;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -232,7 +228,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 34 "/Velrarix/Workspace_School_Public_Safety/SchoolPublicSafetyScreens/Users/ExternalAccounts/AccountMappings.ascx"
-            __ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.UpdateRestricted;
+            __ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -316,7 +312,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 42 "/Velrarix/Workspace_School_Public_Safety/SchoolPublicSafetyScreens/Users/ExternalAccounts/AccountMappings.ascx"
-            __ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.View;
+            __ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             
             #line default
             #line hidden
@@ -2805,7 +2801,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 87 "/Velrarix/Workspace_School_Public_Safety/SchoolPublicSafetyScreens/Users/ExternalAccounts/AccountMappings.ascx"
-            __ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.AccountMapping;
+            __ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.UserAccountMapping;
             
             #line default
             #line hidden

@@ -116,7 +116,7 @@ namespace ASP {
             @__ctrl.ID = "ExternalAccountsNavBar";
             // The shared navigation bar is told to highlight its Domains button while this screen
             // is shown.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.ExternalAccounts.ExternalAccountsNavigationBar.ButtonType.Domains;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.ExternalAccounts.ExternalAccountsNavigationBar.ButtonType.ActiveDirectoryDomains;
             System.Reflection.MethodInfo m = ASP.users_externalaccounts_activedirectorydomains_ascx.__PageInspector_SetTraceDataMethod;
             if ((m != null)) {
                 m.Invoke(null, new object[] {@__ctrl, null, 612, 125, false});
@@ -210,7 +210,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply is given the lowest write requirement, CannotWrite. Its permission check
             // therefore comes from this value and not from the toolbar's default.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.CannotWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);
@@ -261,7 +261,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // Cancel only needs read permission, so a user who can read but not write can still
             // leave the form.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.CanRead;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "CancelButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new System.EventHandler(this.CancelButton_Click);

@@ -1,14 +1,12 @@
 #pragma warning disable 1591
 
 namespace ASP {
-    using AjaxControlToolkit;
     using System;
     using System.Globalization;
     using System.Resources;
     using System.Web;
     using System.Web.Caching;
     using System.Web.Configuration;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -253,8 +251,8 @@ namespace ASP {
             #line hidden
             
             #line 929 "Turret/Alerts/Alerts.ascx"
-            // Read permission is the minimum write level this button asks for.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.read;
+            // No write permission is needed for this button.
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             
             #line default
             #line hidden
@@ -2214,7 +2212,7 @@ namespace ASP {
             #line hidden
             
             #line 1273 "Turret/Alerts/Alerts.ascx"
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.tAlert;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Alert;
             
             #line default
             #line hidden

@@ -141,7 +141,7 @@ namespace ASP
             // Pressing this button skips page validation, so an empty name or an invalid prefix on
             // the form does not block it.
             btnSetAuthenticationPassword.CausesValidation = false;
-            btnSetAuthenticationPassword.MinimumRequiredWritePermission = eWritePermission.Write;
+            btnSetAuthenticationPassword.MinimumRequiredWritePermission = eWritePermission.AmendOnly;
             btnSetAuthenticationPassword.Text = GetGlobalText("Toolbar", "ChangeICSRegistrationPasswordButtonText");
             HtmlTableCell buttonCell = CreateCell(LineIndent, btnSetAuthenticationPassword, CellClose);
             buttonCell.Attributes["class"] = "fvPwdBtn";

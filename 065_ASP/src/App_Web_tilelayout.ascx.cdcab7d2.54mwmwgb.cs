@@ -168,7 +168,7 @@ namespace ASP {
             this.TurretNavBar = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "TurretNavBar";
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.TurretNavigationBar.ButtonType.TurretLayout;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.TurretNavigationBar.ButtonType.TileLayout;
             this.@__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

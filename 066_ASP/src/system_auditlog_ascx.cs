@@ -133,7 +133,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // The export button needs no write permission, so users who can only read the log can
             // still use it. CausesValidation is off, so pressing it never runs page validators.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.eNone;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ExportButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.@__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)),
@@ -811,7 +811,7 @@ namespace ASP {
             global::Velrarix.CMS.Common.CMSRecordType rowType1;
             // Record type of the grid's rows. It must agree with the audit log table that the data
             // source queries.
-            rowType1 = Velrarix.CMS.Common.CMSRecordType.eCMSAUDITLOG;
+            rowType1 = Velrarix.CMS.Common.CMSRecordType.AuditLog;
             @__ctrl.RowType = rowType1;
             // Names the key field used as the row's display name. It must be one of DataKeyNames
             // above.

@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
 
-    using iMan.Web;
     using Telerik.Web.UI;
     
     

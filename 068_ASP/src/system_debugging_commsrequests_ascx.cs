@@ -93,7 +93,7 @@ namespace ASP {
             @__ctrl.ID = "DebuggingNavBar";
             // This marks the Comms button as the active one on the shared debugging navigation
             // bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Debugging.DebuggingNavigationBar.ButtonType.Comms;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Debugging.DebuggingNavigationBar.ButtonType.CommsRequests;
             global::ASP.system_debugging_commsrequests_ascx.@__PageInspector_SetTraceData(@__ctrl, null, 866, 102, false);
             return @__ctrl;
         }

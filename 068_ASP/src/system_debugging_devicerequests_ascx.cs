@@ -14,7 +14,6 @@ namespace ASP {
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Debugging;
     using Telerik.Web.UI;
-    using iManager;
     
     
     /// <summary>
@@ -132,8 +131,8 @@ namespace ASP {
             // properties are set. Server controls instead get ApplyStyleSheetSkin.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "DebuggingNavBar";
-            // This highlights the RedisRequests button in the shared debugging navigation bar.
-            @__ctrl.ActiveButton = DebuggingNavigationBar.ButtonType.RedisRequests;
+            // This highlights the DeviceRequests button in the shared debugging navigation bar.
+            @__ctrl.ActiveButton = DebuggingNavigationBar.ButtonType.DeviceRequests;
             this.@__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -1062,7 +1061,7 @@ namespace ASP {
             @__ctrl.ID = "DeviceRequestsGrid";
             // RowType tags the grid's rows as CommsDeviceRequest records. The value matches the
             // table the query reads from.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.CommsDeviceRequest;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.DeviceRequest;
             // Both the ID key and the name key point at RequestID. That column is the VARCHAR cast
             // of the row ID, so the row's display name is its ID text.
             @__ctrl.DataKeyName_ID = "RequestID";

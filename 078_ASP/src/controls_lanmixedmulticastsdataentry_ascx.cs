@@ -252,7 +252,7 @@ namespace ASP {
                 @__ctrl = ((global::Velrarix.CMS.Web.Controls.MulticastAddress)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.MulticastAddress))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.Controls.MulticastAddress();
+                @__ctrl = new global::ASP.MulticastAddress();
             }
             #line default
             #line hidden

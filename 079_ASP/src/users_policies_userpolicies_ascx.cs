@@ -131,7 +131,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "PolicyNavBar";
             // Marks the EnableDisable entry as the active one in the navigation bar.
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.UserPolicies.UserPoliciesNavigationBar.ButtonType.EnableDisable;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.UserPolicies.UserPoliciesNavigationBar.ButtonType.Policies;
             @__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -233,7 +233,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Requires at least Insert write permission; users with lower rights cannot use Apply
             // whatever its Enabled state.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Insert;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new global::System.EventHandler( this.ApplyButton_Click);
             @__ctrl.Click += new global::System.EventHandler( this.ApplyButton_Click);
@@ -909,7 +909,7 @@ namespace ASP {
             @__ctrl.ID = "UserPoliciesGrid";
             // The grid's row type is set to UserPrivilege although the rows mix every policy type;
             // per-row Type is carried in the data keys.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.UserPrivilege;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Privileges;
             // Points the grid at the column holding the table's own ID, as opposed to the prefixed
             // ID.
             @__ctrl.DataKeyName_RealID = "RealID";

@@ -86,7 +86,7 @@ namespace ASP {
 			// user control is tied to the page first.
 			@__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UsersNavBar";
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserPolicies.UserPoliciesNavigationBar.ButtonType.Policies;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserPolicies.UserPoliciesNavigationBar.ButtonType.Users;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 1042, 93, false });
             return @__ctrl;
         }
@@ -118,7 +118,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Each assign button declares the PerformAssignment write permission as the minimum it
             // needs.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.PerformAssignment;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "AssignButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignButton_Click);
@@ -140,7 +140,7 @@ namespace ASP {
             @__ctrl.ID = "AssigniTurretButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.PerformAssignment;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "AssigniTurretButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssigniTurretButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssigniTurretButton_Click);
@@ -162,7 +162,7 @@ namespace ASP {
             @__ctrl.ID = "AssignAYREButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.PerformAssignment;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "AssignAYREButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignAYREButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignAYREButton_Click);
@@ -184,7 +184,7 @@ namespace ASP {
             @__ctrl.ID = "AssignARIAButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.PerformAssignment;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "AssignARIAButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignARIAButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignARIAButton_Click);

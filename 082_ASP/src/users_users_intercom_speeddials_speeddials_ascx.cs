@@ -1,7 +1,4 @@
 namespace ASP {
-    using Microsoft.AspNet.FriendlyUrls;
-    using Microsoft.AspNet.FriendlyUrls.Resolvers;
-    using Microsoft.AspNet.ScriptManager.WebForms;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
@@ -134,7 +131,7 @@ namespace ASP {
             
             #line 651 "/Users/Users/Intercom/SpeedDials/SpeedDials.ascx"
             // This marks the speed dials button as current in the users navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.UsersNavigationBar.ButtonType.Speeddials;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Users.UsersNavigationBar.ButtonType.Intercom;
             
             #line default
             #line hidden
@@ -389,7 +386,7 @@ namespace ASP {
             
             #line 1457 "/Users/Users/Intercom/SpeedDials/SpeedDials.ascx"
             // Apply requires Modifications write permission, while Cancel below requires none.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Modifications;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden

@@ -190,7 +190,7 @@ namespace ASP
             @__ctrl.CausesValidation = true;
             #line default
             #line 48 "Z:\Development Sprints\CMS-5.0.0\CMS\Source\Web\Users\Users\Permissions\VoiceServicePermissions.ascx"
-            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             #line default
             #line 49 "Z:\Development Sprints\CMS-5.0.0\CMS\Source\Web\Users\Users\Permissions\VoiceServicePermissions.ascx"
             // The text comes from the global ToolBar resources, so it follows the current UI

@@ -4,19 +4,13 @@ namespace ASP {
     using System.Linq;
     using System.Reflection;
     using System.Web;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using Velrarix.CMS.DataLayer;
-    using Velrarix.CMS.Editables;
-    using Velrarix.CMS.ExceptionHandler;
-    using Velrarix.CMS.Managers;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Pages;
-    using Velrarix.CMS.Web.UploadManager;
     using Telerik.Web.UI;
     
     
@@ -360,9 +354,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtFileName() {
-            global::CMSTextBox @__ctrl;
-            @__ctrl = new global::CMSTextBox();
+        private global::ASP.CMSTextBox __BuildControltxtFileName() {
+            global::ASP.CMSTextBox @__ctrl;
+            @__ctrl = new global::ASP.CMSTextBox();
             this.txtFileName = @__ctrl;
             // CMSTextBox is created as a user control, so it is initialized against the current
             // page before its properties are set.
@@ -522,7 +516,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             global::System.Web.UI.HtmlControls.HtmlTableCell @__parser1;
             @__parser1 = @__ctrl;
-            global::CMSTextBox @__ctrl2;
+            global::ASP.CMSTextBox @__ctrl2;
             @__ctrl2 = this.__BuildControltxtFileName();
             ((global::System.Web.UI.IParserAccessor)(@__parser1)).AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;

@@ -164,7 +164,7 @@ namespace Velrarix.CMS.Web
 
 				try
 				{
-					commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.SyncDevice, deviceIDs);
+					commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.DeviceSync, deviceIDs);
 					success = true;
 				}
 				catch (VelrarixException exc)
@@ -175,8 +175,8 @@ namespace Velrarix.CMS.Web
 				{
 					foreach (int deviceID in deviceIDs)
 					{
-						AuditLogHelper.AuditDeviceSynchronise(success: success, deviceID: deviceID, bulkAction: true,
-								ipAddress: WebCommon.GetAuditLogIPAddress(), account: WebCommon.GetAuditLogAccount(), auditLogType: Business.Audit.AuditLog.iCMSManager);
+						AuditLogHelper.AuditDeviceSynchronise(theResult: success, theDeviceID: deviceID, theSyncWithReset: true,
+								ipAddress: WebCommon.GetAuditLogIPAddress(), account: WebCommon.GetAuditLogAccount(), source: Business.Audit.AuditLog.iCMSManager);
 					}
 				}
 

@@ -346,19 +346,20 @@ namespace Velrarix.CMS.Web
 
         /// <summary>
         /// Makes updatedControl refresh when initiator posts back through the page's AJAX manager, showing
-        /// the master page's loading panel of the given type.
+        /// the master page's loading panel of the given type; returns the initiator's setting (null when
+        /// nothing was added).
         /// </summary>
-        public static void AddAjaxSetting(Control initiator, Control updatedControl, LoadingPanelType loadingPanelType)
+        public static AjaxSetting AddAjaxSetting(Control initiator, Control updatedControl, LoadingPanelType loadingPanelType)
         {
             if (initiator == null || updatedControl == null)
             {
-                return;
+                return null;
             }
             Page page = initiator.Page ?? CurrentPage;
             RadAjaxManager ajaxManager = RadAjaxManager.GetCurrent(page);
             if (ajaxManager == null)
             {
-                return;
+                return null;
             }
             RadAjaxLoadingPanel loadingPanel = null;
             IAjaxLoadingPanelProvider provider = FindLoadingPanelProvider(page);
@@ -367,6 +368,7 @@ namespace Velrarix.CMS.Web
                 loadingPanel = provider.GetLoadingPanel(loadingPanelType);
             }
             ajaxManager.AjaxSettings.AddAjaxSetting(initiator, updatedControl, loadingPanel);
+            return ajaxManager.AjaxSettings.FindSettingByID(initiator.ID);
         }
 
         public static void AddAjaxSetting(Control initiator, Control updatedControl)

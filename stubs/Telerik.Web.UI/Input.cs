@@ -203,6 +203,9 @@ namespace Telerik.Web.UI
         /// <summary>The HTML5 local date-time value format, which the picker's field posts.</summary>
         internal const string IsoFormat = "yyyy-MM-ddTHH:mm";
 
+        /// <summary>The HTML5 time value format, which the picker's field posts when it takes a time of day only.</summary>
+        internal const string IsoTimeFormat = "HH:mm";
+
         public string DateFormat
         {
             get { return (string)ViewState["DateFormat"] ?? string.Empty; }
@@ -217,11 +220,22 @@ namespace Telerik.Web.UI
 
         internal bool Iso { get; set; }
 
+        /// <summary>True when the field takes a time of day only (the picker's date popup is hidden).</summary>
+        internal bool TimeOnly
+        {
+            get { return (bool?)ViewState["TimeOnly"] ?? false; }
+            set { ViewState["TimeOnly"] = value; }
+        }
+
         public DateTime? SelectedDate
         {
             get
             {
                 DateTime value;
+                if (TimeOnly && DateTime.TryParseExact(Text, IsoTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
+                {
+                    return value;
+                }
                 if (DateTime.TryParseExact(Text, IsoFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out value)
                     || (DateFormat.Length > 0 && DateTime.TryParseExact(Text, DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out value))
                     || DateTime.TryParse(Text, CultureInfo.CurrentCulture, DateTimeStyles.None, out value))
@@ -234,7 +248,7 @@ namespace Telerik.Web.UI
             {
                 Text = !value.HasValue
                     ? string.Empty
-                    : Iso ? value.Value.ToString(IsoFormat, CultureInfo.InvariantCulture)
+                    : Iso ? value.Value.ToString(TimeOnly ? IsoTimeFormat : IsoFormat, CultureInfo.InvariantCulture)
                     : value.Value.ToString(DateFormat.Length > 0 ? DateFormat : "g", CultureInfo.CurrentCulture);
             }
         }
@@ -251,7 +265,7 @@ namespace Telerik.Web.UI
             {
                 Page.VerifyRenderingInServerForm(this);
             }
-            writer.AddAttribute(HtmlTextWriterAttribute.Type, "datetime-local");
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, TimeOnly ? "time" : "datetime-local");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
@@ -280,9 +294,45 @@ namespace Telerik.Web.UI
         }
     }
 
+    /// <summary>A popup button of the date-time picker: whether it is offered, and its tool tip.</summary>
+    public class DatePickingPopupButton
+    {
+        private readonly StateBag _viewState;
+        private readonly string _key;
+
+        internal DatePickingPopupButton(StateBag viewState, string key)
+        {
+            _viewState = viewState;
+            _key = key;
+        }
+
+        public bool Visible
+        {
+            get { return (bool?)_viewState[_key + "Visible"] ?? true; }
+            set { _viewState[_key + "Visible"] = value; }
+        }
+
+        public string ToolTip
+        {
+            get { return (string)_viewState[_key + "ToolTip"] ?? string.Empty; }
+            set { _viewState[_key + "ToolTip"] = value; }
+        }
+    }
+
     public class RadDateTimePicker : WebControl, INamingContainer
     {
         private RadDateInput _dateInput;
+
+        /// <summary>Hiding the date popup leaves a time-of-day field.</summary>
+        public DatePickingPopupButton DatePopupButton
+        {
+            get { return new DatePickingPopupButton(ViewState, "DatePopupButton"); }
+        }
+
+        public DatePickingPopupButton TimePopupButton
+        {
+            get { return new DatePickingPopupButton(ViewState, "TimePopupButton"); }
+        }
 
         public RadDateTimePicker()
             : base(HtmlTextWriterTag.Span)
@@ -307,10 +357,15 @@ namespace Telerik.Web.UI
         {
             get
             {
+                DateInput.TimeOnly = !DatePopupButton.Visible;
                 DateTime? value = DateInput.SelectedDate;
                 return value.HasValue && (value.Value < MinDate || value.Value > MaxDate) ? null : value;
             }
-            set { DateInput.SelectedDate = value; }
+            set
+            {
+                DateInput.TimeOnly = !DatePopupButton.Visible;
+                DateInput.SelectedDate = value;
+            }
         }
 
         public object DbSelectedDate
@@ -365,6 +420,8 @@ namespace Telerik.Web.UI
             {
                 DateInput.Width = Width;
             }
+            DateInput.ToolTip = TimePopupButton.ToolTip;
+            DateInput.TimeOnly = !DatePopupButton.Visible;
             base.RenderContents(writer);
         }
     }

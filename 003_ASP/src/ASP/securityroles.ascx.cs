@@ -104,7 +104,7 @@ namespace ASP {
             // Page and its own child tree.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "SecurityRolesNavBar";
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Security.SecurityRolesNavigationBar.ButtonType.SecurityRoles;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Security.SecurityRolesNavigationBar.ButtonType.Roles;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 540, 102, false});
             return @__ctrl;
         }
@@ -432,7 +432,7 @@ namespace ASP {
             @__ctrl.ID = "SecurityRolesGrid";
             // DataKeyName_ID and DataKeyName_Name must name entries of DataKeyNames above, or key
             // lookups on the grid fail.
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.Unknown;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.None;
             @__ctrl.DataKeyName_ID = "RoleId";
             @__ctrl.DataKeyName_Name = "RoleName";
             // The grid binds by ID to the data source declared later in the same pane. Both must

@@ -700,7 +700,7 @@ namespace ASP {
             this.SecurityRoleAdminsGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "SecurityRoleAdminsGrid";
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.SecurityRolesUsers;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Administrator;
             // This must match the data source ID set below; the grid finds its data by this
             // string.
             @__ctrl.DataSourceID = "SecurityRoleAdminsGrid_SqlDS";

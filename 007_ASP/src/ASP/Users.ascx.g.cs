@@ -94,7 +94,7 @@ namespace ASP {
             this.UsersNavBar = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UsersNavBar";
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Users.UsersNavigationBar.ButtonType.GRID;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Users.UsersNavigationBar.ButtonType.Users;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -183,7 +183,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyButton";
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.WRITE;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new EventHandler(this.ApplyButton_Click);
@@ -223,7 +223,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "BulkEditButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.OWNER;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.OnClientClick = "return false;";
             this.__BuildControl__control6(@__ctrl.AccessConfiguration);
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "BulkEditButton"), System.Globalization.CultureInfo.CurrentCulture);
@@ -274,7 +274,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CancelButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.READ;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "CancelButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new EventHandler(this.CancelButton_Click);
@@ -462,7 +462,7 @@ namespace ASP {
             this.NewUsersButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "NewUsersButton";
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.OWNER;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.DisableOnSB534NIntregrated = true;
             @__ctrl.CausesValidation = false;
             this.__BuildControl__control8(@__ctrl.AccessConfiguration);
@@ -512,7 +512,7 @@ namespace ASP {
             this.ApplyTemplateButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyTemplateButton";
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.OWNER;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.DisableOnSB534NIntregrated = true;
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
@@ -563,7 +563,7 @@ namespace ASP {
             this.NewTemplateButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "NewTemplateButton";
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.OWNER;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.DisableOnSB534NIntregrated = true;
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
@@ -1559,7 +1559,7 @@ namespace ASP {
             this.UsersGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UsersGrid";
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.USERS;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.User;
             @__ctrl.DataSourceID = "UsersGrid_SqlDS";
             this.__BuildControl__control20(@__ctrl.MasterTableView);
             @__ctrl.ItemDataBound -= new Telerik.Web.UI.GridItemEventHandler(this.UsersGrid_ItemDataBound);

@@ -1,5 +1,4 @@
 namespace ASP {
-    using Autofac;
     using System;
     using System.Web;
     using System.Web.Security;
@@ -7,7 +6,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.Profile;
-    using iManager.model.MasterSite;
     using System.Reflection;
     using Velrarix.CMS.Web.Controls;
     
@@ -119,13 +117,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private global::CMSTextBox @__BuildControltxtSiteName() {
-            global::CMSTextBox @__ctrl;
+        private global::Velrarix.CMS.Web.Controls.CMSTextBox @__BuildControltxtSiteName() {
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSTextBox();
             }
             this.txtSiteName = @__ctrl;
             // The text box is initialized as a user control instead of having a stylesheet skin
@@ -350,7 +348,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control3();
             @__parser.AddParsedSubObject(@__ctrl3);
-            global::CMSTextBox @__ctrl4;
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControltxtSiteName();
             @__parser.AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5;

@@ -42,18 +42,18 @@ namespace ASP
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox @__BuildControlportNTB()
+        private global::ASP.CMSNumericTextBox @__BuildControlportNTB()
         {
-            global::CMSNumericTextBox @__ctrl;
+            global::ASP.CMSNumericTextBox @__ctrl;
             // When a service provider is registered for the application it supplies the instance;
             // otherwise the control is created directly.
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null))
             {
-                @__ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                @__ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else
             {
-                @__ctrl = new global::CMSNumericTextBox();
+                @__ctrl = new global::ASP.CMSNumericTextBox();
             }
             // Field is assigned before further setup so the base class sees the box as soon as it
             // exists.
@@ -297,7 +297,7 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.MulticastPort @__ctrl)
         {
-            global::CMSNumericTextBox @__ctrl1;
+            global::ASP.CMSNumericTextBox @__ctrl1;
             global::System.Web.UI.LiteralControl @__ctrl2;
             global::System.Web.UI.LiteralControl @__ctrl3;
             global::System.Web.UI.WebControls.RequiredFieldValidator @__ctrl4;

@@ -997,7 +997,7 @@ namespace ASP {
 #line default
 #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            global::CMSTextBox __ctrl1;
+            global::ASP.CMSTextBox __ctrl1;
             __ctrl1 = this.__BuildControltxtActivationCode();
 
 #line 1 "D:\Velrarix\CMS\Hotfix23\Web\v28SerbianCMS\System\Licensing.ascx"
@@ -1229,7 +1229,7 @@ namespace ASP {
 #line default
 #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            global::CMSTextBox __ctrl1;
+            global::ASP.CMSTextBox __ctrl1;
             __ctrl1 = this.__BuildControltxtProductKey();
 
 #line 1 "D:\Velrarix\CMS\Hotfix23\Web\v28SerbianCMS\System\Licensing.ascx"
@@ -1461,7 +1461,7 @@ namespace ASP {
 #line default
 #line hidden
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            global::CMSTextBox __ctrl1;
+            global::ASP.CMSTextBox __ctrl1;
             __ctrl1 = this.__BuildControltxtCurrentUserCount();
 
 #line 1 "D:\Velrarix\CMS\Hotfix23\Web\v28SerbianCMS\System\Licensing.ascx"
@@ -1596,7 +1596,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl3;
             __ctrl3 = this.__BuildControl__control12();
             @__parser.AddParsedSubObject(__ctrl3);
-            global::CMSTextBox __ctrl4;
+            global::ASP.CMSTextBox __ctrl4;
             __ctrl4 = this.__BuildControltxtStatus();
             @__parser.AddParsedSubObject(__ctrl4);
             System.Web.UI.LiteralControl __ctrl5;
@@ -1608,7 +1608,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl7;
             __ctrl7 = this.__BuildControl__control14();
             @__parser.AddParsedSubObject(__ctrl7);
-            global::CMSTextBox __ctrl8;
+            global::ASP.CMSTextBox __ctrl8;
             __ctrl8 = this.__BuildControltxtExpireDate();
             @__parser.AddParsedSubObject(__ctrl8);
             System.Web.UI.LiteralControl __ctrl9;

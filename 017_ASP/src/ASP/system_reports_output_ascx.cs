@@ -195,7 +195,7 @@ namespace ASP {
             #line 40 "~/System/Reports/Output.ascx"
             // Unknown is passed as the required write permission, so this button sets no specific
             // write level.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Unknown;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             
             #line default
             #line hidden
@@ -337,7 +337,7 @@ namespace ASP {
             #line 51 "~/System/Reports/Output.ascx"
             // The row type is Unknown because the rows are plain report data and not records of a
             // known type.
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.Unknown;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.None;
             
             #line default
             #line hidden

@@ -98,7 +98,7 @@ namespace ASP {
         private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
             // The third argument, false, means a missing assembly or type returns null instead of
             // throwing. This keeps the panel working on machines without the tracing tools.
-            Type helpersType = Type.GetType("Microsoft.WebTools.BrowserLink.Runtime.WebForms.TraceHelpers, Microsoft.WebTools.BrowserLink.Tracing, Version=17.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            System.Type helpersType = System.Type.GetType("Microsoft.WebTools.BrowserLink.Runtime.WebForms.TraceHelpers, Microsoft.WebTools.BrowserLink.Tracing, Version=17.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
             if ((helpersType != null)) {
                 return helpersType.GetMethod(helperName);
             }
@@ -190,7 +190,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // The button also carries a write-permission requirement of OnlyIfAdmin. The
             // ToolbarControl or ToolbarButton code decides how this interacts with Enabled.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.OnlyIfAdmin;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             // The caption comes from the global "ToolBar" resource file, key ExportButtonText, in
             // the current UI culture. If that resource is missing, Convert.ToString turns the null
             // into an empty caption.

@@ -106,16 +106,16 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::system_system_systemnavigationbar_ascx __BuildControlSystemNavBar() {
-            global::system_system_systemnavigationbar_ascx @__ctrl;
+        private global::ASP.system_system_systemnavigationbar_ascx __BuildControlSystemNavBar() {
+            global::ASP.system_system_systemnavigationbar_ascx @__ctrl;
             // When a WebObjectActivator is registered, it supplies the control instance; otherwise
             // a plain constructor is used. The same pattern repeats for every server control
             // below.
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::system_system_systemnavigationbar_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::system_system_systemnavigationbar_ascx))));
+                @__ctrl = ((global::ASP.system_system_systemnavigationbar_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.system_system_systemnavigationbar_ascx))));
             }
             else {
-                @__ctrl = new global::system_system_systemnavigationbar_ascx();
+                @__ctrl = new global::ASP.system_system_systemnavigationbar_ascx();
             }
             // The field is assigned before InitializeAsUserControl so the base class can reach the
             // navigation bar even if initialisation throws.
@@ -125,7 +125,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "SystemNavBar";
             // Marks the CMS button as the active one in the shared system navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.SystemConfiguration.SystemNavigationBar.ButtonType.CMS;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.SystemConfiguration.SystemNavigationBar.ButtonType.SystemInformation;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -323,13 +323,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtiManagerVersion() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtiManagerVersion() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtiManagerVersion = @__ctrl;
             // CMSTextBox is built as a user control, so it needs the page set before its
@@ -410,13 +410,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtiManagerBuildDate() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtiManagerBuildDate() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtiManagerBuildDate = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -436,7 +436,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control17() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::CMSTextBox __ctrl2 = this.__BuildControltxtiManagerBuildDate();
+            global::ASP.CMSTextBox __ctrl2 = this.__BuildControltxtiManagerBuildDate();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
@@ -536,13 +536,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtAuthenticationType() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtAuthenticationType() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtAuthenticationType = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -611,13 +611,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtIISHostname() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtIISHostname() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtIISHostname = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -686,13 +686,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtIISVersionText() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtIISVersionText() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtIISVersionText = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -761,13 +761,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtIISPlatformText() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtIISPlatformText() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtIISPlatformText = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -815,7 +815,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl3);
             global::System.Web.UI.LiteralControl __ctrl4 = this.__BuildControl__control13();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl4);
-            global::CMSTextBox __ctrl5 = this.__BuildControltxtiManagerVersion();
+            global::ASP.CMSTextBox __ctrl5 = this.__BuildControltxtiManagerVersion();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl5);
             global::System.Web.UI.LiteralControl __ctrl6 = this.__BuildControl__control14();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl6);
@@ -827,7 +827,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl9);
             global::System.Web.UI.LiteralControl __ctrl10 = this.__BuildControl__control19();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl10);
-            global::CMSTextBox __ctrl11 = this.__BuildControltxtAuthenticationType();
+            global::ASP.CMSTextBox __ctrl11 = this.__BuildControltxtAuthenticationType();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl11);
             global::System.Web.UI.LiteralControl __ctrl12 = this.__BuildControl__control20();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl12);
@@ -835,7 +835,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl13);
             global::System.Web.UI.LiteralControl __ctrl14 = this.__BuildControl__control21();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl14);
-            global::CMSTextBox __ctrl15 = this.__BuildControltxtIISHostname();
+            global::ASP.CMSTextBox __ctrl15 = this.__BuildControltxtIISHostname();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl15);
             global::System.Web.UI.LiteralControl __ctrl16 = this.__BuildControl__control22();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl16);
@@ -843,7 +843,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl17);
             global::System.Web.UI.LiteralControl __ctrl18 = this.__BuildControl__control23();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl18);
-            global::CMSTextBox __ctrl19 = this.__BuildControltxtIISVersionText();
+            global::ASP.CMSTextBox __ctrl19 = this.__BuildControltxtIISVersionText();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl19);
             global::System.Web.UI.LiteralControl __ctrl20 = this.__BuildControl__control24();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl20);
@@ -851,7 +851,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl21);
             global::System.Web.UI.LiteralControl __ctrl22 = this.__BuildControl__control25();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl22);
-            global::CMSTextBox __ctrl23 = this.__BuildControltxtIISPlatformText();
+            global::ASP.CMSTextBox __ctrl23 = this.__BuildControltxtIISPlatformText();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl23);
             global::System.Web.UI.LiteralControl __ctrl24 = this.__BuildControl__control26();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl24);
@@ -933,13 +933,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtCMSDatabaseVersion() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtCMSDatabaseVersion() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtCMSDatabaseVersion = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1009,13 +1009,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtCMSDatabaseName() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtCMSDatabaseName() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtCMSDatabaseName = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1084,13 +1084,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtSQLServerHostname() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtSQLServerHostname() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtSQLServerHostname = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1159,13 +1159,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtSQLServerInstanceName() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtSQLServerInstanceName() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtSQLServerInstanceName = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1234,13 +1234,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtSQLServerVersion() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtSQLServerVersion() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtSQLServerVersion = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1309,13 +1309,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtSQLServerPlatform() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtSQLServerPlatform() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtSQLServerPlatform = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1384,13 +1384,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtSQLServerCurrentTime() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtSQLServerCurrentTime() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtSQLServerCurrentTime = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1436,7 +1436,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl3);
             global::System.Web.UI.LiteralControl __ctrl4 = this.__BuildControl__control30();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl4);
-            global::CMSTextBox __ctrl5 = this.__BuildControltxtCMSDatabaseVersion();
+            global::ASP.CMSTextBox __ctrl5 = this.__BuildControltxtCMSDatabaseVersion();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl5);
             global::System.Web.UI.LiteralControl __ctrl6 = this.__BuildControl__control31();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl6);
@@ -1444,7 +1444,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl7);
             global::System.Web.UI.LiteralControl __ctrl8 = this.__BuildControl__control32();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl8);
-            global::CMSTextBox __ctrl9 = this.__BuildControltxtCMSDatabaseName();
+            global::ASP.CMSTextBox __ctrl9 = this.__BuildControltxtCMSDatabaseName();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl9);
             global::System.Web.UI.LiteralControl __ctrl10 = this.__BuildControl__control33();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl10);
@@ -1452,7 +1452,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl11);
             global::System.Web.UI.LiteralControl __ctrl12 = this.__BuildControl__control34();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl12);
-            global::CMSTextBox __ctrl13 = this.__BuildControltxtSQLServerHostname();
+            global::ASP.CMSTextBox __ctrl13 = this.__BuildControltxtSQLServerHostname();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl13);
             global::System.Web.UI.LiteralControl __ctrl14 = this.__BuildControl__control35();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl14);
@@ -1460,7 +1460,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl15);
             global::System.Web.UI.LiteralControl __ctrl16 = this.__BuildControl__control36();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl16);
-            global::CMSTextBox __ctrl17 = this.__BuildControltxtSQLServerInstanceName();
+            global::ASP.CMSTextBox __ctrl17 = this.__BuildControltxtSQLServerInstanceName();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl17);
             global::System.Web.UI.LiteralControl __ctrl18 = this.__BuildControl__control37();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl18);
@@ -1468,7 +1468,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl19);
             global::System.Web.UI.LiteralControl __ctrl20 = this.__BuildControl__control38();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl20);
-            global::CMSTextBox __ctrl21 = this.__BuildControltxtSQLServerVersion();
+            global::ASP.CMSTextBox __ctrl21 = this.__BuildControltxtSQLServerVersion();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl21);
             global::System.Web.UI.LiteralControl __ctrl22 = this.__BuildControl__control39();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl22);
@@ -1476,7 +1476,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl23);
             global::System.Web.UI.LiteralControl __ctrl24 = this.__BuildControl__control40();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl24);
-            global::CMSTextBox __ctrl25 = this.__BuildControltxtSQLServerPlatform();
+            global::ASP.CMSTextBox __ctrl25 = this.__BuildControltxtSQLServerPlatform();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl25);
             global::System.Web.UI.LiteralControl __ctrl26 = this.__BuildControl__control41();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl26);
@@ -1484,7 +1484,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl27);
             global::System.Web.UI.LiteralControl __ctrl28 = this.__BuildControl__control42();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl28);
-            global::CMSTextBox __ctrl29 = this.__BuildControltxtSQLServerCurrentTime();
+            global::ASP.CMSTextBox __ctrl29 = this.__BuildControltxtSQLServerCurrentTime();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl29);
             global::System.Web.UI.LiteralControl __ctrl30 = this.__BuildControl__control43();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl30);
@@ -1566,13 +1566,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtBrowserVersion() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtBrowserVersion() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtBrowserVersion = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1641,13 +1641,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtBrowserPlatform() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtBrowserPlatform() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtBrowserPlatform = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1716,13 +1716,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtBrowserIPAddress() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtBrowserIPAddress() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtBrowserIPAddress = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -1767,7 +1767,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl3);
             global::System.Web.UI.LiteralControl __ctrl4 = this.__BuildControl__control47();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl4);
-            global::CMSTextBox __ctrl5 = this.__BuildControltxtBrowserVersion();
+            global::ASP.CMSTextBox __ctrl5 = this.__BuildControltxtBrowserVersion();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl5);
             global::System.Web.UI.LiteralControl __ctrl6 = this.__BuildControl__control48();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl6);
@@ -1775,7 +1775,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl7);
             global::System.Web.UI.LiteralControl __ctrl8 = this.__BuildControl__control49();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl8);
-            global::CMSTextBox __ctrl9 = this.__BuildControltxtBrowserPlatform();
+            global::ASP.CMSTextBox __ctrl9 = this.__BuildControltxtBrowserPlatform();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl9);
             global::System.Web.UI.LiteralControl __ctrl10 = this.__BuildControl__control50();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl10);
@@ -1783,7 +1783,7 @@ namespace ASP {
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl11);
             global::System.Web.UI.LiteralControl __ctrl12 = this.__BuildControl__control51();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl12);
-            global::CMSTextBox __ctrl13 = this.__BuildControltxtBrowserIPAddress();
+            global::ASP.CMSTextBox __ctrl13 = this.__BuildControltxtBrowserIPAddress();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl13);
             global::System.Web.UI.LiteralControl __ctrl14 = this.__BuildControl__control52();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl14);
@@ -1978,7 +1978,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl2 = this.__BuildControl__control3();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             global::Telerik.Web.UI.RadPane __parser = @__ctrl;
-            global::system_system_systemnavigationbar_ascx __ctrl3 = this.__BuildControlSystemNavBar();
+            global::ASP.system_system_systemnavigationbar_ascx __ctrl3 = this.__BuildControlSystemNavBar();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl3);
             global::System.Web.UI.LiteralControl __ctrl4 = this.__BuildControl__control4();
             ((global::System.Web.UI.IParserAccessor)(__parser)).AddParsedSubObject(__ctrl4);

@@ -15,7 +15,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using iManager;
 
     /// <summary>
     /// Code-behind for the API accounts screen. It builds the splitter with the accounts grid and
@@ -196,7 +195,7 @@ namespace ASP {
             this.ApplyButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyButton";
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             // Apply starts disabled and also requires ReadWrite permission, so read-only staff
             // cannot save even once it is enabled.
             @__ctrl.Enabled = false;
@@ -628,7 +627,7 @@ namespace ASP {
             @__ctrl.DataSourceID = "AccountsGrid_SqlDS";
             // The row type tells CMSGrid what kind of record each row holds, separately from the
             // SQL used to load it.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.EmailUser;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.APIAccount;
             this.@__BuildControl__control6(@__ctrl.MasterTableView);
             // Remove-then-add keeps AccountsGrid_ItemDataBound subscribed once per control
             // instance.
@@ -1431,7 +1430,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // The password button requires ReadWrite permission and skips validation, so it can be
             // pressed while the password fields are still empty.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 8900, 227, false });
             return @__ctrl;

@@ -1,6 +1,5 @@
 namespace ASP {
     using System;
-    using System.EnterpriseServices;
     using System.Web;
     using System.Web.Caching;
     using System.Web.SessionState;

@@ -457,7 +457,7 @@ namespace ASP
 			@__ctrl.ApplyStyleSheetSkin(this.Page);
 			@__ctrl.ID = "ChangePasswordBtn";
 			@__ctrl.CausesValidation = false;
-			@__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.WRITE_AGENTPREFERENCES;
+			@__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
 			@__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
 			__PageInspector_SetTraceData(__ctrl, null, 1465, 222, false);
 			return @__ctrl;

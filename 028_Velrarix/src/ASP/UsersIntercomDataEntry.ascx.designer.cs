@@ -145,7 +145,7 @@ namespace ASP {
         private HtmlTableRow BuildChangePinRow() {
             CmsControls.FormButton changePin = Skinned(new CmsControls.FormButton(), "btnChangePin");
             changePin.CausesValidation = false;
-            changePin.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Write;
+            changePin.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             changePin.DisableOnSB534NIntregrated = true;
             changePin.Text = GlobalText("ToolBar", "ChangePinButtonText");
             btnChangePin = changePin;
@@ -317,7 +317,7 @@ namespace ASP {
         private HtmlTableRow BuildSetAuthenticationPasswordRow() {
             CmsControls.FormButton setPassword = Skinned(new CmsControls.FormButton(), "btnSetAuthenticationPassword");
             setPassword.CausesValidation = false;
-            setPassword.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Write;
+            setPassword.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             setPassword.Text = GlobalText("Toolbar", "SetAuthenticationPasswordButtonText");
             btnSetAuthenticationPassword = setPassword;
             

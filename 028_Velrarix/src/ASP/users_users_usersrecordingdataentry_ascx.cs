@@ -12,11 +12,8 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.WebControls.Expressions;
-    using System.Web.UI.DataVisualization;
     using Velrarix.CMS.Web.Controls;
     using Telerik.Web.UI;
     
@@ -252,7 +249,7 @@ namespace ASP {
             @__ctrl.AssociatedDropDownList = "ddlITurretRecording";
             // The turret, AYRE and ARIA links all target the ItiRecording record type, matching
             // their shared list source.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.ItiRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.TurretUserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 1089, 156, false});
             return @__ctrl;
         }
@@ -367,7 +364,7 @@ namespace ASP {
             @__ctrl.AssociatedDropDownList = "ddlAYRERecording";
             // Uses the same record type as the turret link, consistent with the shared list
             // source.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.ItiRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.TurretUserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 1944, 150, false});
             return @__ctrl;
         }
@@ -447,7 +444,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlARIARecording";
             @__ctrl.AssociatedDropDownList = "ddlARIARecording";
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.ItiRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.TurretUserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 2572, 150, false});
             return @__ctrl;
         }
@@ -528,7 +525,7 @@ namespace ASP {
             @__ctrl.ID = "urlID712Recording";
             @__ctrl.AssociatedDropDownList = "ddlID712Recording";
             // The ID712 row links to TapiRecording records, unlike the three rows above it.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.TapiRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.ID712UserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 3202, 151, false});
             return @__ctrl;
         }
@@ -635,7 +632,7 @@ namespace ASP {
             @__ctrl.ID = "urlSE708Recording";
             @__ctrl.AssociatedDropDownList = "ddlSE708Recording";
             // The SE708 row links to CallTakingRecording records.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.CallTakingRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.SE708UserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 4052, 151, false});
             return @__ctrl;
         }
@@ -740,7 +737,7 @@ namespace ASP {
             @__ctrl.ID = "urlID704Recording";
             @__ctrl.AssociatedDropDownList = "ddlID704Recording";
             // The ID704 row links to RadioRecording records.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.RadioRecording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.ID704UserRecording;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 4902, 151, false});
             return @__ctrl;
         }

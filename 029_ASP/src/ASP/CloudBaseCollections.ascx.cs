@@ -128,7 +128,7 @@ namespace ASP {
             
             #line 601 "DevicePolicies/CloudBaseCollections.ascx"
             // This highlights the Collections entry in the shared device-policy navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.DevicePolicies.DevicePoliciesNavigationBar.ButtonType.Collections;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.DevicePolicies.DevicePoliciesNavigationBar.ButtonType.CloudBaseCollections;
             
             #line default
             #line hidden
@@ -205,7 +205,7 @@ namespace ASP {
             #line 686 "DevicePolicies/CloudBaseCollections.ascx"
             // Users below Editor write permission are meant to be refused by this button,
             // regardless of Enabled.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Editor;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden

@@ -5,7 +5,6 @@ namespace ASP {
     using System.Resources;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -18,7 +17,6 @@ namespace ASP {
     using Velrarix.CMS;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.Utilities;
     using Telerik.Web.UI;
     using Velrarix.CMS.Web.DevicePolicies;
     
@@ -161,7 +159,7 @@ namespace ASP {
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
             // The lowest write level is Read, so permission alone never hides this button.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "EnableVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.EnableVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.EnableVLANButton_Click);
@@ -183,7 +181,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "DisableVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "DisableVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.DisableVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.DisableVLANButton_Click);
@@ -205,7 +203,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "ChangePrimaryVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePrimaryVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.ChangePrimaryVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.ChangePrimaryVLANButton_Click);
@@ -227,7 +225,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "ChangeAuxiliaryVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangeAuxiliaryVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.ChangeAuxiliaryVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.ChangeAuxiliaryVLANButton_Click);
@@ -1143,7 +1141,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "DevicesGrid";
             // Ties the grid to the data source by ID. It must equal the ID given to the
             // CMSSqlDataSource below.
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.GenericRow;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.Device;
             ((global::System.Web.UI.WebControls.BaseDataBoundControl)(@__ctrl)).DataSourceID = "DevicesGrid_SqlDS";
             this.@__BuildControl__control9(@__ctrl.MasterTableView);
             ((global::Telerik.Web.UI.RadGrid)(@__ctrl)).ItemDataBound -= new global::Telerik.Web.UI.GridItemEventHandler(this.DevicesGrid_ItemDataBound);

@@ -130,7 +130,7 @@ namespace ASP {
             #line hidden
 
             #line 1 "..\DevicePolicies\CloudBaseServers.ascx"
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.DevicePolicies.DevicePoliciesNavigationBar.ButtonType.Servers;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.DevicePolicies.DevicePoliciesNavigationBar.ButtonType.CloudBaseServers;
 
             #line default
             #line hidden
@@ -218,7 +218,7 @@ namespace ASP {
             #line hidden
 
             #line 1 "..\DevicePolicies\CloudBaseServers.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Full;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
 
             #line default
             #line hidden

@@ -64,7 +64,7 @@ namespace ASP {
             // whatever the theme sets.
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlBackupAddress";
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.InterfaceAdmin;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             // Binds to the data source by its ID, so the string must stay equal to the ID set on
             // BackupAddress_SqlDS.
             @__ctrl.DataSourceID = "BackupAddress_SqlDS";
@@ -126,7 +126,7 @@ namespace ASP {
             // The link reads its target from the drop-down with this ID, so it must match
             // ddlBackupAddress.
             @__ctrl.AssociatedDropDownList = "ddlBackupAddress";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CommunicationsCard;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CMSServer;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

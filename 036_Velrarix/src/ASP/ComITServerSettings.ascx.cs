@@ -434,7 +434,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // The button is configured with the ReadWrite write permission level from
             // eWritePermission.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(@__ctrl, null, 2415, 214, false);
             return @__ctrl;

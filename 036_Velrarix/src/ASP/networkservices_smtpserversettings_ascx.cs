@@ -16,11 +16,7 @@ namespace ASP {
     using Telerik.Web.UI;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Security;
-    using Velrarix.CMS.Web.Utilities;
     using Velrarix.CMS.Web.Debugging;
-    using Velrarix.CMS.Configuration;
-    using Velrarix.CMS.Web.Base.Entities;
-    using Velrarix.CMS.Web.SessionManagement;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -1214,7 +1210,7 @@ private global::System.Web.UI.LiteralControl @__BuildControl__control44() {
             @__ctrl.CausesValidation = false;
             // The button's write-permission threshold is CanWrite, so the button's own permission
             // handling decides whether it can be used for a given user.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.CanWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             // The button text comes from the shared ToolBar resource set.
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.@__PageInspector_SetTraceData(new object[] {

@@ -218,7 +218,7 @@ namespace ASP {
             // The link is tied to the list by its ID string, and it targets VoicePlayAppearance
             // records. Renaming ddlPBXApps would silently break this link.
             __ctrl.AssociatedDropDownList = "ddlPBXApps";
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VoicePlayAppearance;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VirtualAppearance;
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
                         null,

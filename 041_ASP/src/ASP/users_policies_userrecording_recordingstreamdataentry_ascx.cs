@@ -146,13 +146,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox @__BuildControltxtStreamNumber() {
-            global::CMSNumericTextBox @__ctrl;
+        private global::ASP.CMSNumericTextBox @__BuildControltxtStreamNumber() {
+            global::ASP.CMSNumericTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                @__ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else {
-                @__ctrl = new global::CMSNumericTextBox();
+                @__ctrl = new global::ASP.CMSNumericTextBox();
             }
             
             #line 571 "/Codigos/Data/CMS/Users/Policies/UserRecording/RecordingStreamDataEntry.ascx"
@@ -469,13 +469,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox @__BuildControltxtPort() {
-            global::CMSNumericTextBox @__ctrl;
+        private global::ASP.CMSNumericTextBox @__BuildControltxtPort() {
+            global::ASP.CMSNumericTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                @__ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else {
-                @__ctrl = new global::CMSNumericTextBox();
+                @__ctrl = new global::ASP.CMSNumericTextBox();
             }
             
             #line 2156 "/Codigos/Data/CMS/Users/Policies/UserRecording/RecordingStreamDataEntry.ascx"
@@ -903,13 +903,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox @__BuildControltxtSecondaryPort() {
-            global::CMSNumericTextBox @__ctrl;
+        private global::ASP.CMSNumericTextBox @__BuildControltxtSecondaryPort() {
+            global::ASP.CMSNumericTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                @__ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else {
-                @__ctrl = new global::CMSNumericTextBox();
+                @__ctrl = new global::ASP.CMSNumericTextBox();
             }
             
             #line 3733 "/Codigos/Data/CMS/Users/Policies/UserRecording/RecordingStreamDataEntry.ascx"
@@ -1130,7 +1130,7 @@ namespace ASP {
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controllblStreamNumber);
             System.Web.UI.LiteralControl @__ctrl__control5 = this.@__BuildControl__control5();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control5);
-            global::CMSNumericTextBox @__ctrl__controltxtStreamNumber = this.@__BuildControltxtStreamNumber();
+            global::ASP.CMSNumericTextBox @__ctrl__controltxtStreamNumber = this.@__BuildControltxtStreamNumber();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controltxtStreamNumber);
             System.Web.UI.LiteralControl @__ctrl__control6 = this.@__BuildControl__control6();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control6);
@@ -1154,7 +1154,7 @@ namespace ASP {
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controllblPort);
             System.Web.UI.LiteralControl @__ctrl__control11 = this.@__BuildControl__control11();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control11);
-            global::CMSNumericTextBox @__ctrl__controltxtPort = this.@__BuildControltxtPort();
+            global::ASP.CMSNumericTextBox @__ctrl__controltxtPort = this.@__BuildControltxtPort();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controltxtPort);
             System.Web.UI.LiteralControl @__ctrl__control12 = this.@__BuildControl__control12();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control12);
@@ -1186,7 +1186,7 @@ namespace ASP {
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controllblSecondaryPort);
             System.Web.UI.LiteralControl @__ctrl__control19 = this.@__BuildControl__control19();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control19);
-            global::CMSNumericTextBox @__ctrl__controltxtSecondaryPort = this.@__BuildControltxtSecondaryPort();
+            global::ASP.CMSNumericTextBox @__ctrl__controltxtSecondaryPort = this.@__BuildControltxtSecondaryPort();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__controltxtSecondaryPort);
             System.Web.UI.LiteralControl @__ctrl__control20 = this.@__BuildControl__control20();
             ((System.Web.UI.IParserAccessor)(@__parser)).AddParsedSubObject(@__ctrl__control20);

@@ -49,9 +49,6 @@ namespace ASP {
     using System.Web;
     using System.Web.SessionState;
     using System.Web.Security;
-    using CMS.DocumentEngine;
-    using CMS.UIControls;
-    using CMS.Membership;
     using System.Web.Profile;
     using System.Web.UI;
     using System.Web.UI.WebControls;

@@ -211,7 +211,7 @@ namespace ASP {
             @__ctrl.ID = "urlCMSServer";
             // Fixes which record type the link opens, so the link only ever targets communications
             // server settings.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.CommunicationsServerSetting;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.CMSServer;
             @__ctrl.Visible = false;
             global::System.Reflection.MethodInfo @__tmp = global::ASP.system_systemservices_cmscommunicationsserversettings_ascx.__PageInspector_SetTraceDataMethod;
 #line 801 "N:\VS2008\Sites\Internal\TempMaintenance\System\SystemServices\CMSCommunicationsServerSettings.ascx"

@@ -228,7 +228,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 477 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -624,7 +624,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 1292 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -988,7 +988,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 1802 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -1393,7 +1393,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 2775 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -1757,7 +1757,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 3296 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -2036,7 +2036,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 3908 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden
@@ -2314,7 +2314,7 @@ __PageInspector_SetTraceData(new object[] {
 #line hidden
             
             #line 4532 "/Velrarix.CMS.Web.UI/SIP/CiscoPBXSettings.ascx"
-((global::Velrarix.CMS.Web.Controls.CMSInputControl)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
+__ctrl.Width = new System.Web.UI.WebControls.Unit(270D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line default
 #line hidden

@@ -90,7 +90,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UserGroupsNavBar";
             // The navigation bar shows the Members button as active on this control.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserGroups.UserGroupsNavigationBar.ButtonType.Members;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserGroups.UserGroupsNavigationBar.ButtonType.UserMemberships;
  __PageInspector_SetTraceData(@__ctrl, null, 1076, 106, false); 
             return @__ctrl;
         }
@@ -123,7 +123,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // The button also requires ReadWrite permission; how that combines with Enabled is
             // decided inside ToolbarButton.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("ToolBar", "AddMembershipButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps exactly one Click subscription.
             @__ctrl.Click -= new System.EventHandler(this.AddMembershipButton_Click);
@@ -147,7 +147,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // Starts disabled, like the add button.
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("ToolBar", "RemoveMembershipButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps exactly one Click subscription.
             @__ctrl.Click -= new System.EventHandler(this.RemoveMembershipButton_Click);
@@ -1081,7 +1081,7 @@ __ctrl.Add(@__ctrl5);
             @__ctrl.ID = "UserMembershipsGrid";
             // RowType tags the grid rows as group memberships; the behaviour it drives lives in
             // CMSGrid.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.UserGroupMembership;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.User;
             // The data source is found by this ID, not by its position in the tree. It is built
             // after the grid and still resolves, because lookup happens at binding time.
             @__ctrl.DataSourceID = "UserMembershipsGrid_SqlDS";

@@ -176,7 +176,7 @@ namespace ASP
             __ctrl.CausesValidation = true;
             // The button requires at least UserWrite permission. How that check is enforced lives
             // in ToolbarButton.
-            __ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.UserWrite;
+            __ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             __ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps ApplyButton_Click attached exactly once,
             // even if this build step runs again on the same instance.
@@ -830,7 +830,7 @@ namespace ASP
             this.VoiceServicePermissionsGrid = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "VoiceServicePermissionsGrid";
-            __ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.AccessRight;
+            __ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.VoiceService;
             // Must equal the data source's ID "VoiceServicePermissionsGrid_SqlDS", or the grid
             // finds no data.
             __ctrl.DataSourceID = "VoiceServicePermissionsGrid_SqlDS";
@@ -1377,7 +1377,7 @@ namespace ASP
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control61();
             ((global::System.Web.UI.IParserAccessor)(__ctrl)).AddParsedSubObject(__ctrl1);
-            global::Velrarix.CMS.Web.Groups.Controls.PermissionsDataEntry __ctrl2;
+            global::Velrarix.CMS.Web.Controls.PermissionsDataEntry __ctrl2;
             __ctrl2 = this.__BuildControlPermissionsDEC();
             ((global::System.Web.UI.IParserAccessor)(__ctrl)).AddParsedSubObject(__ctrl2);
             global::System.Web.UI.LiteralControl __ctrl3;

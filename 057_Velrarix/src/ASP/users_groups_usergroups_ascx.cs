@@ -99,7 +99,7 @@ namespace ASP {
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UserGroupsNavBar";
             // The navigation bar is told its LIST button is active, which matches this list view.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserGroups.UserGroupsNavigationBar.ButtonType.LIST;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.UserGroups.UserGroupsNavigationBar.ButtonType.Groups;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -206,7 +206,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // The minimum is WRITE, so the button's own permission rule applies whenever this
             // value is raised or lowered.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.WRITE;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // The handler is removed and then added so ApplyButton_Click is subscribed once.
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
@@ -261,7 +261,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // Cancel asks for no write permission, which keeps it available to a user who can only
             // read.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.NONE;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "CancelButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // The handler is removed and then added so CancelButton_Click is subscribed once.
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
@@ -569,7 +569,7 @@ namespace ASP {
             @__ctrl.ID = "UserGroupsGrid";
             // RowType marks this grid's rows as group records for CMSGrid. Grids of other record
             // types set a different value.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.GROUP;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Group;
             // The grid binds through its data source by ID, so this string must equal the ID given
             // to UserGroupsGrid_SqlDS. The data source is added later in the same pane; resolution
             // by ID does not depend on that order.

@@ -129,7 +129,7 @@ namespace ASP {
                 @__ctrl.AutoPostBack = true;
                 // The value is passed to KeyLayoutDropDownList. What it enforces is decided by
                 // that class.
-                @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.View;
+                @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
                 // The value comes from the global "iManager" resource file, key "HeaderValue". If
                 // the key is missing, Convert.ToString of null gives an empty string.
                 @__ctrl.NoSelectionItemValue = global::System.Convert.ToString(this.GetGlobalResourceObject("iManager", "HeaderValue"), global::System.Globalization.CultureInfo.CurrentCulture);

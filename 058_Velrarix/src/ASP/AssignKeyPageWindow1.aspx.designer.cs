@@ -15,7 +15,7 @@ namespace ASP {
                 dependencies = new string[2];
                 dependencies[0] = "~/Users/Policies/KeyPages/AssignKeyPageWindow1.aspx";
                 dependencies[1] = "~/CMSWindow.Master";
-                global::ASP.users_policies_keypages_assignkeypagewindow1_aspx.@__fileDependencies = ((global::System.Web.UI.Page)(this)).GetWrappedFileDependencies(dependencies);
+                global::ASP.users_policies_keypages_assignkeypagewindow1_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.users_policies_keypages_assignkeypagewindow1_aspx.@__initialized = true;
             }
             this.Server.ScriptTimeout = 30000000;

@@ -1,11 +1,9 @@
 namespace ASP {
-    using iManager;
     using Velrarix.CMS.Web.VoiceServices;
     using System;
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;

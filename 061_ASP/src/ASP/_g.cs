@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
-    using iManager;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScope]
@@ -110,7 +109,7 @@ namespace ASP {
             this.txtDialNumber = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "txtDialNumber";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).DisableOnSB534NIntregrated = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).DisableOnSB534NIntregrated = true;
             @__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         default(string),
@@ -284,7 +283,7 @@ namespace ASP {
             this.txtShortLabel = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "txtShortLabel";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).DisableOnSB534NIntregrated = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).DisableOnSB534NIntregrated = true;
             @__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         default(string),
@@ -390,7 +389,7 @@ namespace ASP {
             this.txtPrecedence = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "txtPrecedence";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).DisableOnSB534NIntregrated = true;
+            ((Velrarix.CMS.Web.Controls.CMSNumericTextBox)(@__ctrl)).DisableOnSB534NIntregrated = true;
             @__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         default(string),
@@ -531,7 +530,7 @@ namespace ASP {
             this.txtSetupTimeout = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "txtSetupTimeout";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).DisableOnSB534NIntregrated = true;
+            ((Velrarix.CMS.Web.Controls.CMSNumericTextBox)(@__ctrl)).DisableOnSB534NIntregrated = true;
             @__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         default(string),

@@ -1224,7 +1224,7 @@ namespace ASP {
         #line 77 "C:\inetpub\wwwroot\VelrarixCMS_v2\VoiceServices\DefaultVoiceServiceSettings.ascx"
         // Write access for the button is gated by this permission level. How it is enforced lives
         // in FormButton.
-        @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FormEO;
+        @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
 
         #line default
         #line hidden

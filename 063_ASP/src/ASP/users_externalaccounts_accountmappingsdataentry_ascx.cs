@@ -1308,7 +1308,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlUserForDdl";
             #line 190 "..\q"
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.Users;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.User;
             
             #line default
             #line hidden
@@ -1831,7 +1831,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlUser";
             #line 232 "..\q"
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.Users;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.User;
             
             #line default
             #line hidden
@@ -2529,7 +2529,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 310 "..\q"
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.ActiveDirectoryDomains;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.ActiveDirectoryDomain;
             
             #line default
             #line hidden

@@ -62,19 +62,9 @@ namespace ASP {
     using Velrarix.CMS.Web.Users.ExternalAccounts;
     using Velrarix.CMS.Web.Controls;
     using System.Reflection;
-    using Velrarix.CMS.Web.ContentControls;
     using Velrarix.CMS.Web;
-    using Velrarix.CMS.Web.ToolbarViews;
-    using Velrarix.CMS.Web.Projects;
     using Velrarix.CMS.Web.Security;
-    using Velrarix.CMS.Web.FileManagement;
-    using Velrarix.CMS.Web.DBMS;
-    using Velrarix.CMS.Web.Communications;
-    using Velrarix.CMS.Web.DynamicQueries;
-    using Velrarix.CMS.Web.Data;
-    using Velrarix.CMS.Web.Globalization;
     using Velrarix.CMS.Web.Users;
-    using Velrarix.CMS.Web.Management;
 
     
     
@@ -133,7 +123,7 @@ namespace ASP {
             // BaseContentUrl decides which entry page the button opens; the label comes from the
             // shared "NavigationBar" resource file, so a missing key yields a null object and
             // Convert.ToString turns it into an empty label rather than throwing.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.AccountMappingsDataEntry;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.UserAccountMappings;
             ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = System.Convert.ToString(GetGlobalResourceObject("NavigationBar", "AccountMappingsButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
 
             // The numbers passed here are source positions for the tracing helper; they have no
@@ -182,7 +172,7 @@ namespace ASP {
             // Same pattern as the account mappings button: the target page is fixed here and the
             // label is read from the "NavigationBarButton" key set in the shared "NavigationBar"
             // resources under the current culture.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.ActiveDirectoryDomainsDataEntry;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.ActiveDirectoryDomains;
             ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = System.Convert.ToString(GetGlobalResourceObject("NavigationBar", "ActiveDirectoryDomainsButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
 
             __PageInspector_SetTraceData(new object[] {

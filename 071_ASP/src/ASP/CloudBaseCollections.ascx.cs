@@ -274,7 +274,7 @@ namespace ASP
             
             #line 701 "NetworkServices/CloudBaseCollections.ascx"
             // Sets the write permission the button requires.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -364,7 +364,7 @@ namespace ASP
             #line hidden
             
             #line 1040 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -453,7 +453,7 @@ namespace ASP
             #line hidden
             
             #line 1414 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -542,7 +542,7 @@ namespace ASP
             #line hidden
             
             #line 1781 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -631,7 +631,7 @@ namespace ASP
             #line hidden
             
             #line 2253 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -720,7 +720,7 @@ namespace ASP
             #line hidden
             
             #line 2647 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -808,7 +808,7 @@ namespace ASP
             #line hidden
             
             #line 3043 "NetworkServices/CloudBaseCollections.ascx"
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Edit;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden

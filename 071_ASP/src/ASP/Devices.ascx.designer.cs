@@ -97,7 +97,7 @@ namespace ASP
             this.NSNavBar = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "NSNavBar";
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.NetworkServices.NetworkServicesNavigationBar.ButtonType.S2100;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.NetworkServices.NetworkServicesNavigationBar.ButtonType.Devices;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -138,7 +138,7 @@ namespace ASP
             @__ctrl.ID = "AssignButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignPrivateAddressButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignPrivateAddressButton_Click);
@@ -168,7 +168,7 @@ namespace ASP
             @__ctrl.ID = "AssignPrivateAddressButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignPrivateAddressButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignPrivateAddressButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignPrivateAddressButton_Click);
@@ -198,7 +198,7 @@ namespace ASP
             @__ctrl.ID = "AssignPublicAddressButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignPublicAddressButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignPublicAddressButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignPublicAddressButton_Click);
@@ -228,7 +228,7 @@ namespace ASP
             @__ctrl.ID = "AssignIP6AddressButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignIP6AddressButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignIP6AddressButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignIP6AddressButton_Click);
@@ -258,7 +258,7 @@ namespace ASP
             @__ctrl.ID = "AssignPrivateAddressToBackupButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignPrivateAddressToBackupButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignPrivateAddressToBackupButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignPrivateAddressToBackupButton_Click);
@@ -288,7 +288,7 @@ namespace ASP
             @__ctrl.ID = "AssignPublicAddressToBackupButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignPublicAddressToBackupButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignPublicAddressToBackupButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignPublicAddressToBackupButton_Click);
@@ -318,7 +318,7 @@ namespace ASP
             @__ctrl.ID = "AssignIP6AddressToBackupButton";
             @__ctrl.CausesValidation = false;
             @__ctrl.Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "AssignIP6AddressToBackupButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.AssignIP6AddressToBackupButton_Click);
             @__ctrl.Click += new System.EventHandler(this.AssignIP6AddressToBackupButton_Click);

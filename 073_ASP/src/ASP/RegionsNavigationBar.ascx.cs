@@ -83,9 +83,8 @@ public class regions_regionsnavigationbar_ascx : global::Velrarix.CMS.Web.Region
         this.VoiceServicesButton = @__ctrl;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "VoiceServicesButton";
-        // Points the button at the gateways management content, although its ID and resource key
-        // refer to voice services.
-        @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.GatewaysManagement;
+        // Points the button at the region's voice services content.
+        @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.RegionVoiceServices;
         @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("NavigationBar", "VoiceServiceProvisioningButtonText"));
         __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
@@ -108,9 +107,8 @@ public class regions_regionsnavigationbar_ascx : global::Velrarix.CMS.Web.Region
         this.WebRTCGatewaysButton = @__ctrl;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "WebRTCGatewaysButton";
-        // Points the button at the connections management content, although its ID refers to
-        // browser-call gateways.
-        @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.ConnectionsManagement;
+        // Points the button at the region's WebRTC gateways content.
+        @__ctrl.BaseContentUrl = global::Velrarix.CMS.Web.ContentUrl.RegionWebRTCGateways;
         @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("NavigationBar", "WebRTCGatewaysButtonText"));
         __PageInspector_SetTraceData(new object[] {
                     @__ctrl,

@@ -13,9 +13,7 @@ namespace ASP {
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
-    using System.Web.UI.DataVisualization.Charting;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
 
     

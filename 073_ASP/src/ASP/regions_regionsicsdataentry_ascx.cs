@@ -273,7 +273,7 @@ namespace ASP {
             // The link follows whatever record is currently selected in the named drop-down, so
             // the two IDs must stay in step.
             @__ctrl.AssociatedDropDownList = "ddlIcsController";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.RegionICSControllerMapping;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.PBX;
             
             __PageInspector_SetTraceData(
             @__ctrl, null, 1700, 134, false);
@@ -923,7 +923,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlMediaSbRtp";
             @__ctrl.AssociatedDropDownList = "ddlMediaSbRtp";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRtp;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRTP;
             
             __PageInspector_SetTraceData(
             @__ctrl, null, 4612, 135, false);

@@ -495,7 +495,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -505,18 +504,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Users;
-    using Velrarix.CMS.Web.UI;
-    using Velrarix.CMS.Core.Service.Contracts;
-    using Velrarix.iManager;
-    using Velrarix.CMS.Web.API;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.Model;
-    using Velrarix.CMS.Core.Service;
-    using Velrarix.CMS.UendLess;
-    using Velrarix.CMS.Core.Common;
-    using Velrarix.CMS.Web.Extensions;
     using Velrarix.CMS.Web.Pages;
-    using Velrarix.CMS.Web.Pages.Base;
-    using Velrarix.CMS.Web.Pages.Admin;
 }
 #pragma warning restore 1591

@@ -812,7 +812,7 @@ this.policySettingsPanel = @__ctrl;
     ///AudioSource class.
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class devicepolicies_audiosource_ascx : global::Velrarix.CMS.Web.DevicePolicies.AudioSource {
+    public class devicepolicies_audiosource_ascx : global::Velrarix.CMS.Web.UserPolicies.AudioSource {
         
         static bool @__initialized;
         

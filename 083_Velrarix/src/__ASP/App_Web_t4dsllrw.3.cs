@@ -486,8 +486,8 @@ namespace ASP {
             this.NewHandsetTileControls = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "NewHandsetTileControls";
-            // The handset tile uses the TouchPhone key type.
-            @__ctrl.KeyType = Velrarix.CMS.Web.Controls.TurretLayout.UIKeyType.TouchPhone;
+            // The handset tile uses the Handset1 key type.
+            @__ctrl.KeyType = Velrarix.CMS.Web.Controls.TurretLayout.UIKeyType.Handset1;
             // Like the speaker channel tile, the handset tile hides its size choices and has no
             // radio group name.
             @__ctrl.SizesVisible = false;

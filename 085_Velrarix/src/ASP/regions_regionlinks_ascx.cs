@@ -114,7 +114,7 @@ namespace ASP {
             // enables it.
             @__ctrl.Enabled = false;
             // Users without Can_Write permission must not get a usable Apply button.
-            @__ctrl.@MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.@Can_Write;
+            @__ctrl.@MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.@AmendOnly;
             @__ctrl.@DisableOnNotSB534NIntregrated = true;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps exactly one subscription.
@@ -599,8 +599,8 @@ namespace ASP {
             this.RegionLinksGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "RegionLinksGrid";
-            // Tells the grid its rows are Link records.
-            @__ctrl.@RowType = Velrarix.CMS.Common.CMSRecordType.Link;
+            // Tells the grid its rows are RegionLink records.
+            @__ctrl.@RowType = Velrarix.CMS.Common.CMSRecordType.RegionLink;
             // Must equal the data source ID set in its builder. The data source is added later in
             // the same pane, and the binding is by ID, not by reference.
             @__ctrl.@DataSourceID = "RegionLinksGrid_SqlDS";

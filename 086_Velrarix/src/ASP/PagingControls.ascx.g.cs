@@ -82,7 +82,7 @@ namespace ASP
             urlKeyPage = link;
             link.ApplyStyleSheetSkin(Page);
             link.ID = "urlKeyPage";
-            link.NavigationTargetRecordType = CMSRecordType.TurretPage;
+            link.NavigationTargetRecordType = CMSRecordType.KeyPage;
             return link;
         }
 
@@ -93,7 +93,7 @@ namespace ASP
             button.ApplyStyleSheetSkin(Page);
             button.ID = "btnEditPage";
             button.CausesValidation = false;
-            button.MinimumRequiredWritePermission = eWritePermission.Edit;
+            button.MinimumRequiredWritePermission = eWritePermission.AmendOnly;
             button.Enabled = true;
             button.Text = GetResourceText("EditPageButtonText");
             button.Click += EditButton_Click;

@@ -12,8 +12,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Globalization;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Web.Util;
-    using Velrarix.CMS.Web.Data;
     using Velrarix.CMS.Web.Security;
     
     
@@ -122,13 +120,13 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtSpeakerPageNamingPolicy() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtSpeakerPageNamingPolicy() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.@txtSpeakerPageNamingPolicy = @__ctrl;
             // This text box is set up against the page before its ID and ReadOnly flag are
@@ -162,9 +160,9 @@ namespace ASP {
             this.@urlSpeakerPageNamingPolicy = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlSpeakerPageNamingPolicy";
-            // The link resolves its target as a NetworkConfigurationSchedulingMediaServer record,
-            // so the id it is given must belong to that record type.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.NetworkConfigurationSchedulingMediaServer;
+            // The link resolves its target as a SpeakerPageNaming record, so the id it is given
+            // must belong to that record type.
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SpeakerPageNaming;
             this.@__PageInspector_SetTraceData(new object[] {@__ctrl, null, 496, 116, false});
             return @__ctrl;
         }
@@ -192,10 +190,9 @@ namespace ASP {
             // Validation is skipped on click so that unrelated validators elsewhere on the page
             // cannot block opening the policy change.
             @__ctrl.CausesValidation = false;
-            // The button is gated on the ManageNetwork write permission, so only users allowed to
-            // manage the network can act on it; lowering this level widens who can change the
-            // naming policy.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ManageNetwork;
+            // The button is gated on the FullAccess write permission; lowering this level widens
+            // who can change the naming policy.
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             // The button caption is read from the local resources in the current culture, the same
             // way as the label caption.
             @__ctrl.Text = global::System.Convert.ToString(this.GetLocalResourceObject("SpeakerPageNamingPolicyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
@@ -239,7 +236,7 @@ namespace ASP {
             @__ctrl3 = this.@__BuildControl__control4();
             @__parser.AddParsedSubObject(@__ctrl3);
 
-            global::CMSTextBox @__ctrl4;
+            global::ASP.CMSTextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControltxtSpeakerPageNamingPolicy();
             @__parser.AddParsedSubObject(@__ctrl4);
 

@@ -6,7 +6,6 @@ namespace __ASP {
     using System.Web;
     using System.Web.Configuration;
     using System.Web.Caching;
-    using System.Web.DataAccess;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;

@@ -128,13 +128,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Velrarix.CMS.Web.CMSTextBox @__BuildControltxtShortLabel() {
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl;
+        private global::Velrarix.CMS.Web.Controls.CMSTextBox @__BuildControltxtShortLabel() {
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::Velrarix.CMS.Web.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.CMSTextBox))));
+                @__ctrl = ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.CMSTextBox();
+                @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSTextBox();
             }
             // The text boxes are set up through InitializeAsUserControl, not ApplyStyleSheetSkin
             // like the labels.
@@ -242,13 +242,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Velrarix.CMS.Web.CMSTextBox @__BuildControltxtLongLabel() {
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl;
+        private global::Velrarix.CMS.Web.Controls.CMSTextBox @__BuildControltxtLongLabel() {
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::Velrarix.CMS.Web.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.CMSTextBox))));
+                @__ctrl = ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.CMSTextBox();
+                @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSTextBox();
             }
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtLongLabel";
@@ -318,13 +318,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Velrarix.CMS.Web.CMSTextBox @__BuildControltxtExternalId() {
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl;
+        private global::Velrarix.CMS.Web.Controls.CMSTextBox @__BuildControltxtExternalId() {
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::Velrarix.CMS.Web.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.CMSTextBox))));
+                @__ctrl = ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.CMSTextBox();
+                @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSTextBox();
             }
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtExternalId";
@@ -349,7 +349,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control10() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl1;
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl1;
             @__ctrl1 = this.@__BuildControltxtExternalId();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             this.@__PageInspector_SetTraceData(new object[] {
@@ -450,13 +450,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::Velrarix.CMS.Web.CMSTextBox @__BuildControltxtLDAPSource() {
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl;
+        private global::Velrarix.CMS.Web.Controls.CMSTextBox @__BuildControltxtLDAPSource() {
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::Velrarix.CMS.Web.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.CMSTextBox))));
+                @__ctrl = ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.CMSTextBox();
+                @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSTextBox();
             }
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtLDAPSource";
@@ -480,7 +480,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control14() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl1;
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl1;
             @__ctrl1 = this.@__BuildControltxtLDAPSource();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             this.@__PageInspector_SetTraceData(new object[] {
@@ -555,7 +555,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control3();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl4;
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControltxtShortLabel();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
             global::System.Web.UI.LiteralControl @__ctrl5;
@@ -573,7 +573,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl9;
             @__ctrl9 = this.@__BuildControl__control6();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl9);
-            global::Velrarix.CMS.Web.CMSTextBox @__ctrl10;
+            global::Velrarix.CMS.Web.Controls.CMSTextBox @__ctrl10;
             @__ctrl10 = this.@__BuildControltxtLongLabel();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl10);
             global::System.Web.UI.LiteralControl @__ctrl11;

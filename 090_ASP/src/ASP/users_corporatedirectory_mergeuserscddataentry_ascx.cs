@@ -828,12 +828,12 @@ namespace ASP {
             @__ctrl.FooterTemplate = ((System.Web.UI.ITemplate)(compiledtemplatebuilder3));
             @__ctrl.ID = "repSubEntries";
             System.Web.UI.WebControls.RepeaterItemEventHandler repeateritemeventhandler1;
-            repeateritemeventhandler1 = new System.Web.UI.WebControls.RepeaterItemEventHandler(((global::Velrarix.CMS.Web.CorporateDirectory.MergeUsersCDDataEntry)(this)).repSubEntries_ItemDataBound);
+            repeateritemeventhandler1 = new System.Web.UI.WebControls.RepeaterItemEventHandler(this.repSubEntries_ItemDataBound);
             // Removing the handler before adding it keeps at most one subscription, so
             // repSubEntries_ItemDataBound runs once for each item.
             @__ctrl.ItemDataBound -= repeateritemeventhandler1;
             System.Web.UI.WebControls.RepeaterItemEventHandler repeateritemeventhandler2;
-            repeateritemeventhandler2 = new System.Web.UI.WebControls.RepeaterItemEventHandler(((global::Velrarix.CMS.Web.CorporateDirectory.MergeUsersCDDataEntry)(this)).repSubEntries_ItemDataBound);
+            repeateritemeventhandler2 = new System.Web.UI.WebControls.RepeaterItemEventHandler(this.repSubEntries_ItemDataBound);
             // The handler lives in the base class and runs for header, item and footer rows alike.
             // It sees ItemDataBound for every RepeaterItem the repeater creates.
             @__ctrl.ItemDataBound += repeateritemeventhandler2;

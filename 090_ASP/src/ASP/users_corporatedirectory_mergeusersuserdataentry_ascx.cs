@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.Configuration;
 using System.Web.UI.WebControls;
-using iManager.Security;
 namespace ASP {
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class users_corporatedirectory_mergeusersuserdataentry_ascx : Velrarix.CMS.Web.CorporateDirectory.MergeUsersUserDataEntry {

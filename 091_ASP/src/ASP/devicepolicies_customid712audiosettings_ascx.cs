@@ -154,13 +154,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox __BuildControltxtSpeakerDigitalBoost() {
-            global::CMSNumericTextBox @__ctrl;
+        private global::ASP.CMSNumericTextBox __BuildControltxtSpeakerDigitalBoost() {
+            global::ASP.CMSNumericTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                @__ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else {
-                @__ctrl = new global::CMSNumericTextBox();
+                @__ctrl = new global::ASP.CMSNumericTextBox();
             }
             this.txtSpeakerDigitalBoost = @__ctrl;
             ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -363,7 +363,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control5();
             ((System.Web.UI.IParserAccessor)(@__parser1)).AddParsedSubObject(__ctrl5);
-            global::CMSNumericTextBox __ctrl6;
+            global::ASP.CMSNumericTextBox __ctrl6;
             __ctrl6 = this.__BuildControltxtSpeakerDigitalBoost();
             ((System.Web.UI.IParserAccessor)(@__parser1)).AddParsedSubObject(__ctrl6);
             global::System.Web.UI.LiteralControl __ctrl7;

@@ -1,6 +1,5 @@
 namespace ASP {
     using System;
-    using AjaxControlToolkit;
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
@@ -13,10 +12,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Reports;
-    using WMS.CMS.Web.Controls;
-    using WMS.CMS.Web.Reports;
-    using iManager.CMS.Web.Controls;
-    using iManager.CMS.Web.Reports;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -807,11 +802,11 @@ __PageInspector_SetTraceData(new object[] {
 
             // The text box is a user control type, created either through the activator or
             // directly, like the other controls.
-            global::CMSNumericTextBox result;
+            global::ASP.CMSNumericTextBox result;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                result = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                result = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             } else {
-                result = new global::CMSNumericTextBox();
+                result = new global::ASP.CMSNumericTextBox();
             }
             txtSpeakerDigitalBoost = result;
             #endregion
@@ -1070,11 +1065,11 @@ __PageInspector_SetTraceData(new object[] {
         private CMSNumericTextBox __BuildControltxtGooseneckMicAttenuationNormal() {
             #region CMSNumericTextBox declaration
 
-            global::CMSNumericTextBox result;
+            global::ASP.CMSNumericTextBox result;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                result = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                result = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             } else {
-                result = new global::CMSNumericTextBox();
+                result = new global::ASP.CMSNumericTextBox();
             }
             txtGooseneckMicAttenuationNormal = result;
             #endregion
@@ -1303,11 +1298,11 @@ __PageInspector_SetTraceData(new object[] {
         private CMSNumericTextBox __BuildControltxtGooseneckMicAttenuationHigh() {
             #region CMSNumericTextBox declaration
 
-            global::CMSNumericTextBox result;
+            global::ASP.CMSNumericTextBox result;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                result = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                result = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             } else {
-                result = new global::CMSNumericTextBox();
+                result = new global::ASP.CMSNumericTextBox();
             }
             txtGooseneckMicAttenuationHigh = result;
             #endregion
@@ -1494,7 +1489,7 @@ __ctrl = this.__BuildControl__control25();
 __parser.AddParsedSubObject(__ctrl);
  // The normal-level text box has to be added before its validators, and each validator names it by
  // ID.
- global::CMSNumericTextBox __ctrl2 = this.__BuildControltxtGooseneckMicAttenuationNormal();
+ global::ASP.CMSNumericTextBox __ctrl2 = this.__BuildControltxtGooseneckMicAttenuationNormal();
 __parser.AddParsedSubObject(__ctrl2);
 __ctrl = this.__BuildControl__control26();
 __parser.AddParsedSubObject(__ctrl);
@@ -1512,7 +1507,7 @@ __ctrl = this.__BuildControl__control29();
 __parser.AddParsedSubObject(__ctrl);
  // Same pattern for the high level. The IDs of the two rows must stay distinct, or the validators
  // resolve to the wrong box.
- global::CMSNumericTextBox __ctrl6 = this.__BuildControltxtGooseneckMicAttenuationHigh();
+ global::ASP.CMSNumericTextBox __ctrl6 = this.__BuildControltxtGooseneckMicAttenuationHigh();
 __parser.AddParsedSubObject(__ctrl6);
 __ctrl = this.__BuildControl__control30();
 __parser.AddParsedSubObject(__ctrl);
@@ -1580,7 +1575,7 @@ __ctrl = this.__BuildControl__control19();
 __parser.AddParsedSubObject(__ctrl);
  // The text box is added before its validators. The validators find it by ID within the same
  // naming container, so it must stay in the same container.
- global::CMSNumericTextBox __ctrl2 = this.__BuildControltxtSpeakerDigitalBoost();
+ global::ASP.CMSNumericTextBox __ctrl2 = this.__BuildControltxtSpeakerDigitalBoost();
 __parser.AddParsedSubObject(__ctrl2);
 __ctrl = this.__BuildControl__control20();
 __parser.AddParsedSubObject(__ctrl);

@@ -249,7 +249,7 @@ namespace ASP {
             // The link finds its dropdown by this ID string, so it must track any rename of
             // ddlPrimaryVoiceRecorder.
             @__ctrl.AssociatedDropDownList = "ddlPrimaryVoiceRecorder";
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.RecordersList;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.VoiceRecorder;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 1123, 158, false});
             return @__ctrl;
         }
@@ -340,7 +340,7 @@ namespace ASP {
             // This link is paired with the secondary dropdown by ID string, the same way as the
             // primary link.
             @__ctrl.AssociatedDropDownList = "ddlSecondaryVoiceRecorder";
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.RecordersList;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.VoiceRecorder;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 2517, 162, false});
             return @__ctrl;
         }

@@ -979,7 +979,7 @@ namespace ASP {
             @__ctrl.ID = "ConfiguredConnectionsGrid";
             // Row selection is switched off; rows are display-only here.
             @__ctrl.EnableRowSelection = false;
-            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.VoiceServiceConfiguredConnections;
+            @__ctrl.RowType = global::Velrarix.CMS.Common.CMSRecordType.WANLink;
             // This must name one of the DataKeyNames entries; NameA is listed there, so the grid
             // can read the display name for each row from its key values.
             @__ctrl.DataKeyName_Name = "NameA";

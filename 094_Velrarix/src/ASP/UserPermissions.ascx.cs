@@ -94,7 +94,7 @@ namespace ASP
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "VSNavBar";
             // This marks the permissions button as the active one in the navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.Permissions;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.UserPermissions;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,    null,    1229,    101,    false});
             return @__ctrl;
@@ -132,7 +132,7 @@ namespace ASP
             @__ctrl.CausesValidation = true;
             // The button requires at least YourOwn write permission. A user with less cannot use
             // it.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.YourOwn;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps the click handler from being attached
             // twice if this build runs again on the same instance.
@@ -1331,7 +1331,7 @@ namespace ASP
             UserPermissionsGrid = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UserPermissionsGrid";
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.UserPermission;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.User;
             // The grid binds through the data source ID. Its filter and select parameters are
             // therefore evaluated every time the grid rebinds.
             @__ctrl.DataSourceID = "UserPermissionsGrid_SqlDS";

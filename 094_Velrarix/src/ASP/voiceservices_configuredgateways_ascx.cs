@@ -146,7 +146,7 @@ namespace ASP {
             
             #line 7 "/Velrarix.CMS.Web/VoiceServices/ConfiguredGateways.ascx"
             // Highlights the Gateways tab in the section's navigation bar.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.GatewaysTab;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.VoiceServices.VoiceServicesNavigationBar.ButtonType.ConfiguredGateways;
 
             
             #line default
@@ -1440,7 +1440,7 @@ namespace ASP {
             
             #line 11 "/Velrarix.CMS.Web/VoiceServices/ConfiguredGateways.ascx"
             // Marks every row as a Gateway record for the shared grid class.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Gateway;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Device;
 
             
             #line default

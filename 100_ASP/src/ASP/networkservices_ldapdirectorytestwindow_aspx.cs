@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -224,7 +223,7 @@ namespace ASP {
             // it takes no stylesheet skin the way the server controls do.
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtLDAPDirectory";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -613,7 +612,7 @@ namespace ASP {
             this.txtPreviousEntryCount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtPreviousEntryCount";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -686,7 +685,7 @@ namespace ASP {
             this.txtEntriesInImport = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtEntriesInImport";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -759,7 +758,7 @@ namespace ASP {
             this.txtInvalidEntriesCount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtInvalidEntriesCount";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -832,7 +831,7 @@ namespace ASP {
             this.txtInsertedEntriesCount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtInsertedEntriesCount";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -905,7 +904,7 @@ namespace ASP {
             this.txtUpdatedEntriesCount = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "txtUpdatedEntriesCount";
-            ((Velrarix.CMS.Web.Controls.CMSInputControl)(@__ctrl)).ReadOnly = true;
+            ((Velrarix.CMS.Web.Controls.CMSTextBox)(@__ctrl)).ReadOnly = true;
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

@@ -115,7 +115,7 @@ namespace ASP {
             this.DevicesButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DevicesButton";
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.Devices;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.NetworkServiceDevices;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("NavigationBar", "DevicesButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {
                         @__ctrl,

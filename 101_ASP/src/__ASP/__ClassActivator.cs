@@ -61,16 +61,8 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.SiteSettings;
     using Velrarix.CMS.Web;
-    using Velrarix.CMS.Web.Codebehind;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.Drawing.Imaging;
-    using Velrarix.Logging;
-    using Velrarix.CMS.Web.UiServices;
-    using CMSBusiness;
-    using iMBusiness;
-    using iManager;
     
     
     [CompilerGlobalScopeAttribute()]
@@ -499,7 +491,7 @@ namespace ASP {
             @__ctrl.AssociatedDropDownList = "ddlVoiceService";
             // The link's target record type is Users, which fixes what kind of record it points to
             // for the chosen service.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.Users;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.User;
             
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1595, 141, false});
             return @__ctrl;

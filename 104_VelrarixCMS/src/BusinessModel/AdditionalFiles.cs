@@ -649,7 +649,13 @@ namespace Velrarix.CMS.BusinessModel
         OpenWorksApplication = 51,
 
         [CommsValue("sl")]
-        SharedLine = 52
+        SharedLine = 52,
+
+        /// <summary>
+        /// A factory-set button of an iE801 expansion unit; the web site's tile layout labels it
+        /// from the user's iE801 settings.
+        /// </summary>
+        iE801Factory = 53
     }
 
     public enum KeyLineMode

@@ -21,6 +21,15 @@ namespace Velrarix.CMS.BusinessModel
             _row = row;
         }
 
+        /// <summary>
+        /// The messages shown when an entered synchronisation interval is not valid.
+        /// </summary>
+        public static string InvalidAutoICSSyncIntervalMessage { get { return Business.Properties.Resources.BadAutoICSSyncInterval; } }
+
+        public static string InvalidAutoCloudBaseSyncIntervalMessage { get { return Business.Properties.Resources.BadAutoCloudBaseSyncInterval; } }
+
+        public static string InvalidSB534NAutoSyncIntervalMessage { get { return Business.Properties.Resources.BadSB534NAutoSyncInterval; } }
+
         public int ID { get { return _row.ID; } }
 
         public bool AutoICSSyncEnabled

@@ -15,7 +15,8 @@ namespace Velrarix.CMS.BusinessModel
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "OutboundCallsAllowAll")]
             AllowAll = 1,
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "OutboundCallsAllowTransfersOnly")]
-  AllowTransfersOnly = 2
+  AllowTransfersOnly = 2,
+            CallingLineIdentifierWithRestriction = 3
     }
 
     /// <summary>

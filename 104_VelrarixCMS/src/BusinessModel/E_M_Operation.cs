@@ -36,6 +36,13 @@ namespace Velrarix.CMS.BusinessModel
         /// </summary>
         [Velrarix.CMS.Common.UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "EMOperationRingInRingOut")]
         [CommsValue("RING_IN_RING_OUT")]
-        RingingInRingingOut
+        RingingInRingingOut,
+
+        /// <summary>
+        /// Chosen by the device itself; set for ports under an assisted (MRD) voice service and
+        /// never offered for user selection.
+        /// </summary>
+        [CommsValue("AUTO")]
+        Auto
     }
 }

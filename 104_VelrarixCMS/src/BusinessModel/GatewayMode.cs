@@ -113,6 +113,12 @@ namespace Velrarix.CMS.BusinessModel
         [CommsValue("SLAVE")]
         Slave = 13,
         [CommsValue("SINGLESLAVE")]
-        SingleSlave = 14
+        SingleSlave = 14,
+
+        // Modes the connection screen tests for: an extended gateway only receives, and a
+        // transmitter or transceiver takes no RTP connection address.
+        ExtendedGateway = 15,
+        Transmitter = 16,
+        Transceiver = 17
     }
 }

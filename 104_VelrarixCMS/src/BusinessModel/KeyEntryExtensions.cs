@@ -10,7 +10,7 @@ namespace Velrarix.CMS.BusinessModel
     /// </summary>
     public static class KeyEntryExtensions
     {
-        public static IEnumerable<(KeyEntry, KeyPosition)> GetKeyEntryListWithKeyPositions(this IEnumerable<KeyEntry> keyEntries)
+        public static IEnumerable<(KeyEntry keyEntry, KeyPosition keyPosition)> GetKeyEntryListWithKeyPositions(this IEnumerable<KeyEntry> keyEntries)
         {
             return keyEntries.SelectMany(keyEntry => keyEntry.KeyPositions.Select(keyPosition => (keyEntry, keyPosition)));
         }

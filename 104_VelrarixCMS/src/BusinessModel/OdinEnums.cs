@@ -67,6 +67,18 @@ namespace Velrarix.CMS.BusinessModel
 
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AlertModeRingAndMute"), CommsValue("17")]
         RingAndMute = 17,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AlertModeKeyAutoediting"), CommsValue("18")]
+        KeyAutoediting = 18,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AlertModeKeyManualedit"), CommsValue("19")]
+        KeyManualedit = 19,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AlertModeX_32_Button"), CommsValue("20")]
+        X_32_Button = 20,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AlertModeX_32_Touch"), CommsValue("21")]
+        X_32_Touch = 21,
     }
 
 
@@ -442,7 +454,10 @@ namespace Velrarix.CMS.BusinessModel
     /// </summary>
     public enum DeviceClass
     {
-        Unknown = -1, Deskstation, Gateway, Server
+        Unknown = -1, Deskstation, Gateway, Server,
+
+        // The classes the device status and type filters name (Controls/Filters).
+        CBS, CloudBaseServer
     }
 
     public enum DeviceConnectable
@@ -662,5 +677,45 @@ namespace Velrarix.CMS.BusinessModel
 
         [CommsValue("Phone_InformaCastSender"), CommsClientType(CommsClientType.Device), DeviceClass(DeviceClass.Deskstation)]
         Phone_InformaCastSender = 56,
+
+        // Gateway models and the backup path that take a network service's backup addresses (NetworkServices/Devices).
+        IG320 = 57,
+        IG321 = 58,
+        IG340 = 59,
+        IG350 = 60,
+        LogicalBackupPath = 61,
+        Unknown = -1,
+        MissionCritical = 62,
+        Alarm = 63,
+        Syrilio_CMS_WEB = 64,
+
+        // Device kinds the device policy device lists test for (DevicePolicies/Devices, VLANDevices).
+        Ethernet = 65,
+        VoIP_Gateway = 66,
+        DigitalMicroVoiceServer = 67,
+        PrimaryServerPort = 68,
+        AuxiliaryServerPort = 69,
+
+        // Device kinds the device screens test for (Devices: connections, feature keys, recording, seating).
+        IG422 = 70,
+        Software = 71,
+        AriaDevice = 72,
+        CloudBaseAudioCaptureDevice = 73,
+        CloudBaseAudioPlaybackDevice = 74,
+
+        // Device kinds the device type filter lists for the CBS and cloud base server classes (Controls/Filters/ucDeviceTypeFilter).
+        CBS4GoldElite = 75,
+        CBS400 = 76,
+        CBS20 = 77,
+        SPACBridge = 78,
+        SPACBridgeSiteController = 79,
+        SPACBridgeSiteManager = 80,
+        CBS200 = 81,
+        CBS2 = 82,
+        CBSEL400 = 83,
+        CloudBaseServer = 84,
+        CloudBaseServerMaintenance = 85,
+        CloudHost = 86,
+        CBWeb = 87,
     }
 }

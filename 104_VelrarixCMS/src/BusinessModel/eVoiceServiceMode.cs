@@ -54,5 +54,13 @@ public enum eVoiceServiceMode
     eVoiceServiceOverlay_Mobile,
     [UIDescription(typeof(Velrarix.CMS.Business.Properties.Resources), "ModeOverlayPSTN")]
     eVoiceServiceOverlay_PSTN,
-    None
+    None,
+    // The modes the voice service mode filter offers (Controls/Filters/ucVoiceServiceModeFilter).
+    Trunked,
+    GatewayTelephone,
+    SimulcastConventional,
+    SimulcastTinyErlang,
+    SimulcastConventionalTalkback,
+    SimulcastTinyErlangTalkback,
+    TrunkingBatchStatisticsReporting
 }

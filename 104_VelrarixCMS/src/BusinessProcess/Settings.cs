@@ -28,6 +28,18 @@ namespace Velrarix.CMS.BusinessProcess
             _handler = new BusinessProcessHandler(connectionString);
         }
 
+        /// <summary>
+        /// Runs one read on a Settings of its own and disposes it, for callers that need a single
+        /// value outside a using block.
+        /// </summary>
+        public static T Use<T>(Func<Settings, T> read)
+        {
+            using (Settings settings = new Settings())
+            {
+                return read(settings);
+            }
+        }
+
         protected BusinessProcessHandler Handler { get { return _handler; } }
 
         private BusinessProcessFactory Domains { get { return _handler.Factory; } }

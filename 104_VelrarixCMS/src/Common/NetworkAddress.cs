@@ -98,7 +98,7 @@ namespace Velrarix.CMS.Common
             return address.ToString().Replace(':', '-').Replace('%', 's') + ".ipv6-literal.net";
         }
 
-        private static bool ValidFQDN(string address)
+        public static bool ValidFQDN(string address)
         {
             return !string.IsNullOrEmpty(address) && _hostName.IsMatch(address) && !IsAllDigitsAndDots(address);
         }

@@ -107,10 +107,10 @@ namespace Velrarix.CMS.Web.Appearances
 			// The range bounds depend on the exchange type at render time: 1 to 50 for
 			// Enhanced911, otherwise 1 to 32.
 			rvMaxAppearances.MinimumValue = 1.ToString();
-			rvMaxAppearances.MaximumValue = GetPBXType() == PBXType.Enhanced911 ?
+			rvMaxAppearances.MaximumValue = GetPBXType() == PBXType.ICS ?
 				50.ToString() :
 				32.ToString();
-			rvMaxAppearances.ErrorMessage = (GetPBXType() == PBXType.Enhanced911) ? Constants.InvalidMaxICSAppearance : Constants.InvalidMaxAppearance;
+			rvMaxAppearances.ErrorMessage = (GetPBXType() == PBXType.ICS) ? Constants.InvalidMaxICSAppearance : Constants.InvalidMaxAppearance;
 		}
 	}
 }

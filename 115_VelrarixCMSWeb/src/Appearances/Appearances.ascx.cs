@@ -16,6 +16,7 @@ namespace Velrarix.CMS.Web.Appearances
     using Velrarix.CMS.Web.Controls.Filters;
     using Velrarix.CMS.Audit;
     using Velrarix.CMS.Business.Audit;
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
     /// <summary>
     /// Grid-and-form page for line appearances: the grid lists appearances filtered by exchange and

@@ -63,7 +63,7 @@ namespace Velrarix.CMS.Web.Appearances
                 if (this.ViewState[AppearanceType_ViewStateKey] == null)
                 {
                     // When nothing is stored, the type defaults to SIP.
-                    return PBXLineType.SIP;
+                    return PBXLineType.LineAppearance;
                 }
                 else
                 {

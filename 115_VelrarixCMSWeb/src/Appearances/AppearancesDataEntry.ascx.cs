@@ -180,29 +180,29 @@ namespace Velrarix.CMS.Web.Appearances
 
             switch (thePBXLineType)
             {
-                case PBXLineType.PBXLineType_Anonymous:
+                case PBXLineType.AnonymousCallAppearance:
                     strControlPath = "~/SIP/Appearances/AnonymousCallAppearanceSettings.ascx";
                     break;
                
-                case PBXLineType.PBXLineType_Appearance:
+                case PBXLineType.CallAppearance:
                     strControlPath = "~/SIP/Appearances/CallAppearanceSettings.ascx";
                     break;
                 
-                case PBXLineType.PBXLineType_Line:
+                case PBXLineType.LineAppearance:
                     strControlPath = "~/SIP/Appearances/LineAppearanceSettings.ascx";
                     break;
                 
-                case PBXLineType.PBXLineType_Listening:
+                case PBXLineType.Handset1Appearance:
                 // Listening and Standard share the privacy settings control.
-                case PBXLineType.PBXLineType_Standard:
+                case PBXLineType.Handset2Appearance:
                     strControlPath = "~/SIP/Appearances/PrivacyAppearanceSettings.ascx";
                     break;
                 
-                case PBXLineType.PBXLineType48_VPW:
+                case PBXLineType.VPWAppearance:
                     strControlPath = "~/SIP/Appearances/VPWAppearanceSettings.ascx";
                     break;
                 
-                case PBXLineType.PBXLineType9000_AvayaPW:
+                case PBXLineType.AvayaPWAppearance:
                     strControlPath = "~/SIP/Appearances/AvayaPWAppearanceSettings.ascx";
                     break;
 
@@ -237,25 +237,25 @@ namespace Velrarix.CMS.Web.Appearances
             // types added.
             switch (thePbxType)
             {
-                case PBXType.PBXType_SB700:
-                    AddLineType(PBXLineType.PBXLineType_Line);
-                    AddLineType(PBXLineType.PBXLineType_Appearance);
-                    AddLineType(PBXLineType.PBXLineType_Anonymous);
-                    AddLineType(PBXLineType.PBXLineType_Listening);
-                    AddLineType(PBXLineType.PBXLineType_Standard);
-                    AddLineType(PBXLineType.PBXLineType48_VPW);
-                    AddLineType(PBXLineType.PBXLineType9000_AvayaPW);
+                case PBXType.ICS:
+                    AddLineType(PBXLineType.LineAppearance);
+                    AddLineType(PBXLineType.CallAppearance);
+                    AddLineType(PBXLineType.AnonymousCallAppearance);
+                    AddLineType(PBXLineType.Handset1Appearance);
+                    AddLineType(PBXLineType.Handset2Appearance);
+                    AddLineType(PBXLineType.VPWAppearance);
+                    AddLineType(PBXLineType.AvayaPWAppearance);
                     break;
 
-                case PBXType.PBXType_Relcec:
-                case PBXType.PBXType_Unknown:
-                case PBXType.PBXType_Sipura:
-                case PBXType.PBXType_Cisco79xx:
-                case PBXType.PBXType_Avaya9640:
-                    AddLineType(PBXLineType.PBXLineType_Line);
-                    AddLineType(PBXLineType.PBXLineType_Appearance);
-                    AddLineType(PBXLineType.PBXLineType_Anonymous);
-                    AddLineType(PBXLineType.PBXLineType48_VPW);
+                case PBXType.Mitel:
+                case PBXType.Default: case PBXType.IPDECT: case PBXType.CS1K: case PBXType.MILLENNIUM:
+                case PBXType.Asterisk:
+                case PBXType.Cisco:
+                case PBXType.Avaya:
+                    AddLineType(PBXLineType.LineAppearance);
+                    AddLineType(PBXLineType.CallAppearance);
+                    AddLineType(PBXLineType.AnonymousCallAppearance);
+                    AddLineType(PBXLineType.VPWAppearance);
                     break;
             }
         }

@@ -105,7 +105,7 @@ namespace Velrarix.CMS.Web.Appearances
         {
             // The appearance helper is wrapped in the clustered helper; AppearanceID casts back to
             // it, so this pairing must stay in step.
-            return new ClusteredContentHelper(this, this.ViewState, new AppearancesContentHelper(this, this.ViewState));
+            return new ClusteredContentHelper(this, this.ViewState, new AppearancesContentHelper(this, this.ViewState), false);
         }
 
         protected override void GridRowSelectionChanged()
@@ -119,7 +119,7 @@ namespace Velrarix.CMS.Web.Appearances
             {
                 // Index 0 is the first entry of the selected rows.
                 int applyPermission = GetPermission(ContentGrid.SelectedRows, 0);
-                PermissionsDEC.Load_PBXAppearancePermissions_DataControls((ePBXAppGroupPermission)applyPermission);
+                PermissionsDEC.Load_PBXAppearancePermissions_DataControls((ePBXAppGroupPermission)applyPermission, false);
             }
         }
         #endregion

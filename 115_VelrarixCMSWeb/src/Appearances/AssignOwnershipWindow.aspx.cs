@@ -16,6 +16,7 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Appearances
 {
@@ -204,9 +205,9 @@ namespace Velrarix.CMS.Web.Appearances
                     {
                         AuditLogHelper.AuditPermissionChange(
                                 success,
-                                CMSRecordType.RemoteAppearance,
+                                CMSRecordType.PBXAppearance,
                                 PBXAppearanceIDs[index],
-                                CMSRecordType.CMSUser,
+                                CMSRecordType.User,
                                 this.UserId,
                                 WebCommon.GetAuditLogIPAddress(),
                                 WebCommon.GetAuditLogAccount(),

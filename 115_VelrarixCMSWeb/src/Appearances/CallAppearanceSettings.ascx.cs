@@ -178,19 +178,19 @@ namespace Velrarix.CMS.Web.Appearances
 			// Neither of these exchange types shows credential entry. Enhanced911 keeps whatever
 			// set-password visibility was chosen above, so an existing named appearance can still
 			// change its password.
-			if(thePbxType == PBXType.HardPBX || thePbxType == PBXType.Enhanced911)
+			if(thePbxType == PBXType.Avaya || thePbxType == PBXType.ICS)
 			{
 				trAuthenticationName.Visible = false;
 				trPassword.Visible = false;
 				trPasswordConfirm.Visible = false;
-				if(thePbxType != PBXType.Enhanced911)
+				if(thePbxType != PBXType.ICS)
 					trSetPassword.Visible = false;
 			}
 			// Message indication applies to every type except Enhanced911. Muting mode applies
 			// only to Enhanced911.
-			trMessageIndication.Visible = (thePbxType != PBXType.Enhanced911);
+			trMessageIndication.Visible = (thePbxType != PBXType.ICS);
 
-			trMutingMode.Visible = (thePbxType == PBXType.Enhanced911);
+			trMutingMode.Visible = (thePbxType == PBXType.ICS);
 		}
 
 		public override PBXAppearance CreatePBXAppearance(SIP_PBX theSipDomain, int thePBXId, PBXLineType theLineType, int? theUserId)
@@ -244,16 +244,16 @@ namespace Velrarix.CMS.Web.Appearances
 
 			// For Enhanced911 the limit is 16, which is an optional '+' plus up to 15 digits. That
 			// matches the pattern below, so "+123456789012345" is the longest accepted address.
-			txtAddress.MaxLength = (GetPBXType() == PBXType.Enhanced911) ? 16 : DataColumnAttribute.GetLength(typeof(PBXAppearance), "Address");
+			txtAddress.MaxLength = (GetPBXType() == PBXType.ICS) ? 16 : DataColumnAttribute.GetLength(typeof(PBXAppearance), "Address");
 			validRegexICSAddress.ValidationExpression = "^[+]?\\d{1,15}$";
-			validRegexICSAddress.Enabled = GetPBXType() == PBXType.Enhanced911;
+			validRegexICSAddress.Enabled = GetPBXType() == PBXType.ICS;
 			rvMaxAppearances.MinimumValue = 1.ToString();
 			// Enhanced911 allows 1 to 50 appearances and other types allow 1 to 32. Each gets its
 			// own error text.
-			rvMaxAppearances.MaximumValue = GetPBXType() == PBXType.Enhanced911 ?
+			rvMaxAppearances.MaximumValue = GetPBXType() == PBXType.ICS ?
 				50.ToString() :
 				32.ToString();
-			rvMaxAppearances.ErrorMessage = (GetPBXType() == PBXType.Enhanced911) ? Constants.InvalidMaxICSAppearance : Constants.InvalidMaxAppearance;
+			rvMaxAppearances.ErrorMessage = (GetPBXType() == PBXType.ICS) ? Constants.InvalidMaxICSAppearance : Constants.InvalidMaxAppearance;
 
 			// This reads visibility after LoadPBXAppearance and the type rules have run, so the
 			// click handler exists only when the button is shown.

@@ -201,7 +201,7 @@ namespace Velrarix.CMS.Web.Appearances
 
             // Siemens, GenericSIP and ICS take no authentication fields at all; only ICS keeps the
             // Set Password row, whose visibility was set above from the stored name.
-            if ((thePbxType == PBXType.Siemens) || (thePbxType == PBXType.GenericSIP) || (thePbxType == PBXType.ICS))
+            if ((thePbxType == PBXType.Avaya) || (thePbxType == PBXType.Default) || (thePbxType == PBXType.ICS))
             {
                 this.trAuthenticationName.Visible = false;
                 this.trPassword.Visible = false;
@@ -215,7 +215,7 @@ namespace Velrarix.CMS.Web.Appearances
             // These rows depend only on the exchange type and are set after the branches above,
             // for both new and existing appearances.
             this.trMessageIndication.Visible = (thePbxType != PBXType.ICS);
-            this.trCallPickup.Visible = (thePbxType == PBXType.Siemens);
+            this.trCallPickup.Visible = (thePbxType == PBXType.Avaya);
             this.trMutingMode.Visible = (thePbxType == PBXType.ICS);
         }
 

@@ -16,6 +16,7 @@ using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Appearances
 {
@@ -185,7 +186,7 @@ namespace Velrarix.CMS.Web.Appearances
         protected void UserPermissionsGrid_SqlDS_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
         {
             e.Command.Parameters["@AppearanceId"].Value = AppearanceID;
-            e.Command.Parameters["@DenyPermission"].Value = ePBXAppUserPermission.PBXAppUserPermission_Deny;
+            e.Command.Parameters["@DenyPermission"].Value = ePBXAppUserPermission.Deny;
 
             // Every fragment starts with "AND", so the query text must already contain a WHERE
             // clause for the {0} placeholder to land in. The first fragment has no leading space,
@@ -303,7 +304,7 @@ namespace Velrarix.CMS.Web.Appearances
                                 object groupPermission = rowData["GroupPermission"];
                                 if (groupPermission is DBNull)
                                 {
-                                    groupPermission = ePBXAppUserPermission.PBXAppUserPermission_Deny;
+                                    groupPermission = ePBXAppUserPermission.Deny;
                                 }
                                 groupPermissionLabel.Text = ((ePBXAppUserPermission)Convert.ToInt32(groupPermission)).GetString();
                             }
@@ -482,7 +483,7 @@ namespace Velrarix.CMS.Web.Appearances
                     {
                         bool IsUserTemplate = Convert.ToBoolean(selectedRows[i].GetValue(IsTemplate_ArgKey));
 
-                        AuditLogHelper.AuditPermissionChange(bSuccess, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, selectedRows[i].RecordIDAsInt, CMSRecordType.Devices_SB700_IntercomUnit, AppearanceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                        AuditLogHelper.AuditPermissionChange(bSuccess, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, selectedRows[i].RecordIDAsInt, CMSRecordType.PBXAppearance, AppearanceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                     }
                     #endregion
                 }

@@ -200,7 +200,7 @@ namespace Velrarix.CMS.Web.Appearances
             // These PBX types never show name or password entry. ICS keeps whatever set-password
             // visibility was chosen above, so an ICS record with a name still offers the button.
             if ((thePbxType == PBXType.Avaya)
-                || (thePbxType == PBXType.GenericSIP) || (thePbxType == PBXType.ICS))
+                || (thePbxType == PBXType.Default) || (thePbxType == PBXType.ICS))
             {
                 this.trAuthenticationName.Visible = false;
                 this.trPassword.Visible = false;
@@ -242,7 +242,7 @@ namespace Velrarix.CMS.Web.Appearances
 
         /// <summary>
         /// Items are added only when the list is empty, so repeated loads never duplicate them.
-        /// OutboundCalls.Never is never offered, so this control can never select it.
+        /// OutboundCalls.None is never offered, so this control can never select it.
         /// </summary>
         private void PopulateOutboundCalls()
         {
@@ -250,7 +250,7 @@ namespace Velrarix.CMS.Web.Appearances
             {
                 foreach(OutboundCalls outboundCall in Enum.GetValues(typeof(OutboundCalls)))
                 {
-                    if (outboundCall != OutboundCalls.Never)
+                    if (outboundCall != OutboundCalls.None)
                     {
                         ddlOutboundCalls.AddItemByEnum(outboundCall);
                     }

@@ -21,10 +21,10 @@ namespace Velrarix.CMS.Web.Classes
             using (RequestSettings settings = new RequestSettings())
             {
                 var fsdomain = settings.GetFileServerDomain();
-                addressList.AddRange(fsdomain.ListAvailableFileServerAddresses(DeviceFileTransferProtocol.File, inculdeIPv6));
+                addressList.AddRange(fsdomain.ListAvailableFileServerAddresses(DeviceFileTransferProtocol.TFTP, inculdeIPv6));
                 if (sftpSupported)
                 {
-                    addressList.AddRange(fsdomain.ListAvailableFileServerAddresses(DeviceFileTransferProtocol.Sftp, inculdeIPv6));                    
+                    addressList.AddRange(fsdomain.ListAvailableFileServerAddresses(DeviceFileTransferProtocol.SFTP, inculdeIPv6));                    
                 }
                 // Sorted by server name across both protocol lists, so SFTP entries mix in with
                 // the file entries.

@@ -45,8 +45,8 @@ namespace Velrarix.CMS.Web.Classes
 
         static string ErrorMessage(KeyEntryType keyEntryType)
         {
-            // The message is given "1" for a physical handset and "2" for any other type.
-            return string.Format(Resources.Error.OnlyOneHandsetAllowed, keyEntryType == KeyEntryType.HandsetPhysical ? "1" : "2");
+            // The message is given "1" for handset 1 and "2" for any other type.
+            return string.Format(Resources.Error.OnlyOneHandsetAllowed, keyEntryType == KeyEntryType.HS1Softkey ? "1" : "2");
         }
     }
 }

@@ -25,6 +25,33 @@ namespace Velrarix.CMS.Web.Controls
             set { cmsDTP.Enabled = value; }
         }
 
+        /// <summary>False leaves a time-of-day field only.</summary>
+        public bool DatePopupButtonVisible
+        {
+            get { return cmsDTP.DatePopupButton.Visible; }
+            set { cmsDTP.DatePopupButton.Visible = value; }
+        }
+
+        public string TimePopupButtonTooltip
+        {
+            get { return cmsDTP.TimePopupButton.ToolTip; }
+            set { cmsDTP.TimePopupButton.ToolTip = value; }
+        }
+
+        /// <summary>The format typed dates are read in.</summary>
+        public string InputDateFormat
+        {
+            get { return cmsDTP.DateInput.DateFormat; }
+            set { cmsDTP.DateInput.DateFormat = value; }
+        }
+
+        /// <summary>The format dates are shown in.</summary>
+        public string InputDisplayDateFormat
+        {
+            get { return cmsDTP.DateInput.DisplayDateFormat; }
+            set { cmsDTP.DateInput.DisplayDateFormat = value; }
+        }
+
         [Description("A role must have at least this level of write permission to use the picker."),
             DefaultValue(typeof(Security.eWritePermission), "AmendOnly")]
         public Security.eWritePermission MinimumRequiredWritePermission

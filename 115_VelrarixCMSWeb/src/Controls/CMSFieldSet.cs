@@ -32,6 +32,15 @@ namespace Velrarix.CMS.Web.Controls
         /// </summary>
         public CMSFieldSet(string tag) : base("fieldset") { }
 
+        /// <summary>
+        /// The compiled markup of the controls holding a fieldset adds the fieldset's children
+        /// through the fieldset itself.
+        /// </summary>
+        public new void AddParsedSubObject(object obj)
+        {
+            base.AddParsedSubObject(obj);
+        }
+
         protected override void RenderChildren(HtmlTextWriter writer)
         {
             writer.WriteBeginTag("legend");

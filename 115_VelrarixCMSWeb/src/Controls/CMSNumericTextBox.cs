@@ -53,6 +53,20 @@ namespace Velrarix.CMS.Web.Controls
             set { cmsNTB.Width = value; }
         }
 
+        /// <summary>Whether a change of the number posts back at once.</summary>
+        public bool AutoPostBack
+        {
+            get { return cmsNTB.AutoPostBack; }
+            set { cmsNTB.AutoPostBack = value; }
+        }
+
+        /// <summary>Raised on a post back when the number was changed.</summary>
+        public event System.EventHandler TextChanged
+        {
+            add { cmsNTB.TextChanged += value; }
+            remove { cmsNTB.TextChanged -= value; }
+        }
+
         [Description("A role must have at least this level of write permission to use the number box."),
             DefaultValue(typeof(Security.eWritePermission), "AmendOnly")]
         public Security.eWritePermission MinimumRequiredWritePermission

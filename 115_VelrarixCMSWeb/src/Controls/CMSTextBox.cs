@@ -13,7 +13,7 @@ namespace Velrarix.CMS.Web.Controls
     /// the administrator's role lacks write access or when the SB534N integration state calls for it.
     /// </summary>
     [ValidationProperty("Text")]
-    public class CMSTextBox : UserControl, ICanBeEnabledControl, ICanBeReadOnlyControl, IAccessControlField, SB534NIntegration.ISB534NIntegrationControl
+    public class CMSTextBox : UserControl, ICanBeEnabledControl, ICanBeReadOnlyControl, IAccessControlField, SB534NIntegration.ISB534NIntegrationControl, ITextControl
     {
         /// <summary>Text that starts an HTML tag, comment or processing instruction is refused.</summary>
         private const string SafeHtmlExpression = @"^(?![\s\S]*<[a-zA-Z!/?])[\s\S]*$";
@@ -69,10 +69,36 @@ namespace Velrarix.CMS.Web.Controls
             set { cmsTB.TextMode = value; }
         }
 
+        /// <summary>The number of lines shown when TextMode is MultiLine.</summary>
+        public int Rows
+        {
+            get { return cmsTB.Rows; }
+            set { cmsTB.Rows = value; }
+        }
+
         public AutoCompleteType AutoCompleteType
         {
             get { return cmsTB.AutoCompleteType; }
             set { cmsTB.AutoCompleteType = value; }
+        }
+
+        public string CssClass
+        {
+            get { return cmsTB.CssClass; }
+            set { cmsTB.CssClass = value; }
+        }
+
+        public bool AutoPostBack
+        {
+            get { return cmsTB.AutoPostBack; }
+            set { cmsTB.AutoPostBack = value; }
+        }
+
+        /// <summary>Raised on a post-back when the box's text has changed.</summary>
+        public event System.EventHandler TextChanged
+        {
+            add { cmsTB.TextChanged += value; }
+            remove { cmsTB.TextChanged -= value; }
         }
 
         /// <summary>The hint shown in the empty box.</summary>
@@ -86,6 +112,17 @@ namespace Velrarix.CMS.Web.Controls
         public string InputUniqueID
         {
             get { return cmsTB.UniqueID; }
+        }
+
+        /// <summary>The validation group of the box and of its mark-up validator.</summary>
+        public string ValidationGroup
+        {
+            get { return safeHTMLVal.ValidationGroup; }
+            set
+            {
+                cmsTB.ValidationGroup = value;
+                safeHTMLVal.ValidationGroup = value;
+            }
         }
 
         /// <summary>Whether the mark-up validator checks the text (it does unless turned off).</summary>

@@ -123,7 +123,7 @@ namespace Velrarix.CMS.Web.Controls
 
                 if (CMSPage.IsHandlingDatabaseException == false)
                 {
-                    AuditLogHelper.AuditSecurityEvent(AuditLog.AccountInsufficientAccess, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditSecurityEvent(Business.Audit.AuditLog.AccountInsufficientAccess, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                 }
                 else
                 {

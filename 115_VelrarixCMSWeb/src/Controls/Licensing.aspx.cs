@@ -201,7 +201,7 @@ namespace Velrarix.CMS.Web.Controls
                 ApiAuthorizationDomain apiAuthorizationDomain = settings.GetApiAuthorizationDomain();
                 var productKey = systemConfiguration.LoadProductKey();
 
-                int numSeatedUsers = userDomain.TotalSeatedUserCount();
+                int numSeatedUsers = userDomain.TotalSeatedUserCount(null);
                 int activeClaimsCount = apiAuthorizationDomain.CountActiveClaims();
 
                 //
@@ -221,7 +221,7 @@ namespace Velrarix.CMS.Web.Controls
                 
                 switch (productKey.State)
                 {
-                    case ProductKeyState.Trial:
+                    case ProductKeyState.GracePeriod:
                         txtStatus.Text = string.Format(iManager.TrialLicenceText, Licence.GetTrialDaysRemaining());
                         break;
 
@@ -230,8 +230,8 @@ namespace Velrarix.CMS.Web.Controls
                         break;
 
                     // Approach of not mentioning product key state details is consistant with client deployment.
-                    case ProductKeyState.NotSet:
-                    case ProductKeyState.None:
+                    case ProductKeyState.InvalidProductKey:
+                    case ProductKeyState.NoProductKey:
                         txtStatus.Text = iManager.InvalidLicenceText;
                         break;
 
@@ -239,7 +239,7 @@ namespace Velrarix.CMS.Web.Controls
                         txtStatus.Text = string.Format(iManager.ValidProductKeyText, productKey.MaxLicenceCount);
                         break;
 
-                    case ProductKeyState.TooManyUsers:
+                    case ProductKeyState.LicenceCountExceeded:
                         txtStatus.Text = iManager.MaxSeatedUsersExceeded;
                         break;
 
@@ -256,21 +256,21 @@ namespace Velrarix.CMS.Web.Controls
                 //
                 //   Visibility
                 //
-                ApplyButton.Visible                   = trProductKey.Visible = productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.Trial ||
-                                                        productKey.State == ProductKeyState.GracePeriodExpired || productKey.State == ProductKeyState.TooManyUsers ||
+                ApplyButton.Visible                   = trProductKey.Visible = productKey.State == ProductKeyState.NoProductKey || productKey.State == ProductKeyState.GracePeriod ||
+                                                        productKey.State == ProductKeyState.GracePeriodExpired || productKey.State == ProductKeyState.LicenceCountExceeded ||
                                                         productKey.State == ProductKeyState.ExpiredProductKey;
 
                 // Activation code generation is offered in every state except Trial and
                 // TrialExpired.
-                GenerateActivationCodeButton.Visible = productKey.State == ProductKeyState.NotSet || productKey.State == ProductKeyState.ValidProductKey ||
-                                                       productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.TooManyUsers ||
+                GenerateActivationCodeButton.Visible = productKey.State == ProductKeyState.InvalidProductKey || productKey.State == ProductKeyState.ValidProductKey ||
+                                                       productKey.State == ProductKeyState.NoProductKey || productKey.State == ProductKeyState.LicenceCountExceeded ||
                                                        productKey.State == ProductKeyState.ExpiredProductKey;
 
-                trActivationCode.Visible              = productKey.State == ProductKeyState.Trial || productKey.State == ProductKeyState.GracePeriodExpired ||
-                                                        productKey.State == ProductKeyState.None || productKey.State == ProductKeyState.TooManyUsers ||
+                trActivationCode.Visible              = productKey.State == ProductKeyState.GracePeriod || productKey.State == ProductKeyState.GracePeriodExpired ||
+                                                        productKey.State == ProductKeyState.NoProductKey || productKey.State == ProductKeyState.LicenceCountExceeded ||
                                                         productKey.State == ProductKeyState.ExpiredProductKey;
 
-                UnseatUsers.Visible                   = productKey.State == ProductKeyState.TooManyUsers;
+                UnseatUsers.Visible                   = productKey.State == ProductKeyState.LicenceCountExceeded;
 
                 lblExpireDate.Visible = txtExpireDate.Visible = productKey.State == ProductKeyState.ValidProductKey;
 

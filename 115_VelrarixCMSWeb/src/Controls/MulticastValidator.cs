@@ -72,7 +72,7 @@ namespace Velrarix.CMS.Web.Controls
             // below are skipped.
             if (AllowIP6)
             {
-                return NetworkAddress.ValidIp4OrIp6MulticastAddress(ipAddress);
+                return NetworkAddress.ValidIp4OrIp6MulticastAddress(ipAddress.ToString());
             }
 
             // The octet checks below assume the base IPValidator has confirmed a dotted IPv4 form.

@@ -91,13 +91,13 @@ namespace Velrarix.CMS.Web.Controls
             {
                 // If the previous slot is empty, this slot is forced empty and disabled. This
                 // cascades, so clearing unit 1 clears units 2 and 3.
-                if (selectornum == 0 || _unitSelectors[selectornum - 1].UnitType != ExpansionUnitType.NoExpansionUnit)
+                if (selectornum == 0 || _unitSelectors[selectornum - 1].UnitType != ExpansionUnitType.None)
                 {
                     _unitSelectors[selectornum].Enabled = true;
                 }
                 else
                 {
-                    _unitSelectors[selectornum].UnitType = ExpansionUnitType.NoExpansionUnit;
+                    _unitSelectors[selectornum].UnitType = ExpansionUnitType.None;
                     _unitSelectors[selectornum].Enabled = false;
                 }
             }
@@ -146,12 +146,12 @@ namespace Velrarix.CMS.Web.Controls
             {
                 switch (_unitSelectors[index].UnitType)
                 {
-                    case ExpansionUnitType.NoExpansionUnit:
+                    case ExpansionUnitType.None:
                         break;
-                    case ExpansionUnitType.Telephone:
+                    case ExpansionUnitType.iE801:
                         telephoneCount++;
                         break;
-                    case ExpansionUnitType.Keypad:
+                    case ExpansionUnitType.iE816:
                         keypadCount++;
                         break;
                 }
@@ -160,13 +160,13 @@ namespace Velrarix.CMS.Web.Controls
             if (telephoneCount > 2)
             {
                 WebCommon.ShowAlertDialog(Resources.Error.OperationFailedText,
-                    string.Format(Resources.Error.InvalidiTurretLayout, 2, UIDescriptionAttribute.GetString(ExpansionUnitType.Telephone)));
+                    string.Format(Resources.Error.InvalidiTurretLayout, 2, UIDescriptionAttribute.GetString(ExpansionUnitType.iE801)));
                 return false;
             }
             else if (keypadCount > 2)
             {
                 WebCommon.ShowAlertDialog(Resources.Error.OperationFailedText,
-                    string.Format(Resources.Error.InvalidiTurretLayout, 2, UIDescriptionAttribute.GetString(ExpansionUnitType.Keypad)));
+                    string.Format(Resources.Error.InvalidiTurretLayout, 2, UIDescriptionAttribute.GetString(ExpansionUnitType.iE816)));
                 return false;
             }
 

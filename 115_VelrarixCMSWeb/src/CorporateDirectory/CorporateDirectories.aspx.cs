@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.CorporateDirectory
 {
@@ -220,7 +221,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
 			using (RequestSettings settings = new RequestSettings())
 			{
 				DirectoryKeySetup dirKeySetup = settings.GetDirectoryKeySetupDomain();
-				bool isLdapConfigured = ((NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.LDAP)).IsLDAPConfigured();
+				bool isLdapConfigured = ((NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.LDAPDirectory)).IsLDAPConfigured();
 				// Delete stays off when nothing is selected, because neither block below runs for
 				// a selection count of zero.
 				bool canDelete = false; // disable by default until proven otherwise below
@@ -276,7 +277,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
 					}
 
 					//Configure the Delete button
-					DeleteButton.AddDeleteConfirmation(WebCommon.GetTextFromAttributeByEnum(CMSRecordType.CorporateDirectoryEntry), SelectedGridRowCount);
+					DeleteButton.AddDeleteConfirmation(WebCommon.GetTextFromAttributeByEnum(CMSRecordType.CorporateDirectory), SelectedGridRowCount);
 				}
 				DeleteButton.Enabled = canDelete;
 			}
@@ -380,7 +381,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                 foreach (int id in ContentGrid.GetSelectedIDs())
                 {
                     //AuditLog Add
-                    auditlogList.Add(AuditLogHelper.AuditDeleteRecord(CMSRecordType.CorporateDirectoryEntry, id, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager));
+                    auditlogList.Add(AuditLogHelper.AuditDeleteRecord(CMSRecordType.CorporateDirectory, id, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager));
                 }
                 try
                 {
@@ -444,7 +445,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                         // The row version from the grid is passed in, so an edit that clashes with
                         // a change made by someone else raises ConcurrencyException instead of
                         // overwriting that change.
-                        dirKeySetup.UpdateCorporateDirectoryEntry(ContentGrid.FirstSelectedRecordIDAsInt, ContentGrid.FirstSelectedRowVersion, GeneralDEC.LongLabel, GeneralDEC.ShortLabel);
+                        dirKeySetup.UpdateCorporateDirectoryEntry(ContentGrid.FirstSelectedRecordIDAsInt, ContentGrid.FirstSelectedRowVersion, GeneralDEC.LongLabel, GeneralDEC.ShortLabel, null);
                         SubEntriesDEC.SaveSubEntries(ContentGrid.FirstSelectedRecordIDAsInt, dirKeySetup);
                         dirKeySetup.Update();
                         success = true;
@@ -478,7 +479,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                         }
 
                         // Auditlog
-                        AuditLogHelper.AuditAmendRecord(success, CMSRecordType.CorporateDirectoryEntry, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                        AuditLogHelper.AuditAmendRecord(success, CMSRecordType.CorporateDirectory, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                     }
                 }
             }
@@ -525,7 +526,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                         }
                         // This audits the grid's first selected record id, which is the row just
                         // selected when the save succeeded.
-                        AuditLogHelper.AuditCreateRecord(success, CMSRecordType.CorporateDirectoryEntry, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                        AuditLogHelper.AuditCreateRecord(success, CMSRecordType.CorporateDirectory, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 					}
                 }
             }

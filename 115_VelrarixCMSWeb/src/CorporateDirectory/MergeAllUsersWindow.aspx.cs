@@ -12,6 +12,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.CorporateDirectory
 {
@@ -45,10 +46,10 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                     case MergeUserAction.AddEntry:
                         txtAddEntryCount.Text = row["ActionCount"].ToString();
                         break;
-                    case MergeUserAction.AddSubEntry:
+                    case MergeUserAction.AddIntercomSubEntry:
                         txtAddSubEntryCount.Text = row["ActionCount"].ToString();
                         break;
-                    case MergeUserAction.UpdateSubEntry:
+                    case MergeUserAction.UpdateIntercomSubEntry:
                         txtUpdateSubEntryCount.Text = row["ActionCount"].ToString();
                         break;
                 }

@@ -15,6 +15,8 @@ using System.Data;
 using System.Web.UI.WebControls;
 using Image = System.Web.UI.WebControls.Image;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.Web.CorporateDirectory
 {
@@ -262,7 +264,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
             ApplyAllButton.OnClientClick =
                 string.Format(
                     "OpenCMSWindow('Users/CorporateDirectory/MergeAllUsersWindow.aspx?{0}={1}'); return false;",
-                    WindowParameters.ParentUC, ContentUrl.MergeUsers.ToString());
+                    Pages.CMSWindowMaster.ParentContentUrl_QueryStringKey, ContentUrl.MergeUsers.ToString());
         }
 
         /// <summary>
@@ -316,10 +318,10 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                 findEntryButton.OnClientClick =
                     string.Format(
                         "OpenCMSWindow('Users/CorporateDirectory/FindDirectoryEntryWindow.aspx?{0}={1}&{2}={3}&{4}={5}&{6}={7}'); return false;",
-                        WindowParameters.UserName, WebCommon.EncodeJsString(Server.UrlEncode(userName)),
-                        WindowParameters.UserId, userId,
-                        WindowParameters.UserRv, userRv,
-                        WindowParameters.ParentUC, ContentUrl.MergeUsers.ToString());
+                        FindDirectoryEntryWindow.UserName_QueryStringKey, WebCommon.EncodeJsString(Server.UrlEncode(userName)),
+                        FindDirectoryEntryWindow.UserId_QueryStringKey, userId,
+                        FindDirectoryEntryWindow.MergeUserRv_QueryStringKey, userRv,
+                        Pages.CMSWindowMaster.ParentContentUrl_QueryStringKey, ContentUrl.MergeUsers.ToString());
 
                 // Rematch is wired whether or not the user is currently matched.
                 rematchEntryButton.OnClientClick = BuildClientClickAjaxRowCommand(kRowCommand_RematchEntry, userId, userRv);
@@ -412,8 +414,8 @@ namespace Velrarix.CMS.Web.CorporateDirectory
 
                 // After a successful command the selection is cleared and the grid rebound so each
                 // row gets fresh row versions for the next command.
-                ContentGrid.DeselectAllRows();
-                ContentGrid.SafeRebind();
+                ((IAdvancedCMSGridMethods)ContentGrid).DeselectAllRows();
+                ((IAdvancedCMSGridMethods)ContentGrid).SafeRebind();
             }
             catch (MergeUsersException me)
             {
@@ -426,8 +428,8 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                 // pick up current row versions.
                 WebCommon.ShowAlertDialog(ce);
 
-                ContentGrid.DeselectAllRows();
-                ContentGrid.SafeRebind();
+                ((IAdvancedCMSGridMethods)ContentGrid).DeselectAllRows();
+                ((IAdvancedCMSGridMethods)ContentGrid).SafeRebind();
             }
         }
 
@@ -476,20 +478,20 @@ namespace Velrarix.CMS.Web.CorporateDirectory
             // WHERE placeholder becomes empty.
             if (!matchFilter.IsNoFilterItemSelected)
             {
-                if (matchFilter.SelectedValue == ((int)MergeUsersMatchFilterOptions.UnmatchedOnly).ToString())
+                if (matchFilter.SelectedValue == ((int)MergeEntryMatchFilter.MergeEntryMatchFilterValues.NoMatch).ToString())
                 {
                     zsWhereClause += "[EntryID] IS NULL";
                 }
-                else if (matchFilter.SelectedValue == ((int)MergeUsersMatchFilterOptions.MatchedOnly).ToString())
+                else if (matchFilter.SelectedValue == ((int)MergeEntryMatchFilter.MergeEntryMatchFilterValues.AllMatches).ToString())
                 {
                     zsWhereClause += "[EntryID] IS NOT NULL";
                 }
-                else if (matchFilter.SelectedValue == ((int)MergeUsersMatchFilterOptions.AutoMatchedOnly).ToString())
+                else if (matchFilter.SelectedValue == ((int)MergeEntryMatchFilter.MergeEntryMatchFilterValues.AutoMatches).ToString())
                 {
                     zsWhereClause += "[EntryID] IS NOT NULL " +
                                         "AND [IsManualMatch] = 0";
                 }
-                else if (matchFilter.SelectedValue == ((int)MergeUsersMatchFilterOptions.ManualMatchedOnly).ToString())
+                else if (matchFilter.SelectedValue == ((int)MergeEntryMatchFilter.MergeEntryMatchFilterValues.ManualMatches).ToString())
                 {
                     zsWhereClause += "[EntryID] IS NOT NULL " +
                                         "AND [IsManualMatch] = 1";
@@ -500,7 +502,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
             {
                 if (zsWhereClause.Length > 0) zsWhereClause += " AND ";
 
-                if (actionFilter.SelectedValue == ((int)MergeUsersActionFilterOptions.Unprocessed).ToString())
+                if (actionFilter.SelectedValue == ((int)MergeActionFilter.MergeActionFilterValues.DoNothing).ToString())
                 {
                     // Unprocessed covers both None and Cancelled, and Completed is any action
                     // value above Cancelled, so this depends on the numeric order of
@@ -508,7 +510,7 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                     zsWhereClause += string.Format(
                         "([Action] = {0} OR [Action] = {1})", (int)MergeUserAction.None, (int)MergeUserAction.Cancelled);
                 }
-                else if (actionFilter.SelectedValue == ((int)MergeUsersActionFilterOptions.Completed).ToString())
+                else if (actionFilter.SelectedValue == ((int)MergeActionFilter.MergeActionFilterValues.DoSomething).ToString())
                 {
                     zsWhereClause += string.Format(
                         "[Action] > {0}", (int)MergeUserAction.Cancelled);
@@ -589,21 +591,21 @@ namespace Velrarix.CMS.Web.CorporateDirectory
                                                 false, true);
                             break;
 
-                        case MergeUserAction.CreateEntry:
+                        case MergeUserAction.AddEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
                                                 Resources.Grid.CorporateDirectoryAddEntryImgUrl, Resources.Grid.CorporateDirectoryAddEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 true, false);
                             break;
 
-                        case MergeUserAction.CreateSubEntry:
+                        case MergeUserAction.AddIntercomSubEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
                                                 Resources.Grid.CorporateDirectoryAddSubEntryImgUrl, Resources.Grid.CorporateDirectoryAddSubEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),
                                                 true, false);
                             break;
 
-                        case MergeUserAction.RenameSubEntry:
+                        case MergeUserAction.UpdateIntercomSubEntry:
                             ConfigureActionGridItems(e.Item, zUserId, zUserRv,
                                                 Resources.Grid.CorporateDirectoryUpdateSubEntryImgUrl, Resources.Grid.CorporateDirectoryUpdateSubEntryAltText,
                                                 UIDescriptionAttribute.GetString(zUserAction),

@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
@@ -317,8 +318,8 @@ namespace Velrarix.CMS.Web.Debugging
             }
 
             // Selection is cleared before rebinding so no stale selected IDs remain.
-            ContentGrid.DeselectAllRows();
-            ContentGrid.SafeRebind();
+            ((IAdvancedCMSGridMethods)ContentGrid).DeselectAllRows();
+            ((IAdvancedCMSGridMethods)ContentGrid).SafeRebind();
         }
 
         #endregion

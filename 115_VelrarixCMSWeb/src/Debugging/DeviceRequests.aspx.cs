@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
@@ -112,7 +113,7 @@ namespace Velrarix.CMS.Web.Debugging
             {
                 // The stored request is compressed; the data entry control decompresses it, so the
                 // raw bytes are passed through unchanged.
-                byte[] compressedRequestData = (byte[])SqlHelper.GetRecordValue(CMSRecordType.CommsDeviceRequest, ContentGrid.FirstSelectedRecordIDAsInt, "Request");
+                byte[] compressedRequestData = (byte[])SqlHelper.GetRecordValue(CMSRecordType.DeviceRequest, ContentGrid.FirstSelectedRecordIDAsInt, "Request");
                 GeneralDEC.LoadData(compressedRequestData);
             }
 
@@ -121,7 +122,7 @@ namespace Velrarix.CMS.Web.Debugging
             {
                 // The confirmation text carries the selected row count, so it is refreshed on each
                 // selection change.
-                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.CommsDeviceRequest), SelectedGridRowCount);
+                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.DeviceRequest), SelectedGridRowCount);
             }
             DeleteButton.Enabled = SelectedGridRowCount > 0;
         }
@@ -202,7 +203,7 @@ namespace Velrarix.CMS.Web.Debugging
                 // updated with the outcome, so a failed delete is still logged.
                 foreach (CMSGridRowData row in this.ContentGrid.SelectedRows)
                 {
-                    int logRecordID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.CommsDeviceRequest, row.RecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    int logRecordID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.DeviceRequest, row.RecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                     bool success = false;
 
@@ -265,8 +266,8 @@ namespace Velrarix.CMS.Web.Debugging
            
             // Selection is cleared before rebinding so no stale selected IDs refer to rows that no
             // longer exist.
-            ContentGrid.DeselectAllRows();
-            ContentGrid.SafeRebind();
+            ((IAdvancedCMSGridMethods)ContentGrid).DeselectAllRows();
+            ((IAdvancedCMSGridMethods)ContentGrid).SafeRebind();
         }
 
         #endregion

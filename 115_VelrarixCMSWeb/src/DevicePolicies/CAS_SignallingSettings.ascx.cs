@@ -82,10 +82,10 @@ namespace Velrarix.CMS.Web.DevicePolicies
             {
                 case UICASSignalingType.D4PLARE1:
                 case UICASSignalingType.D4PLART1:
-                    return CAS_Type.D4PLAR;
+                    return CAS_Type.D4_PLAR_Custom;
                 case UICASSignalingType.RingdownE1:
                 case UICASSignalingType.RingdownT1:
-                    return CAS_Type.Ringdown;
+                    return CAS_Type.Ringdown_Custom;
                 default:
                     throw new BadLogicException("Invalid UICASSignalingType specified in conversion to CAS_Type");
             }
@@ -97,8 +97,8 @@ namespace Velrarix.CMS.Web.DevicePolicies
             // default column value would break loading in add mode.
             switch (casType)
             {
-                case CAS_Type.D4PLAR: return UICASSignalingType.D4PLART1;
-                case CAS_Type.Ringdown: return UICASSignalingType.RingdownT1;
+                case CAS_Type.D4_PLAR_Custom: return UICASSignalingType.D4PLART1;
+                case CAS_Type.Ringdown_Custom: return UICASSignalingType.RingdownT1;
                 default:
                     throw new BadLogicException("Invalid CAS_Type specified in conversion to UICASSignalingType");
             }

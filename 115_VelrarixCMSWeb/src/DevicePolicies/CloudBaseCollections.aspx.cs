@@ -18,6 +18,7 @@ using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Devices.CloudBase;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.DevicePolicies
 {
@@ -152,13 +153,13 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			// malformed query.
 			switch (policyType)
 			{
-				case DevicePolicyType.CMS:
+				case DevicePolicyType.CMSConnection:
 					return "[CMSConnectionID]";
 
-				case DevicePolicyType.MediaTurret:
+				case DevicePolicyType.MediaSbRTP:
 					return "[MediaSbRTPID]";
 
-				case DevicePolicyType.MediaSIP:
+				case DevicePolicyType.MediaSIPRTP:
 					return "[MediaRTPSIPID]";
 
 				case DevicePolicyType.DeviceRecording:
@@ -278,7 +279,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
             {
                 using (var session = new RequestSettings())
                 {
-                    DevicePolicyDomain domain = session.GetDevicePolicyDomainByType(this.PolicyType);
+                    BusinessProcess.DevicePolicies.IDevicePolicyDomain domain = session.GetDevicePolicyDomainByType(this.PolicyType);
                     domain.AssignPolicyToCollections(PolicyID, PolicyType, selectedIDs);
                 }
 
@@ -321,7 +322,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 {
                     AuditLogHelper.AuditPolicyAssignment(AuditLog.PolicyAssigned, isAssignSuccesful,
                         DevicePoliciesContentHelper.ConvertDevicePolicyTypeToCMSRecordType(this.PolicyType), this.PolicyID,
-                        CMSRecordType.CloudBasePolicy, collectionId, WebCommon.GetAuditLogIPAddress(),
+                        CMSRecordType.CloudBaseCollection, collectionId, WebCommon.GetAuditLogIPAddress(),
                         WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }

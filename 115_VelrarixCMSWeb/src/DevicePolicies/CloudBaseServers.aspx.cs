@@ -12,6 +12,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.DevicePolicies
 {
@@ -199,7 +200,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
         // Add record to the Audit Logs
         foreach (var cloudBaseServerID in cloudBaseServerIDs)
         {
-          AuditLogHelper.AuditPolicyAssignment(AuditLog.PolicyAssigned, policyAssigned, DevicePoliciesContentHelper.ConvertDevicePolicyTypeToCMSRecordType(this.PolicyType), this.PolicyID, CMSRecordType.CloudBase, cloudBaseServerID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+          AuditLogHelper.AuditPolicyAssignment(AuditLog.PolicyAssigned, policyAssigned, DevicePoliciesContentHelper.ConvertDevicePolicyTypeToCMSRecordType(this.PolicyType), this.PolicyID, CMSRecordType.CloudBaseServer, cloudBaseServerID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
         }
       }
     }

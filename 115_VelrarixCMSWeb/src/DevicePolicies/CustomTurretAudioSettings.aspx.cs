@@ -40,7 +40,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
         if (btnModerate.Checked)
           value = MicrophoneSensitivity.Moderate;
         if (btnHigh.Checked)
-          value = MicrophoneSensitivity.Sensitive;
+          value = MicrophoneSensitivity.High;
         return value;
       }
       set
@@ -58,7 +58,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
             btnModerate.Checked = true;
             btnHigh.Checked = false;
             break;
-          case MicrophoneSensitivity.Sensitive:
+          case MicrophoneSensitivity.High:
             btnStandard.Checked = false;
             btnModerate.Checked = false;
             btnHigh.Checked = true;

@@ -211,7 +211,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 case DevicePolicyType.MediaGatewayRTP:
                     AddMediaRtpGatewayApplyButtonConfirmation(policyModel);
                     break;
-                case DevicePolicyType.DevicePolicyRird:
+                case DevicePolicyType.MACAddressRange:
                     // DevicePolicyRird policies cannot be copied, so Copy stays disabled even when
                     // exactly one row is selected.
                     CopyButton.Enabled = false;

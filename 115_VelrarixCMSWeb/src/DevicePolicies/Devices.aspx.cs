@@ -24,6 +24,8 @@ using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.DevicePolicies;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.DevicePolicies
 {
@@ -179,16 +181,16 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
                 // Both VLAN policy kinds share the device EthernetID column.
                 case DevicePolicyType.VLAN:
-                case DevicePolicyType.TurretVLAN:
+                case DevicePolicyType.TurretEthernet:
                     return "d.[EthernetID]";
 
-                case DevicePolicyType.RecordingGen4:
+                case DevicePolicyType.DeviceRecording:
                     return "ngen.[RecordingID]";
 
-                case DevicePolicyType.T1:
+                case DevicePolicyType.T1_Trunk:
                     return "gw.[T1_TrunkID]";
 
-                case DevicePolicyType.E1:
+                case DevicePolicyType.E1_Trunk:
                     return "gw.[E1_TrunkID]";
 
                 case DevicePolicyType.CallLogging:
@@ -197,7 +199,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 case DevicePolicyType.CustomTurretAudio:
                     return "ngen.[CustomTurretAudioID]";
 
-                case DevicePolicyType.SnmpTrapReceivers:
+                case DevicePolicyType.Snmp:
                     return "d.[SnmpId]";
 
                 case DevicePolicyType.CustomID712Audio:
@@ -243,7 +245,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
                     bool isSupported = true;
                     // Some type pairs pass DeviceAttribute.Matches but are still left out here.
                     // This list drives both the grid query and the device type filter.
-                    if (PolicyType == DevicePolicyType.RecordingGen4 && type == DeviceType.Ethernet)
+                    if (PolicyType == DevicePolicyType.DeviceRecording && type == DeviceType.Ethernet)
                     {
                         // Eth is not a compatible device type for iRec, just the port only
                         isSupported = false;
@@ -280,11 +282,11 @@ namespace Velrarix.CMS.Web.DevicePolicies
             }
 
             // trunk
-            if (PolicyType == DevicePolicyType.T1)
+            if (PolicyType == DevicePolicyType.T1_Trunk)
             {
                 additionClause += " AND gw.[DigitalTrunkType] = dbo.DigitalTrunkTypeT1()";
             }
-            else if (PolicyType == DevicePolicyType.E1)
+            else if (PolicyType == DevicePolicyType.E1_Trunk)
             {
                 additionClause += " AND gw.[DigitalTrunkType] = dbo.DigitalTrunkTypeE1()";
             }

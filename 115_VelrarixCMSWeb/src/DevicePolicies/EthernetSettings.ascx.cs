@@ -35,13 +35,13 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			get { return this.policyType; }
 			set { this.policyType = value; }
 		}
-		private EthernetPortsPolicyType policyType = EthernetPortsPolicyType.MediaTurret;
+		private EthernetPortsPolicyType policyType = EthernetPortsPolicyType.Turret;
 
 		private bool IsMTUSetTooLow
         {
 			// MediaTurret is excluded because its range validator already enforces a minimum of
 			// 1280. For other types, 1000 to 1279 passes validation but shows the warning.
-			get { return (PolicyType != EthernetPortsPolicyType.MediaTurret && MTU < 1280); }
+			get { return (PolicyType != EthernetPortsPolicyType.Turret && MTU < 1280); }
         }
 
 		/// <summary>
@@ -127,7 +127,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			this.PopulateMTU();
 
 			// configure the valid range due to being specific to the policy
-			if (policyType == EthernetPortsPolicyType.MediaTurret)
+			if (policyType == EthernetPortsPolicyType.Turret)
 			{
 				// Turret MTU must be 1280 to 1500. The spanning tree row is shown only for this
 				// type.

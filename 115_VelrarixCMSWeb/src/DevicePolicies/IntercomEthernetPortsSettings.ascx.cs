@@ -18,7 +18,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 		#region Properties
 		protected override EthernetPortsPolicyType EthernetPortsType
 		{
-			get { return EthernetPortsPolicyType.Intercom; }
+			get { return EthernetPortsPolicyType.SinglePort; }
 		}
 
 		protected override int MTU

@@ -213,15 +213,15 @@ namespace Velrarix.CMS.Web.DevicePolicies
             {
                 // The intercom list offers only Narrowband and Wideband, not every CodecPreference
                 // value, so a saved policy holding another value has no matching item.
-                ddlPreferredIntercomCodec.AddItemByEnum(CodecPreference.Narrowband);
-                ddlPreferredIntercomCodec.AddItemByEnum(CodecPreference.Wideband);
+                ddlPreferredIntercomCodec.AddItemByEnum(CodecPreference.PCMA);
+                ddlPreferredIntercomCodec.AddItemByEnum(CodecPreference.G722);
             }
 
             if (ddlPreferredAriaCodec.Items.Count == 0)
             {
                 // Wideband is added first, so it is the item shown when no value has been set.
-                ddlPreferredAriaCodec.AddItemByEnum(AriaCodecPreference.Wideband);
-                ddlPreferredAriaCodec.AddItemByEnum(AriaCodecPreference.PreferNarrowband);
+                ddlPreferredAriaCodec.AddItemByEnum(AriaCodecPreference.G722);
+                ddlPreferredAriaCodec.AddItemByEnum(AriaCodecPreference.G711);
             }
 
             if (ddlAyreCodec.Items.Count == 0)

@@ -138,11 +138,11 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			// fields are never saved.
 			return new SnmpPolicyParams(GetAddressLinksParams())
 			{
-				AuthenticationName = SnmpVersion == SNMPVersion.v3 ? AuthenticationName : String.Empty,
-				AuthenticationPassword = SnmpVersion == SNMPVersion.v3 ? AuthenticationPassword : String.Empty,
-				AuthenticationScheme = SnmpVersion == SNMPVersion.v3 ? AuthenticationScheme : columns.ToEnum<SNMPAuthenticationScheme>("AuthenticationScheme"),
-				EncryptionScheme = SnmpVersion == SNMPVersion.v3 ? EncryptionScheme : columns.ToEnum<SNMPEncryptionScheme>("EncryptionScheme"),
-				EncryptionPassword = SnmpVersion == SNMPVersion.v3 ? EncryptionPassword : String.Empty,
+				AuthenticationName = SnmpVersion == SNMPVersion.V3 ? AuthenticationName : String.Empty,
+				AuthenticationPassword = SnmpVersion == SNMPVersion.V3 ? AuthenticationPassword : String.Empty,
+				AuthenticationScheme = SnmpVersion == SNMPVersion.V3 ? AuthenticationScheme : columns.ToEnum<SNMPAuthenticationScheme>("AuthenticationScheme"),
+				EncryptionScheme = SnmpVersion == SNMPVersion.V3 ? EncryptionScheme : columns.ToEnum<SNMPEncryptionScheme>("EncryptionScheme"),
+				EncryptionPassword = SnmpVersion == SNMPVersion.V3 ? EncryptionPassword : String.Empty,
 				Version = SnmpVersion
 			};
 		}
@@ -241,7 +241,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 		{
 			SnmpPolicyParams snmpPolicyParams = GetSNMPParams();
 			// New policies from this section are always created as global policies.
-			snmpPolicyParams.PolicyType = PolicyType.Global;
+			snmpPolicyParams.PolicyType = PolicyType.DevicePolicy;
 			return
 				(theDPDomain as DevicePoliciesDomain).CreateSnmp(theName, snmpPolicyParams);
 		}
@@ -259,18 +259,18 @@ namespace Velrarix.CMS.Web.DevicePolicies
 		/// </summary>
 		public override void InitialiseOptionalValidators()
 		{
-			Boolean enable = SnmpVersion == SNMPVersion.v3;
+			Boolean enable = SnmpVersion == SNMPVersion.V3;
 
 			this.valRequiredAuthName.Enabled = enable;
 			this.valRequiredAuthPassword.Enabled = enable;
 			this.valRegexAuthPassword.Enabled = enable;
 			this.valConfirmAuthPassword.Enabled = enable;
 			this.valEncryptionPassword.Enabled =
-				enable && (EncryptionScheme != SNMPEncryptionScheme.None);
+				enable && (EncryptionScheme != SNMPEncryptionScheme.Off);
 			this.valRegexEncryptionPassword.Enabled =
-				enable && (EncryptionScheme != SNMPEncryptionScheme.None);
+				enable && (EncryptionScheme != SNMPEncryptionScheme.Off);
 			this.valVerifyEncryptionPassword.Enabled =
-				enable && (EncryptionScheme != SNMPEncryptionScheme.None);
+				enable && (EncryptionScheme != SNMPEncryptionScheme.Off);
 		}
 
 		/// <summary>

@@ -29,7 +29,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
         /// </summary>
         protected override EthernetPortsPolicyType EthernetPortsType
         {
-            get { return EthernetPortsPolicyType.TurretVLAN; }
+            get { return EthernetPortsPolicyType.Turret; }
         }
 
         /// <summary>

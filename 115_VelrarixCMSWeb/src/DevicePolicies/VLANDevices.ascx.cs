@@ -17,6 +17,8 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 
 namespace Velrarix.CMS.Web.DevicePolicies
@@ -220,7 +222,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					if(icon != null && !(row["ID"] is DBNull) && !(row["Type"] is DBNull))
 					{
 						var deviceType = (DeviceType)row["Type"];
-						CMSGrid.ConfigureRowIconImage(icon, Devices.DevicesContentHelperBase.GetDeviceGridIconByType(deviceType));
+						CMSGrid.ConfigureRowIconImage(icon, Web.Devices.DevicesContentHelperBase.GetDeviceGridIconByType(deviceType));
 
 						Literal lblType = e.Item.FindControl("itemTypeText") as Literal;
 						if (lblType != null)
@@ -287,7 +289,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					AuditLogHelper.AuditPolicyAssignment(
 						AuditLog.VLANEnabled,
 						succeeded,
-						CMSRecordType.VLANPolicy,
+						CMSRecordType.VLAN,
 						PolicyID,
 						CMSRecordType.Device,
 						deviceId,
@@ -368,7 +370,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					AuditLogHelper.AuditPolicyAssignment(
 						AuditLog.AssignedPrimaryVLAN,
 						succeeded,
-						CMSRecordType.VLANPolicy,
+						CMSRecordType.VLAN,
 						PolicyID,
 						CMSRecordType.Device,
 						deviceId,
@@ -412,7 +414,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 					AuditLogHelper.AuditPolicyAssignment(
 						AuditLog.AssignedAuxiliaryVLAN,
 						succeeded,
-						CMSRecordType.VLANPolicy,
+						CMSRecordType.VLAN,
 						PolicyID,
 						CMSRecordType.Device,
 						deviceId,

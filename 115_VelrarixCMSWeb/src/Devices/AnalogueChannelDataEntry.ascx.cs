@@ -4,6 +4,7 @@ namespace Velrarix.CMS.Web.Devices
   using BusinessProcess;
   using BusinessModel;
   using Velrarix.CMS.Common;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
   public partial class AnalogueChannelDataEntry : System.Web.UI.UserControl, IHaveChildAjaxTarget
   {
@@ -19,7 +20,7 @@ namespace Velrarix.CMS.Web.Devices
         // GetVoiceServiceMode for an unset service.
         if (ViewState[VoiceServiceMode_ViewStateKey] == null)
         {
-          return eVoiceServiceMode.VOIP_SIP;
+          return eVoiceServiceMode.Off;
         }
         else
         {
@@ -71,7 +72,7 @@ namespace Velrarix.CMS.Web.Devices
         // OnHook. For RVoIP_1, OnHook is never added, so it too may be missing from the list.
         if (ddlPortMode.Items.FindByValue(storedValueAsString) == null)
         {
-          ddlPortMode.SelectedValue = ((int)AnalogueChannelMode.OnHook).ToString();
+          ddlPortMode.SelectedValue = ((int)AnalogueChannelMode.AnalogueModeOff).ToString();
         }
         else
         {
@@ -283,7 +284,7 @@ namespace Velrarix.CMS.Web.Devices
 
     private static eVoiceServiceMode GetVoiceServiceMode(int voiceServiceId)
     {
-      eVoiceServiceMode voiceMode = eVoiceServiceMode.VOIP_SIP;
+      eVoiceServiceMode voiceMode = eVoiceServiceMode.Off;
 
       // Ids of zero or below mean no voice service and map to VOIP_SIP, the same default the
       // view-state getter returns when nothing is stored.
@@ -311,11 +312,11 @@ namespace Velrarix.CMS.Web.Devices
       // VoiceRecording.
       if (channel.ChannelType.VoiceRecordingMode)
       {
-        PortMode = AnalogueChannelMode.VoiceRecording;
+        PortMode = AnalogueChannelMode.VoiceRecorderOutput;
       }
       else
       {
-        PortMode = AnalogueChannelMode.PAT;
+        PortMode = AnalogueChannelMode.FourWireAudio;
       }
 
       // Only ring-down channels carry signalling and ringing fields. For any other channel type
@@ -365,32 +366,32 @@ namespace Velrarix.CMS.Web.Devices
       trRingMute.Visible = false;
       SetTelephoneTerminalSettingsVisibility(visible: false);
 
-      if (PortMode != AnalogueChannelMode.OnHook)
+      if (PortMode != AnalogueChannelMode.AnalogueModeOff)
       {
-        if (PortMode == AnalogueChannelMode.VoiceRecording)
+        if (PortMode == AnalogueChannelMode.VoiceRecorderOutput)
         {
           trOutputGain.Visible = true;
           // GetDeviceType must have been supplied through GetDeviceTypeMethod before any
           // visibility or population call; it is invoked without a null check.
-          if (GetDeviceType() == DeviceType.RVoIP_1)
+          if (GetDeviceType() == DeviceType.IG114)
           {
             trOutputFilter.Visible = true;
           }
         }
-        else if (PortMode == AnalogueChannelMode.Velrarix
-              || PortMode == AnalogueChannelMode.PAT)
+        else if (PortMode == AnalogueChannelMode.TwoWireAudio
+              || PortMode == AnalogueChannelMode.FourWireAudio)
         {
           trSquelch.Visible = true;
           trInputGain.Visible = true;
           trOutputGain.Visible = true;
-          if (GetDeviceType() == DeviceType.RVoIP_1)
+          if (GetDeviceType() == DeviceType.IG114)
           {
             trInputFilter.Visible = true;
             trOutputFilter.Visible = true;
           }
         }
-        else if (PortMode == AnalogueChannelMode.EM
-              || PortMode == AnalogueChannelMode.EM2)
+        else if (PortMode == AnalogueChannelMode.E_M_TwoWireAudio
+              || PortMode == AnalogueChannelMode.E_M_FourWireAudio)
         {
           trSquelch.Visible = true;
           trInputGain.Visible = true;
@@ -402,35 +403,35 @@ namespace Velrarix.CMS.Web.Devices
           // The operation row and its dependent rows appear only for VOIP_Sig_Type. The choice of
           // rows is read from the dropdown's current text value, so an unparsable or empty
           // selection shows just the operation row.
-          if (this.VoiceServiceMode == eVoiceServiceMode.VOIP_Sig_Type)
+          if (this.VoiceServiceMode == eVoiceServiceMode.ARD)
           {
             trEMOperation.Visible = true;
             int emOperation;
             if (int.TryParse(ddlEMOperation.SelectedValue, out emOperation))
             {
-              if (emOperation == (int)E_M_Operation.GS)
+              if (emOperation == (int)E_M_Operation.ConnectedOutConnectedIn)
               {
                 trHookFlashFilter.Visible = true;
               }
-              else if (emOperation == (int)E_M_Operation.TT)
+              else if (emOperation == (int)E_M_Operation.ConnectedOutRingingIn)
               {
                 trRingMute.Visible = true;
                 SetTelephoneTerminalSettingsVisibility(visible: true);
               }
-              else if (emOperation == (int)E_M_Operation.Meridian)
+              else if (emOperation == (int)E_M_Operation.RingingOutConnectedIn)
               {
                 trRingMute.Visible = true;
                 trHookFlashFilter.Visible = true;
               }
             }
           }
-          else if (this.VoiceServiceMode == eVoiceServiceMode.VOIP_Sig_Type_Assisted)
+          else if (this.VoiceServiceMode == eVoiceServiceMode.MRD)
           {
             trRingMute.Visible = true;
           }
         }
-        else if (PortMode == AnalogueChannelMode.RingDown
-              || PortMode == AnalogueChannelMode.RingDown2)
+        else if (PortMode == AnalogueChannelMode.FXO_LS_TelephoneTeminal
+              || PortMode == AnalogueChannelMode.FXS_LS_TelephoneLinePort)
         {
           trSquelch.Visible = true;
           trInputGain.Visible = true;
@@ -440,7 +441,7 @@ namespace Velrarix.CMS.Web.Devices
           trRingMute.Visible = true;
           // RingDown2 shows the hook-flash filter; plain RingDown shows the cadence and
           // connect/disconnect delay rows instead.
-          if (PortMode == AnalogueChannelMode.RingDown2)
+          if (PortMode == AnalogueChannelMode.FXS_LS_TelephoneLinePort)
           {
             trHookFlashFilter.Visible = true;
           }
@@ -505,12 +506,12 @@ namespace Velrarix.CMS.Web.Devices
         {
           // RVoIP_1 accepts every device-matching mode except OnHook. IG214v2 is further filtered
           // by voice service mode. Any other device type gets an empty list.
-          if (GetDeviceType() == DeviceType.RVoIP_1)
+          if (GetDeviceType() == DeviceType.IG114)
           {
-            if (portMode != AnalogueChannelMode.OnHook)
+            if (portMode != AnalogueChannelMode.AnalogueModeOff)
               ddlPortMode.AddItemByEnum(portMode);
           }
-          else if ((GetDeviceType() == DeviceType.IG214v2) && IG214ModePortModeAttribute.Matches(portMode, this.VoiceServiceMode))
+          else if ((GetDeviceType() == DeviceType.IG214) && IG214ModePortModeAttribute.Matches(portMode, this.VoiceServiceMode))
           {
             ddlPortMode.AddItemByEnum(portMode);
           }
@@ -559,7 +560,7 @@ namespace Velrarix.CMS.Web.Devices
       channel.ChannelType.InputFilter = InputFilter;
       channel.ChannelType.OutputGain = OutputGain;
       channel.ChannelType.OutputFilter = OutputFilter;
-      channel.ChannelType.VoiceRecordingMode = PortMode == AnalogueChannelMode.VoiceRecording;
+      channel.ChannelType.VoiceRecordingMode = PortMode == AnalogueChannelMode.VoiceRecorderOutput;
       if (channel.ChannelType is AnalogueRingDownChannel)
       {
         AnalogueRingDownChannel ringDownChannel = channel.ChannelType as AnalogueRingDownChannel;
@@ -567,9 +568,9 @@ namespace Velrarix.CMS.Web.Devices
         // The ring-down record has no voice-recording port mode; recording is carried by
         // VoiceRecordingMode instead. PAT is stored in its place, and LoadChannelData maps it back
         // to VoiceRecording when the flag is set.
-        if (PortMode == AnalogueChannelMode.VoiceRecording)
+        if (PortMode == AnalogueChannelMode.VoiceRecorderOutput)
         {
-          ringDownChannel.PortMode = AnalogueChannelMode.PAT;
+          ringDownChannel.PortMode = AnalogueChannelMode.FourWireAudio;
         }
         else
         {
@@ -580,11 +581,11 @@ namespace Velrarix.CMS.Web.Devices
         // VoiceServiceMode. Under assisted signalling the operation is forced to Auto, which the
         // dropdown never offers. Under any other mode but VOIP_Sig_Type, EMOperation is left as it
         // was stored.
-        if (GetVoiceServiceMode(channel.ChannelType.VoiceServiceId) == eVoiceServiceMode.VOIP_Sig_Type_Assisted)
+        if (GetVoiceServiceMode(channel.ChannelType.VoiceServiceId) == eVoiceServiceMode.MRD)
         {
           ringDownChannel.EMOperation = E_M_Operation.Auto;
         }
-        else if (GetVoiceServiceMode(channel.ChannelType.VoiceServiceId) == eVoiceServiceMode.VOIP_Sig_Type)
+        else if (GetVoiceServiceMode(channel.ChannelType.VoiceServiceId) == eVoiceServiceMode.ARD)
         {
           ringDownChannel.EMOperation = EMOperation;
         }
@@ -608,7 +609,7 @@ namespace Velrarix.CMS.Web.Devices
     /// </summary>
     internal void VoiceServiceChangedHandler(object sender, WebCommon.VoiceServiceChangedEventArgs e)
     {
-      VoiceServiceMode = GetVoiceServiceMode(e.VoiceServiceID);
+      VoiceServiceMode = GetVoiceServiceMode(e.VoiceServiceId ?? 0);
       PopulatePortModes();
       ShowAppropriateSettings();
     }

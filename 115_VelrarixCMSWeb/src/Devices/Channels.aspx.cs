@@ -15,6 +15,7 @@ using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using System.Collections.Generic;
 using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 #endregion
 namespace Velrarix.CMS.Web.Devices
 {
@@ -57,7 +58,7 @@ namespace Velrarix.CMS.Web.Devices
          {
             switch (SelectedDeviceInfo.Type)
             {
-               case DeviceType.IP108:
+               case DeviceType.IG124:
                   return Resources.Help.HelpUrlGatewayChannels;
                   
                case DeviceType.IG114:  
@@ -66,9 +67,9 @@ namespace Velrarix.CMS.Web.Devices
                case DeviceType.IG214:
                   return Resources.Help.HelpUrlGatewayAnalogueChannelsIG214;
                   
-               case DeviceType.IP708:
-               case DeviceType.IP708R:
-               case DeviceType.SUTi:               
+               case DeviceType.ID114:
+               case DeviceType.ID101:
+               case DeviceType.ID100:               
                   return Resources.Help.HelpUrlDeskstationChannels;
 
                default:
@@ -246,7 +247,7 @@ namespace Velrarix.CMS.Web.Devices
       {
          base.Initialise(theNavCmd);
          // set read only status if IP100 (point to point only is fixed)
-         if (DeviceClassAttribute.GetDeviceClass(SelectedDeviceInfo.Type) == DeviceClass.RackGateway)
+         if (DeviceClassAttribute.GetDeviceClass(SelectedDeviceInfo.Type) == DeviceClass.Server)
          {
             ChannelData.ReadOnly = true;
          }
@@ -300,19 +301,19 @@ namespace Velrarix.CMS.Web.Devices
                {
                   // The selection is kept after a source-channel or access failure, so the user
                   // stays on the same channel and can correct the input.
-                  WebCommon.ShowAlertDialog(Error.VoiceServiceIsSource, true);
+                  WebCommon.ShowAlertDialog(Resources.Error.VoiceServiceIsSource, true);
                   ContentGrid.SelectRow(channelNumber.ToString());
                }
                catch (ChannelNumberException)
                {
-                  WebCommon.ShowAlertDialog(Error.ChannelNumberInUse, true);
+                  WebCommon.ShowAlertDialog(Resources.Error.ChannelNumberInUse, true);
                   // Conflicts that leave the grid's data out of date reset the page to Empty and
                   // do not reselect the channel.
                   ChangeMode(ContentControl.ContentState.Empty);
                }
                catch (LanChannelConstraintException)
                {
-                  WebCommon.ShowAlertDialog(Error.VoiceServiceInUse, true);
+                  WebCommon.ShowAlertDialog(Resources.Error.VoiceServiceInUse, true);
                   ChangeMode(ContentControl.ContentState.Empty);
                }
                catch (ConcurrencyException dbce)
@@ -349,7 +350,7 @@ namespace Velrarix.CMS.Web.Devices
       {
          if (!ChannelsContentHelper.CanModifyRestrictedLanChannel(device, channelNumber))
          {
-            throw new AccessDeniedException(String.Format(Error.ChannelRemoveDenied, channelNumber));
+            throw new AccessDeniedException(String.Format(Resources.Error.ChannelRemoveDenied, channelNumber));
          }
       }
 
@@ -449,7 +450,7 @@ namespace Velrarix.CMS.Web.Devices
       {
          // On iStation devices, choosing a single row with no voice service means an empty channel
          // slot. That switches the page into PositionalAdd mode instead of edit mode.
-         if (DeviceClassAttribute.GetDeviceClass(SelectedDeviceInfo.Type) == DeviceClass.iStation)
+         if (DeviceClassAttribute.GetDeviceClass(SelectedDeviceInfo.Type) == DeviceClass.Deskstation)
          {
             // Custom buttons enabling
             if (SelectedGridRowCount == 1)
@@ -505,7 +506,7 @@ namespace Velrarix.CMS.Web.Devices
                         ApplyButton.Enabled = false;
                      }
                   }
-                  else if (DeviceClassAttribute.GetDeviceClass(device.Type) == DeviceClass.iStation)
+                  else if (DeviceClassAttribute.GetDeviceClass(device.Type) == DeviceClass.Deskstation)
                   {
                      // Prevent user removing saved channel from Voice Service if it's one of the connection's sources
                      bool isConfiguredAsSource = BusinessProcess.Device.IsChannelConfiguredAsConnectionSource(

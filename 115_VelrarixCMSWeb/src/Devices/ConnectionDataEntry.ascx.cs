@@ -165,7 +165,7 @@ namespace Velrarix.CMS.Web.Devices
             // needs a matching item.
             this.PopulateConnectionTypeForIG330();
 
-            this.ConnectionType = WanLinkType.GatewayToGateway;
+            this.ConnectionType = WanLinkType.iSeriesGateway;
             this.LoadCommonData(channelNumber, 
                                 this.ConnectionType, 
                                 UNASSIGNED_PORT, 
@@ -190,7 +190,7 @@ namespace Velrarix.CMS.Web.Devices
 
             // In extended gateway mode the list built above holds only AudioReceiver, so the
             // selected value must be AudioReceiver to exist in it.
-            this.ConnectionType = (gateway.GatewayMode) == GatewayMode.ExtendedGateway ? WanLinkType.AudioReceiver : WanLinkType.GatewayToGateway;
+            this.ConnectionType = (gateway.GatewayMode) == GatewayMode.ExtendedGateway ? WanLinkType.iSeriesReceiver : WanLinkType.iSeriesGateway;
             this.LoadCommonData(channelNumber, 
                                 this.ConnectionType, 
                                 UNASSIGNED_PORT,
@@ -263,7 +263,7 @@ namespace Velrarix.CMS.Web.Devices
             this.LoadCommonData(channelNumber, wanLink.LinkType, wanLink.VoiceServiceId, wanLink.RingGroup, wanLink.PortNumber, settings);
             this.LoadISeriesData(channelNumber, gateway, wanLink.LinkType);
 
-            if ((wanLink.LinkType == WanLinkType.GatewayToGateway) || (wanLink.LinkType == WanLinkType.AudioCodecDirect))
+            if ((wanLink.LinkType == WanLinkType.iSeriesGateway) || (wanLink.LinkType == WanLinkType.iSeriesReceiver))
             {
                 // Gateway-to-gateway and codec-direct links have a peer device. Address and WAV
                 // links only carry an address, handled in the branch below.
@@ -282,7 +282,7 @@ namespace Velrarix.CMS.Web.Devices
                                                         otherDevice,
                                                         otherDeviceRtpChannel);
             }
-            else if ((wanLink.LinkType == WanLinkType.RtpConnectionAddress) || (wanLink.LinkType == WanLinkType.WAV))
+            else if ((wanLink.LinkType == WanLinkType.ThirdParty) || (wanLink.LinkType == WanLinkType.Relay))
             {
                 this.DestinationData.LoadConnectionData(gateway.GatewayMode, wanLink);
             }
@@ -317,19 +317,19 @@ namespace Velrarix.CMS.Web.Devices
                                                        (int)eVoiceServiceMode.Hoot,
                                                        trRingGroup.ClientID,
                                                        trVelrarixRtcp.ClientID,
-                                                       (int)WanLinkType.RtpConnectionAddress,
-                                                       (int)WanLinkType.AudioCodecDirect,
-                                                       (int)eVoiceServiceMode.Ringdown,
-                                                       (int)eVoiceServiceMode.IncomingRingdown,
+                                                       (int)WanLinkType.ThirdParty,
+                                                       (int)WanLinkType.iSeriesReceiver,
+                                                       (int)eVoiceServiceMode.RingdownMaster,
+                                                       (int)eVoiceServiceMode.RingdownSlave,
                                                        (int)this.GetSelectedDeviceInfo().Type,
-                                                       (int)eVoiceServiceMode.Monitor);
+                                                       (int)eVoiceServiceMode.AudioFeed);
         }
         private void LoadIG330Data(bool velrarixRtcp, int mediaRtpGatewayId)
         {
             this.VelrarixRtcp = velrarixRtcp;
             this.MediaRtpGatewayId = mediaRtpGatewayId;
             // IG330 devices have no gateway mode. The row showing it is hidden by the callers.
-            this.GatewayMode = GatewayMode.None;
+            this.GatewayMode = GatewayMode.Unknown;
             this.SbRtpTransmit = true;
         }
 
@@ -355,7 +355,7 @@ namespace Velrarix.CMS.Web.Devices
             // iSeries devices keep no stored value for this flag. It is on exactly for
             // gateway-to-gateway links, the same case in which SetVelrarixRtcpEnabled locks the
             // box.
-            this.VelrarixRtcp = (linkType == WanLinkType.GatewayToGateway);
+            this.VelrarixRtcp = (linkType == WanLinkType.iSeriesGateway);
             this.MediaRtpGatewayId = gateway.MediaRtpGatewayId;
 
         }
@@ -384,8 +384,8 @@ namespace Velrarix.CMS.Web.Devices
         private void PopulateConnectionTypeForIG330()
         {
             this.ddlConnectionType.Items.Clear();
-            this.ddlConnectionType.AddItemByEnum(WanLinkType.GatewayToGateway);
-            this.ddlConnectionType.AddItemByEnum(WanLinkType.RtpConnectionAddress);
+            this.ddlConnectionType.AddItemByEnum(WanLinkType.iSeriesGateway);
+            this.ddlConnectionType.AddItemByEnum(WanLinkType.ThirdParty);
         }
 
         private void PopulateConnectionTypeForISeries(GatewayMode gatewayMode)
@@ -394,22 +394,22 @@ namespace Velrarix.CMS.Web.Devices
 
             if (gatewayMode == GatewayMode.ExtendedGateway)
             {
-                this.ddlConnectionType.AddItemByEnum(WanLinkType.AudioReceiver);
+                this.ddlConnectionType.AddItemByEnum(WanLinkType.iSeriesReceiver);
             }
             else
             {
-                this.ddlConnectionType.AddItemByEnum(WanLinkType.GatewayToGateway);
+                this.ddlConnectionType.AddItemByEnum(WanLinkType.iSeriesGateway);
 
                 // Only IG422 devices offer the codec-direct link.
                 if (this.GetSelectedDeviceInfo().Type == DeviceType.IG422)
                 {
-					this.ddlConnectionType.AddItemByEnum(WanLinkType.AudioCodecDirect);
+					this.ddlConnectionType.AddItemByEnum(WanLinkType.iSeriesReceiver);
                 }
 
                 // Transmitter and transceiver modes cannot use an RTP connection address.
                 if ((gatewayMode != GatewayMode.Transceiver) && (gatewayMode != GatewayMode.Transmitter))
                 {
-                    this.ddlConnectionType.AddItemByEnum(WanLinkType.RtpConnectionAddress);
+                    this.ddlConnectionType.AddItemByEnum(WanLinkType.ThirdParty);
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             // Codec-direct links carry no port, so every port validator is off for them. The port
             // row is hidden for the same case in SetPortDisplayValue.
-            bool rtpPortValidatorsEnabled = (ConnectionType != WanLinkType.AudioCodecDirect);
+            bool rtpPortValidatorsEnabled = (ConnectionType != WanLinkType.iSeriesReceiver);
 
             validEvenNumberPort.Enabled = rtpPortValidatorsEnabled;
             valPortNumber.Enabled = rtpPortValidatorsEnabled;
@@ -507,7 +507,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             // IG124 and ID100 devices never show the transmit option. Other devices show it only
             // when the LAN mixer is in broadcast mode.
-            if ((device is IG124) || (device is ID100) || (device.LanMixerMode != eVoiceServiceMode.Broadcast))
+            if ((device is IG124) || (device is ID100) || (device.LanMixerMode != eVoiceServiceMode.Hoot))
             {
                 trSbRTPTransmit.Visible = false;
             }
@@ -536,7 +536,7 @@ namespace Velrarix.CMS.Web.Devices
             {
                 // The media RTP gateway can be edited only on an IG330, and only for an address
                 // link or an IG330 peer. In every other case it stays locked.
-                if ((connectionType == WanLinkType.RtpConnectionAddress) || (destinationDeviceType == DeviceType.IG330))
+                if ((connectionType == WanLinkType.ThirdParty) || (destinationDeviceType == DeviceType.IG330))
                 {
                     this.ddlMediaRtpGateway.Enabled = true;
                     return;
@@ -549,12 +549,12 @@ namespace Velrarix.CMS.Web.Devices
         private void SetVelrarixRtcpEnabled(WanLinkType connectionType)
         {
             // For gateway-to-gateway links RTCP is fixed and cannot be edited.
-            this.chkVelrarixRtcp.Enabled = ((connectionType != WanLinkType.GatewayToGateway));
+            this.chkVelrarixRtcp.Enabled = ((connectionType != WanLinkType.iSeriesGateway));
         }
 
         private void SetPortDisplayValue(WanLinkType connectionType)
         {
-            if (connectionType == WanLinkType.AudioCodecDirect)
+            if (connectionType == WanLinkType.iSeriesReceiver)
             {
                 this.trPort.Style["display"] = "none";
             }
@@ -606,7 +606,7 @@ namespace Velrarix.CMS.Web.Devices
         public ConnectionParams GetLinkParams()
         {
             // Only the two IG330 link types are built here. Any other selection throws.
-            if (this.ConnectionType == WanLinkType.GatewayToGateway)
+            if (this.ConnectionType == WanLinkType.iSeriesGateway)
             {
                 return new ConnectionParams_GatewayToGateway(DestinationData.DestinationGatewayId,
                                                              DestinationData.DestinationChannelNumber,
@@ -614,7 +614,7 @@ namespace Velrarix.CMS.Web.Devices
                                                              this.MediaRtpGatewayId,
                                                              Port);
             }
-            else if (this.ConnectionType == WanLinkType.RtpConnectionAddress)
+            else if (this.ConnectionType == WanLinkType.ThirdParty)
             {
                 return new ConnectionParams_RtpConnectionAddress(DestinationData.RtpConnectionAddressId,
                                                                  this.VelrarixRtcp,
@@ -641,7 +641,7 @@ namespace Velrarix.CMS.Web.Devices
             // does no such check, because the channel already holds this link.
             settings.GetDeviceChannelDomain().CheckWanChannelIsAvailable(iSeriesDevice, wanChannel);
 
-            if ((ConnectionType == WanLinkType.GatewayToGateway) && (DestinationData.DestinationGatewayType == DeviceType.IG330))
+            if ((ConnectionType == WanLinkType.iSeriesGateway) && (DestinationData.DestinationGatewayType == DeviceType.IG330))
             {
                 // An IG330 peer is handled by the channel domain in one call. The -1 in the media
                 // RTP gateway slot means no media gateway is set from the iSeries side.
@@ -667,7 +667,7 @@ namespace Velrarix.CMS.Web.Devices
 
             // This matches the branch in CreateConnectionFromISeries. An IG330 peer goes through
             // the channel domain with the link's row version, which detects concurrent edits.
-            if ((ConnectionType == WanLinkType.GatewayToGateway) && (DestinationData.DestinationGatewayType == DeviceType.IG330))
+            if ((ConnectionType == WanLinkType.iSeriesGateway) && (DestinationData.DestinationGatewayType == DeviceType.IG330))
             {
                 settings.GetDeviceChannelDomain().UpdateConnectionFromISeries(linkId, linkRowVersion, (device as iSeriesDevice), channelNumber, this.SbRtpTransmit, new ConnectionParams_GatewayToGateway(DestinationData.DestinationGatewayId, DestinationData.DestinationChannelNumber, RingGroup, -1, Port));
             }
@@ -686,7 +686,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             switch (ConnectionType)
             {
-                case WanLinkType.GatewayToGateway:
+                case WanLinkType.iSeriesGateway:
                     AssignISeriesGatewayConnection(channelNumber,
                                                    this.VoiceServiceId,
                                                    DestinationData.DestinationGatewayId,
@@ -696,7 +696,7 @@ namespace Velrarix.CMS.Web.Devices
                                                    deviceDomain,
                                                    device);
                     break;
-                case WanLinkType.RtpConnectionAddress:
+                case WanLinkType.ThirdParty:
                     AssignISeriesRtpAddressConnection(channelNumber,
                                                       this.VoiceServiceId,
                                                       DestinationData.RtpConnectionAddressId,
@@ -706,7 +706,7 @@ namespace Velrarix.CMS.Web.Devices
                                                       deviceDomain,
                                                       device);
                     break;
-                case WanLinkType.WAV:
+                case WanLinkType.Relay:
                     AssignISeriesRelayConnection(channelNumber,
                                                  this.VoiceServiceId,
                                                  DestinationData.RelayAddress,
@@ -715,7 +715,7 @@ namespace Velrarix.CMS.Web.Devices
                                                  deviceDomain,
                                                  device);
                     break;
-                case WanLinkType.AudioCodecDirect:
+                case WanLinkType.iSeriesReceiver:
                     AssignISeriesRelayReceiverConnection(channelNumber,
                                                           this.VoiceServiceId,
                                                           DestinationData.DestinationGatewayId,

@@ -20,6 +20,7 @@ using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices
     {
@@ -119,7 +120,7 @@ namespace Velrarix.CMS.Web.Devices
         #region private properties
         private CMSRecordType RecordType
             {
-            get { return SelectedDeviceInfo.Type == DeviceType.IG330 ? CMSRecordType.DeviceChannel : CMSRecordType.Connection; }
+            get { return SelectedDeviceInfo.Type == DeviceType.IG330 ? CMSRecordType.RTPChannel : CMSRecordType.WANLink; }
             }
 
         /// <summary>
@@ -328,7 +329,7 @@ namespace Velrarix.CMS.Web.Devices
         protected void ConnectionsGrid_ColumnCreated(object sender, GridColumnCreatedEventArgs e)
             {
             // The null check guards column creation that can happen before a device is selected.
-            if (SelectedDeviceInfo != null && SelectedDeviceInfo.Type == DeviceType.DMVS)
+            if (SelectedDeviceInfo != null && SelectedDeviceInfo.Type == DeviceType.DigitalMicroVoiceServer)
                 {   // adjust the grid column header text for the DMVS device as the source is changed
                 ContentGrid.Columns.FindByUniqueName("Destination").HeaderText = GetLocalResourceObject("DestinationColumnSourceText").ToString();
                 }
@@ -393,17 +394,17 @@ namespace Velrarix.CMS.Web.Devices
                         }
                     else if (!(displayedRow["ConnectionAddressID"] is DBNull))
                         {   // Destination is a network service device.
-                        destinationIconUrl = DevicesContentHelperBase.GetConnectionGridIconByType(WanLinkType.Remote);
+                        destinationIconUrl = DevicesContentHelperBase.GetConnectionGridIconByType(WanLinkType.ThirdParty);
 
                         CMSGridLink serviceLink = (CMSGridLink)e.Item.FindControl("addressLink");
                         if (serviceLink != null)
                             {
-                            serviceLink.ConfigureAsGotoNetworkService(null, Convert.ToInt32(displayedRow["ConnectionAddressID"]), NetworkServiceType.JitterController);
+                            serviceLink.ConfigureAsGotoNetworkService(null, Convert.ToInt32(displayedRow["ConnectionAddressID"]), NetworkServiceType.RTPConnection);
                             }
                         }
                     else if (displayedRow["RelayAddress"].ToString() != string.Empty)
                         {   // Destination is connected via Relay
-                        destinationIconUrl = DevicesContentHelperBase.GetConnectionGridIconByType(WanLinkType.Local);
+                        destinationIconUrl = DevicesContentHelperBase.GetConnectionGridIconByType(WanLinkType.Relay);
                         }
 
                     // Ensure we only update the destination connection icon if we have valid data to populate it with.

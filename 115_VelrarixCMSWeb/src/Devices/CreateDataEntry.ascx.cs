@@ -96,7 +96,7 @@ namespace Velrarix.CMS.Web.Devices
 			this.RegionId = regionId;
 
 			// Undefined leaves the current device type selection unchanged.
-			if (deviceType != (int)DeviceType.Undefined)
+			if (deviceType != (int)DeviceType.Unknown)
 			{
 				this.ddlDeviceType.SelectedValue = deviceType.ToString();
 			}
@@ -114,24 +114,24 @@ namespace Velrarix.CMS.Web.Devices
 			// and postbacks do not duplicate them.
 			if(this.ddlDeviceType.Items.Count == 1)
 			{
-				if(this.DeviceTypeFilter == DeviceClass.Unknown)
+				if(this.DeviceTypeFilter == DeviceClass.Deskstation)
 				{
 					this.ddlDeviceType.AddItemByEnum(
-						DeviceType.SerialSource,
-						DeviceType.SourceBus,
-						DeviceType.SDS,
-						DeviceType.IRT332AudioLine,
-						DeviceType.AH186Gateway,
-						DeviceType.LineHub,
-						DeviceType.GPDGateway,
-						DeviceType.SDS125);
+						DeviceType.ID114,
+						DeviceType.ID101,
+						DeviceType.ID100,
+						DeviceType.ID808,
+						DeviceType.ID712,
+						DeviceType.SE708,
+						DeviceType.ID924,
+						DeviceType.ID704);
 				}
-				else if(this.DeviceTypeFilter == DeviceClass.GatewayAndSDS)
+				else if(this.DeviceTypeFilter == DeviceClass.Gateway)
 				{
 					this.ddlDeviceType.AddItemByEnum(
-						DeviceType.AH186Gateway1BLine,
-						DeviceType.AH186Gateway2BLines,
-						DeviceType.AH186Gateway4BLines,
+						DeviceType.IG114,
+						DeviceType.IG124,
+						DeviceType.IG214,
 						DeviceType.IG330);
 				}
 				this.ddlDeviceType.SortItems();
@@ -150,8 +150,8 @@ namespace Velrarix.CMS.Web.Devices
 
 		protected void Page_PreRender(object sender, EventArgs e)
 		{
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlSite, this.urlSite, LoadingPanelType.None);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.urlRegion, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlSite, this.urlSite, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.urlRegion, LoadingPanelType.None);
 		}
 
 		#region Database loading methods

@@ -8,6 +8,8 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using UserDevicePreferences = Velrarix.CMS.BusinessModel.UserDevicePreferences;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -194,7 +196,7 @@ namespace Velrarix.CMS.Web.Devices
                 // Only ID712 devices have a custom audio id. Other intercoms leave that list
                 // unset.
                 if (Intercom is ID712)
-                    dataEntry.CustomID712AudioId = (Intercom as ID712).CustomID712AudioId;
+                    dataEntry.CustomID712AudioId = (Intercom as ID712).CustomID712AudioId ?? dataEntry.ddlCustomID712Audio.NoSelectionItemValueAsInt32;
 
                 dataEntry.NGenDeskstationDeviceRowVersion = Intercom.NGenDeskstationDeviceRowVersion;
             }

@@ -17,6 +17,7 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using static Velrarix.CMS.Web.WebCommon;
 using Telerik.Web.UI;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -147,7 +148,7 @@ namespace Velrarix.CMS.Web.Devices
 
 		internal void PopulateGatewayList( Int32 voiceServiceID, Int32 deviceID, Int32 channelNumber, WanLinkType connectionType)
 		{
-			if( connectionType == WanLinkType.Gateway || connectionType == WanLinkType.SdsGateway )
+			if( connectionType == WanLinkType.iSeriesGateway || connectionType == WanLinkType.iSeriesReceiver )
 			{
 				// The current selection is captured before the list is cleared so it can be
 				// restored if the same gateway is still offered after repopulating.
@@ -167,7 +168,7 @@ namespace Velrarix.CMS.Web.Devices
 					{
 						try
 						{
-							if( connectionType == WanLinkType.Gateway )
+							if( connectionType == WanLinkType.iSeriesGateway )
 							{
 								// A channel number of -1 means no existing channel, so gateways
 								// are listed for a new connection; otherwise availability is
@@ -251,7 +252,7 @@ namespace Velrarix.CMS.Web.Devices
 
 			this.SetConnectionType(link.LinkType);
 
-			if( link.LinkType == WanLinkType.RelayAddress )
+			if( link.LinkType == WanLinkType.Relay )
 			{
 				this.RtpConnectionAddressId = -1;
 				// A literal relay address takes precedence; the DNS relay address is shown only
@@ -298,7 +299,7 @@ namespace Velrarix.CMS.Web.Devices
 			{
 				// Set after PopulateOrHideDestinationChannelList has bound the channel list, so
 				// the value exists to be selected.
-				this.DestinationChannelNumber= ((IG330DeviceChannel) ig330DestinationChannel).ChannelNumber;
+				this.DestinationChannelNumber= ig330DestinationChannel.ChannelNumber;
 			}
 		}
 
@@ -353,7 +354,7 @@ namespace Velrarix.CMS.Web.Devices
 
 				if( ig330DestinationChannel != null )
 				{
-					this.DestinationChannelNumber = ((IG330DeviceChannel) ig330DestinationChannel).ChannelNumber;
+					this.DestinationChannelNumber = ig330DestinationChannel.ChannelNumber;
 				}
 			}
 			else
@@ -369,7 +370,7 @@ namespace Velrarix.CMS.Web.Devices
 
 			this.SetConnectionType(connectionType);
 
-			if( connectionType == WanLinkType.Gateway || connectionType == WanLinkType.SdsGateway )
+			if( connectionType == WanLinkType.iSeriesGateway || connectionType == WanLinkType.iSeriesReceiver )
 			{
 				this.ddlRegion.DataBind();
 
@@ -384,24 +385,24 @@ namespace Velrarix.CMS.Web.Devices
 
 		public void InitialiseNewConnectionForIG330( WanLinkType connectionType, Int32 voiceServiceId )
 		{
-			this.InitialiseNewConnection( GatewayMode.IntraGatewayRecirculation, connectionType, voiceServiceId );
+			this.InitialiseNewConnection( GatewayMode.Unknown, connectionType, voiceServiceId );
 		}
 
 		public void SetConnectionType(WanLinkType connectionType)
 		{
-			if( connectionType == WanLinkType.IpAndPortAddress )
+			if( connectionType == WanLinkType.ThirdParty )
 			{
 				this.SetActivePage(this.RtpConnectionAddressDataView);
 
 				this.ddlRtpConnectionAddress.DataBind();
 			}
-			else if( connectionType == WanLinkType.RelayAddress )
+			else if( connectionType == WanLinkType.Relay )
 			{
 				this.SetActivePage(this.RelayAddressDataView);
 			}
 			else
 			{
-				// includes connectionType == WanLinkType.Gateway || connectionType == WanLinkType.SdsGateway
+				// includes connectionType == WanLinkType.iSeriesGateway || connectionType == WanLinkType.iSeriesReceiver
 				this.SetActivePage(this.GatewayDataView);
 			}
 		}
@@ -415,7 +416,7 @@ namespace Velrarix.CMS.Web.Devices
 		{
 			foreach( Control control in ajaxTargets )
 			{
-				WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, control);
+				WebCommon.AddAjaxSetting(this.ddlRegion, control);
 			}
 		}
 
@@ -428,7 +429,7 @@ namespace Velrarix.CMS.Web.Devices
 		{
 			foreach( Control control in ajaxTargets )
 			{
-				WebCommon.WebCommon.AddAjaxSetting(this.ddlGateway, control);
+				WebCommon.AddAjaxSetting(this.ddlGateway, control);
 			}
 		}
 		
@@ -463,24 +464,24 @@ namespace Velrarix.CMS.Web.Devices
 
 		protected void Page_PreRender(object sender, EventArgs e)
 		{
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.validGatewayError, LoadingPanelType.None);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.urlRegion, LoadingPanelType.None);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.ddlGateway);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.urlGateway, LoadingPanelType.None);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRegion, this.ddlChannel);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.validGatewayError, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.urlRegion, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.ddlGateway);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.urlGateway, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlRegion, this.ddlChannel);
 
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlGateway, this.ddlChannel);
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlGateway, this.urlGateway, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlGateway, this.ddlChannel);
+			WebCommon.AddAjaxSetting(this.ddlGateway, this.urlGateway, LoadingPanelType.None);
 
-			WebCommon.WebCommon.AddAjaxSetting(this.ddlRtpConnectionAddress, this.urlRtpConnection, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(this.ddlRtpConnectionAddress, this.urlRtpConnection, LoadingPanelType.None);
 
 			// The channel row id and the IG330 type value are passed to the script so it can show
 			// or hide the row client-side when the gateway changes.
-			WebCommon.WebCommon.RegisterClientScriptBlockFormat( DestinationDataEntry_ScriptBlockKey,
+			WebCommon.RegisterClientScriptBlockFormat( DestinationDataEntry_ScriptBlockKey,
 				"~/Scripts/DestinationDataEntry.js",
 				this.trChannel.ClientID, (int) DeviceType.IG330);
 
-			if( this.GetSelectedDeviceInfo().Type == DeviceType.SerialSource )
+			if( this.GetSelectedDeviceInfo().Type == DeviceType.DigitalMicroVoiceServer )
 			{
 				fsDestinationSettings.Text = GetLocalResourceObject("SourceSettingsFieldSetText").ToString();
 			}
@@ -512,7 +513,7 @@ namespace Velrarix.CMS.Web.Devices
 
 			// client side code to refresh the Destination Channel list, after the Destination Region changed
 			// isn't the exact same as ddlGateway_SelectedIndexChanged client side code.
-			WebCommon.WebCommon.RegisterClientStartupScript( DestinationGatewayChanged_StartupScriptKey,
+			WebCommon.RegisterClientStartupScript( DestinationGatewayChanged_StartupScriptKey,
 				string.Format("DestinationGatewayChanged(document.getElementById('{0}'));", this.ddlGateway.ClientID));
 		}
 
@@ -537,7 +538,7 @@ namespace Velrarix.CMS.Web.Devices
 			bool DevIP6Compatible = FirmwareCompatability.IsDeviceIP6Compatible(GetSelectedDeviceInfo().Type, GetSelectedDeviceInfo().FirmwareVersion);
 			// IPv6 addresses are offered only when IPv6 is enabled site-wide and the device
 			// firmware supports it; the parameter is 1 or 0.
-			e.Command.Parameters["@AllowIP6"].Value = WebCommon.WebCommon.IPv6SupportEnabled() && DevIP6Compatible?1:0;
+			e.Command.Parameters["@AllowIP6"].Value = WebCommon.IPv6SupportEnabled() && DevIP6Compatible?1:0;
 		}
 		#endregion
 	}

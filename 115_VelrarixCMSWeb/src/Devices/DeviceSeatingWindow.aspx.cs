@@ -18,6 +18,8 @@ using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Exceptions;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using User = Velrarix.CMS.BusinessProcess.User;
 
 namespace Velrarix.CMS.Web.Devices
 {

@@ -62,10 +62,10 @@ namespace Velrarix.CMS.Web.Devices
             {
                 switch (value)
                 {
-                    case DeviceClass.Endpoint:
+                    case DeviceClass.Deskstation:
                         DevicesButton.Text = Resources.NavigationBar.DeskstationsButtonText;
                         break;
-                    case DeviceClass.Trunk:
+                    case DeviceClass.Gateway:
                         DevicesButton.Text = Resources.NavigationBar.GatewaysButtonText;
                         break;
                 }
@@ -97,31 +97,31 @@ namespace Velrarix.CMS.Web.Devices
                     var ig330 = deviceInfo as IG330DeviceInfo;
                     // Both buttons need a primary unit in Mode1; a backup unit or another mode
                     // disables them.
-                    ConnectionsButton.Enabled = (ig330.IsBackup == false && ig330.ConfigMode == eiG330ConfigMode.Mode1);
-                    ChannelsButton.Enabled = (ig330.IsBackup == false && ig330.ConfigMode == eiG330ConfigMode.Mode1);
+                    ConnectionsButton.Enabled = (ig330.IsBackup == false && ig330.ConfigMode == eiG330ConfigMode.iCMS);
+                    ChannelsButton.Enabled = (ig330.IsBackup == false && ig330.ConfigMode == eiG330ConfigMode.iCMS);
                     ChannelsButton.BaseContentUrl = ContentUrl.IG330Channels;
                     break;
 
-                case DeviceType.IG300:
-                case DeviceType.IG310:
-                case DeviceType.IG320:
-                case DeviceType.IP8000:
-                case DeviceType.IR200:
-                case DeviceType.MediaControlUnit:
+                case DeviceType.ID808:
+                case DeviceType.IDUCX:
+                case DeviceType.ID712:
+                case DeviceType.SE708:
+                case DeviceType.ID924:
+                case DeviceType.ID704:
                     ConnectionsButton.Enabled = false;
                     ChannelsButton.Enabled = false;
                     break;
 
-                case DeviceType.IG301:
-                case DeviceType.IG302:
-                case DeviceType.iCA:
-                case DeviceType.iRCe:
-                case DeviceType.iDS:
-                case DeviceType.iPDS:
+                case DeviceType.IG114:
+                case DeviceType.IG124:
+                case DeviceType.IG214:
+                case DeviceType.ID114:
+                case DeviceType.ID101:
+                case DeviceType.ID100:
                     // Connections depend on gateway mode, while Channels are always enabled for
                     // these types.
                     var series = deviceInfo as ISeriesDeviceInfo;
-                    ConnectionsButton.Enabled = (series.GatewayMode != eGatewayMode.NotGateway);
+                    ConnectionsButton.Enabled = (series.GatewayMode != GatewayMode.Off);
                     ChannelsButton.Enabled = true;
                     break;
             }

@@ -15,11 +15,10 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web;
 
-using TextCategory = Velrarix.CMS.Common.ApplicationLog.TextCategory;
-using L = Velrarix.CMS.Applog.Logger;
 using Device = Velrarix.CMS.BusinessModel.Device;
 using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 using RegionLink = Velrarix.CMS.BusinessModel.RegionLink;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -164,7 +163,7 @@ namespace Velrarix.CMS.Web.Devices
         /// </summary>
         private void SetAllowT1RemoteLoopbackVisibility()
         {
-            if (DigitalTrunkType == eTrunkType.E1_NonSig || DigitalTrunkType == eTrunkType.E1_Sig )
+            if (DigitalTrunkType == eTrunkType.E1 || DigitalTrunkType == eTrunkType.E1 )
             {
                 trAllowT1RemoteLoopback.Visible = false;
             }
@@ -189,7 +188,7 @@ namespace Velrarix.CMS.Web.Devices
         /// </summary>
         private void SetChannelVisibility()
         {
-            if (DigitalTrunkType == eTrunkType.E1_NonSig || DigitalTrunkType == eTrunkType.E1_Sig)
+            if (DigitalTrunkType == eTrunkType.E1 || DigitalTrunkType == eTrunkType.E1)
             {
                 // Do nothing because the channel flags have room for 30 checkboxes
             }
@@ -450,7 +449,7 @@ namespace Velrarix.CMS.Web.Devices
                 // Writes the C# bool as a lower-case JavaScript literal, for example
                 // "SetRemoteChannelLoopbackVisibility(true);", so the grid starts visible only in
                 // E1RemoteLoopback mode.
-                string clientStartupScript = string.Format("SetRemoteChannelLoopbackVisibility({0});", (TrunkLoopbackMode == TrunkLoopbackMode.E1RemoteLoopback).ToString().ToLower());
+                string clientStartupScript = string.Format("SetRemoteChannelLoopbackVisibility({0});", (TrunkLoopbackMode == TrunkLoopbackMode.PayloadRemoteChannel).ToString().ToLower());
                 WebCommon.RegisterClientStartupScript(RemoteChannelLoopback_StartupScriptKey, clientStartupScript);
             }
         }

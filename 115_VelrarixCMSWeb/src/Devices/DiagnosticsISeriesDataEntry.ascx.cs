@@ -7,6 +7,8 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {

@@ -162,7 +162,7 @@ namespace Velrarix.CMS.Web.Devices
                                                         GetLocalResourceObject("HideAdvancedText").ToString());
                                                         
                 // Set hidden element value from diagnostics settings - true or false.
-                bool showSettings = SIPLogs || OtherLogs || LogFilter1 != LoggingFilter.NoDiagnostics || LogFilter2 != LoggingFilter.NoDiagnostics || LogFilter3 != LoggingFilter.NoDiagnostics;
+                bool showSettings = SIPLogs || OtherLogs || LogFilter1 != LoggingFilter.Off || LogFilter2 != LoggingFilter.Off || LogFilter3 != LoggingFilter.Off;
                 // The hidden field and the startup call get the same lowercase "true" or "false",
                 // so the client script opens the advanced section whenever any extended setting is
                 // not at its default.

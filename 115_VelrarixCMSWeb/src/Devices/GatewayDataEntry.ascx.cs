@@ -16,6 +16,8 @@ using Velrarix.CMS.Web.Devices;
 using System.Web.UI.WebControls.WebParts;
 
 using GatewayMode = Velrarix.CMS.BusinessModel.GatewayMode;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -313,7 +315,7 @@ namespace Velrarix.CMS.Web.Devices
             }
             else if (device is IG330 ig30)
             {
-                if(ig30.ConfigurationMode == eiG330ConfigMode.Dynamic)
+                if(ig30.ConfigurationMode == eiG330ConfigMode.iCMS)
                 {
                     gbConnections.Visible = true;
                     gbDMVS.Visible = true;
@@ -416,12 +418,12 @@ namespace Velrarix.CMS.Web.Devices
             // .Value, so the matching default or stored id must be present.
             if (DigitalTrunkType == eTrunkType.T1 || DigitalTrunkType == eTrunkType.None)
             {
-                urlTrunkPolicy.NavigationTargetRecordType = CMSRecordType.T1_TrunkType;
+                urlTrunkPolicy.NavigationTargetRecordType = CMSRecordType.T1_Trunk;
                 TrunkPolicyId = t1TrunkPolicyId.Value;
             }
             else if (DigitalTrunkType == eTrunkType.E1)
             {
-                urlTrunkPolicy.NavigationTargetRecordType = CMSRecordType.E1_TrunkType;
+                urlTrunkPolicy.NavigationTargetRecordType = CMSRecordType.E1_Trunk;
                 TrunkPolicyId = e1TrunkPolicyId.Value;
             }
             else
@@ -530,7 +532,7 @@ namespace Velrarix.CMS.Web.Devices
                     // feature key, only DualHeterogenous, DualHomogenous, Split and Relay are
                     // offered; Relay still needs its own key.
                     if ( ( gatewayMode != GatewayMode.Relay || iSeriesDevice.FeatureKeyRelay ) &&
-                        ( !iSeriesDevice.FeatureKeyOneChannel || gatewayMode == GatewayMode.DualHeterogenous || gatewayMode == GatewayMode.DualHomogenous || gatewayMode == GatewayMode.Split || gatewayMode == GatewayMode.Relay ) )
+                        ( !iSeriesDevice.FeatureKeyOneChannel || gatewayMode == GatewayMode.OneVoiceServiceTwoSitesP2P || gatewayMode == GatewayMode.OneVoiceServiceFiveSitesMesh || gatewayMode == GatewayMode.OneVoiceServiceFourSitesHub || gatewayMode == GatewayMode.Relay ) )
                     {
                         ddlGatewayMode.AddItemByEnum(gatewayMode);
                     }
@@ -567,7 +569,7 @@ namespace Velrarix.CMS.Web.Devices
             else
             {
                 // With mixing on but no voice service selected, only Standard is offered.
-                ddlGatewayMode.AddItemByEnum(GatewayMode.Standard);
+                ddlGatewayMode.AddItemByEnum(GatewayMode.Off);
             }
         }
 
@@ -666,12 +668,12 @@ namespace Velrarix.CMS.Web.Devices
 
             if (DigitalTrunkType == eTrunkType.T1 || DigitalTrunkType == eTrunkType.None)
             {
-                sqlTable = SQLTableAttribute.GetSQLTable(CMSRecordType.T1_TrunkType);
+                sqlTable = SQLTableAttribute.GetSQLTable(CMSRecordType.T1_Trunk);
 
             }
             else if (DigitalTrunkType == eTrunkType.E1)
             {
-                sqlTable = SQLTableAttribute.GetSQLTable(CMSRecordType.E1_TrunkType);
+                sqlTable = SQLTableAttribute.GetSQLTable(CMSRecordType.E1_Trunk);
             }
 
             // The command text holds a {0} placeholder that is filled with a table name taken from
@@ -747,7 +749,7 @@ namespace Velrarix.CMS.Web.Devices
                 // The authentication name is JavaScript-encoded because it is embedded in a quoted
                 // script string.
                 btnSetAuthenticationPassword.OnClientClick = String.Format("OpenCMSWindow('Controls/ChangePasswordWindow.aspx?{0}={1}&{2}={3}&{4}={5}&{6}={7}'); return false;",
-                "WindowType", ChangePasswordWindow.WindowType.GatewayAuthentication,
+                "WindowType", Controls.ChangePasswordWindow.WindowType.GatewayAuthentication,
                 "RecordName", WebCommon.EncodeJsString(AuthenticationName),
                 "RecordId", GetSelectedDeviceInfo().Id,
                 "parentcontent", ContentUrl.Gateways.ToString());
@@ -824,12 +826,12 @@ namespace Velrarix.CMS.Web.Devices
                 {
                     // LAN channels are removed only if the gateway was mixing before. A gateway
                     // that was already unmixed is left alone.
-                    if (gateway.LanMixerMode != eVoiceServiceMode.Unknown)
+                    if (gateway.LanMixerMode != eVoiceServiceMode.None)
                     {
                         ClearExistingLanChannels(device, settings);
                     }
 
-                    gateway.LanMixerMode = eVoiceServiceMode.Unknown;
+                    gateway.LanMixerMode = eVoiceServiceMode.None;
                 }
             }
 

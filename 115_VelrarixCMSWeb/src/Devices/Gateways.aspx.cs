@@ -21,6 +21,8 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -393,7 +395,7 @@ namespace Velrarix.CMS.Web.Devices
                 IG330DeviceInfo ig330DeviceInfo = deviceInfo as IG330DeviceInfo;
                 // An i-G330 in 350 mode gets IP settings and redundancy pages. In any other mode
                 // only the general page is registered.
-                if (ig330DeviceInfo.ConfigMode == eiG330ConfigMode.ig350)
+                if (ig330DeviceInfo.ConfigMode == eiG330ConfigMode.iCMS)
                 {
                     RegisterDataEntryControl(IPSettingsDEC);
                     // A backup unit gets no network, management or gateway pages. Only the primary
@@ -453,7 +455,7 @@ namespace Velrarix.CMS.Web.Devices
                 if (SelectedDeviceInfo.Type == DeviceType.IG330)
                 {
                     IG330DeviceInfo ig330DeviceInfo = SelectedDeviceInfo as IG330DeviceInfo;
-                    if (ig330DeviceInfo.ConfigMode == eiG330ConfigMode.ig340)
+                    if (ig330DeviceInfo.ConfigMode == eiG330ConfigMode.DeviceWebPage)
                     {
                         return false;
                     }
@@ -478,7 +480,7 @@ namespace Velrarix.CMS.Web.Devices
                     // Type and ConfigurationMode are unboxed straight from the grid row. A null
                     // ConfigurationMode on an i-G330 row would throw here.
                     if ((DeviceType)row.GetValue("Type") == DeviceType.IG330 &&
-                        (eiG330ConfigMode)row.GetValue("ConfigurationMode") == eiG330ConfigMode.ig340)
+                        (eiG330ConfigMode)row.GetValue("ConfigurationMode") == eiG330ConfigMode.DeviceWebPage)
                     {   // Don't allow firmware processing for i-G330 in 340 mode
                         return false;
                     }
@@ -497,7 +499,7 @@ namespace Velrarix.CMS.Web.Devices
                 foreach (CMSGridRowData row in ContentGrid.SelectedRows)
                 {
                     if ((DeviceType)row.GetValue("Type") == DeviceType.IG330 &&
-                        (eiG330ConfigMode)row.GetValue("ConfigurationMode") == eiG330ConfigMode.ig340)
+                        (eiG330ConfigMode)row.GetValue("ConfigurationMode") == eiG330ConfigMode.DeviceWebPage)
                     {   // Don't allow sync for i-G330 in 340 mode
                         return false;
                     }
@@ -526,7 +528,7 @@ namespace Velrarix.CMS.Web.Devices
                 if (((objDeviceType != null)
                     && ((int)objDeviceType != (int)DeviceType.IG330))
                     || ((objConfigMode == null)
-                        || (int)objConfigMode != (int)eiG330ConfigMode.ig350))
+                        || (int)objConfigMode != (int)eiG330ConfigMode.iCMS))
                 {   // Allow logupload for i-G330 in 350 mode, but not in 340 mode
                     enable = false;
                 }
@@ -852,7 +854,7 @@ namespace Velrarix.CMS.Web.Devices
                 }
                 catch (DeviceIPAddressRulesException)
                 {
-                    ShowIPAddressError(Error.DuplicateIP);
+                    ShowIPAddressError(Resources.Error.DuplicateIP);
                 }
                 catch (VelrarixException ex)
                 {

@@ -1,5 +1,6 @@
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {

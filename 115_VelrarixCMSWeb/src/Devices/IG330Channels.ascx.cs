@@ -15,6 +15,7 @@ using Velrarix.CMS.Audit;
 using Resources;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices
 {
@@ -165,7 +166,7 @@ namespace Velrarix.CMS.Web.Devices
 
             // This content works only for iG330 devices; any other device type is a logic error
             // and throws.
-            if (SelectedDeviceInfo.Type != DeviceType.iG330)
+            if (SelectedDeviceInfo.Type != DeviceType.IG330)
             {
                 throw new BadLogicException("New Channels content should only be used for iG330s.");
             }
@@ -237,7 +238,7 @@ namespace Velrarix.CMS.Web.Devices
                 bool anyChannelsCreated = ContentGrid.GetSelectedValues(kChannelGroupIdColumnName).Any(cgId => cgId != DBNull.Value);
 
                 this.DeleteButton.Enabled = true;
-                this.DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.DeviceChannel), SelectedGridRowCount);
+                this.DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.DeviceChannelGroup), SelectedGridRowCount);
 
                 if (anyChannelsCreated)
                 {
@@ -381,7 +382,7 @@ namespace Velrarix.CMS.Web.Devices
                     // fails.
                     int auditLogID =
                        AuditLogHelper.AuditDeleteItemForRecord(
-                       CMSRecordType.DeviceChannel,
+                       CMSRecordType.DeviceChannelGroup,
                        row.RecordIDAsInt,
                        CMSRecordType.Device,
                        SelectedDeviceInfo.Id,
@@ -463,7 +464,7 @@ namespace Velrarix.CMS.Web.Devices
                 // recorded once per channel, with success left false.
                 foreach (var channel in updatedChannels)
                 {
-                    AuditLogHelper.AuditResetItemForRecord(success, CMSRecordType.DeviceChannel, channel, CMSRecordType.Device, deviceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditResetItemForRecord(success, CMSRecordType.DeviceChannelGroup, channel, CMSRecordType.Device, deviceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -551,7 +552,7 @@ namespace Velrarix.CMS.Web.Devices
                     // between.
                     AuditLogHelper.AuditAmendItemForRecord(
                        success,
-                       CMSRecordType.DeviceChannel,
+                       CMSRecordType.DeviceChannelGroup,
                        ContentGrid.FirstSelectedRecordIDAsInt,
                        CMSRecordType.Device,
                        SelectedDeviceInfo.Id,
@@ -641,7 +642,7 @@ namespace Velrarix.CMS.Web.Devices
                     // uncaught exception.
                     AuditLogHelper.AuditCreateItemForRecord(
                         success,
-                        CMSRecordType.DeviceChannel,
+                        CMSRecordType.DeviceChannelGroup,
                         this.ContentGrid.FirstSelectedRecordIDAsInt,
                         CMSRecordType.Device,
                         SelectedDeviceInfo.Id,

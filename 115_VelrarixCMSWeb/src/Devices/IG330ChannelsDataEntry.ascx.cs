@@ -221,7 +221,7 @@ namespace Velrarix.CMS.Web.Devices
                     return ddlVoiceService.SelectedMode;
                 }
 
-                return eVoiceServiceMode.Undefined;
+                return eVoiceServiceMode.None;
             }
         }
 
@@ -595,20 +595,20 @@ namespace Velrarix.CMS.Web.Devices
                 // disposes its own.
                 using (RequestSettings settings = new RequestSettings())
                 {
-                    ProvisioningProtocol protocol = ProvisioningProtocol.None;
+                    ProvisioningProtocol protocol = ProvisioningProtocol.Undefined;
 
                     // protocol is passed by ref and only read when the service is provisioned on
                     // the region.
                     if(settings.GetRegionVoiceServiceDomain().IsVoiceServiceProvisionedOnRegion(deviceInfo.RegionId.Value, VoiceServiceId, ref protocol))
                     {
-                        if (protocol == ProvisioningProtocol.None)
+                        if (protocol == ProvisioningProtocol.Undefined)
                         {
                             mixerModeIsVisible = false;
                         }
 
                         // Hide Mixing Mode if Intercom and DMVS.
                         // This is a workaround for a bug in the IG firmware that enables/disables mixing mode on DMVS start up/ shut down
-                        if (protocol == ProvisioningProtocol.Intercom && deviceInfo.IsDmvsEnabled)
+                        if (protocol == ProvisioningProtocol.DMVS && deviceInfo.IsDmvsEnabled)
                         {
                             mixerModeIsVisible = false;
                         }

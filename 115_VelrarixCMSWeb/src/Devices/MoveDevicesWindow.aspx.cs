@@ -9,6 +9,7 @@ using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices
 {

@@ -22,6 +22,9 @@ using Velrarix.CMS.Web.Controls.OutOfService;
 using Velrarix.CMS.Web.Security;
 
 using Device = Velrarix.CMS.BusinessModel.Device;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using CommsAction = Velrarix.CMS.BusinessProcess.CommsAction;
+using ToggleOutOfServiceHelper = Velrarix.CMS.Web.Controls.OutOfService.ToggleOutOfServiceHelper;
 
 
 namespace Velrarix.CMS.Web.Devices
@@ -225,7 +228,7 @@ namespace Velrarix.CMS.Web.Devices
             {
                 // Gateway mode enabled together with a static IP needs three messages: both
                 // conditions, then each on its own.
-                if (iSeriesDevice.GatewayMode != GatewayMode.Disabled && (device.IPMode == IPAllocationMode.StaticIP))
+                if (iSeriesDevice.GatewayMode != GatewayMode.Off && (device.IPMode == IPAllocationMode.Static))
                 {
                     String[] confirmMessages = new String[3];
                     String[] confirmTitles = new String[3];
@@ -255,7 +258,7 @@ namespace Velrarix.CMS.Web.Devices
 
                     ApplyButton.AddOptionalGeneralConfirmations(confirmMessages, confirmTitles, confirmFunctions, callBackToServer);
                 }
-                else if (iSeriesDevice.GatewayMode != GatewayMode.Disabled)
+                else if (iSeriesDevice.GatewayMode != GatewayMode.Off)
                 {
                     ApplyButton.AddOptionalGeneralConfirmation(
                         device is IG124 ?
@@ -265,7 +268,7 @@ namespace Velrarix.CMS.Web.Devices
                         "HasGatewayModeChanged()",
                         false);
                 }
-                else if (device.IPMode == IPAllocationMode.StaticIP)
+                else if (device.IPMode == IPAllocationMode.Static)
                 {
                     ApplyButton.AddOptionalGeneralConfirmation(
                         Resources.iManager.ConfirmAreYouSureYouWantToContinue + Resources.iManager.ConfirmNoDefaultGateway,
@@ -279,7 +282,7 @@ namespace Velrarix.CMS.Web.Devices
                 // Device web page mode together with a static IP needs four messages:
                 // configuration mode, then trunk type with gateway, trunk type alone and gateway
                 // alone.
-                if (ig330.ConfigurationMode == eiG330ConfigMode.DeviceWebPage && device.IPMode == IPAllocationMode.StaticIP)
+                if (ig330.ConfigurationMode == eiG330ConfigMode.DeviceWebPage && device.IPMode == IPAllocationMode.Static)
                 {
                     String[] confirmMessages = new String[4];
                     String[] confirmTitles = new String[4];
@@ -335,7 +338,7 @@ namespace Velrarix.CMS.Web.Devices
                     ApplyButton.AddOptionalGeneralConfirmations(confirmMessages, confirmTitles, confirmFunctions, callBackToServer);
                 }
             }
-            else if (device.IPMode == IPAllocationMode.StaticIP)
+            else if (device.IPMode == IPAllocationMode.Static)
             {
                 ApplyButton.AddOptionalGeneralConfirmation(
                     Resources.iManager.ConfirmAreYouSureYouWantToContinue + Resources.iManager.ConfirmNoDefaultGateway,
@@ -437,12 +440,12 @@ namespace Velrarix.CMS.Web.Devices
         /// </summary>
         private static Boolean LogUploadAllowedDevices(object deviceType)
         {
-            return !(deviceType.ObjectToDeviceType() == DeviceType.DXmini ||
+            return !(deviceType.ObjectToDeviceType() == DeviceType.ID100 ||
                    deviceType.ObjectToDeviceType() == DeviceType.IG124 ||
-                   deviceType.ObjectToDeviceType() == DeviceType.IG224 ||
-                   deviceType.ObjectToDeviceType() == DeviceType.IG424 ||
+                   deviceType.ObjectToDeviceType() == DeviceType.IG214 ||
+                   deviceType.ObjectToDeviceType() == DeviceType.IG114 ||
                    deviceType.ObjectToDeviceType() == DeviceType.IG330 ||
-                   deviceType.ObjectToDeviceType() == DeviceType.DX1xx ||
+                   deviceType.ObjectToDeviceType() == DeviceType.ID101 ||
                    deviceType.ObjectToDeviceType() == DeviceType.IDUCX);
         }
 
@@ -766,7 +769,7 @@ namespace Velrarix.CMS.Web.Devices
                 {
                     // One comms action covers all selected devices, so each device's audit entry
                     // gets the same success flag.
-                    commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.DeviceTime, deviceIds);
+                    commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.DeviceSync, deviceIds);
 
                     success = true;
                 }
@@ -1016,7 +1019,7 @@ namespace Velrarix.CMS.Web.Devices
             // DeviceClass. If none match, the IN list is empty and the SQL is invalid.
             foreach (DeviceType deviceType in Enum.GetValues(typeof(DeviceType)))
             {
-                if (deviceType.GetDeviceClass() == DeviceClass)
+                if (DeviceClassAttribute.GetDeviceClass(deviceType) == DeviceClass)
                 {
                     deviceTypes.Add((int)deviceType);
                 }
@@ -1042,7 +1045,7 @@ namespace Velrarix.CMS.Web.Devices
                         // classes pass NULL. The aliases d, c, gd, dssr, cbs and cbc must exist in
                         // the grid's select command.
                         deviceStatusSubClause += " AND dbo.DeviceStatusIncompatibleFirmware(d.[ID], d.[Type],"
-                            + " c.[ApplicationVersion], " + (DeviceClass == DeviceClass.Desktop ?
+                            + " c.[ApplicationVersion], " + (DeviceClass == DeviceClass.Gateway ?
                             "gd.[ConfigurationMode]" : "NULL") + ") = 1";
                         break;
                     case DeviceStatusFilter.DeviceStatus.OutOfService:

@@ -5,6 +5,7 @@ using Velrarix.CMS.Common.Exceptions;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {

@@ -27,6 +27,8 @@ using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Sql;
 using Newtonsoft.Json;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessProcess.Device;
 
 namespace Velrarix.CMS.Web.Devices
 {

@@ -12,6 +12,7 @@ namespace Velrarix.CMS.Web.Domains
     using Velrarix.CMS.Audit;
     using Velrarix.CMS.Web.Controls;
     using Telerik.Web.UI;
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
     public partial class DomainMemberships : ContentControlGrid
     {

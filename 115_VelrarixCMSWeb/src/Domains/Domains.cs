@@ -17,6 +17,8 @@ namespace Velrarix.CMS.Web.Domains
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.Filters;
     using Telerik.Web.UI;
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+    using Velrarix.CMS.Business.Common;
 
     public partial class Domains : ContentControlGridAndForm
     {

@@ -16,6 +16,7 @@ using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Users;
 
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Domains
 {

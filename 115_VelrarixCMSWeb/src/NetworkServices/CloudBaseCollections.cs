@@ -19,6 +19,7 @@ using Velrarix.CMS.Web.Security;
 
 using System.Web.UI;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {

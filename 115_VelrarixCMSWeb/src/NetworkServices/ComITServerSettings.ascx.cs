@@ -196,7 +196,7 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             // Used by the custom address validator to check the domain name as a fully qualified
             // host name.
-            e.IsValid = NetworkAddress.EnsureValidFQDN(e.Value);
+            e.IsValid = NetworkAddress.ValidFQDN(e.Value);
         }
     }
 }

@@ -25,6 +25,8 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using System.Linq;
 using System.Text;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessModel.Device;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {
@@ -236,9 +238,9 @@ namespace Velrarix.CMS.Web.NetworkServices
             // shown only when IPv6 support is enabled.
             switch (NetworkServiceType)
             {
-                case NetworkServiceType.NTP:
-                case NetworkServiceType.SNMP:
-                case NetworkServiceType.Syslog:
+                case NetworkServiceType.NTPServer:
+                case NetworkServiceType.SNMPManager:
+                case NetworkServiceType.SysLogServer:
                     if (WebCommon.IPv6SupportEnabled() == true)
                     {
                         ContentToolbar.SetVisibleComponents(AssignPrivateAddressButton, AssignPublicAddressButton,
@@ -271,8 +273,8 @@ namespace Velrarix.CMS.Web.NetworkServices
 
             // The backup filter and the IsBackupMember column follow the same three service types
             // as the backup buttons.
-            if (NetworkServiceType == NetworkServiceType.NTP ||
-                NetworkServiceType == NetworkServiceType.SNMP || NetworkServiceType == NetworkServiceType.Syslog)
+            if (NetworkServiceType == NetworkServiceType.NTPServer ||
+                NetworkServiceType == NetworkServiceType.SNMPManager || NetworkServiceType == NetworkServiceType.SysLogServer)
             {
                 backupMembershipFilter.Visible = true;
                 ContentGrid.Columns.FindByUniqueName("IsBackupMember").Visible = true;
@@ -294,11 +296,11 @@ namespace Velrarix.CMS.Web.NetworkServices
 
             switch (theNetworkServiceType)
             {
-                case NetworkServiceType.NTP:
+                case NetworkServiceType.NTPServer:
                 case NetworkServiceType.VLAN:
-                case NetworkServiceType.SNMP:
-                case NetworkServiceType.Syslog:
-                case NetworkServiceType.DNS:
+                case NetworkServiceType.SNMPManager:
+                case NetworkServiceType.SysLogServer:
+                case NetworkServiceType.DNSServer:
                 case NetworkServiceType.QoS:
                 case NetworkServiceType.VelrarixFilterNetwork:
                 case NetworkServiceType.YealinkProvisioning:
@@ -334,7 +336,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 PrivateAddressID = GetAddressFromNetworkService(NetworkServiceID, NetworkServiceType, AddressType.Private);
                 PublicAddressID = GetAddressFromNetworkService(NetworkServiceID, NetworkServiceType, AddressType.Public);
-                IP6AddressID = GetAddressFromNetworkService(NetworkServiceID, NetworkServiceType, AddressType.IP6Address);
+                IP6AddressID = GetAddressFromNetworkService(NetworkServiceID, NetworkServiceType, AddressType.IPv6);
             }
         }
 
@@ -365,17 +367,17 @@ namespace Velrarix.CMS.Web.NetworkServices
                 // for 0.
                 int memberState = GetMembership(ContentGrid.SelectedRows, 0, "IsMember", AddressType.Private, "MemberType");
                 int memberStatePublic = GetMembership(ContentGrid.SelectedRows, 0, "IsMember", AddressType.Public, "MemberType");
-                int memberStateIP6 = GetMembership(ContentGrid.SelectedRows, 0, "IsMember", AddressType.IP6Address, "MemberType");
+                int memberStateIP6 = GetMembership(ContentGrid.SelectedRows, 0, "IsMember", AddressType.IPv6, "MemberType");
                 int memberStateBackup = GetMembership(ContentGrid.SelectedRows, 0, "IsBackupMember", AddressType.Private, "BackupMemberType");
                 int memberStatePublicBackup = GetMembership(ContentGrid.SelectedRows, 0, "IsBackupMember", AddressType.Public, "BackupMemberType");
-                int memberStateIP6Backup = GetMembership(ContentGrid.SelectedRows, 0, "IsBackupMember", AddressType.IP6Address, "BackupMemberType");
+                int memberStateIP6Backup = GetMembership(ContentGrid.SelectedRows, 0, "IsBackupMember", AddressType.IPv6, "BackupMemberType");
 
                 bool deviceTypeAppropriate = true;
                 bool capableIPv6 = true;
 
                 // For NTP the device types are not checked. Backup eligibility there depends only
                 // on the existing backup membership states.
-                if (NetworkServiceType == NetworkServiceType.NTP)
+                if (NetworkServiceType == NetworkServiceType.NTPServer)
                 {
                     if (memberStateBackup != 0 || memberStatePublicBackup != 0 || memberStateIP6Backup != 0)
                     {
@@ -513,7 +515,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 case NetworkServiceType.VLAN:
                 // VLAN and SNMP also exclude devices with DHCP enabled.
-                case NetworkServiceType.SNMP:
+                case NetworkServiceType.SNMPManager:
                     deviceDataFilter = string.Format(
                         "AND d.[DHCP] = 0 AND d.[Type] IN ({0}) AND ({1}[SiteID] IN ({2}))",
                         Device.DeviceTypesToString(supportedDeviceTypes.AsReadOnly()), PrimaryDevicesContentControl.GetDevicesNotOnSiteSubClause(),  CMSAccessControl.GetAllowedSiteIds(ContentUrl.NetworkServiceDevices));

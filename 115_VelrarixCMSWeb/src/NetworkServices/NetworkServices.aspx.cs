@@ -20,6 +20,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Business.Common;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {
@@ -217,7 +218,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                         tab.PageView.Visible = true;
                         break;
                     }
-                    else if (ctrl is LDAPDirectoryMappingsDataEntry && theType == NetworkServiceType.ActiveDirectory)
+                    else if (ctrl is LDAPDirectoryMappingsDataEntry && theType == NetworkServiceType.LDAPDirectory)
                     {
                         tab.Visible = true;
                         tab.PageView.Visible = true;
@@ -338,7 +339,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                         }
                     }
 
-                    else if (NetworkServiceType == NetworkServiceType.ActiveDirectory)
+                    else if (NetworkServiceType == NetworkServiceType.LDAPDirectory)
                     {
                         ConfigureTestLDAPButton();
                         ConfigureLDAPMappingsChangedConfirmation();
@@ -432,9 +433,9 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             // The grid query takes the address-type codes as parameters, so the enum values here
             // must match those stored for each address row.
-            e.Command.Parameters["@PrivateType"].Value = (int)IPAddressType.Private;
-            e.Command.Parameters["@PublicType"].Value = (int)IPAddressType.Public;
-            e.Command.Parameters["@IPv6Type"].Value = (int)IPAddressType.IP6;
+            e.Command.Parameters["@PrivateType"].Value = (int)AddressType.Private;
+            e.Command.Parameters["@PublicType"].Value = (int)AddressType.Public;
+            e.Command.Parameters["@IPv6Type"].Value = (int)AddressType.IPv6;
         }
         #endregion
 
@@ -622,7 +623,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             }
             finally
             {
-                AuditLogHelper.AuditReallocateVRPortOverrides(auditSuccess, SqlHelper.GetRecordName(CMSRecordType.NetworkServices, recordId), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                AuditLogHelper.AuditReallocateVRPortOverrides(auditSuccess, SqlHelper.GetRecordName(CMSRecordType.VoiceRecorder, recordId), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
 
@@ -649,7 +650,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             }
             finally
             {
-                AuditLogHelper.AuditDeallocateVRPortOverrides(auditSuccess, SqlHelper.GetRecordName(CMSRecordType.NetworkServices, recordId), generatedPortCountBeforeDeallocation, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                AuditLogHelper.AuditDeallocateVRPortOverrides(auditSuccess, SqlHelper.GetRecordName(CMSRecordType.VoiceRecorder, recordId), generatedPortCountBeforeDeallocation, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
         #endregion
@@ -688,7 +689,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                 ContentToolbar.SetVisibleComponents(new Control[] { OKButton, 
                                                                         CancelButton });
             }
-            else if (NetworkServiceType == NetworkServiceType.ActiveDirectory && ContentGrid.SelectedItems.Count == 1)
+            else if (NetworkServiceType == NetworkServiceType.LDAPDirectory && ContentGrid.SelectedItems.Count == 1)
             {
                 ContentToolbar.SetVisibleComponents(new Control[] { NewButton, 
                                                                         DeleteButton,

@@ -17,6 +17,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {
@@ -122,7 +123,7 @@ namespace Velrarix.CMS.Web.NetworkServices
 
         /// <summary>
         /// ID of the gateway's public address, kept in view state; it is loaded with
-        /// AddressType.Internal, and -1 means none.
+        /// AddressType.Private, and -1 means none.
         /// </summary>
         public int PublicAddressID
         {
@@ -262,11 +263,11 @@ namespace Velrarix.CMS.Web.NetworkServices
                 this.PrivateAddressID = -1;
             }
             
-            // The public address is the one stored with AddressType.Internal; the same pairing of
+            // The public address is the one stored with AddressType.Private; the same pairing of
             // public with Internal is used in GridRowSelectionChanged.
             parameters = new[]
                                 {
-                                    new SqlParameter("@type", (int) AddressType.Internal),
+                                    new SqlParameter("@type", (int) AddressType.Private),
                                     new SqlParameter("@networkServiceId", this.NetworkServiceID)
                                 };
 
@@ -295,7 +296,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                 var currentPrivateAssignment = this.GetAssignment(this.ContentGrid.SelectedRows, 0, "IsAssigned",
                                                   AddressType.Private, "AddressType");
                 var currentPublicAssignment = this.GetAssignment(this.ContentGrid.SelectedRows, 0, "IsAssigned",
-                                                  AddressType.Internal, "AddressType");
+                                                  AddressType.Private, "AddressType");
 
                 // Disable assign private address button if the clusters have already been assigned the private address
                 // or if there is no private address

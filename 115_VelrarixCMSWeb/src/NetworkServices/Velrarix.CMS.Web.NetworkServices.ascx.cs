@@ -232,7 +232,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                 case NetworkServiceType.LDAPDirectory:
                     controlPath = "~/NetworkServices/LDAPDirectorySettings.ascx";
                     break;
-                case NetworkServiceType.SystemLogServerSettings:
+                case NetworkServiceType.SysLogServer:
                     controlPath = "~/NetworkServices/SystemLogServerSettings.ascx";
                     break;
                 case NetworkServiceType.SNMPRelay:

@@ -13,6 +13,7 @@ using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Devices.CloudBase;

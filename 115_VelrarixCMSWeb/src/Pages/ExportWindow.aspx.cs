@@ -26,6 +26,7 @@ namespace Velrarix.CMS.Web.Pages
 	using System.Xml;
 	using Telerik.Web.UI;
     using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+    using Page = System.Web.UI.Page;
 
     public class ExportWindow : CMSPage
     { 
@@ -388,7 +389,7 @@ namespace Velrarix.CMS.Web.Pages
 
                 // The zip name comes from the Pbx record name with spaces turned into underscores,
                 // for example "Main Site" gives "Main_Site_ConfigurationFiles.zip".
-                ZippedDownloadFileName = GetValidFileName(string.Format("{0}_{1}", SqlHelper.GetRecordName(CMSRecordType.Pbx, thePbxId).Replace(" ", "_"), "ConfigurationFiles.zip"));
+                ZippedDownloadFileName = GetValidFileName(string.Format("{0}_{1}", SqlHelper.GetRecordName(CMSRecordType.PBX, thePbxId).Replace(" ", "_"), "ConfigurationFiles.zip"));
                 ZippedDownloadFilePath = Path.Combine(DownloadPath, ZippedDownloadFileName);
 
                 ICSConfigurationFilesGenerator icsFileGenerator = new ICSConfigurationFilesGenerator();
@@ -681,9 +682,9 @@ namespace Velrarix.CMS.Web.Pages
 
         protected override void CheckForSessionException()
         {
-            if (HttpContext.Current.Session[PageBase.Exception_SessionKey] != null)
+            if (HttpContext.Current.Session[CMSPage.Exception_SessionKey] != null)
             {
-                Exception ex = (Exception)HttpContext.Current.Session[PageBase.Exception_SessionKey];
+                Exception ex = (Exception)HttpContext.Current.Session[CMSPage.Exception_SessionKey];
 
                 if (ex is DatabaseException)
                 {
@@ -701,7 +702,7 @@ namespace Velrarix.CMS.Web.Pages
                 }
 
                 // The session exception is cleared after it is shown, so it appears only once.
-                HttpContext.Current.Session[PageBase.Exception_SessionKey] = null;
+                HttpContext.Current.Session[CMSPage.Exception_SessionKey] = null;
             }
         }
 		

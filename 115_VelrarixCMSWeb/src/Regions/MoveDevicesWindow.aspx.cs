@@ -22,6 +22,7 @@ using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Devices.Defaults;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Regions
 {

@@ -13,6 +13,9 @@ using Resources;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Audit;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Device = Velrarix.CMS.BusinessProcess.Device;
+using RegionLink = Velrarix.CMS.BusinessModel.RegionLink;
 
 namespace Velrarix.CMS.Web.Regions
 {
@@ -258,7 +261,7 @@ namespace Velrarix.CMS.Web.Regions
       // so every link is listed.
       if (
         (!statusFilter.IsNoFilterItemSelected) &&
-        (int.Parse(statusFilter.SelectedValue) == (int)RegionLinkStatus.NotConfigured)
+        (int.Parse(statusFilter.SelectedValue) == (int)RegionLinkStatusFilter.RegionLinkStatus.IncompleteConfiguration)
         )
       {
         statusFilterText += "WHERE dbo.RegionLinkNotConfigured(link.[ID]) = 1";

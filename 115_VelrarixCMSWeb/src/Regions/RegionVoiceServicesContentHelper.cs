@@ -82,7 +82,7 @@ namespace Velrarix.CMS.Web.Regions
             {
                 // When no mode is stored, Empty is returned, meaning no voice service is selected.
                 if (ViewState[VoiceServiceMode_ViewStateKey] == null)
-                    return eVoiceServiceMode.Empty; // Empty is not a valid mode. ie invalid in DB.
+                    return eVoiceServiceMode.None; // Empty is not a valid mode. ie invalid in DB.
                 else
                     return (eVoiceServiceMode)ViewState[VoiceServiceMode_ViewStateKey];
             }
@@ -128,13 +128,13 @@ namespace Velrarix.CMS.Web.Regions
                 // Both values are parsed integers. No rows means that pairing does not exist.
                 DataTable dt = SqlHelper.ExecuteQueryCommand(@String.Format("SELECT DISTINCT TOP(1) {3}.{4} FROM {2} LEFT JOIN {3} ON {3}.{4}={2}.[SubVoiceServiceID] WHERE {2}.[RegionID]={1} AND {3}.[VoiceServiceID]={0}",
                                                    vsID, iRegion_ID,
-                                                   SQLTableAttribute.GetSQLTable(CMSRecordType.RegionSubVoiceService),
+                                                   SQLTableAttribute.GetSQLTable(CMSRecordType.RegionVoiceService),
                                                    SQLTableAttribute.GetSQLTable(CMSRecordType.SubVoiceService),
                                                    SQLTableAttribute.GetIDColumn(CMSRecordType.SubVoiceService)));
 
                 // An empty result is reported as a missing region sub voice service record.
                 if (dt.Rows.Count == 0)
-                    throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.RegionSubVoiceService)));
+                    throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.RegionVoiceService)));
             }
         }
 

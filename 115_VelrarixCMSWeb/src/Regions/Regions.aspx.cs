@@ -18,6 +18,7 @@ using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.Sql;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Regions
 {
@@ -236,8 +237,8 @@ namespace Velrarix.CMS.Web.Regions
 
             if (SelectedGridRowCount > 0)
             {
-                string deleteMovesDevicesText = string.Format(Resources.iManager.DeleteWillMoveDevices, ((CMSRecordType)Velrarix.CMS.DataAccess.Common.CMSRecordType.Region).GetString());
-                string confirmDeleteText = string.Format(Resources.iManager.ConfirmDeleteMultiple, SelectedGridRowCount, ((CMSRecordType)Velrarix.CMS.DataAccess.Common.CMSRecordType.Region).GetString());
+                string deleteMovesDevicesText = string.Format(Resources.iManager.DeleteWillMoveDevices, ((CMSRecordType)Velrarix.CMS.Common.CMSRecordType.Region).GetString());
+                string confirmDeleteText = string.Format(Resources.iManager.ConfirmDeleteMultiple, SelectedGridRowCount, ((CMSRecordType)Velrarix.CMS.Common.CMSRecordType.Region).GetString());
 
                 DeleteButton.AddGeneralConfirmation(string.Format("{0}<br><br>{1}", confirmDeleteText, deleteMovesDevicesText),
                                                     Resources.iManager.DeleteConfirmationTitleText,

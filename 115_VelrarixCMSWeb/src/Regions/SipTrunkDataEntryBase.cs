@@ -112,7 +112,7 @@ namespace Velrarix.CMS.Web.Regions
             SipTrunkConnectionMode = SipTrunkMappingDomain.GetDefaultSipTrunkConnectionModeForVoiceService(GetVoiceServiceMode());
 
             // Set ring group
-            SipTrunkRingGroup = BusinessProcess.VoiceService.IsRingdownMode(GetVoiceServiceMode()) ? SipTrunkRingGroup.Ring : SipTrunkRingGroup.Normal;
+            SipTrunkRingGroup = BusinessProcess.VoiceService.IsRingdownMode(GetVoiceServiceMode()) ? SipTrunkRingGroup.External : SipTrunkRingGroup.Internal;
 
             // Set Mrd signalling mode
             MrdSipSignallingMode = SipTrunkMappingDomain.GetDefaultSipTrunkMrdSipSignallingMode();

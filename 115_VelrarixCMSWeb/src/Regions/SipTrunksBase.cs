@@ -14,6 +14,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.VoiceServices;
 using Velrarix.CMS.Web.SIP;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Regions
 {
@@ -204,7 +205,7 @@ namespace Velrarix.CMS.Web.Regions
                 // Runs whether or not creation succeeded; after a failure the id logged is
                 // whatever row was selected before.
                 AuditLogHelper.AuditCreateRecord(createSuccess,
-                                                 CMSRecordType.REGION_SUB_VOICE_SERVICE,
+                                                 CMSRecordType.RegionVoiceService,
                                                  Grid.FirstSelectedRecordIDAsInt,
                                                  WebCommon.GetAuditLogIPAddress(),
                                                  WebCommon.GetAuditLogAccount(),
@@ -257,7 +258,7 @@ namespace Velrarix.CMS.Web.Regions
             finally // log record amendment or amendment error
             {
                 AuditLogHelper.AuditAmendRecord(updateSuccess,
-                                                CMSRecordType.REGION_SUB_VOICE_SERVICE,
+                                                CMSRecordType.RegionVoiceService,
                                                 ContentGrid.FirstSelectedRecordIDAsInt,
                                                 WebCommon.GetAuditLogIPAddress(),
                                                 WebCommon.GetAuditLogAccount(),
@@ -278,7 +279,7 @@ namespace Velrarix.CMS.Web.Regions
                 {
                     // The delete is audited before it is attempted, and the same entry is then
                     // updated with the outcome.
-                    txID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.REGION_SUB_VOICE_SERVICE,
+                    txID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.RegionVoiceService,
                                                             row.RecordIDAsInt,
                                                             WebCommon.GetAuditLogIPAddress(),
                                                             WebCommon.GetAuditLogAccount(),

@@ -18,6 +18,7 @@ using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Resources;
 using Velrarix.CMS.BusinessProcess;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Regions
 {

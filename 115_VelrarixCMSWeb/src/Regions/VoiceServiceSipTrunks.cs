@@ -152,7 +152,7 @@ namespace Velrarix.CMS.Web.Regions
             if (SelectedGridRowCount > 0)
             {
                 // The confirmation text includes how many rows are selected.
-                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.REGION_SUB_VOICE_SERVICE), SelectedGridRowCount);
+                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.RegionVoiceService), SelectedGridRowCount);
             }
         }
         #endregion

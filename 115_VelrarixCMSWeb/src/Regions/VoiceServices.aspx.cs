@@ -13,6 +13,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.VoiceServices;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Regions
 {
@@ -193,7 +194,7 @@ namespace Velrarix.CMS.Web.Regions
 
                     // The SIP trunk page is reachable only for services whose external connection
                     // is a SIP trunk.
-                    VoiceServicesNavBar.EnableButton(VoiceServicesNavigationBar.ButtonType.SipTrunks, regionVoiceService.ExternalConnection == ExternalConnection.SipTrunk);
+                    VoiceServicesNavBar.EnableButton(VoiceServicesNavigationBar.ButtonType.SipTrunks, regionVoiceService.ExternalConnection == ExternalConnection.SIPTrunk);
                     // The LAN mixed multicast page depends on whether the provisioning protocol
                     // supports it.
                     VoiceServicesNavBar.EnableButton(VoiceServicesNavigationBar.ButtonType.LanMixedMulticasts, BusinessProcess.RegionVoiceService.IsLANMixedMulticastSupportedByProvisioning(regionVoiceService.Protocol));
@@ -210,7 +211,7 @@ namespace Velrarix.CMS.Web.Regions
                 // -1 and Empty are the same values the helper returns when nothing is stored, so
                 // they mean "no selection".
                 VoiceServiceID = -1;
-                VoiceServiceMode = eVoiceServiceMode.Empty;
+                VoiceServiceMode = eVoiceServiceMode.None;
                 // With zero or several rows selected there is no single voice service for the
                 // secondary pages to act on.
                 SecondaryContentNavBar.DisableAllButtons();
@@ -364,7 +365,7 @@ namespace Velrarix.CMS.Web.Regions
                 foreach (CMSGridRowData gridRow in ContentGrid.SelectedRows)
                 {
                     // Audit the record being deleted.
-                    int auditLogAmendID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.RegionSubVoiceService,
+                    int auditLogAmendID = AuditLogHelper.AuditDeleteRecord(CMSRecordType.RegionVoiceService,
                         Convert.ToInt32(gridRow.GetValue("RegionSubVoiceServiceID")),
                         WebCommon.GetAuditLogIPAddress(),
                         WebCommon.GetAuditLogAccount(),
@@ -450,11 +451,11 @@ namespace Velrarix.CMS.Web.Regions
                         // Hence we must make sure that conflicting sip trunk configurations don't exist for non sip trunk
                         // voice service provisioning protocols which have no outbound address, ie set outbound address to
                         // empty string for non sip trunk.
-                        regionVoiceServiceParams.SipTrunkOutboundAddress = VoiceServicesDEC.ExternalConnection == ExternalConnection.SipTrunk
+                        regionVoiceServiceParams.SipTrunkOutboundAddress = VoiceServicesDEC.ExternalConnection == ExternalConnection.SIPTrunk
                                                                             ? VoiceServicesDEC.SipTrunkOutboundAddress : string.Empty;
                         // Same rule as the outbound address: it is empty unless the connection is
                         // a SIP trunk.
-                        regionVoiceServiceParams.SipTrunkInboundAddress = VoiceServicesDEC.ExternalConnection == ExternalConnection.SipTrunk
+                        regionVoiceServiceParams.SipTrunkInboundAddress = VoiceServicesDEC.ExternalConnection == ExternalConnection.SIPTrunk
                                                                             ? VoiceServicesDEC.SipTrunkInboundAddress : string.Empty;
 
                         regionVoiceServiceParams.InboundAddressChecking = VoiceServicesDEC.InboundAddressChecking;
@@ -514,7 +515,7 @@ namespace Velrarix.CMS.Web.Regions
 
                     // Audit the attempted amend.
                     AuditLogHelper.AuditAmendRecord(success,
-                        CMSRecordType.RegionSubVoiceService, selectedRecordID,
+                        CMSRecordType.RegionVoiceService, selectedRecordID,
                         WebCommon.GetAuditLogIPAddress(), 
                         WebCommon.GetAuditLogAccount(),
                         AuditLog.iCMSManager);
@@ -609,7 +610,7 @@ namespace Velrarix.CMS.Web.Regions
 
                     // Audit the attempted creation.
                     AuditLogHelper.AuditCreateRecord(success,
-                                                     CMSRecordType.RegionSubVoiceService, selectedRecordID,
+                                                     CMSRecordType.RegionVoiceService, selectedRecordID,
                                                      WebCommon.GetAuditLogIPAddress(),
                                                      WebCommon.GetAuditLogAccount(),
                                                      AuditLog.iCMSManager);

@@ -185,7 +185,7 @@ namespace Velrarix.CMS.Web.Regions
 			// When the mode does not allow muting, this returns None whatever the hidden drop-down
 			// still holds.
 			get {return IsMutingModeAllowed() ?
-					(VoiceServiceMutingMode) ddlMutingMode.SelectedValueAsInt32 : VoiceServiceMutingMode.None; }
+					(VoiceServiceMutingMode) ddlMutingMode.SelectedValueAsInt32 : VoiceServiceMutingMode.Off; }
 			protected set { ddlMutingMode.SelectedValue = EnumHelper.ConvertToString(value); }
 		}
 
@@ -368,7 +368,7 @@ namespace Velrarix.CMS.Web.Regions
 		{
 			// With no multicast protocol, the address and port rows are hidden and their
 			// validators are turned off, so empty fields do not block submission.
-			if (Protocol == ProvisioningProtocol.None)
+			if (Protocol == ProvisioningProtocol.SIP)
 			{
 				trMulticast.Style["display"] = "none";
 				trPort.Style["display"] = "none";
@@ -392,15 +392,15 @@ namespace Velrarix.CMS.Web.Regions
 			HtmlTableRow[] sipTrunkRows = new HtmlTableRow[2] { trOutboundAddress, trInboundAddress };
 
 			// Hide the sip trunk data if the protocol is not discovery.  Gateway will be internal by default.
-			if (Protocol != ProvisioningProtocol.None)
+			if (Protocol != ProvisioningProtocol.SIP)
 			{
                 WebCommon.ShowHtmlTableRows(false, sipTrunkRows);
-				ExternalConnection = ExternalConnection.Internal;
+				ExternalConnection = ExternalConnection.Gateway;
 				ddlConnection.Enabled = false;
 				// When the gateway generates the ringback tone, the drop-down is locked.
 				ddlRingbackTone.Enabled = IsRingbackToneGeneratedByGateway() ? false : true;
 			}
-			else if (Protocol == ProvisioningProtocol.None && ExternalConnection == ExternalConnection.Internal)
+			else if (Protocol == ProvisioningProtocol.SIP && ExternalConnection == ExternalConnection.Gateway)
 			{
 				ddlConnection.Enabled = true;
 				ddlRingbackTone.Enabled = true;
@@ -436,8 +436,8 @@ namespace Velrarix.CMS.Web.Regions
 		{
 			// Only ARD message library service (SyncedARD) can have this option. 
 			string visible = 
-				this.VoiceServiceMode == eVoiceServiceMode.SyncedARD 
-				&& this.ExternalConnection == ExternalConnection.External ? "" : "none";
+				this.VoiceServiceMode == eVoiceServiceMode.ARD 
+				&& this.ExternalConnection == ExternalConnection.SIPTrunk ? "" : "none";
 				
 			this.trAllowContinuousRing.Style["display"] = visible;
 		}
@@ -552,9 +552,9 @@ namespace Velrarix.CMS.Web.Regions
 				new object[]
 				{
 					(int)ImageTypeEnum.SipTrunk,
-					(int)ProvisioningProtocol.None,
-					(int)ExternalConnection.Internal,
-					(int)ExternalConnection.External,
+					(int)ProvisioningProtocol.SIP,
+					(int)ExternalConnection.Gateway,
+					(int)ExternalConnection.SIPTrunk,
 					this.ddlVoiceService.ClientID,
 					this.ddlProtocol.ClientID,
 					this.trMulticast.ClientID,
@@ -575,10 +575,10 @@ namespace Velrarix.CMS.Web.Regions
 				"~/Scripts/ProvisioningVoiceServicesGeneralDataEntry.js",
 				new object[]
 				{
-					(int)eVoiceServiceMode.PAGE,
-					(int)eVoiceServiceMode.PALD,
-					(int)eVoiceServiceMode.PAND,
-					(int)eVoiceServiceMode.EXT_SLAVE,
+					(int)eVoiceServiceMode.Telephony,
+					(int)eVoiceServiceMode.Intercom,
+					(int)eVoiceServiceMode.Cascade,
+					(int)eVoiceServiceMode.SIPTelephony,
 					this.trMutingMode.ClientID,
 					this.trRingbackTone.ClientID,
 					this.trInitialRing.ClientID,

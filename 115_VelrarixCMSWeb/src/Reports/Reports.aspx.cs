@@ -176,7 +176,7 @@ namespace Velrarix.CMS.Web.Reports
                     // OverflowException, and a missing record is reported by CheckRecordExists, so
                     // both propagate unchanged.
                     int id = Int32.Parse(theNavCmd.InitArgs[ReportID_ArgKey]);
-                    CheckRecordExists(CMSRecordType.ReportRecord, id);
+                    CheckRecordExists(CMSRecordType.Report, id);
                 }
                 catch (FormatException)
                 {
@@ -296,7 +296,7 @@ namespace Velrarix.CMS.Web.Reports
         /// </summary>
         public string GetReportProcedureName()
         {
-            return SqlHelper.GetRecordName(CMSRecordType.ReportRecord, this.ReportID);
+            return SqlHelper.GetRecordName(CMSRecordType.Report, this.ReportID);
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 
 namespace Velrarix.CMS.Web.SIP
@@ -188,7 +189,7 @@ namespace Velrarix.CMS.Web.SIP
                         {
                             AuditLogHelper.AuditCreateRecord(
                                 bulkCreationSucceeded,
-                                CMSRecordType.PBX_RemoteSIPTrunkLink,
+                                CMSRecordType.SipTrunk,
                                 createdSipTrunk,
                                 WebCommon.GetAuditLogIPAddress(),
                                 WebCommon.GetAuditLogAccount(),
@@ -201,7 +202,7 @@ namespace Velrarix.CMS.Web.SIP
                     {
                         // The create sip trunk operation was aborted. There was no action.
                         AuditLogHelper.Audit(
-                            string.Format(AuditLog.CreatedRecord, CMSRecordType.PBX_RemoteSIPTrunkLink.GetString().RemoveTag("i")),
+                            string.Format(AuditLog.CreatedRecord, CMSRecordType.SipTrunk.GetString().RemoveTag("i")),
                             string.Format(AuditLog.BulkCreateSipTrunksFailure, GetPBXNameFromId(SourcePbxId), string.Join(", ", destinationPbxIdsToCreateSipTrunk.Select((pbxIdAndAddress) => GetPBXNameFromId(pbxIdAndAddress.pbxId)))),
                             bulkCreationSucceeded,
                             WebCommon.GetAuditLogIPAddress(),

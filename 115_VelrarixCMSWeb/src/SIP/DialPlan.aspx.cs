@@ -16,6 +16,7 @@ using Velrarix.CMS.Exceptions;
 using Telerik.Web.UI;
 
 using DialPlanBP = Velrarix.CMS.BusinessModel.DialPlan;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.SIP
 {
@@ -122,7 +123,7 @@ namespace Velrarix.CMS.Web.SIP
 
             // The confirmation text carries the count, so it is rebuilt on every selection change.
             if (SelectedGridRowCount > 0)
-                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.DialPlan), SelectedGridRowCount);
+                DeleteButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.DialRule), SelectedGridRowCount);
         }
         
         protected override void ModeChanged_Add()
@@ -180,7 +181,7 @@ namespace Velrarix.CMS.Web.SIP
                 foreach (CMSGridRowData dataRow in ContentGrid.SelectedRows)
                 {
                     int auditLogId = AuditLogHelper.AuditDeleteRecord(
-                        CMSRecordType.DialPlan,
+                        CMSRecordType.DialRule,
                         dataRow.RecordIDAsInt,
                         WebCommon.GetAuditLogIPAddress(),
                         WebCommon.GetAuditLogAccount(),
@@ -269,7 +270,7 @@ namespace Velrarix.CMS.Web.SIP
                     // VelrarixException is still audited as failed and then passed on.
                     AuditLogHelper.AuditAmendRecord(
                         updateSuccessful, 
-                        CMSRecordType.DialPlan, 
+                        CMSRecordType.DialRule, 
                         ContentGrid.FirstSelectedRecordIDAsInt, 
                         WebCommon.GetAuditLogIPAddress(), 
                         WebCommon.GetAuditLogAccount(), 
@@ -312,7 +313,7 @@ namespace Velrarix.CMS.Web.SIP
                         // row was selected before, or none.
                         AuditLogHelper.AuditCreateRecord(
                             updateSuccessful, 
-                            CMSRecordType.DialPlan, 
+                            CMSRecordType.DialRule, 
                             ContentGrid.FirstSelectedRecordIDAsInt, 
                             WebCommon.GetAuditLogIPAddress(), 
                             WebCommon.GetAuditLogAccount(), 

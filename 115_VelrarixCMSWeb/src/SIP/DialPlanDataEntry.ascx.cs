@@ -31,7 +31,7 @@ namespace Velrarix.CMS.Web.SIP
         /// <summary>
         /// Load dial rule from theDialPlan.
         /// </summary>
-        public void LoadDialRule(DialPlan theDialPlan)
+        public void LoadDialRule(BusinessModel.DialPlan theDialPlan)
         {
             // With no record the box is cleared, so no earlier rule stays on screen.
             if (null == theDialPlan)

@@ -20,6 +20,7 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
 
 using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.SIP
 {
@@ -42,7 +43,7 @@ namespace Velrarix.CMS.Web.SIP
         {
             // The PBX helper is wrapped by the clustered helper; the PbxId property relies on
             // DomainContentHelper being the PBX helper.
-            return new ClusteredContentHelper(this, ViewState, new PBXsContentHelper(this, ViewState));
+            return new ClusteredContentHelper(this, ViewState, new PBXsContentHelper(this, ViewState), false);
         }
 
         #region Type specific properties

@@ -122,10 +122,10 @@ namespace Velrarix.CMS.Web.SIP
             licensingStatusLabel.ForeColor = System.Drawing.Color.Empty;
             licensingStatusLabel.Font.Bold = false;
 
-            using (Settings requestSettings = new Settings())
+            using (BusinessProcess.Settings requestSettings = new BusinessProcess.Settings())
             {
                 // Get the licence details from the system
-                var pbxs = requestSettings.GetDomain(PBXType.Velrarix) as VelrarixPbx;
+                var pbxs = requestSettings.GetDomain(PBXType.ICS) as VelrarixPbx;
                 // Guid.Parse throws on an empty or malformed licensing GUID, so every Velrarix row
                 // bound to the grid must carry a parseable value.
                 ProductKey key = pbxs.GetProductKey(pbxId, Guid.Parse(pbxLicensingGuid), activationKey, productKey);
@@ -133,12 +133,11 @@ namespace Velrarix.CMS.Web.SIP
                 // Now determine the result of the licence check and set the status accordingly
                 switch (key.State)
                 {
-                    // These three states set only the default text and return early, so the count
+                    // These two states set only the default text and return early, so the count
                     // label is left untouched and the colour and bold reset at the top of the
                     // method stay in force.
-                    case ProductKeyState.None_Invalid:                // This shouldn't ever happen, no such thing as a 'none' status, treat it as invalid just in case
-                    case ProductKeyState.Invalid_Cannot_Generate:     // Indicates a general failure by the DLLs to do anything with the licence
-                    case ProductKeyState.Invalid_Hardware_Change:     // Indicates that the device has a different guid/activation key to the one the system is expecting and therefore is an invalid device
+                    case ProductKeyState.GracePeriod:    // An activation key with no product key yet: no licence to show
+                    case ProductKeyState.GracePeriodExpired:    // The grace period has run out with no product key entered
                         licensingStatusLabel.Text = Resources.iManager.LicensingStatusDefaultText;
                         // If there is no licence, the colour will be default and status blank, simply exit
                         return;
@@ -172,14 +171,14 @@ namespace Velrarix.CMS.Web.SIP
                         break;
 
                     // These are all possible cases where the licence is seen as invalid, and so are grouped together.
-                    case ProductKeyState.Invalid_No_Licence:   // Indicates that no licence has been enetered for the device
-                    case ProductKeyState.Invalid_Tampered:     // Indicates that a procuct key has been entered which has been found to be tampered with or invalid (generated with a non Velrarix private key)
+                    case ProductKeyState.NoProductKey:    // Indicates that no licence has been enetered for the device
+                    case ProductKeyState.InvalidProductKey: case ProductKeyState.LicenceCountExceeded:    // A product key found to be tampered with or invalid, or one whose count is exceeded
                         licensingStatusLabel.Text = Resources.iManager.LicensingStatusInvalidText;
                         licensingStatusLabel.ForeColor = WebCommon.Colour_GridErrorText;
                         licensingStatusLabel.Font.Bold = true;
                         break;
 
-                    case ProductKeyState.Licence_Expired:     // Indicates that the licence has expired for the device, the licence is invalid until a new licence is uploaded
+                    case ProductKeyState.ExpiredProductKey:     // Indicates that the licence has expired for the device, the licence is invalid until a new licence is uploaded
                         licensingStatusLabel.Text = Resources.iManager.LicensingStatusExpiredText;
                         licensingStatusLabel.ForeColor = WebCommon.Colour_GridErrorText;
                         licensingStatusLabel.Font.Bold = true;
@@ -192,7 +191,7 @@ namespace Velrarix.CMS.Web.SIP
         private void SetPbxDataEntryVisibility(PBXType? theType)
         {
             bool showPage = theType != null;
-            bool velrarixSystem = showPage && theType == PBXType.Velrarix;
+            bool velrarixSystem = showPage && theType == PBXType.ICS;
 
             // The inbound and outbound tabs need to be displayed when a PBX is defined
             InboundTab.Visible =
@@ -276,7 +275,7 @@ namespace Velrarix.CMS.Web.SIP
 
                     // SNMP data is loaded only for Velrarix PBXs; passing null clears the SNMP
                     // controls for other types.
-                    SnmpDEC.LoadPBX(pbx.PBXType == PBXType.Velrarix ? pbx : null);
+                    SnmpDEC.LoadPBX(pbx.PBXType == PBXType.ICS ? pbx : null);
 
                     #region Licensing
 
@@ -290,9 +289,9 @@ namespace Velrarix.CMS.Web.SIP
 
                     int externalConnectionsCount = 0;
                     
-                    if (PbxType == PBXType.Velrarix)
+                    if (PbxType == PBXType.ICS)
                     {
-                        var velrarix = settings.GetDomain(PBXType.Velrarix) as VelrarixPbx;
+                        var velrarix = settings.GetDomain(PBXType.ICS) as VelrarixPbx;
                         velrarix.GetPbxLicenceInfo(pbx, out productKey, out pskxXML, out productKeyNew, out pskxXMLNew);
                         // The connection count is read from the grid row rather than from the
                         // loaded PBX, so it reflects the data the grid was last bound with.
@@ -309,10 +308,10 @@ namespace Velrarix.CMS.Web.SIP
                     PBXsNavBar.PbxType = PbxType;
 
                     ((ClusteredContentHelper)ContentHelper).ConfigureNavigationBarButtons(ContentNavBar);
-                    ExportButton.Enabled = (PbxType == PBXType.Velrarix);
+                    ExportButton.Enabled = (PbxType == PBXType.ICS);
                     // Bulk trunk creation and export are offered only for Velrarix PBXs, and the
                     // URLs they open carry the PbxId set above.
-                    BulkCreateButton.Enabled = (PbxType == PBXType.Velrarix); // SIP Trunk Bulk Creation is SIPPBX only
+                    BulkCreateButton.Enabled = (PbxType == PBXType.ICS); // SIP Trunk Bulk Creation is SIPPBX only
                 }
 
                 AddUpdateConfirmation(ApplyButton);
@@ -345,7 +344,7 @@ namespace Velrarix.CMS.Web.SIP
                     // A single selected row that is not Velrarix, or that has no CMS server,
                     // disables Sync, Out of Service and Generate Activation Code for the whole
                     // selection.
-                    if (type != PBXType.Velrarix || cmsServerId == DBNull.Value)
+                    if (type != PBXType.ICS || cmsServerId == DBNull.Value)
                     {
                         //disable sync if any of the selected records is not a Velrarix Pbx or deployed locally.
                         arePbxsSelected = false;
@@ -361,7 +360,7 @@ namespace Velrarix.CMS.Web.SIP
             // embedding in the JavaScript string.
             OutOfServiceButton.OnClientClick = String.Format("OpenCMSWindow('Controls/OutOfService/ToggleOutOfServiceWindow.aspx?{0}={1}&{2}={3}'); return false;",
                                                              "DeviceData",
-                                                             WebCommon.EncodeJsString(Utils.JaggedArrayToString(Controls.OutOfService.ToggleOutOfServiceHelper.GetSelectedDeviceOutOfServiceValueFromCMSGrid(ContentGrid))),
+                                                             WebCommon.EncodeJsString(Utils.JaggedArrayToString(Web.Controls.OutOfService.ToggleOutOfServiceHelper.GetSelectedDeviceOutOfServiceValueFromCMSGrid(ContentGrid))),
                                                              "parentcontent",
                                                              DomainContentHelper.ContentUrl.ToString());
         }
@@ -462,7 +461,7 @@ namespace Velrarix.CMS.Web.SIP
                     if (licensingStatusLabel != null && licensingCountLabel != null)
                     {
                         // Only handle Licensing for Velrarix PBXs, otherwise hide the controls
-                        if (type == PBXType.Velrarix)
+                        if (type == PBXType.ICS)
                         {
                             // Convert.ToInt32 throws on DBNull, so Velrarix rows are expected to
                             // have ID and ExternalConnectionsCount populated.
@@ -553,7 +552,7 @@ namespace Velrarix.CMS.Web.SIP
             ISipDomain domain = settings.GetDomain(GeneralDEC.PbxType);
 
 
-            if (GeneralDEC.PbxType == PBXType.Velrarix)
+            if (GeneralDEC.PbxType == PBXType.ICS)
             {
                 // The licensing page is visible only for Velrarix PBXs, so inside this branch the
                 // params are expected to be non-null before IsUpdatingProductKey is called.
@@ -649,7 +648,7 @@ namespace Velrarix.CMS.Web.SIP
                     // with the same success outcome.
                     if (isUpdatingProductKey)
                     {
-                        AuditLogHelper.AuditApplyProductKeyForRecord(success, CMSRecordType.ProductKey, CMSRecordType.PBX, PbxId,
+                        AuditLogHelper.AuditApplyProductKeyForRecord(success, CMSRecordType.PBXLicence, CMSRecordType.PBX, PbxId,
                             WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                     }
                 }
@@ -665,7 +664,7 @@ namespace Velrarix.CMS.Web.SIP
         {
             ISipDomain domain = settings.GetDomain(GeneralDEC.PbxType);
 
-            if (GeneralDEC.PbxType == PBXType.Velrarix)
+            if (GeneralDEC.PbxType == PBXType.ICS)
             {
                 return GeneralDEC.CreatePbx(domain, GetDialCodeParams(), GetSnmpParams());
             }
@@ -805,7 +804,7 @@ namespace Velrarix.CMS.Web.SIP
                     {
                         using (var requestSettings = new RequestSettings())
                         {
-                            var velrarix = requestSettings.GetDomain(PBXType.Velrarix) as VelrarixPbx;
+                            var velrarix = requestSettings.GetDomain(PBXType.ICS) as VelrarixPbx;
                             velrarix.GenerateActivationKey(pbxId);
                         }
                         success = true;
@@ -817,7 +816,7 @@ namespace Velrarix.CMS.Web.SIP
                     }
                     finally
                     {
-                        AuditLogHelper.AuditGenerateActivationCodeForRecord(success, CMSRecordType.ProductKey, CMSRecordType.PBX, pbxId,
+                        AuditLogHelper.AuditGenerateActivationCodeForRecord(success, CMSRecordType.PBXLicence, CMSRecordType.PBX, pbxId,
                                     WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                     }
                 }
@@ -847,7 +846,7 @@ namespace Velrarix.CMS.Web.SIP
             {
                 using (var requestSettings = new RequestSettings())
                 {
-                    var velrarix = requestSettings.GetDomain(PBXType.Velrarix) as VelrarixPbx;
+                    var velrarix = requestSettings.GetDomain(PBXType.ICS) as VelrarixPbx;
                     // PbxId is the single selected PBX, because this is reached only from the
                     // licensing page, which is shown for one selected Velrarix PBX.
                     velrarix.ClearNewActivationCode(PbxId);
@@ -863,7 +862,7 @@ namespace Velrarix.CMS.Web.SIP
             }
             finally
             {
-                AuditLogHelper.AuditClearActivationCodeForRecord(success, CMSRecordType.ProductKey, CMSRecordType.PBX, PbxId,
+                AuditLogHelper.AuditClearActivationCodeForRecord(success, CMSRecordType.PBXLicence, CMSRecordType.PBX, PbxId,
                             WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
             }
         }

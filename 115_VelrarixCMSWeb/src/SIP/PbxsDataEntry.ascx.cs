@@ -200,12 +200,12 @@ namespace Velrarix.CMS.Web.SIP
                     case PBXType.Cisco:
                         ctrlName = "~/SIP/CiscoPBXSettings.ascx";
                         break;
-                    case PBXType.Velrarix:
+                    case PBXType.ICS:
                         ctrlName = "~/SIP/VelrarixPBXSettings.ascx";
                         break;
-                    case PBXType.Unknown:
-                    case PBXType.Other:
-                    case PBXType.Tandberg:
+                    case PBXType.Default:
+                    case PBXType.Asterisk: case PBXType.Mitel: case PBXType.IPDECT:
+                    case PBXType.CS1K: case PBXType.MILLENNIUM:
                         ctrlName = "~/SIP/DefaultPBXSettings.ascx";
                         break;
                 }
@@ -318,9 +318,9 @@ namespace Velrarix.CMS.Web.SIP
                     return (AvayaPBXSettings)_pbxSettingsCtrl;
                 case PBXType.Cisco:
                     return (CiscoPBXSettings)_pbxSettingsCtrl;
-                case PBXType.Unknown:
-                case PBXType.Other:
-                case PBXType.Tandberg:
+                case PBXType.Default:
+                case PBXType.Asterisk: case PBXType.Mitel: case PBXType.IPDECT:
+                case PBXType.CS1K: case PBXType.MILLENNIUM:
                     return (DefaultPBXSettings)_pbxSettingsCtrl;
             }
 

@@ -110,14 +110,14 @@ namespace Velrarix.CMS.Web.SIP
             {
                 // GetInboundParams is called once per field; each call reads the same PBX, so the
                 // fields stay consistent as long as the PBX is not changed between calls.
-                PrefixInternalInbound = value.GetInboundParams().PrefixInternal;
-                PrefixLocalInbound = value.GetInboundParams().PrefixLocal;
-                PrefixNationalInbound = value.GetInboundParams().PrefixNational;
-                PrefixInternationalInbound = value.GetInboundParams().PrefixInternational;
+                PrefixInternalInbound = value.GetInboundParams().PrefixInboundCallInternal;
+                PrefixLocalInbound = value.GetInboundParams().PrefixInboundCallLocal;
+                PrefixNationalInbound = value.GetInboundParams().PrefixInboundCallNational;
+                PrefixInternationalInbound = value.GetInboundParams().PrefixInboundCallInternational;
 
-                MaxLengthInboundInternal = value.GetInboundParams().MaxLengthInternal;
-                MaxLengthInboundLocal = value.GetInboundParams().MaxLengthLocal;
-                MaxLengthInboundNational = value.GetInboundParams().MaxLengthNational;
+                MaxLengthInboundInternal = value.GetInboundParams().MaxLengthInboundCallInternal;
+                MaxLengthInboundLocal = value.GetInboundParams().MaxLengthInboundCallLocal;
+                MaxLengthInboundNational = value.GetInboundParams().MaxLengthInboundCallNational;
             }            
         }
 

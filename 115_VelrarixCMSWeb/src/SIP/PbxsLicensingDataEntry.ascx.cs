@@ -67,7 +67,7 @@ namespace Velrarix.CMS.Web.SIP
             get
             {
                 // Falls back to DefaultLicence when nothing has been loaded into ViewState yet.
-                return ViewState[LicenceState_ViewStateKey] != null ? (ProductKeyState)ViewState[LicenceState_ViewStateKey] : ProductKeyState.DefaultLicence;
+                return ViewState[LicenceState_ViewStateKey] != null ? (ProductKeyState)ViewState[LicenceState_ViewStateKey] : ProductKeyState.NoProductKey;
             }
             set
             {
@@ -149,7 +149,7 @@ namespace Velrarix.CMS.Web.SIP
 
             if (currentPbxLicence == null && newPbxLicence == null)
             {
-                LicenceState = ProductKeyState.DefaultLicence;
+                LicenceState = ProductKeyState.NoProductKey;
                 CurrentLicenceShowDefaultLicenceState(pbxId);
                 NewLicenceShowNotConfigurableState();
             }
@@ -164,21 +164,21 @@ namespace Velrarix.CMS.Web.SIP
                 // A state not listed here leaves the status fields unchanged.
                 switch (displayedProductKey.State)
                 {
-                    case ProductKeyState.DefaultLicence:
+                    case ProductKeyState.NoProductKey:
                         CurrentLicenceShowDefaultLicenceState( pbxId );
                         break;
-                    case ProductKeyState.DefaultGrace:
-                    case ProductKeyState.TelephonyNotConfiguredGrace:
+                    case ProductKeyState.GracePeriod:
+                    case ProductKeyState.GracePeriodExpired:
                         CurrentLicenceShowGracePeriodState( displayedProductKey );
                         break;
-                    case ProductKeyState.ValidLicence:
+                    case ProductKeyState.ValidProductKey:
                         CurrentLicenceShowValidLicenceState( displayedProductKey );
                         break;
-                    case ProductKeyState.InvalidLicence:
-                    case ProductKeyState.ExceededLicence:
+                    case ProductKeyState.InvalidProductKey:
+                    case ProductKeyState.LicenceCountExceeded:
                         CurrentLicenceShowInvalidLicenceState( Resources.iManager.LicensingStatusInvalidLicenceText );
                         break;
-                    case ProductKeyState.ExpiredLicence:
+                    case ProductKeyState.ExpiredProductKey:
                         CurrentLicenceShowInvalidLicenceState( Resources.iManager.LicensingStatusExpiredLicenceText );
                         break;
                 }
@@ -312,7 +312,7 @@ namespace Velrarix.CMS.Web.SIP
             {
                 new SqlParameter( "pbxId", pbxId )
             };
-            var countOfConnectionsThatNeedLicence = SqlHelperBase.GetValueFromQueryCommand<int>( query, parameters );
+            var countOfConnectionsThatNeedLicence = (int)SqlHelperBase.GetValueFromQueryCommand( query, parameters );
             return countOfConnectionsThatNeedLicence;
         }
         #endregion

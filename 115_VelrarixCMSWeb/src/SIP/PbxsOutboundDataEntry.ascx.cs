@@ -118,14 +118,14 @@ namespace Velrarix.CMS.Web.SIP
             }
             else
             {
-                PrefixInternalOutbound = value.GetOutboundParams().PrefixInternal;
-                PrefixLocalOutbound = value.GetOutboundParams().PrefixLocal;
-                PrefixNationalOutbound = value.GetOutboundParams().PrefixNational;
-                PrefixInternationalOutbound = value.GetOutboundParams().PrefixInternational;
+                PrefixInternalOutbound = value.GetOutboundParams().PrefixOutboundCallInternal;
+                PrefixLocalOutbound = value.GetOutboundParams().PrefixOutboundCallLocal;
+                PrefixNationalOutbound = value.GetOutboundParams().PrefixOutboundCallNational;
+                PrefixInternationalOutbound = value.GetOutboundParams().PrefixOutboundCallInternational;
 
-                MaxLengthOutboundInternal = value.GetOutboundParams().MaxLengthInternal;
-                MaxLengthOutboundLocal = value.GetOutboundParams().MaxLengthLocal;
-                MaxLengthOutboundNational = value.GetOutboundParams().MaxLengthNational;
+                MaxLengthOutboundInternal = value.GetOutboundParams().MaxLengthOutboundCallInternal;
+                MaxLengthOutboundLocal = value.GetOutboundParams().MaxLengthOutboundCallLocal;
+                MaxLengthOutboundNational = value.GetOutboundParams().MaxLengthOutboundCallNational;
 
                 InternationalAccessCode = value.GetOutboundParams().InternationalAccessCode;
             }            

@@ -13,6 +13,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
 using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 
 namespace Velrarix.CMS.Web.SIP

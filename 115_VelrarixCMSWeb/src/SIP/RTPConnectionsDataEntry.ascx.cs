@@ -95,7 +95,7 @@ namespace Velrarix.CMS.Web.SIP
             // added twice on postback.
             if (ddlCodec.Items.Count == 0)
             {
-                ddlCodec.AddItemByEnum(AudioCodecType.PCM);
+                ddlCodec.AddItemByEnum(AudioCodecType.G711Alaw);
                 ddlCodec.AddItemByEnum(AudioCodecType.G729);
             }
         }
@@ -133,7 +133,7 @@ namespace Velrarix.CMS.Web.SIP
             // assigned to them.
             ddlVoiceService.DataBind();
             urlRTPConnection.NavigationTargetRecordType =
-                CMSRecordType.NetworkService_RTPConnectionAddress;
+                CMSRecordType.RTPConnection;
             ddlRTPConnectionAddress.DataBind();
             PopulateCodecList();
         }

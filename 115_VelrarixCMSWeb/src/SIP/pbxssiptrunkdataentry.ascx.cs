@@ -169,8 +169,8 @@ namespace Velrarix.CMS.Web.SIP
                 return;
             }
 
-			PopulateSipTrunkOutboundTypeCombo(PBXType.None,
-				PBXType.CS2k,
+			PopulateSipTrunkOutboundTypeCombo(PBXType.Default,
+				PBXType.CS1K,
 				PBXType.ICS,
 				PBXType.Mitel,
 				PBXType.Avaya);
@@ -227,7 +227,7 @@ namespace Velrarix.CMS.Web.SIP
                 // A new trunk starts with the port default that is declared on the
                 // SipTrunkTableModel column.
                 DestinationPort = column.ToInt32("DestinationPort");
-                DestinationType = PBXType.None;
+                DestinationType = PBXType.Default;
                 ddlDestinationPbx.SetSelectedItemToNoSelectionItem();
 				Priority = GetPriorityDefault();
                 ddlPolicy.DataBind();
@@ -243,7 +243,7 @@ namespace Velrarix.CMS.Web.SIP
         private void SetNavigationTarget(CMSLink urlLink)
         {
             urlLink.NavigationTargetRecordType = SipPoliciesContentHelper.ConvertSipPolicyTypeToCMSRecordType(
-                    DestinationType == PBXType.ICS ? BusinessModel.SipPolicies.SipPolicyType.Gateway : BusinessModel.SipPolicies.SipPolicyType.SipTrunk);
+                    DestinationType == PBXType.ICS ? BusinessModel.SipPolicies.SipPolicyType.VelrarixSipTrunk : BusinessModel.SipPolicies.SipPolicyType.SipTrunk);
         }
         
 		/// <summary>
@@ -356,7 +356,7 @@ namespace Velrarix.CMS.Web.SIP
             // to the trunk policy type and the column's default port.
             if (DestinationType == PBXType.ICS)
             {
-                urlPolicy.NavigationTargetRecordType = CMSRecordType.SipGatewayPolicy;
+                urlPolicy.NavigationTargetRecordType = CMSRecordType.SpeakerSipTrunkPolicy;
                 DestinationPort = 5080;
             }
             else

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Velrarix.CMS.BusinessProcess.ApiAuthorization;
 using Velrarix.CMS.Common;
+using Velrarix.CMS.Business.Common;
 using Velrarix.CMS.DataAccess.Models;
 using Velrarix.CMS.Web.Controls;
 using System;
@@ -13,7 +14,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 
-using BusinessModels = Velrarix.CMS.Business.Models;
 using SBAudit = Velrarix.CMS.Business.Audit;
 using SGAudit = Velrarix.CMS.Audit;
 
@@ -328,7 +328,7 @@ namespace Velrarix.CMS.Web.Security
 
 			if (SelectedGridRowCount > 0)
 			{
-				DeleteButton.AddDeleteConfirmation(CMSRecordType.APIAccounts.GetString(), SelectedGridRowCount);
+				DeleteButton.AddDeleteConfirmation(CMSRecordType.APIAccount.GetString(), SelectedGridRowCount);
 			}
 		}
 

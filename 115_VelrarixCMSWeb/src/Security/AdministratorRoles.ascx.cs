@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
@@ -157,7 +158,7 @@ namespace Velrarix.CMS.Web.Security
 
         protected void AdminRolesGrid_SqlDS_Selecting(Object sender, SqlDataSourceSelectingEventArgs e)
         {
-            e.Command.Parameters["@SiteRoleRecordType"].Value = (int)CMSRecordType.CMSSite;
+            e.Command.Parameters["@SiteRoleRecordType"].Value = (int)CMSRecordType.SiteRole;
             e.Command.Parameters["@SystemRoleRecordType"].Value = (int)CMSRecordType.SystemRole;
             e.Command.Parameters["@AdminId"].Value = this.AdministratorId;
             // The command text holds a placeholder that is filled with the membership table name

@@ -215,7 +215,7 @@ namespace Velrarix.CMS.Web.Security
         int roleId = int.Parse(theRoleName.TrimStart("SiteRole".ToCharArray()));
 
         // Get Role Name
-        roleName = SqlHelper.GetRecordName(CMSRecordType.CMSRoles, roleId);
+        roleName = SqlHelper.GetRecordName(CMSRecordType.Site, roleId);
       }
 
       AuthenticationMode authenticationMode = CMSAdministrators.CurrentAuthenticationMode;
@@ -242,7 +242,7 @@ namespace Velrarix.CMS.Web.Security
       phSystemRoles.Controls.Clear();
       phSiteRoles.Controls.Clear();
 
-      string[] roles = CMSRoles.GetRolesForAdministrator();
+      var roles = CMSRoles.GetRolesForAdministrator();
 
       foreach (string name in new List<string>(roles))
       {
@@ -344,7 +344,7 @@ namespace Velrarix.CMS.Web.Security
           finally
           {
             // Audit the website amend attempt
-            AuditLogHelper.AuditAdministratorAmend(success, CMSRecordType.CMSAdministrators, new Guid(user.ProviderUserKey.ToString()), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Velrarix.CMS.Business.Audit.AuditLog.iCMSManager);
+            AuditLogHelper.AuditAdministratorAmend(success, CMSRecordType.Administrator, new Guid(user.ProviderUserKey.ToString()), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Velrarix.CMS.Business.Audit.AuditLog.iCMSManager);
           }
         }
         else

@@ -6,6 +6,7 @@ using System.Text;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Attributes;
 using Velrarix.CMS.Common.Exceptions;

@@ -72,8 +72,8 @@ namespace Velrarix.CMS.Web.Security
 		protected void SecurityRolesGrid_SqlDS_Selecting(object sender, System.Web.UI.WebControls.SqlDataSourceSelectingEventArgs e)
 		{
 			// Add record type filtering
-			e.Command.Parameters["@SiteRoleRecordType"].Value = (int)CMSRecordType.SecurityRoleSite;
-			e.Command.Parameters["@SystemRoleRecordType"].Value = (int)CMSRecordType.SecurityRoleSystem;
+			e.Command.Parameters["@SiteRoleRecordType"].Value = (int)CMSRecordType.SiteRole;
+			e.Command.Parameters["@SystemRoleRecordType"].Value = (int)CMSRecordType.SystemRole;
 		}
 		
 		protected void SecurityRolesGrid_ItemDataBound(object sender, Telerik.Web.UI.GridItemEventArgs e)

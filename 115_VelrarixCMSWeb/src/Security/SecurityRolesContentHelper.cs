@@ -44,7 +44,7 @@ namespace Velrarix.CMS.Web.Security
 		{
 			// Stored as the enum and read back through Convert.ToInt32; with nothing stored it
 			// falls back to the system role type.
-			get { return (ViewState[RoleType_ViewStateKey] != null) ? (CMSRecordType)Convert.ToInt32(ViewState[RoleType_ViewStateKey]) : CMSRecordType.SecurityRoleSystem; }
+			get { return (ViewState[RoleType_ViewStateKey] != null) ? (CMSRecordType)Convert.ToInt32(ViewState[RoleType_ViewStateKey]) : CMSRecordType.SystemRole; }
 			set
 			{
 				ViewState[RoleType_ViewStateKey] = value;
@@ -134,7 +134,7 @@ namespace Velrarix.CMS.Web.Security
 		/// </summary>
 		public static string RoleGridIconImgUrl(CMSRecordType type)
 		{
-			return type == CMSRecordType.SecurityRoleSite
+			return type == CMSRecordType.SiteRole
 			       	? Resources.Grid.SecuritySiteRoleImgUrl
 			       	: Resources.Grid.SecuritySystemRoleImgUrl;
 		}

@@ -15,6 +15,7 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SipPolicies;
 using Velrarix.CMS.BusinessProcess;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.SipPolicies
 {
@@ -205,13 +206,13 @@ namespace Velrarix.CMS.Web.SipPolicies
                 {
                     // Only the Media and Location policy types assign anything here. For other
                     // types no call is made, yet success is still set to true and audited.
-                    if (this.SipPolicyType == SipPolicyType.Media)
+                    if (this.SipPolicyType == SipPolicyType.MediaRtpSip)
                     {
                         settings.GetSipPolicies_MediaRtpSipDomain().AssignPolicyToPbxs(this.SipPolicyID, pbxIds);
                     }
-                    else if (this.SipPolicyType == SipPolicyType.Location)
+                    else if (this.SipPolicyType == SipPolicyType.SNMP)
                     {
-                        ((BusinessProcess.Pbxs.VelrarixPbx)settings.GetDomain(PBXType.Velrarix)).AssignPolicyToPbxs(this.SipPolicyID, this.SipPolicyType, pbxIds);
+                        ((BusinessProcess.Pbxs.VelrarixPbx)settings.GetDomain(PBXType.ICS)).AssignPolicyToPbxs(this.SipPolicyID, this.SipPolicyType, pbxIds);
                     }
                 }
 

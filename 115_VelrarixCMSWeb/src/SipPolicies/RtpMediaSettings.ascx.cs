@@ -71,13 +71,13 @@ namespace Velrarix.CMS.Web.SipPolicies
             }
         }
 
-        public override ISipPolicy LoadPolicy(Controls.ContentControl.ContentState currentMode, int? policyId)
+        public override ISipPolicy LoadPolicy(Web.Controls.ContentControl.ContentState currentMode, int? policyId)
         {
             switch (currentMode)
             {
                 // Insert mode loads nothing and returns null, so the fields keep whatever
                 // GetDefaultValues or the posted form put in them.
-                case Controls.ContentControl.ContentState.Insert: return null;
+                case Web.Controls.ContentControl.ContentState.Insert: return null;
                 default:
                     using (RequestSettings requestSettings = new RequestSettings())
                     {
@@ -143,8 +143,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 // Only these two codecs are offered, so a stored codec missing from this list
                 // cannot be selected in the drop-down.
-                ddlPreferredCodec.AddItemByEnum(AudioCodecType.OpusAudio);
-                ddlPreferredCodec.AddItemByEnum(AudioCodecType.PanSolution);
+                ddlPreferredCodec.AddItemByEnum(AudioCodecType.G722);
+                ddlPreferredCodec.AddItemByEnum(AudioCodecType.G711Alaw);
             }
         }
 

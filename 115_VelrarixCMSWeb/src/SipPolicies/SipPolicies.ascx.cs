@@ -16,6 +16,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.SipPolicies
 {
@@ -103,7 +104,7 @@ namespace Velrarix.CMS.Web.SipPolicies
         {
             // Only SIP trunk types can carry the voice-service outbound call type, so other types
             // get no extra confirmation.
-            if (sipPolicy.SipPolicyType == SipPolicyType.IntercomSipTrunk || sipPolicy.SipPolicyType == SipPolicyType.StandardSipTrunk)
+            if (sipPolicy.SipPolicyType == SipPolicyType.VelrarixSipTrunk || sipPolicy.SipPolicyType == SipPolicyType.SipTrunk)
             {
                 var lan = sipPolicy as Velrarix.CMS.BusinessModel.SipPolicies.SipTrunkPolicy;
 
@@ -228,19 +229,19 @@ namespace Velrarix.CMS.Web.SipPolicies
                                 // complete.
                                 switch(gridSipPolicyType)
                                 {
-                                    case SipPolicyType.StandardSipTrunk:
-                                    case SipPolicyType.IntercomSipTrunk:
+                                    case SipPolicyType.SipTrunk:
+                                    case SipPolicyType.VelrarixSipTrunk:
                                         settings.GetSipTrunkPoliciesDomain().Delete(gridSipPolicyId, gridSipPolicyType);
                                         break;
 
-                                    case SipPolicyType.MediaRTPFlow:
+                                    case SipPolicyType.MediaRtpSip:
                                         settings.GetSipPolicies_MediaRtpSipDomain().DeleteMediaRtpSipPolicy(gridSipPolicyId);
                                         break;
                                 
                                     // Standard codec policies are stored as device policies, so
                                     // their own domain removes them.
-                                    case SipPolicyType.StandardCodec:
-                                        (settings.GetDevicePolicyDomainByType(DevicePolicyType.StandardCodec) as DevicePoliciesDomain).DeletePolicy(gridSipPolicyId, DevicePolicyType.StandardCodec);
+                                    case SipPolicyType.SNMP:
+                                        (settings.GetDevicePolicyDomainByType(DevicePolicyType.Snmp) as DevicePoliciesDomain).DeletePolicy(gridSipPolicyId, DevicePolicyType.Snmp);
                                         break;
                                 }
 

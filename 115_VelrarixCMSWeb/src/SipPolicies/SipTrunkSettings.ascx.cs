@@ -33,10 +33,10 @@ namespace Velrarix.CMS.Web.SipPolicies
         {
             // Each ticked box ORs its flag into the result, so no boxes gives Nothing and all four
             // gives the union of Group, VoiceService, Intercom and Telephony.
-            return  ((this.chkGroup.Checked)       ? SipTrunkCallType.Group : SipTrunkCallType.Nothing) |
-                    ((this.chkVoiceService.Checked)  ? SipTrunkCallType.VoiceService : SipTrunkCallType.Nothing) |
-                    ((this.chkIntercom.Checked)    ? SipTrunkCallType.Intercom : SipTrunkCallType.Nothing) |
-                    ((this.chkTelephony.Checked)   ? SipTrunkCallType.Telephony : SipTrunkCallType.Nothing);
+            return  ((this.chkGroup.Checked)       ? SipTrunkCallType.Group : SipTrunkCallType.None) |
+                    ((this.chkVoiceService.Checked)  ? SipTrunkCallType.VoiceService : SipTrunkCallType.None) |
+                    ((this.chkIntercom.Checked)    ? SipTrunkCallType.Intercom : SipTrunkCallType.None) |
+                    ((this.chkTelephony.Checked)   ? SipTrunkCallType.Telephony : SipTrunkCallType.None);
         }
 
         private void SetSipTrunkCallType(SipTrunkCallType value)
@@ -118,7 +118,7 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 // An intercom trunk always shows keep-alive ticked, whatever the stored value
                 // says.
-                this.KeepAlive = (sipTrunkPolicy.SipPolicyType == SipPolicyType.IntercomSipTrunk || sipTrunkPolicy.KeepAlive);
+                this.KeepAlive = (sipTrunkPolicy.SipPolicyType == SipPolicyType.VelrarixSipTrunk || sipTrunkPolicy.KeepAlive);
                 // Keep-alive can be edited only on a standard trunk; every other type gets a
                 // read-only box.
                 this.EnableKeepAliveControl(sipTrunkPolicy.SipPolicyType);
@@ -129,7 +129,7 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 // With no stored policy, intercom still forces keep-alive on and other types take
                 // the column default.
-                this.KeepAlive = (policyType == SipPolicyType.IntercomSipTrunk || this.DefaultColumn.ToBool("KeepAlive"));
+                this.KeepAlive = (policyType == SipPolicyType.VelrarixSipTrunk || this.DefaultColumn.ToBool("KeepAlive"));
                 this.EnableKeepAliveControl(policyType);
                 this.SetSipTrunkCallType((SipTrunkCallType)this.DefaultColumn.ToByte("CallType"));
                 this.Protocol = this.DefaultColumn.ToEnum<TransportProtocol>("Protocol");
@@ -137,7 +137,7 @@ namespace Velrarix.CMS.Web.SipPolicies
         }
         private void EnableKeepAliveControl(SipPolicyType policyType)
         {
-            this.chkKeepAlive.Enabled = (policyType == SipPolicyType.StandardSipTrunk);
+            this.chkKeepAlive.Enabled = (policyType == SipPolicyType.SipTrunk);
         }
 
         private void PopulateProtocolList()

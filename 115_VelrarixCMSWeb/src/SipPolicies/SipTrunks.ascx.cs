@@ -17,6 +17,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Web.SIP;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.SipPolicies
 {
@@ -184,8 +185,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             // The policy type is passed as the enum value, together with the Velrarix and Other
             // values, for use by the query.
             e.Command.Parameters["@sipTrunkPolicyType"].Value = this.SipPolicyType;
-            e.Command.Parameters["@sipVelrarixTypeValue"].Value = SipPolicyType.Velrarix;
-            e.Command.Parameters["@sipOtherTypeValue"].Value = SipPolicyType.Other;
+            e.Command.Parameters["@sipVelrarixTypeValue"].Value = SipPolicyType.VelrarixSipTrunk;
+            e.Command.Parameters["@sipOtherTypeValue"].Value = SipPolicyType.SipTrunk;
             e.Command.Parameters["@policyId"].Value = this.SipPolicyID;
         }
 
@@ -263,7 +264,7 @@ namespace Velrarix.CMS.Web.SipPolicies
         protected void Page_PreRender(object sender, System.EventArgs e)
         {
             //only show outbound pbx filter for signalling policies
-            outboundPbxFilter.Visible = (this.SipPolicyType == SipPolicyType.Velrarix);
+            outboundPbxFilter.Visible = (this.SipPolicyType == SipPolicyType.VelrarixSipTrunk);
         }
         #endregion
     }

@@ -271,11 +271,11 @@ namespace Velrarix.CMS.Web.SipPolicies
             // defaults, so values left in hidden controls are never saved.
             return new SnmpPolicyParams(this.GetAddressLinksParams())
             {
-                AuthenticationName = this.SnmpVersion == SNMPVersion.v3 ? this.AuthenticationName : string.Empty,
-                AuthenticationPassword = this.SnmpVersion == SNMPVersion.v3 ? this.AuthenticationPassword : string.Empty,
-                AuthenticationScheme = this.SnmpVersion == SNMPVersion.v3 ? this.AuthenticationScheme : dc.ToEnum<SNMPAuthenticationScheme>("AuthenticationScheme"),
-                EncryptionScheme = this.SnmpVersion == SNMPVersion.v3 ? this.EncryptionScheme : dc.ToEnum<SNMPEncryptionScheme>("EncryptionScheme"),
-                EncryptionPassword = this.SnmpVersion == SNMPVersion.v3 ? this.EncryptionPassword : string.Empty,
+                AuthenticationName = this.SnmpVersion == SNMPVersion.V3 ? this.AuthenticationName : string.Empty,
+                AuthenticationPassword = this.SnmpVersion == SNMPVersion.V3 ? this.AuthenticationPassword : string.Empty,
+                AuthenticationScheme = this.SnmpVersion == SNMPVersion.V3 ? this.AuthenticationScheme : dc.ToEnum<SNMPAuthenticationScheme>("AuthenticationScheme"),
+                EncryptionScheme = this.SnmpVersion == SNMPVersion.V3 ? this.EncryptionScheme : dc.ToEnum<SNMPEncryptionScheme>("EncryptionScheme"),
+                EncryptionPassword = this.SnmpVersion == SNMPVersion.V3 ? this.EncryptionPassword : string.Empty,
                 Version = this.SnmpVersion
             };
         }
@@ -388,8 +388,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 DevicePoliciesDomain si = rs.GetDevicePolicyDomainByType(DevicePolicyType.Snmp) as DevicePoliciesDomain;
                 SnmpPolicyParams policyParams = this.GetSNMPParams();
-                // Policies created from this form are always marked Custom.
-                policyParams.PolicyType = PolicyType.Custom;
+                // Policies created from this form are always marked as call server (SIP) policies.
+                policyParams.PolicyType = PolicyType.SipPolicy;
                 return si.CreateSnmp(name, policyParams);
             }
         }
@@ -429,15 +429,15 @@ namespace Velrarix.CMS.Web.SipPolicies
         {
             // The password and name validators apply only to v3. The encryption password checks
             // are also skipped when the encryption scheme is None.
-            bool enableValidators = (this.SnmpVersion == SNMPVersion.v3);
+            bool enableValidators = (this.SnmpVersion == SNMPVersion.V3);
             
             this.valRequiredAuthName.Enabled = enableValidators;
             this.valRequiredAuthPassword.Enabled = enableValidators;
             this.valRegexAuthPassword.Enabled = enableValidators;
             this.valConfirmAuthPassword.Enabled = enableValidators;
-            this.valEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.None;
-            this.valRegexEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.None;
-            this.valVerifyEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.None;
+            this.valEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.Off;
+            this.valRegexEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.Off;
+            this.valVerifyEncryptionPassword.Enabled = enableValidators && this.EncryptionScheme != SNMPEncryptionScheme.Off;
         }
         
         /// <summary>

@@ -13,6 +13,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Telerik.Web.UI;
 using System.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Sites
 {

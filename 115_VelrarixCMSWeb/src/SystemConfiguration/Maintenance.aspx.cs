@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;

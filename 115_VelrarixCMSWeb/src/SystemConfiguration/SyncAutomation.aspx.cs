@@ -7,6 +7,7 @@ using Telerik.Web.UI;
 
 using Velrarix.CMS.Business;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
@@ -192,7 +193,7 @@ namespace Velrarix.CMS.Web.SystemConfiguration
 
 		protected override void OnPreRender(System.EventArgs e)
 		{
-			bool isSB534NEnabled = SB534NIntegration.IsIntegrated();
+			bool isSB534NEnabled = Web.SB534NIntegration.IsIntegrated();
 
 			this.fsSB534NAutoSync.Visible = isSB534NEnabled;
 

@@ -189,7 +189,7 @@ namespace Velrarix.CMS.Web.SystemConfiguration
                 // A development number of 1 marks a non-final build. The version is shown in the
                 // error colour, and the build date row is revealed so the exact build can be
                 // identified.
-                this.txtiManagerVersion.Text = string.Format("{0} {1}", SBVersionInfo.CurrentVersionFormatted, "Release");
+                this.txtiManagerVersion.Text = string.Format("{0} {1}", SBVersionInfo.CurrentVersionString, "Release");
                 this.txtiManagerVersion.ForeColor = WebCommon.Colour_ErrorText;
 
                 this.triManagerBuildDate.Visible = true;
@@ -202,7 +202,7 @@ namespace Velrarix.CMS.Web.SystemConfiguration
             {
                 // The build date row is hidden explicitly on this branch, so it shows only for
                 // development builds.
-                this.txtiManagerVersion.Text = SBVersionInfo.CurrentVersionFormatted;
+                this.txtiManagerVersion.Text = SBVersionInfo.CurrentVersionString;
                 this.triManagerBuildDate.Visible = false;
             }
             

@@ -157,7 +157,7 @@ namespace Velrarix.CMS.Web.SystemServices
             // The hostname is read from the text box, so the edited value is saved along with the
             // name and row version.
             return cmsCommsServerDomain.UpdateSystemService(
-                systemServiceID: id,
+                id: id,
                 type: SystemServiceType.CMSCommunicationsServer,
                 name: name,
                 hostname: this.Hostname,

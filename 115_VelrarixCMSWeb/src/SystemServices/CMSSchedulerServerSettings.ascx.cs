@@ -67,8 +67,8 @@ namespace Velrarix.CMS.Web.SystemServices
             // Only the name and row version are passed, so hostname edits on this panel are not
             // saved.
             return cmsSchedulerDomain.UpdateSystemService(
-                systemServiceID: id,
-                rowversion: rowVersion,
+                id: id,
+                rowVersion: rowVersion,
                 name: name);
         }
     }

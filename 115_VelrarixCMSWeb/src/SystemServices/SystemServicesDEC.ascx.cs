@@ -167,7 +167,7 @@ namespace Velrarix.CMS.Web.SystemServices
             string loadControlPath = string.Empty;
             switch (theSystemServiceType)
             {
-                case SystemServiceType.CommunicationsServer:
+                case SystemServiceType.CMSCommunicationsServer:
                     loadControlPath = "~/System/SystemServices/CMSCommunicationsServerSettings.ascx";
                     break;
                 case SystemServiceType.CMSSchedulerServer:
@@ -226,7 +226,7 @@ namespace Velrarix.CMS.Web.SystemServices
             // default item is the only one present, which avoids duplicates.
             if (ddlType.Items.Count == 1) // Only the default '--' option?
             {
-                ddlType.AddItemByEnum(SystemServiceType.CommunicationsServer);
+                ddlType.AddItemByEnum(SystemServiceType.CMSCommunicationsServer);
                 ddlType.AddItemByEnum(SystemServiceType.CMSSchedulerServer);
                 ddlType.AddItemByEnum(SystemServiceType.IntegrationServer);
                 ddlType.AddItemByEnum(SystemServiceType.MaintenanceServer);

@@ -6,6 +6,7 @@ using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.Business.Common;
 using Velrarix.CMS.BusinessModel.SystemServices;
 using Velrarix.CMS.BusinessProcess;

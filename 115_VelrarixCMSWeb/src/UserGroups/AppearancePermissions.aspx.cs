@@ -14,6 +14,7 @@ using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.UserGroups
 {
@@ -162,7 +163,7 @@ namespace Velrarix.CMS.Web.UserGroups
             // set the group ID argument
             e.Command.Parameters["@GroupId"].Value = GroupID;
             // get the permission on which to filter in the grid
-            e.Command.Parameters["@DenyPermission"].Value = ePBXAppGroupPermission.Denied;
+            e.Command.Parameters["@DenyPermission"].Value = ePBXAppGroupPermission.Deny;
         }
 
         protected void AppPermissionsGrid_ItemDataBound(Object sender, GridItemEventArgs e)
@@ -205,11 +206,11 @@ namespace Velrarix.CMS.Web.UserGroups
                     if (itemPermission != null)
                     {
                         // DBNull means the group has no explicit entry for this appearance, so it
-                        // is shown as UseMemberPermissions.
+                        // is shown as Deny.
                         object permission = row["Permission"];
                         if (permission is System.DBNull)
                         {
-                            permission = ePBXAppGroupPermission.UseMemberPermissions;
+                            permission = ePBXAppGroupPermission.Deny;
                         }
                         itemPermission.Text = ((ePBXAppGroupPermission)Convert.ToInt32(permission)).GetString();
                     }
@@ -258,7 +259,7 @@ namespace Velrarix.CMS.Web.UserGroups
                     // audit a Permission Changed event for each selected row
                     foreach (int id in selectedIds)
                     {
-                        AuditLogHelper.AuditPermissionChange(success, CMSRecordType.PBXAppearance, id, CMSRecordType.UserGroup, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                        AuditLogHelper.AuditPermissionChange(success, CMSRecordType.PBXAppearance, id, CMSRecordType.Group, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                     }
                 }
             }

@@ -141,12 +141,12 @@ namespace Velrarix.CMS.Web.UserGroups
         /// <summary>
         /// Both parameters must be set before every select, because the grid query cannot run
         /// without them. Rows with no stored permission for the group are matched against the
-        /// Inactive value.
+        /// Deny value.
         /// </summary>
         protected void CloudBaseCollectionPermissionsGrid_SqlDS_Selecting( object sender, SqlDataSourceSelectingEventArgs e )
         {
             e.Command.Parameters["@GroupId"].Value = this.GroupID;
-            e.Command.Parameters["@DenyPermission"].Value = iMBusModel.CloudBase.eCloudBaseCollectionGroupPermission.Inactive;
+            e.Command.Parameters["@DenyPermission"].Value = iMBusModel.CloudBase.eCloudBaseCollectionGroupPermission.Deny;
         }
 
 
@@ -194,11 +194,11 @@ namespace Velrarix.CMS.Web.UserGroups
 
                         // Permission
                         object permission = row["Permission"];
-                        // A collection with no permission row for this group shows as Inactive,
+                        // A collection with no permission row for this group shows as Deny,
                         // matching the deny value passed to the grid query.
                         if ( permission is DBNull )
                         {
-                            permission = iMBusModel.CloudBase.eCloudBaseCollectionGroupPermission.Inactive;
+                            permission = iMBusModel.CloudBase.eCloudBaseCollectionGroupPermission.Deny;
                         }
                         permissionLabel.Text = iMCommon.UIDescriptionAttribute.GetString((iMBusModel.CloudBase.eCloudBaseCollectionGroupPermission)Convert.ToInt32(permission));
                     }
@@ -262,7 +262,7 @@ namespace Velrarix.CMS.Web.UserGroups
                             succeeded,
                             iMCommon.CMSRecordType.CloudBaseCollection,
                             id,
-                            iMCommon.CMSRecordType.UserGroup,
+                            iMCommon.CMSRecordType.Group,
                             this.GroupID,
                             WebCommon.GetAuditLogIPAddress(),
                             WebCommon.GetAuditLogAccount(),

@@ -125,7 +125,7 @@ namespace Velrarix.CMS.Web.UserGroups
 
             if ( this.SelectedGridRowCount > 0 )
             {
-                DeleteButton.AddDeleteConfirmation(iMCommon.UIDescriptionAttribute.GetString(iMCommon.CMSRecordType.UserGroup), this.SelectedGridRowCount);
+                DeleteButton.AddDeleteConfirmation(iMCommon.UIDescriptionAttribute.GetString(iMCommon.CMSRecordType.Group), this.SelectedGridRowCount);
             }
 
             if ( this.SelectedGridRowCount == 1 )
@@ -202,7 +202,7 @@ namespace Velrarix.CMS.Web.UserGroups
                 {
                     // Log with the Audit Log
                     int auditLogId = iMAudit.AuditLogHelper.AuditDeleteRecord(
-                        iMCommon.CMSRecordType.UserGroup,
+                        iMCommon.CMSRecordType.Group,
                         row.RecordIDAsInt,
                         WebCommon.GetAuditLogIPAddress(),
                         WebCommon.GetAuditLogAccount(),
@@ -285,7 +285,7 @@ namespace Velrarix.CMS.Web.UserGroups
                     // Log with the Audit log
                     iMAudit.AuditLogHelper.AuditAmendRecord(
                         succeeded,
-                        iMCommon.CMSRecordType.UserGroup,
+                        iMCommon.CMSRecordType.Group,
                         this.ContentGrid.FirstSelectedRecordIDAsInt,
                         WebCommon.GetAuditLogIPAddress(), 
                         WebCommon.GetAuditLogAccount(),
@@ -322,7 +322,7 @@ namespace Velrarix.CMS.Web.UserGroups
                     // Log with the Audit log
                     iMAudit.AuditLogHelper.AuditCreateRecord(
                         succeeded,
-                        iMCommon.CMSRecordType.UserGroup,
+                        iMCommon.CMSRecordType.Group,
                         this.ContentGrid.FirstSelectedRecordIDAsInt,
                         WebCommon.GetAuditLogIPAddress(), 
                         WebCommon.GetAuditLogAccount(),

@@ -83,7 +83,7 @@ namespace Velrarix.CMS.Web.UserGroups
                     // Only FormatException is turned into a navigation error. An out-of-range
                     // number raises OverflowException, which escapes this catch.
                     int groupId = int.Parse(theNavCmd.InitArgs[GroupID_ArgKey]);
-                    CheckRecordExists(CMSRecordType.UserGroup, groupId);
+                    CheckRecordExists(CMSRecordType.Group, groupId);
                 }
                 catch (FormatException)
                 {
@@ -137,7 +137,7 @@ namespace Velrarix.CMS.Web.UserGroups
 
         public string GetGroupName()
         {
-            return SqlHelper.GetRecordName(CMSRecordType.UserGroup, Convert.ToInt32(GroupID));
+            return SqlHelper.GetRecordName(CMSRecordType.Group, Convert.ToInt32(GroupID));
         }
 
         public override ContentUrl GetContentUrlForActiveNavigationLink()

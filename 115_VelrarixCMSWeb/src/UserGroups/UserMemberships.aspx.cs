@@ -19,6 +19,7 @@ using Velrarix.CMS.Web.Regions;
 using Velrarix.CMS.Web.Users;
 
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.UserGroups
 {
@@ -421,7 +422,7 @@ namespace Velrarix.CMS.Web.UserGroups
                 // audit a Membership Added event for each selected row
                 foreach (int id in selectedIds)
                 {
-                    AuditLogHelper.AuditMembershipChange(AuditLog.MembershipAdded, success, CMSRecordType.User, id, CMSRecordType.UserGroup, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditMembershipChange(AuditLog.MembershipAdded, success, CMSRecordType.User, id, CMSRecordType.Group, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -457,7 +458,7 @@ namespace Velrarix.CMS.Web.UserGroups
                 // audit a Membership Removed event for each selected row
                 foreach (int id in selectedIds)
                 {
-                    AuditLogHelper.AuditMembershipChange(AuditLog.MembershipRemoved, success, CMSRecordType.User, id, CMSRecordType.UserGroup, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditMembershipChange(AuditLog.MembershipRemoved, success, CMSRecordType.User, id, CMSRecordType.Group, GroupID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }

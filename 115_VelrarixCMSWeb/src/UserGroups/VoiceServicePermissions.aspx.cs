@@ -15,6 +15,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.VoiceServices;
 using GetBooleanDelegate = Velrarix.CMS.Common.GetBooleanDelegate;
 using Literal = System.Web.UI.WebControls.Literal;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.UserGroups
 {
@@ -125,7 +126,7 @@ namespace Velrarix.CMS.Web.UserGroups
             if( SelectedGridRowCount > 0 ) 
             {
                 // Get the selected permission
-                int intVoiceServicePermission = GetPermission(ContentGrid.SelectedRows, (int)eVoiceServicePermission.NoAccess);
+                int intVoiceServicePermission = GetPermission(ContentGrid.SelectedRows, (int)eVoiceServicePermission.Deny);
 
                 // Load the data controls
                 PermissionsDEC.Load_VoiceServicePermissions_DataControls( (eVoiceServicePermission)intVoiceServicePermission, GetVoiceServiceModes(), false );
@@ -163,10 +164,10 @@ namespace Velrarix.CMS.Web.UserGroups
                     if (itemPermissionLabel != null)
                     {
                         // A group with no permission row for this service comes back as DBNull and
-                        // is shown as NoAccess.
+                        // is shown as Deny.
                         var vsPermission = rowView["Permission"];
                         if (vsPermission is DBNull)
-                            vsPermission = eVoiceServicePermission.NoAccess;
+                            vsPermission = eVoiceServicePermission.Deny;
                         itemPermissionLabel.Text = ((eVoiceServicePermission)Convert.ToInt32(vsPermission)).GetString();
                     }
                 }

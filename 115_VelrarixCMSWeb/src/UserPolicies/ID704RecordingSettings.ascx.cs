@@ -17,7 +17,7 @@ namespace Velrarix.CMS.Web.UserPolicies
     /// </summary>
     protected override UserRecordingPolicyType UserRecordingType
     {
-      get { return UserRecordingPolicyType.IP704; }
+      get { return UserRecordingPolicyType.ID704; }
     }
 
     /// <summary>

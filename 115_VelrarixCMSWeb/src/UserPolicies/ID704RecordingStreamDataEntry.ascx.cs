@@ -36,7 +36,7 @@ namespace Velrarix.CMS.Web.UserPolicies
 
     public override UserRecordingPolicyType RecordingType
     {
-      get { return UserRecordingPolicyType.IP704; }
+      get { return UserRecordingPolicyType.ID704; }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace Velrarix.CMS.Web.UserPolicies
     /// </summary>
     protected override UserRecordingPolicyType UserRecordingType
     {
-      get { return UserRecordingPolicyType.IP712; }
+      get { return UserRecordingPolicyType.ID712; }
     }
 
     /// <summary>

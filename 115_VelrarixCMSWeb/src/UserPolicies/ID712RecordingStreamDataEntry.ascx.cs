@@ -22,7 +22,7 @@ namespace Velrarix.CMS.Web.UserPolicies
 
     public override UserRecordingPolicyType RecordingType
     {
-      get { return UserRecordingPolicyType.IP712; }
+      get { return UserRecordingPolicyType.ID712; }
     }
 
     protected override CMSCheckBox StreamCheckbox

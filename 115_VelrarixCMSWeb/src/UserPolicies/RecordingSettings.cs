@@ -34,8 +34,8 @@ namespace Velrarix.CMS.Web.UserPolicies
             }
             else
             {
-                // A new policy starts with Directional as its on-demand mode.
-                RecordOnDemandMode = global::Velrarix.CMS.BusinessModel.UserPolicies.RecordOnDemandMode.Directional;
+                // A new policy starts with RecordingAlwaysOn as its on-demand mode.
+                RecordOnDemandMode = global::Velrarix.CMS.BusinessModel.UserPolicies.RecordOnDemandMode.RecordingAlwaysOn;
             }
         }
 

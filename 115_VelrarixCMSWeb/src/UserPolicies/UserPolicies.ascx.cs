@@ -18,6 +18,7 @@ using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Telerik.Web.UI;
 using Utils = Velrarix.CMS.Common.Utils;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.UserPolicies
 {
@@ -230,10 +231,10 @@ namespace Velrarix.CMS.Web.UserPolicies
 					// General, Preferences and Privileges tabs can appear.
 					if (CurrentMode == ContentState.Edit)
 					{
-						if (k is TurretRecordingStreamDataEntry && theType == UserPolicyType.iTurretUserRecording
-							|| k is ID712RecordingStreamDataEntry && theType == UserPolicyType.ID712UserRecording
-							|| k is SE708RecordingStreamDataEntry && theType == UserPolicyType.SE708UserRecording
-							|| k is ID704RecordingStreamDataEntry && theType == UserPolicyType.ID704UserRecording)
+						if (k is TurretRecordingStreamDataEntry && theType == UserPolicyType.TurretRecording
+							|| k is ID712RecordingStreamDataEntry && theType == UserPolicyType.ID712Recording
+							|| k is SE708RecordingStreamDataEntry && theType == UserPolicyType.SE708Recording
+							|| k is ID704RecordingStreamDataEntry && theType == UserPolicyType.ID704Recording)
 						{
 							tab.Visible = true;
 							tab.PageView.Visible = true;
@@ -338,10 +339,10 @@ namespace Velrarix.CMS.Web.UserPolicies
 							loadedData = policies.LoadKeyPage(PolicyID);
 							break;
 
-						case UserPolicyType.iTurretUserRecording:
-						case UserPolicyType.SE708UserRecording:
-						case UserPolicyType.ID712UserRecording:
-						case UserPolicyType.ID704UserRecording:
+						case UserPolicyType.TurretRecording:
+						case UserPolicyType.SE708Recording:
+						case UserPolicyType.ID712Recording:
+						case UserPolicyType.ID704Recording:
 							loadedData = policies.LoadUserRecording(PolicyID);
 							break;
 
@@ -475,11 +476,10 @@ namespace Velrarix.CMS.Web.UserPolicies
 					Velrarix.CMS.BusinessProcess.UserPolicies policies = r.GetUserPoliciesDomain();
 					foreach (CMSGridRowData row in ContentGrid.SelectedRows)
 					{
-						// Rows with no CMSRecordType are audited with -1, so a DBNull never
-						// reaches Convert.ToInt32.
-						int cmsRecordType = row.DataItemView["CMSRecordType"] is DBNull ? -1 : Convert.ToInt32(row.DataItemView["CMSRecordType"]);
+						// The record type audited is the one the row's policy type maps to.
+						UserPolicyType type = UserPoliciesContentHelper.GetGridRowUserPolicyType(row);
+						CMSRecordType cmsRecordType = UserPoliciesContentHelper.ConvertUserPolicyTypeToCMSRecordType(type);
 
-						UserPolicyType type = (UserPolicyType)row.DataItemView["Type"];
 						int id = UserPoliciesContentHelper.GetGridRowId(row);
 
 						// The audit entry is opened before the delete is tried, and the finally
@@ -509,10 +509,10 @@ namespace Velrarix.CMS.Web.UserPolicies
 									policies.DeleteSpeakerPageNaming(id);
 									break;
 
-								case UserPolicyType.iTurretUserRecording:
-								case UserPolicyType.SE708UserRecording:
-								case UserPolicyType.ID712UserRecording:
-								case UserPolicyType.ID704UserRecording:
+								case UserPolicyType.TurretRecording:
+								case UserPolicyType.SE708Recording:
+								case UserPolicyType.ID712Recording:
+								case UserPolicyType.ID704Recording:
 									policies.DeleteUserRecording(id);
 									break;
 

@@ -6,6 +6,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web.Controls;
+using Velrarix.CMS.Common.Exceptions;
 
 namespace Velrarix.CMS.Web.UserPolicies
 {

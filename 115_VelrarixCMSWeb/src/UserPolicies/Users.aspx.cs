@@ -21,6 +21,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.UserPolicies
 {
@@ -99,15 +100,15 @@ namespace Velrarix.CMS.Web.UserPolicies
                return "usr.[PreferencesID]";
             case UserPolicyType.Voicemail:
                return "usr.[VoicemailID]";
-            case UserPolicyType.SpeakerPages:
+            case UserPolicyType.SpeakerPageNaming:
                return "usr.[SpeakerPageNamingID]";
-            case UserPolicyType.UserRecordingITurret:
+            case UserPolicyType.TurretRecording:
                return "sipUsr.[ITurretRecordingID]";
-            case UserPolicyType.UserRecordingSB534N_Siren:
+            case UserPolicyType.ID712Recording:
                return "intercomUsr.[ID712RecordingID]";
-            case UserPolicyType.UserRecordingSB534N_Speaker:
+            case UserPolicyType.SE708Recording:
                return "intercomUsr.[SE708RecordingID]";
-            case UserPolicyType.UserRecordingSB534N_SystemController:
+            case UserPolicyType.ID704Recording:
                return "intercomUsr.[ID704RecordingID]";
             default:
                throw new BadLogicException(@"GetUserColumnForPolicy called for invalid UserPolicyType");
@@ -119,7 +120,7 @@ namespace Velrarix.CMS.Web.UserPolicies
       /// </summary>
       private string GetUserColumnForTurretRecordingAYRE(UserPolicyType policyType)
       {
-         if (policyType == UserPolicyType.UserRecordingITurret)
+         if (policyType == UserPolicyType.TurretRecording)
          {
             return "sipUsr.[AyreRecordingID]";
          }
@@ -131,7 +132,7 @@ namespace Velrarix.CMS.Web.UserPolicies
 
       private string GetUserColumnForTurretRecordingARIA(UserPolicyType policyType)
       {
-         if (policyType == UserPolicyType.UserRecordingITurret)
+         if (policyType == UserPolicyType.TurretRecording)
          {
             return "sipUsr.[AriaRecordingID]";
          }
@@ -197,7 +198,7 @@ namespace Velrarix.CMS.Web.UserPolicies
             // grid selection, so they must stay the same length.
             for ( int i = 0; i < selectedIDs.Count; ++i )
             {
-               CMSRecordType deviceRecordType = ( bool )selectedIsTemplates[ i ] ? CMSRecordType.DeviceTemplate : CMSRecordType.Device;
+               CMSRecordType deviceRecordType = ( bool )selectedIsTemplates[ i ] ? CMSRecordType.UserTemplate : CMSRecordType.User;
 
                AuditLogHelper.AuditPolicyAssignment( AuditLog.PolicyAssigned, success, UserPoliciesContentHelper.ConvertUserPolicyTypeToCMSRecordType( PolicyType ),
                                        PolicyID, deviceRecordType, selectedIDs[ i ], WebCommon.GetAuditLogIPAddress(),
@@ -371,7 +372,7 @@ namespace Velrarix.CMS.Web.UserPolicies
                GridColumn membershipcolumn = UsersGrid.MasterTableView.GetColumn("IsMember");
 
                //Update visibility of columns and buttons based on policy type
-               if (PolicyType == UserPolicyType.UserRecordingITurret)
+               if (PolicyType == UserPolicyType.TurretRecording)
                {
                   ContentToolbar.SetVisibleComponents(AssigniTurretButton, AssignARIAButton, AssignAYREButton);
                   iTurretColumn.Visible = true;
@@ -446,17 +447,17 @@ namespace Velrarix.CMS.Web.UserPolicies
 
       protected void AssigniTurretButton_Click( object sender, EventArgs e )
       {
-         AssignPolicyToUser(TurretAssignmentType.UserRecordingTurret);
+         AssignPolicyToUser(TurretAssignmentType.ITurret);
       }
 
         protected void AssignARIAButton_Click(object sender, EventArgs e)
         {
-           AssignPolicyToUser(TurretAssignmentType.UserRecordingARIA);
+           AssignPolicyToUser(TurretAssignmentType.ARIA);
         }
 
         protected void AssignAYREButton_Click(object sender, EventArgs e)
         {
-           AssignPolicyToUser(TurretAssignmentType.UserRecordingAYRE);
+           AssignPolicyToUser(TurretAssignmentType.AYRE);
         }
     }
 }

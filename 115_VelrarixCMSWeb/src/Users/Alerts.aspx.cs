@@ -14,6 +14,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -303,7 +304,7 @@ namespace Velrarix.CMS.Web.Users
 
                     // The audit parent is a UserTemplate or a User, depending on the current
                     // helper, and is keyed by UserID.
-                    AuditLogHelper.AuditAmendItemForRecord(succeeded, CMSRecordType.UserAlert, ContentGrid.FirstSelectedRecordIDAsInt, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditAmendItemForRecord(succeeded, CMSRecordType.Alert, ContentGrid.FirstSelectedRecordIDAsInt, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
 			}
 		}

@@ -13,6 +13,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {

@@ -15,6 +15,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using GetBooleanDelegate = Velrarix.CMS.Common.GetBooleanDelegate;
 using Literal = System.Web.UI.WebControls.Literal;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -128,7 +129,7 @@ namespace Velrarix.CMS.Web.Users
         protected void CloudBaseCollectionPermissionsGrid_SqlDS_Selecting( object sender, SqlDataSourceSelectingEventArgs e )
         {
             e.Command.Parameters["@UserId"].Value = UserID;
-            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionUserPermission.NoAccess;
+            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionUserPermission.Deny;
         }
 
         /// <summary>
@@ -176,7 +177,7 @@ namespace Velrarix.CMS.Web.Users
                                 var cloudBaseCollectionGroupPermission = rowView["GroupPermission"];
                                 // A missing group permission is shown as NoAccess.
                                 if (cloudBaseCollectionGroupPermission is DBNull)
-                                    cloudBaseCollectionGroupPermission = eCloudBaseCollectionUserPermission.NoAccess;
+                                    cloudBaseCollectionGroupPermission = eCloudBaseCollectionUserPermission.Deny;
                                 itemGroupPermissionLabel.Text = ((eCloudBaseCollectionUserPermission)Convert.ToInt32(cloudBaseCollectionGroupPermission)).GetString();
                             }
                         }

@@ -19,6 +19,7 @@ using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -267,7 +268,7 @@ namespace Velrarix.CMS.Web.Users
             {
                 using (RequestSettings settings = new RequestSettings())
                 {
-                    NetworkServicesDomain networkServicesDomain = (NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.CorporateDirectoryLDAP);
+                    NetworkServicesDomain networkServicesDomain = (NetworkServicesDomain)settings.GetNetworkServiceDomainByType(NetworkServiceType.LDAPDirectory);
                     if (networkServicesDomain.IsLDAPConfigured())
                     {
                         radioLDAPImport.Checked = true;

@@ -14,6 +14,8 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using UserGroup = Velrarix.CMS.BusinessProcess.UserGroup;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -122,7 +124,7 @@ namespace Velrarix.CMS.Web.Users
         {
             AuditLogHelper.AuditMembershipChange(auditAction,
                 false,
-                CMSRecordType.NotSpecified,
+                CMSRecordType.None,
                 znCurrentGroupID,
                 IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
                 UserID,
@@ -213,7 +215,7 @@ namespace Velrarix.CMS.Web.Users
                         // matches a completed change.
                         AuditLogHelper.AuditMembershipChange(AuditLog.MembershipRemoved,
                             true,
-                            CMSRecordType.NotSpecified,
+                            CMSRecordType.None,
                             aCurrentGroupID,
                             IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
                             UserID,
@@ -265,7 +267,7 @@ namespace Velrarix.CMS.Web.Users
                         aGroup.AddMembership(aCurrentGroupID, UserID);
                         AuditLogHelper.AuditMembershipChange(AuditLog.MembershipAdded,
                             true,
-                            CMSRecordType.NotSpecified,
+                            CMSRecordType.None,
                             aCurrentGroupID,
                             IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
                             UserID,
@@ -569,7 +571,7 @@ namespace Velrarix.CMS.Web.Users
                     // Exceptions other than the caught ones are still audited as failures before
                     // they propagate.
                     foreach(int anID in aSelectedIDs)
-                        AuditLogHelper.AuditPermissionChange(auditSucceeded, CMSRecordType.PBXAppearanceConfig, anID,
+                        AuditLogHelper.AuditPermissionChange(auditSucceeded, CMSRecordType.PBXAppearance, anID,
                         IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate, UserID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }

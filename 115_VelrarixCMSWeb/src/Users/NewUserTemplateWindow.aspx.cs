@@ -3,6 +3,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
+using Velrarix.CMS.Web.Controls;
 
 namespace Velrarix.CMS.Web.Users
 {

@@ -13,6 +13,7 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {	

@@ -31,13 +31,13 @@ namespace Velrarix.CMS.Web.Users
 				// unchanged.
 				switch (value)
 				{
-					case Users.PermissionsNavigationBar.ButtonType.VoiceServices:
+					case PermissionsNavigationBar.ButtonType.VoiceServices:
 						this.VoiceServicesButton.Active = true;
 						break;					
-					case Users.PermissionsNavigationBar.ButtonType.PBXAppearances:
+					case PermissionsNavigationBar.ButtonType.PBXAppearances:
 						this.PBXAppearancesButton.Active = true;
 						break;
-					case Users.PermissionsNavigationBar.ButtonType.CloudBaseCollections:
+					case PermissionsNavigationBar.ButtonType.CloudBaseCollections:
 						this.CloudBaseCollectionsButton.Active = true;
 						break;
 				}

@@ -16,6 +16,7 @@ using Velrarix.CMS.Business.Audit;
 
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -230,7 +231,7 @@ namespace Velrarix.CMS.Web.Users
 
       if (SelectedGridRowCount > 0)
       {
-        DeleteButton.AddDeleteConfirmation(CMSRecordType.PersonalDirectoryEntry.GetString(), SelectedGridRowCount);
+        DeleteButton.AddDeleteConfirmation(CMSRecordType.PersonalDirectory.GetString(), SelectedGridRowCount);
       }
     }
 
@@ -306,7 +307,7 @@ namespace Velrarix.CMS.Web.Users
         foreach (int entryID in ContentGrid.GetSelectedIDs())
         {
           auditKeys.Add(AuditLogHelper.AuditDeleteItemForRecord(
-            CMSRecordType.PersonalDirectoryEntry, entryID, 
+            CMSRecordType.PersonalDirectory, entryID, 
             IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User , 
             UserID, WebCommon.GetAuditLogIPAddress(), 
             WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager));
@@ -416,7 +417,7 @@ namespace Velrarix.CMS.Web.Users
             // The amend is audited in the finally block, so a failed attempt is logged too, with
             // success false.
             AuditLogHelper.AuditAmendItemForRecord(success,
-                  CMSRecordType.PersonalDirectoryEntry, 
+                  CMSRecordType.PersonalDirectory, 
                   ContentGrid.FirstSelectedRecordIDAsInt, 
                   IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User , 
                   UserID, WebCommon.GetAuditLogIPAddress(), 
@@ -483,7 +484,7 @@ namespace Velrarix.CMS.Web.Users
             // This audit runs after SelectRow, so on success it records the ID of the newly
             // selected row. On failure it takes whatever row is first selected at that point.
             AuditLogHelper.AuditCreateItemForRecord(success,
-                 CMSRecordType.PersonalDirectoryEntry, 
+                 CMSRecordType.PersonalDirectory, 
                  ContentGrid.FirstSelectedRecordIDAsInt, 
                  IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User , 
                  UserID, WebCommon.GetAuditLogIPAddress(),

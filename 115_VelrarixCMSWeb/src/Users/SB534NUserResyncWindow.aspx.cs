@@ -7,6 +7,7 @@ using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Security;
 using System;
 using System.Linq;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {

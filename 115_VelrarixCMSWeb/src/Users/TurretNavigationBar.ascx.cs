@@ -29,21 +29,21 @@ namespace Velrarix.CMS.Web.Users
 			{			
 				switch (value)
 				{
-					case Users.TurretNavigationBar.ButtonType.KeyLayout:
+					case TurretNavigationBar.ButtonType.KeyLayout:
 						// Only the matching button is marked active. Values not listed leave every
 						// button unchanged.
 						this.KeyLayoutButton.Active = true;
 						break;
-					case Users.TurretNavigationBar.ButtonType.TileLayout:
+					case TurretNavigationBar.ButtonType.TileLayout:
 						this.TileLayoutButton.Active = true;
 						break;
-					case Users.TurretNavigationBar.ButtonType.OwnedPBXAppearances:
+					case TurretNavigationBar.ButtonType.OwnedPBXAppearances:
 						this.OwnedPBXAppearancesButton.Active = true;
 						break;
-					case Users.TurretNavigationBar.ButtonType.PersonalDirectory:
+					case TurretNavigationBar.ButtonType.PersonalDirectory:
 						this.PersonalDirectoryButton.Active = true;
 						break;
-					case Users.TurretNavigationBar.ButtonType.Alerts:
+					case TurretNavigationBar.ButtonType.Alerts:
 						this.AlertsButton.Active = true;
 						break;
 				}

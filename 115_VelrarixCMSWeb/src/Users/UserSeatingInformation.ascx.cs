@@ -47,7 +47,7 @@ namespace Velrarix.CMS.Web.Users
                 // device. Every other seating hides the row so an earlier value does not linger.
                 if ((seatingInfo.ThinClientDevice == null) && (seatingInfo.DeskstationDevice.Type == DeviceType.Syrilio_CMS_WEB))
                 {
-                    ShowInfoField(trAriaBrowser, txtAriaBrowser, null, null, seatingInfo.BrowserAddress, Common.CMSRecordType.NULL, null, null);
+                    ShowInfoField(trAriaBrowser, txtAriaBrowser, null, null, seatingInfo.BrowserAddress, Common.CMSRecordType.None, null, null);
                 }
                 else
                 {
@@ -100,13 +100,13 @@ namespace Velrarix.CMS.Web.Users
             {
                 // With no host, a placeholder text is shown. A null id is passed, so the link is
                 // hidden.
-                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedSite, null, GetLocalResourceObject("NoHostedAtDeviceText").ToString(), CMSRecordType.CmMediaStationDevice, null, null);
+                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedSite, null, GetLocalResourceObject("NoHostedAtDeviceText").ToString(), CMSRecordType.Device, null, null);
                 HideInfoField(trHostedAtSite, txtHostedAtSite);
                 HideInfoField(trHostedAtRegion, txtHostedAtRegion);
             }
             else
             {
-                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedDevice, hostDeskstationDevice.Id, hostDeskstationDevice.UnitName, CMSRecordType.CmMediaStationDevice, hostDeskstationDevice.SiteId, hostDeskstationDevice.Type);
+                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedDevice, hostDeskstationDevice.Id, hostDeskstationDevice.UnitName, CMSRecordType.Device, hostDeskstationDevice.SiteId, hostDeskstationDevice.Type);
 
                 string hostedSiteName = SqlHelper.GetRecordName(Common.CMSRecordType.Site, hostDeskstationDevice.SiteId.Value);
                 ShowInfoField(trHostedAtSite, txtHostedAtSite, urlHostedSite, hostDeskstationDevice.SiteId, hostedSiteName, CMSRecordType.Site, null, null);
@@ -204,7 +204,7 @@ namespace Velrarix.CMS.Web.Users
                             lnk.ConfigureAsGotoRegion(id.Value);
                             break;
 
-                        case Common.CMSRecordType.CmMediaStationDevice:
+                        case Common.CMSRecordType.Device:
                             lnk.ConfigureAsGotoDevice(id.Value, deviceType.Value, deviceSiteId.Value);
                             break;
                     }

@@ -17,6 +17,7 @@ using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Users;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 
 namespace Velrarix.CMS.Web.Users
@@ -76,7 +77,7 @@ namespace Velrarix.CMS.Web.Users
 			get
 			{
 				if (ddlDevice.IsNoSelectionItemSelected)
-					return DeviceType.NULL;
+					return DeviceType.Unknown;
 				return ddlDevice.SelectedType;
 			}
 		}
@@ -115,7 +116,7 @@ namespace Velrarix.CMS.Web.Users
 		/// </summary>
 		private bool ShouldShowCloudBaseCollection()
 		{
-			return DeviceType == DeviceType.ID702 || DeviceType == DeviceType.SE708;
+			return DeviceType == DeviceType.ID712 || DeviceType == DeviceType.SE708;
 		}
 
 
@@ -184,7 +185,7 @@ namespace Velrarix.CMS.Web.Users
 			WebCommon.AddAjaxSetting(siteFilter, ddlDevice, LoadingPanelType.SingleControl);
 			WebCommon.AddAjaxSetting(deviceTypeFilter, ddlDevice, LoadingPanelType.SingleControl);
 			WebCommon.AddAjaxSetting(ddlDevice, ddlCloudBaseCollection, LoadingPanelType.SingleControl);
-			WebCommon.RegisterClientScriptBlockFormat(UserSeatingWindow_ScriptBlockKey, "~/Scripts/UserSeatingWindow.js", (int)DeviceType.ID702, (int)DeviceType.SE708, trCloudBaseCollection.ClientID, ddlCloudBaseCollection.ClientID);
+			WebCommon.RegisterClientScriptBlockFormat(UserSeatingWindow_ScriptBlockKey, "~/Scripts/UserSeatingWindow.js", (int)DeviceType.ID712, (int)DeviceType.SE708, trCloudBaseCollection.ClientID, ddlCloudBaseCollection.ClientID);
 			// Re-applies the row's visibility and enabled state from the server-side device type
 			// on every render, including AJAX ones.
 			WebCommon.RegisterClientStartupScript(UserSeatingWindow_StartupScriptKey, "SetCloudBaseCollectionVisibility(" + (ShouldShowCloudBaseCollection().ToString().ToLower()) + ");SetCloudBaseCollectionEnabled(" + ShouldEnableCloudBaseCollection().ToString().ToLower() + ");");
@@ -298,7 +299,7 @@ namespace Velrarix.CMS.Web.Users
 		{
 			// For an ID702, the device's stored collection is preselected. If it has none, the
 			// current selection is left alone. Other types reset to no selection.
-			if (DeviceType == DeviceType.ID702)
+			if (DeviceType == DeviceType.ID712)
 			{
 				using (SqlConnection connection = SqlHelper.OpenConnection())
 				{

@@ -19,6 +19,7 @@ namespace Velrarix.CMS.Web.Users
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.Filters;
     using Velrarix.CMS.Web.Sql;
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
     public partial class UserTemplates : ContentControlGridAndForm
     {

@@ -22,6 +22,8 @@ using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Users.SpeakerChannels;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using CommsAction = Velrarix.CMS.BusinessProcess.CommsAction;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -297,7 +299,7 @@ namespace Velrarix.CMS.Web.Users
                                       GeneralDEC.AudioRestoreDelay,
                                       GeneralDEC.PairedUser,
                                       GeneralDEC.LatchingType,
-                                      GeneralDEC.QuietOfficeDevice != DeskstationType.None,
+                                      GeneralDEC.QuietOfficeDevice != QuietOfficeDevice.Disabled,
                                       GeneralDEC.QuietOfficeDevice,
                                       GeneralDEC.DefaultAppearanceEntry,
                                       GeneralDEC.PrivilegesId,
@@ -1114,7 +1116,7 @@ namespace Velrarix.CMS.Web.Users
 
             try
             {
-               commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.Deskstation, deviceIDsArray);
+               commsActionDomain.CreateSyncDeviceCommsAction(CommsActionType.DeviceSync, deviceIDsArray);
                syncedOk = true;
             }
             catch (VelrarixException ex)

@@ -17,6 +17,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -212,7 +213,7 @@ namespace Velrarix.CMS.Web.Users
         /// <param name="e">Contains information pertaining to the event data.</param>
         protected void ProcessAction(object sender, EventArgs e)
         {
-            int id = INVALID_ITEM_ID;
+            int id = -1;
 
             bool isSuccess = false;
 
@@ -277,7 +278,7 @@ namespace Velrarix.CMS.Web.Users
                     isSuccess = true;
 
                     Master.CloseOnErrorOKButtonClick = true;
-                    Master.CloseOnErrorOKButtonClick_AjaxCommand_CMSWindowClosedArgument = DevicesPage.RefreshRoutingGridAjaxCommandArgument;
+                    Master.CloseOnErrorOKButtonClick_AjaxCommand_CMSWindowClosedArgument = "gridRR";
 
                     string message = DeskstationsContentHelper.GetMessageFor_RecordIfPossible_PortOverrideAllocationOutOfPortsException(ex);
                     DisplayCustomWarning(message);

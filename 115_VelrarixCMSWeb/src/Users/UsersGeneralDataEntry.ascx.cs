@@ -10,6 +10,9 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Users.Defaults;
+using User = Velrarix.CMS.BusinessModel.User;
+using UserDefaults = Velrarix.CMS.Web.Users.Defaults.UserDefaults;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 #endregion
 
@@ -455,8 +458,8 @@ namespace Velrarix.CMS.Web.Users
         private void PopulateTypeCombo()
         {
             ddlPBXAppType.Items.Clear();
-            ddlPBXAppType.AddItemByEnum(PBXLineType.OnHook);
-            ddlPBXAppType.AddItemByEnum(PBXLineType.OffHook);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.LineAppearance);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.CallAppearance);
         }
 
         private void PopulateAppearancesCombo()
@@ -611,7 +614,7 @@ namespace Velrarix.CMS.Web.Users
                 ddlLocalDipping.ClientID,
                 trLocalDippingLevelReduction.ClientID,
                 trAudioRestoreDelay.ClientID,
-                (int)LocalMuting.Enabled);
+                (int)LocalMuting.Duplex);
 
             //set the onselectedindexchanged event to call LocalDippingSettingsVisibility().
             ddlLocalDipping.OnClientSelectedIndexChanged = "LocalDippingSettingsVisibility();";

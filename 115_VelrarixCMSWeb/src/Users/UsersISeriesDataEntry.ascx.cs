@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -365,7 +366,7 @@ namespace Velrarix.CMS.Web.Users
             {
                 // ++ steps the enum by one. This lists every HandsetMode value from OnOffSwitch to
                 // HandsetMicrophone inclusive and relies on those values being contiguous.
-                for (HandsetMode handsetMode = HandsetMode.OnOffSwitch; handsetMode <= HandsetMode.HandsetMicrophone; ++handsetMode)
+                for (HandsetMode handsetMode = HandsetMode.Off; handsetMode <= HandsetMode.On; ++handsetMode)
                 {
                     ddlHSPrefSwitch.AddItemByEnum(handsetMode);
                 }
@@ -378,8 +379,8 @@ namespace Velrarix.CMS.Web.Users
             {
                 // The push-button list offers OnOffSwitch plus the range from RemoteMicrophone to
                 // RemoteMicrophoneVOX.
-                ddlHSPrefPushButton.AddItemByEnum(HandsetMode.OnOffSwitch);
-                for (HandsetMode hsp = HandsetMode.RemoteMicrophone; hsp <= HandsetMode.RemoteMicrophoneVOX; ++hsp)
+                ddlHSPrefPushButton.AddItemByEnum(HandsetMode.Off);
+                for (HandsetMode hsp = HandsetMode.PushToMute; hsp <= HandsetMode.PushToTalk; ++hsp)
                 {
                     ddlHSPrefPushButton.AddItemByEnum(hsp);
                 }
@@ -392,8 +393,8 @@ namespace Velrarix.CMS.Web.Users
             {
                 // The CB microphone list offers OnOffSwitch plus the range from
                 // HandsetMicrophoneVOX to RemoteCBMicrophoneVOX.
-                ddlHSPrefCBMic.AddItemByEnum(HandsetMode.OnOffSwitch);
-                for (HandsetMode hsp = HandsetMode.HandsetMicrophoneVOX; hsp <= HandsetMode.RemoteCBMicrophoneVOX; ++hsp)
+                ddlHSPrefCBMic.AddItemByEnum(HandsetMode.Off);
+                for (HandsetMode hsp = HandsetMode.On; hsp <= HandsetMode.Channel4; ++hsp)
                 {
                     ddlHSPrefCBMic.AddItemByEnum(hsp);
                 }
@@ -405,8 +406,8 @@ namespace Velrarix.CMS.Web.Users
             if (ddlPrefHeadset.Items.Count == 0)
             {
                 // The headset list offers only these two modes.
-                ddlPrefHeadset.AddItemByEnum(HandsetMode.OnOffSwitch);
-                ddlPrefHeadset.AddItemByEnum(HandsetMode.RemoteMicrophone);
+                ddlPrefHeadset.AddItemByEnum(HandsetMode.Off);
+                ddlPrefHeadset.AddItemByEnum(HandsetMode.PushToMute);
             }
         }
 

@@ -7,6 +7,9 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.DataAccess.Models;
 using Newtonsoft.Json.Linq;
+using User = Velrarix.CMS.BusinessModel.User;
+using UserDefaults = Velrarix.CMS.Web.Users.Defaults.UserDefaults;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 
 
@@ -449,8 +452,8 @@ namespace Velrarix.CMS.Web.Users
                 // Expansion unit one feeds the group 1 and 2 controls, and unit two feeds the
                 // group 3 and 4 controls. GetiE801UserParams must read them back with the same
                 // mapping.
-                iE801UserParams turretIE801UserParams = value.GetiE801UserParams(iE801ExpansionUnit.GroupTalkExpansionUnitOne);
-                iE801UserParams e801UserParams = value.GetiE801UserParams(iE801ExpansionUnit.GroupTalkExpansionUnitTwo);
+                iE801UserParams turretIE801UserParams = value.GetiE801UserParams(iE801ExpansionUnit.FirstUnit);
+                iE801UserParams e801UserParams = value.GetiE801UserParams(iE801ExpansionUnit.SecondUnit);
 
                 chkGroup1.Checked = turretIE801UserParams.Group1ButtonLatchingEnabled;
                 chkGroup2.Checked = turretIE801UserParams.Group2ButtonLatchingEnabled;
@@ -530,8 +533,8 @@ namespace Velrarix.CMS.Web.Users
                 txtGroup4.Text = iE801User.GetDefaultGroupTalkLabel(4);
 
                 // New users have no stored row version yet, so both units get an empty one.
-                SetRowVersion(iE801ExpansionUnit.GroupTalkExpansionUnitOne, string.Empty);
-                SetRowVersion(iE801ExpansionUnit.GroupTalkExpansionUnitTwo, string.Empty);
+                SetRowVersion(iE801ExpansionUnit.FirstUnit, string.Empty);
+                SetRowVersion(iE801ExpansionUnit.SecondUnit, string.Empty);
             }
 
 
@@ -574,10 +577,10 @@ namespace Velrarix.CMS.Web.Users
         {
             switch (theIE801Unit)
             {
-                case iE801ExpansionUnit.GroupTalkExpansionUnitOne:
+                case iE801ExpansionUnit.FirstUnit:
                     return new iE801UserParams(theIE801Unit, this.GetRowVersion(theIE801Unit), chkGroup1.Checked, chkGroup2.Checked, txtGroup1.Text, txtGroup2.Text);
 
-                case iE801ExpansionUnit.GroupTalkExpansionUnitTwo:
+                case iE801ExpansionUnit.SecondUnit:
                     return new iE801UserParams(theIE801Unit, this.GetRowVersion(theIE801Unit), chkGroup3.Checked, chkGroup4.Checked, txtGroup3.Text, txtGroup4.Text);
 
                 default:

@@ -5,6 +5,7 @@ using Velrarix.CMS.BusinessModel.UserDevicePreferences;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 
 namespace Velrarix.CMS.Web.Users

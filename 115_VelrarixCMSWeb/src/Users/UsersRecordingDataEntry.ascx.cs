@@ -10,6 +10,7 @@ using Velrarix.CMS.Web.Users.Defaults;
 
 using Resources;
 using Velrarix.CMS.Web.Controls;
+using UserDefaults = Velrarix.CMS.Web.Users.Defaults.UserDefaults;
 
 namespace Velrarix.CMS.Web.Users
 {

@@ -15,6 +15,7 @@ using Velrarix.CMS.Web.VoiceServices;
 using System.Collections.ObjectModel;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users
 {
@@ -121,7 +122,7 @@ namespace Velrarix.CMS.Web.Users
                         object perm = drv["Permission"];
                         if (perm == DBNull.Value)
                         {
-                            perm = eVoiceServicePermission.NoChange;
+                            perm = eVoiceServicePermission.UseGroup;
 
                             Literal permLiteral = new Literal();
                             if ((permLiteral = e.Item.FindControl("itemGroupPermissionLabel") as Literal) != null)
@@ -129,7 +130,7 @@ namespace Velrarix.CMS.Web.Users
                                 object groupPerm = drv["GroupPermission"];
                                 if (groupPerm == DBNull.Value)
                                 {
-                                    groupPerm = eVoiceServicePermission.NoControl;
+                                    groupPerm = eVoiceServicePermission.Deny;
                                 }
                                 permLiteral.Text = UIDescriptionAttribute.GetString((eVoiceServicePermission)Convert.ToInt32(groupPerm));
                             }

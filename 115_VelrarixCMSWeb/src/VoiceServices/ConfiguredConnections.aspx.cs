@@ -248,13 +248,13 @@ namespace Velrarix.CMS.Web.VoiceServices
                             // Only SIP connections have a network service to link to; other relay
                             // types show just the icon and address label.
                             endPointBLink.Visible =
-                                connectionType == WanLinkType.SIP;
+                                connectionType == WanLinkType.Relay;
 
-                            if (connectionType == WanLinkType.SIP)
+                            if (connectionType == WanLinkType.Relay)
                             {
                                 // The RTP connection ID identifies the network service the SIP
                                 // relay goes through.
-                                endPointBLink.ConfigureAsGotoNetworkService(Convert.ToInt32(rowView["RTPConnectionID"]), null, NetworkServiceType.FreeSWITCH);
+                                endPointBLink.ConfigureAsGotoNetworkService(Convert.ToInt32(rowView["RTPConnectionID"]), null, NetworkServiceType.RTPConnection);
                             }
                         }
                     }

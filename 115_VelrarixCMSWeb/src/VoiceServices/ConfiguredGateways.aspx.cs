@@ -61,7 +61,7 @@ namespace Velrarix.CMS.Web.VoiceServices
         {
             // The clustered helper wraps the voice service helper, which is the one VoiceServiceID
             // reads through DomainContentHelper.
-            return new ClusteredContentHelper(this, ViewState, new VoiceServicesContentHelper(this, ViewState));
+            return new ClusteredContentHelper(this, ViewState, new VoiceServicesContentHelper(this, ViewState), false);
         }
 
         /// <summary>

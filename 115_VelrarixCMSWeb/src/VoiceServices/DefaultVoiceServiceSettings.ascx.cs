@@ -109,8 +109,8 @@ namespace Velrarix.CMS.Web.VoiceServices
                     fsVSSettings.Text = GetLocalResourceObject("MrdSettingsFieldSetText").ToString();
                     break;
                 // Undefined, Playback and any unlisted mode get an empty legend.
-                case eVoiceServiceMode.Undefined:
-                case eVoiceServiceMode.Playback:
+                case eVoiceServiceMode.None:
+                case eVoiceServiceMode.Off:
                 default:
                     fsVSSettings.Text = String.Empty;
                     break;

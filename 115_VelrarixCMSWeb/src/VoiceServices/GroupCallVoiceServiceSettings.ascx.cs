@@ -15,6 +15,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 
 using Velrarix.CMS.BusinessModel;
 using Resources;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 #endregion
 
@@ -239,13 +240,13 @@ namespace Velrarix.CMS.Web.VoiceServices
 		{
 			switch(mode)
 			{
-				case eVoiceServiceMode.GCMonitor:
+				case eVoiceServiceMode.StandardGroup:
 					fsGroupSettings.Text = GetLocalResourceObject("StandardSettingsFieldSetText").ToString();
 					break;
-				case eVoiceServiceMode.GCMix:
+				case eVoiceServiceMode.MixingGroup:
 					fsGroupSettings.Text = GetLocalResourceObject("MixingSettingsFieldSetText").ToString();
 					break;
-				case eVoiceServiceMode.Answerback:
+				case eVoiceServiceMode.AnswerbackGroup:
 					fsGroupSettings.Text = GetLocalResourceObject("AnswerbackSettingsFieldSetText").ToString();
 					break;
 				default:

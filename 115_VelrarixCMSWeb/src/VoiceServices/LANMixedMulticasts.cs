@@ -321,14 +321,14 @@ namespace Velrarix.CMS.Web.VoiceServices
                 }                
                 catch (ConcurrencyException cEx)
                 {
-                    this.WebCommon.ShowAlertDialog(cEx);
+                    WebCommon.ShowAlertDialog(cEx);
                     // After a concurrency conflict the row is reselected so the forms show the
                     // current stored values.
                     this.ContentGrid.SelectRow(ContentGrid.FirstSelectedRecordID);
                 }
                 catch (RowDoesNotExistException rdnEx)
                 {
-                    this.WebCommon.ShowAlertDialog(rdnEx.Message, true, "gridSDNE", true);
+                    WebCommon.ShowAlertDialog(rdnEx.Message, true, "gridSDNE", true);
                 }
                 finally
                 {

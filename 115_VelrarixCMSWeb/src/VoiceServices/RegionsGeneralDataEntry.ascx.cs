@@ -192,7 +192,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                 if (IsMutingModeAllowed())
                     return (VoiceServiceMutingMode) ddlMutingMode.SelectedValueAsInt32;
                 else
-                    return VoiceServiceMutingMode.None;
+                    return VoiceServiceMutingMode.Off;
             }
             protected set { ddlMutingMode.SelectedValue = EnumHelper.ConvertToString(value); }
         }
@@ -349,8 +349,8 @@ namespace Velrarix.CMS.Web.VoiceServices
         {
             // The address and port rows, and their validators, are shown for every protocol except
             // Multicast.
-            WebCommon.ShowHtmlTableRows(Protocol != ProvisioningProtocol.Multicast, trMulticast, trPort);
-            EnableMulticastValidators(Protocol != ProvisioningProtocol.Multicast);
+            WebCommon.ShowHtmlTableRows(Protocol != ProvisioningProtocol.SIP, trMulticast, trPort);
+            EnableMulticastValidators(Protocol != ProvisioningProtocol.SIP);
         }
 
         private void SetSipTrunkConfig()
@@ -358,14 +358,14 @@ namespace Velrarix.CMS.Web.VoiceServices
             HtmlTableRow[] rows = new HtmlTableRow[] { trOutboundAddress, trInboundAddress };
             // Outside Multicast no external connection is possible, so it is forced to None and
             // locked.
-            if (Protocol != ProvisioningProtocol.Multicast)
+            if (Protocol != ProvisioningProtocol.SIP)
             {
                 WebCommon.ShowHtmlTableRows(false, rows);
-                ExternalConnection = ExternalConnection.None;
+                ExternalConnection = ExternalConnection.Gateway;
                 ddlConnection.Enabled = false;
                 ddlRingbackTone.Enabled = !IsRingbackToneGeneratedByGateway();
             }
-            else if (Protocol == ProvisioningProtocol.Multicast && ExternalConnection == ExternalConnection.None)
+            else if (Protocol == ProvisioningProtocol.SIP && ExternalConnection == ExternalConnection.Gateway)
             {
                 ddlConnection.Enabled = true;
                 ddlRingbackTone.Enabled = true;
@@ -414,8 +414,8 @@ namespace Velrarix.CMS.Web.VoiceServices
         {
             // The continuous ring row appears only for a LAN mode voice service that uses a SIP
             // trunk connection.
-            bool sipMultiMode = VoiceServiceMode == eVoiceServiceMode.LanMode
-                                && ExternalConnection == ExternalConnection.SipTrunk;
+            bool sipMultiMode = VoiceServiceMode == eVoiceServiceMode.ARD
+                                && ExternalConnection == ExternalConnection.SIPTrunk;
             string display = (sipMultiMode) ? "" : "none";
             trAllowContinuousRing.Style["display"] = display;
         }

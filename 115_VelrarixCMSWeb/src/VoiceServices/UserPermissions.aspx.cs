@@ -18,6 +18,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Users;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.VoiceServices
 {
@@ -116,7 +117,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                         // Hidden used when that is null too.
                         if (permissionValue is System.DBNull)
                         {
-                            permissionValue = eVoiceServicePermission.MaxValue;
+                            permissionValue = eVoiceServicePermission.UseGroup;
 
                             Literal itemGroupPermissionLabel = new Literal();
 
@@ -126,7 +127,7 @@ namespace Velrarix.CMS.Web.VoiceServices
 
                                 if (groupPermissionValue is System.DBNull)
                                 {
-                                    groupPermissionValue = eVoiceServicePermission.Hidden;
+                                    groupPermissionValue = eVoiceServicePermission.Deny;
                                 }
 
                                 itemGroupPermissionLabel.Text = UIDescriptionAttribute.GetString((eVoiceServicePermission)Convert.ToInt32(groupPermissionValue));

@@ -128,12 +128,12 @@ namespace Velrarix.CMS.Web.VoiceServices
                 // into the SQL. At least one mapping row must link the region to a sub-service of
                 // this voice service.
                 String sql = String.Format("SELECT DISTINCT TOP(1) {3}.{4} FROM {2} LEFT JOIN {3} ON {3}.{4}={2}.[SubVoiceServiceID] WHERE {2}.[RegionID]={1} AND {3}.[VoiceServiceID]={0}",
-                    theVoiceServiceID, theRegionID, SQLTableAttribute.GetSQLTable(CMSRecordType.VoiceServiceToRegion), SQLTableAttribute.GetSQLTable(CMSRecordType.VoiceService), SQLTableAttribute.GetIDColumn(CMSRecordType.VoiceService));
+                    theVoiceServiceID, theRegionID, SQLTableAttribute.GetSQLTable(CMSRecordType.RegionVoiceService), SQLTableAttribute.GetSQLTable(CMSRecordType.VoiceService), SQLTableAttribute.GetIDColumn(CMSRecordType.VoiceService));
                 DataTable parentTable = SqlHelper.ExecuteQueryCommand(sql);
 
                 if (parentTable.Rows.Count == 0)
                 {
-                    throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.VoiceServiceToRegion)));
+                    throw new RowDoesNotExistException(String.Format(Resources.Error.RecordDoesntExist, UIDescriptionAttribute.GetString(CMSRecordType.RegionVoiceService)));
                 }
             }
         }

@@ -21,6 +21,7 @@ using Velrarix.CMS.Exceptions;
 using Velrarix.CMS.Web.Users;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.BusinessModel.NetworkServices;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.VoiceServices
 {
@@ -211,7 +212,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                 // preselected by the filter.
                 if (this.vsModeFilter.IsNoFilterItemSelected)
                 {
-                    return eVoiceServiceMode.Unknown;
+                    return eVoiceServiceMode.None;
                 }
 
                 // SelectedValue holds the enum's integer value as text, the same form

@@ -53,7 +53,7 @@ namespace Velrarix.CMS.Web.VoiceServices
          get {
              if (this.ViewState[VoiceServiceMode_ViewStateKey] == null)
              {
-                 return eVoiceServiceMode.Velrarix;
+                 return eVoiceServiceMode.None;
              }
              else
              {
@@ -69,13 +69,13 @@ namespace Velrarix.CMS.Web.VoiceServices
           switch (vsMode)
           {
               case eVoiceServiceMode.Hoot:
-              case eVoiceServiceMode.Multicast:
+              case eVoiceServiceMode.AudioFeed:
                   return Resources.Grid.VoiceServiceHootImgUrl;
-              case eVoiceServiceMode.RingDown:
+              case eVoiceServiceMode.ARD:
                   return Resources.Grid.VoiceServiceARDImgUrl;
-              case eVoiceServiceMode.ModifiedRingDown:
+              case eVoiceServiceMode.MRD:
                   return Resources.Grid.VoiceServiceMRDImgUrl;
-              case eVoiceServiceMode.Velrarix:
+              case eVoiceServiceMode.None:
               default:
                   return Resources.Grid.VoiceServiceImgUrl;
           }
@@ -171,7 +171,7 @@ namespace Velrarix.CMS.Web.VoiceServices
       private static bool CheckForNoDmvsAndSipTrunk(ProvisioningProtocol protocol, ExternalConnection externalConnection)
       {
           // False only when the protocol is DMVS_IP and the connection is a SIP trunk.
-          return (protocol != ProvisioningProtocol.DMVS_IP) || (externalConnection != ExternalConnection.SIP_Trunk);
+          return (protocol != ProvisioningProtocol.DMVS) || (externalConnection != ExternalConnection.SIPTrunk);
       }
 
       /// <summary>
@@ -192,7 +192,7 @@ namespace Velrarix.CMS.Web.VoiceServices
       /// </summary>
       public static int? ResetWhenNoDmvs(ProvisioningProtocol protocol, CMSDropDownList dropDownList)
       {
-          if (protocol == ProvisioningProtocol.DMVS_IP)
+          if (protocol == ProvisioningProtocol.DMVS)
           {
               return dropDownList.SelectedValueAsNullableInt32;
           }

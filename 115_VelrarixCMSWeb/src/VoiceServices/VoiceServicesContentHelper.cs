@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.BusinessProcess;
+using VoiceService = Velrarix.CMS.BusinessModel.VoiceService;
 
 namespace Velrarix.CMS.Web.VoiceServices
 {
@@ -180,7 +181,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                         // instead of failing the int conversion.
                         if (permission is DBNull)
                         {
-                            permission = eVoiceServicePermission.None;
+                            permission = eVoiceServicePermission.Deny;
                         }
                         itemLabel.Text = Common.UIDescriptionAttribute.GetString((eVoiceServicePermission)Convert.ToInt32(permission));
                     }
@@ -249,7 +250,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                     // the same result.
                     foreach (int id in selectedIDs)
                     {
-                        Audit.AuditLogHelper.AuditPermissionChange(auditUpdateResult, Common.CMSRecordType.UserGroup, id, Common.CMSRecordType.VoiceService, VoiceServiceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
+                        Audit.AuditLogHelper.AuditPermissionChange(auditUpdateResult, Common.CMSRecordType.Group, id, Common.CMSRecordType.VoiceService, VoiceServiceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                     }
                 }
             }
@@ -422,7 +423,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                     // The LAN mixed multicast and SIP trunk pages are only reachable when the
                     // loaded protocol and external connection support them.
                     RegionsNavBar.EnableButton(RegionsNavigationBar.ButtonType.LANMixedMulticasts, BusinessProcess.RegionVoiceService.IsLANMixedMulticastSupportedByProvisioning(regionVS.Protocol));
-                    RegionsNavBar.EnableButton(RegionsNavigationBar.ButtonType.SipTrunks, (regionVS.ExternalConnection == ExternalConnection.SipTrunks));
+                    RegionsNavBar.EnableButton(RegionsNavigationBar.ButtonType.SipTrunks, (regionVS.ExternalConnection == ExternalConnection.SIPTrunk));
                     ApplyButton.AddUpdateConfirmationForRegionVoiceService(regionVS);
                 }
             }
@@ -552,7 +553,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                     // the finally block closes it with the outcome. If an exception other than
                     // RowDoesNotExistException escapes, that row is still logged as failed, but
                     // the rows after it are never tried.
-                    var deletionAttempt = Audit.AuditLogHelper.AuditDeleteRecord(Common.CMSRecordType.RegionSubVoiceService, Convert.ToInt32(row.GetValue("RegionSubVoiceServiceID")), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
+                    var deletionAttempt = Audit.AuditLogHelper.AuditDeleteRecord(Common.CMSRecordType.RegionVoiceService, Convert.ToInt32(row.GetValue("RegionSubVoiceServiceID")), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                     bool auditDeletionResult = false;
 
                     try
@@ -609,8 +610,8 @@ namespace Velrarix.CMS.Web.VoiceServices
                             InitialRing = RegionsDEC.InitialRing,
                             RingOnBusy = RegionsDEC.RingOnBusy,
                             ExternalConnection = RegionsDEC.ExternalConnection,
-                            SipTrunkOutboundAddress = (RegionsDEC.ExternalConnection == ExternalConnection.SipTrunks ? RegionsDEC.SipTrunkOutboundAddress : string.Empty),
-                            SipTrunkInboundAddress = (RegionsDEC.ExternalConnection == ExternalConnection.SipTrunks ? RegionsDEC.SipTrunkInboundAddress : string.Empty),
+                            SipTrunkOutboundAddress = (RegionsDEC.ExternalConnection == ExternalConnection.SIPTrunk ? RegionsDEC.SipTrunkOutboundAddress : string.Empty),
+                            SipTrunkInboundAddress = (RegionsDEC.ExternalConnection == ExternalConnection.SIPTrunk ? RegionsDEC.SipTrunkInboundAddress : string.Empty),
                             InboundAddressChecking = RegionsDEC.InboundAddressChecking,
                             AllowMultipleCalls = RegionsDEC.AllowMultipleCalls,
                             AllowContinuousRing = RegionsDEC.AllowContinuousRing
@@ -667,7 +668,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                         regionVoiceServiceId = Convert.ToInt32(ContentGrid.SelectedRows[0].GetValue("RegionSubVoiceServiceID"));
                     }
 
-                    Audit.AuditLogHelper.AuditAmendRecord(auditUpdateResult, Common.CMSRecordType.RegionSubVoiceService, regionVoiceServiceId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
+                    Audit.AuditLogHelper.AuditAmendRecord(auditUpdateResult, Common.CMSRecordType.RegionVoiceService, regionVoiceServiceId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                 }
             }
         }
@@ -746,7 +747,7 @@ namespace Velrarix.CMS.Web.VoiceServices
                     {
                         regionVoiceServiceId = Convert.ToInt32(ContentGrid.SelectedRows[0].GetValue("RegionSubVoiceServiceID"));
                     }
-                    Audit.AuditLogHelper.AuditCreateRecord(auditCreateResult, Common.CMSRecordType.RegionSubVoiceService, regionVoiceServiceId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
+                    Audit.AuditLogHelper.AuditCreateRecord(auditCreateResult, Common.CMSRecordType.RegionVoiceService, regionVoiceServiceId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                 }
             }
         }

@@ -142,18 +142,18 @@ namespace Velrarix.CMS.Web.VoiceServices
 			// HMBRunOnly.
 			if (!SB534NIntegration.IsIntegrated() || CurrentMode() == Velrarix.CMS.Web.Controls.ContentControl.ContentState.Edit)
 			{
-				ddlMode.AddItemByEnum(eVoiceServiceMode.Normal_RoundRobin);
-				ddlMode.AddItemByEnum(eVoiceServiceMode.HMBRoundRobin);
+				ddlMode.AddItemByEnum(eVoiceServiceMode.Hoot);
+				ddlMode.AddItemByEnum(eVoiceServiceMode.AudioFeed);
 			}
 
-			ddlMode.AddItemByEnum(eVoiceServiceMode.HMBNormal);
-			ddlMode.AddItemByEnum(eVoiceServiceMode.HMBRunOnly);
+			ddlMode.AddItemByEnum(eVoiceServiceMode.ARD);
+			ddlMode.AddItemByEnum(eVoiceServiceMode.MRD);
 
 			if (!SB534NIntegration.IsIntegrated() || CurrentMode() == Velrarix.CMS.Web.Controls.ContentControl.ContentState.Edit)
 			{
-				ddlMode.AddItemByEnum(eVoiceServiceMode.GroupCall);
-				ddlMode.AddItemByEnum(eVoiceServiceMode.HardwiredRingdown);
-				ddlMode.AddItemByEnum(eVoiceServiceMode.Normal_LocationSpecific);
+				ddlMode.AddItemByEnum(eVoiceServiceMode.StandardGroup);
+				ddlMode.AddItemByEnum(eVoiceServiceMode.MixingGroup);
+				ddlMode.AddItemByEnum(eVoiceServiceMode.AnswerbackGroup);
 			}
 		}
 		public void LoadVoiceService(BusinessModel.VoiceService theVS, eVoiceServiceMode theMode)
@@ -179,13 +179,13 @@ namespace Velrarix.CMS.Web.VoiceServices
 				{
 					// Under integration a new service keeps the requested mode only if it is a
 					// ringdown mode, otherwise it falls back to HMBNormal.
-					Mode = BusinessProcess.VoiceService.IsRingdownMode(theMode) ? theMode : eVoiceServiceMode.HMBNormal;
+					Mode = BusinessProcess.VoiceService.IsRingdownMode(theMode) ? theMode : eVoiceServiceMode.ARD;
 				}
 				else
 				{
 					// None becomes Normal_RoundRobin so a new service always starts with a
 					// settings panel.
-					Mode = theMode == eVoiceServiceMode.None ? eVoiceServiceMode.Normal_RoundRobin : theMode;
+					Mode = theMode == eVoiceServiceMode.None ? eVoiceServiceMode.Hoot : theMode;
 				}
 
 				LoadVoiceServiceSettings(null, Mode);
@@ -197,15 +197,15 @@ namespace Velrarix.CMS.Web.VoiceServices
 
 			switch (mode)
 			{
-				case eVoiceServiceMode.Normal_RoundRobin:
-				case eVoiceServiceMode.HMBRoundRobin:
-				case eVoiceServiceMode.HMBNormal:
-				case eVoiceServiceMode.HMBRunOnly:
+				case eVoiceServiceMode.Hoot:
+				case eVoiceServiceMode.AudioFeed:
+				case eVoiceServiceMode.ARD:
+				case eVoiceServiceMode.MRD:
 					path = "~/VoiceServices/DefaultVoiceServiceSettings.ascx";
 					break;
-				case eVoiceServiceMode.GroupCall:
-				case eVoiceServiceMode.HardwiredRingdown:
-				case eVoiceServiceMode.Normal_LocationSpecific:
+				case eVoiceServiceMode.StandardGroup:
+				case eVoiceServiceMode.MixingGroup:
+				case eVoiceServiceMode.AnswerbackGroup:
 					path = "~/VoiceServices/GroupCallVoiceServiceSettings.ascx";
 					break;
 				// None and unknown modes have no settings control, so the panel is cleared.

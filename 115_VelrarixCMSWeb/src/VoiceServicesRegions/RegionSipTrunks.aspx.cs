@@ -7,6 +7,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Regions;
 using Velrarix.CMS.Web.VoiceServices;
 using Telerik.Web.UI;
+using RegionsNavigationBar = Velrarix.CMS.Web.VoiceServices.RegionsNavigationBar;
 
 namespace Velrarix.CMS.Web.VoiceServicesRegions
 {

@@ -187,5 +187,8 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
 
         [UIDescription("Velrarix.CMS.Business.Properties.Resources", "DevicePolicyType_Intercom")]
         Intercom = 29,
+
+        // Never offered by the device policy type filter.
+        FeatureAccess = 30,
     }
 }

@@ -41,5 +41,10 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
         [DeviceAttribute(DeviceType.ID808)]
         [DeviceAttribute(DeviceType.IDUCX)]
         G722 = 6,
+
+        [UIDescription("Velrarix.CMS.Business.Properties.Resources", "AudioCodecG7221")]
+        [DeviceAttribute(DeviceType.ID808)]
+        [DeviceAttribute(DeviceType.IDUCX)]
+        G7221 = 7,
     }
 }

@@ -61,6 +61,19 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
 
 		#endregion
 
+		#region public methods
+
+		/// <summary>
+		/// The address, port and row version of the server's address of the given type.
+		/// </summary>
+		public CDSServerAddressParams GetCDSServerAddressParams(AddressType addressType)
+		{
+			CDSServerAddress address = GetCDSServerAddress(addressType);
+			return new CDSServerAddressParams(address.AddressType, address.Address, address.Port, address.RowVersion);
+		}
+
+		#endregion
+
 		#region internal methods
 
 		/// <summary>

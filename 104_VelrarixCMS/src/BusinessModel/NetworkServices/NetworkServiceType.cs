@@ -147,5 +147,30 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
 
         [Common.UIDescription("Velrarix.CMS.Business.Properties.Resources", "NetworkServiceType_Proxy")]
         Proxy = 23,
+
+        // Left out of the network service type filter.
+        VoiceWPDR = 24,
+
+        // Offered by the network service type filter only while SB534N integration is on.
+        ExternalZoneSite = 25,
+
+        // Device services that keep one address row per service (NetworkServices/Devices).
+        VLAN = 26,
+        TrafficShaper = 27,
+        QoS = 28,
+        VelrarixFilterNetwork = 29,
+        YealinkProvisioning = 30,
+        IntercomProvisioning = 31,
+
+        // Services assigned to CloudBase collections (NetworkServices/CloudBaseCollections).
+        EnterpriseTransport = 32,
+        UDPMulticast = 33,
+        DVBIPTVSDP = 34,
+        InternetIPTVSDP = 35,
+        PrimaryBackupIPTVSDP = 36,
+        WalledGardenIPTVSDP = 37,
+
+        // Not deletable while SB534N integration is on (NetworkServices).
+        NineNineNine = 38,
     }
 }

@@ -5,7 +5,7 @@ namespace Velrarix.CMS.BusinessModel.SipPolicies
     /// </summary>
     public class MediaRtpSipPolicyParams
     {
-        public readonly string Name;
+        public string Name;
         public readonly AudioCodecType PreferredCodec;
         public readonly bool BypassMedia;
         public readonly byte RtpDscpValue;

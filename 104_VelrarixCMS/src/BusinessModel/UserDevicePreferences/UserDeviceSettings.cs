@@ -16,6 +16,19 @@ namespace Velrarix.CMS.BusinessModel.UserDevicePreferences
             _row = row;
         }
 
+        #region Validation messages
+
+        // The data entry forms limit attenuations to 0 to 30 and squelch to 0 to 20.
+        public static string InvalidMicrophoneAttenuationMessage { get { return "The microphone attenuation must be a whole number from 0 to 30."; } }
+
+        public static string InvalidSpeakerAttenuationMessage { get { return "The speaker attenuation must be a whole number from 0 to 30."; } }
+
+        public static string InvalidMicrophoneSquelchMessage { get { return "The microphone squelch must be a whole number from 0 to 20."; } }
+
+        public static string InvalidHandsetMicAttenuationMessage { get { return "The handset microphone attenuation must be a whole number from 0 to 30."; } }
+
+        #endregion
+
         #region Identity
 
         public int UserId { get { return _row.UserID; } }

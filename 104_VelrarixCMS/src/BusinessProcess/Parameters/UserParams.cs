@@ -218,6 +218,21 @@ namespace Velrarix.CMS.BusinessProcess.Parameters
     }
 
     /// <summary>
+    /// The recording mode and the recording policy per device type only, as the user defaults hold
+    /// them; the warning tones are off. The ids come in the order ITurret, ID712, SE708, ID704,
+    /// ARIA, AYRE.
+    /// </summary>
+    public class UserRecordingBasicsParams : UserRecordingParams
+    {
+        public UserRecordingBasicsParams(RecordingMode recordingMode, int iTurretRecordingId, int id712RecordingId,
+            int se708RecordingId, int id704RecordingId, int ariaRecordingId, int ayreRecordingId)
+            : base(recordingMode, iTurretRecordingId, ayreRecordingId, ariaRecordingId, id712RecordingId, se708RecordingId,
+                id704RecordingId, false, false, false, false, false)
+        {
+        }
+    }
+
+    /// <summary>
     /// The policies and recording settings new users get.
     /// </summary>
     public class UserDefaultsParams

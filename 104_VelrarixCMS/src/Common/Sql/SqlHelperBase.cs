@@ -110,7 +110,7 @@ namespace Velrarix.CMS.Common.Sql
         /// <summary>
         /// Runs the SQL text on the CMS database and returns the first column of the first row.
         /// </summary>
-        public static object GetValueFromQueryCommand(string commandText, SqlParameter[] parameters = null)
+        public static object GetValueFromQueryCommand(string commandText, params SqlParameter[] parameters)
         {
             return GetValueFromQuery(string.Empty, CommandType.Text, commandText, parameters);
         }

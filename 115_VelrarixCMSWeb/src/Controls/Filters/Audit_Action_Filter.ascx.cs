@@ -3,6 +3,7 @@ using System;
 
 namespace Velrarix.CMS.Web.Controls.Filters
 {
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
     /// <summary>
     /// Drop-down filter on audit action category; each item's text doubles as its value.
     /// </summary>

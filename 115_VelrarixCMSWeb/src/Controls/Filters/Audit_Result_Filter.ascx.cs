@@ -3,6 +3,7 @@ using System;
 
 namespace Velrarix.CMS.Web.Controls.Filters
 {
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
     /// <summary>
     /// Drop-down filter on audit result. The posted values are "1" for success and "0" for failure,
     /// so the query must read them that way.

@@ -64,12 +64,12 @@ namespace Velrarix.CMS.Web.Controls.Filters
                 switch (PermissionFilterType)
                 {
                     case PermissionType.User:
-                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionUserPermission.None);
-                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionUserPermission.Read);
+                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionUserPermission.Deny);
+                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionUserPermission.Allow);
                         break;
                     case PermissionType.Group:
-                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionGroupPermission.None);
-                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionGroupPermission.Read);
+                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionGroupPermission.Deny);
+                        this.ddlFilter.AddItemByEnum(eCloudBaseCollectionGroupPermission.Allow);
                         break;
                 }
             }

@@ -42,7 +42,7 @@ namespace Velrarix.CMS.Web.Controls.Filters
             if (this.ddlFilter.Items.Count == 1)
             {
                 this.ddlFilter.AddItemByEnum(ExternalAccountType.ActiveDirectory);
-                this.ddlFilter.AddItemByEnum(ExternalAccountType.Normal);
+                this.ddlFilter.AddItemByEnum(ExternalAccountType.Microsoft);
             }
 
             // call the base method, otherwise we won't get Page.Init() event

@@ -3,6 +3,7 @@ using System;
 
 namespace Velrarix.CMS.Web.Controls.Filters
 {
+    using CloudBaseServerRole = Velrarix.CMS.BusinessModel.CloudBaseServer.CloudBaseServerRole;
     /// <summary>
     /// Drop-down filter for cloud base server roles. The three roles are added in a fixed order and
     /// are not sorted afterwards.
@@ -28,9 +29,9 @@ namespace Velrarix.CMS.Web.Controls.Filters
             //default items
             if (this.ddlFilter.Items.Count == 1)
             {
-                ddlFilter.AddItemByEnum(CloudBaseServerRole.PrimaryCloudBaseServer);
-                ddlFilter.AddItemByEnum(CloudBaseServerRole.BackupCloudBaseServer);
-                ddlFilter.AddItemByEnum(CloudBaseServerRole.MaintenanceCloudBaseServer);
+                ddlFilter.AddItemByEnum(CloudBaseServerRole.Device);
+                ddlFilter.AddItemByEnum(CloudBaseServerRole.DSP);
+                ddlFilter.AddItemByEnum(CloudBaseServerRole.Codec);
             }
 
             // The items are added before the base class runs, so its initialisation sees the full

@@ -61,12 +61,12 @@ namespace Velrarix.CMS.Web.Controls.Filters
                 switch (this.PermissionFilterType)
                 {
                     case PermissionType.User:
-                        ddlFilter.AddItemByEnum(ePBXAppUserPermission.BROWSE);
-                        ddlFilter.AddItemByEnum(ePBXAppUserPermission.VIEW);
+                        ddlFilter.AddItemByEnum(ePBXAppUserPermission.Deny);
+                        ddlFilter.AddItemByEnum(ePBXAppUserPermission.Allow);
                         break;
                     case PermissionType.Group:
-                        ddlFilter.AddItemByEnum(ePBXAppGroupPermission.BROWSE);
-                        ddlFilter.AddItemByEnum(ePBXAppGroupPermission.VIEW);
+                        ddlFilter.AddItemByEnum(ePBXAppGroupPermission.Deny);
+                        ddlFilter.AddItemByEnum(ePBXAppGroupPermission.Allow);
                         break;
                 }
             }

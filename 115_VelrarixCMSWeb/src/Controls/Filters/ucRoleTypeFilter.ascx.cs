@@ -28,8 +28,8 @@ namespace Velrarix.CMS.Web.Controls.Filters
             //default items
             if (this.ddlFilter.Items.Count == 1)
             {
-                ddlFilter.AddItemByEnum(CMSRecordType.CMSDomainRoleRecord);
-                ddlFilter.AddItemByEnum(CMSRecordType.CMSSiteRoleRecord);
+                ddlFilter.AddItemByEnum(CMSRecordType.SystemRole);
+                ddlFilter.AddItemByEnum(CMSRecordType.SiteRole);
             }
 
             base.OnInit(e);

@@ -68,7 +68,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
                 {
                     case ContentUrl.PBXs:
                         return Common.UIDescriptionAttribute.GetString(
-                            Common.CMSRecordType.SipPbx);
+                            Common.CMSRecordType.PBX);
                     case ContentUrl.CloudBaseServers:
                         return Common.UIDescriptionAttribute.GetString(
                             Common.CMSRecordType.CloudBaseServer);
@@ -94,7 +94,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
 
         /// <summary>
         /// Each row holds one item: its ID at index 0, and the out-of-service flags at
-        /// Common.Device.Field_OutOfService.
+        /// Common.ToggleOutOfServiceHelper.DeviceData_Indices_OutOfServiceData.
         /// </summary>
         private int[][] DeviceData
         {
@@ -112,7 +112,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
             {
                 return DeviceData
                     .Where((data, i) => IsDeviceExempt(
-                        (Common.DeviceOutOfServiceDataFields)data[Common.Device.Field_OutOfService]))
+                        (Common.DeviceOutOfServiceDataFields)data[Common.ToggleOutOfServiceHelper.DeviceData_Indices_OutOfServiceData]))
                     .Count();
             }
         }
@@ -128,7 +128,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
                 return DeviceData
                     .Where((data, i) => Business.Common.ToggleOutOfServiceHelper
                         .ConvertOutOfServiceToDeviceConnectable(
-                            (Common.DeviceOutOfServiceDataFields)data[Common.Device.Field_OutOfService],
+                            (Common.DeviceOutOfServiceDataFields)data[Common.ToggleOutOfServiceHelper.DeviceData_Indices_OutOfServiceData],
                             ParentContentUrl == ContentUrl.Deskstations) ==
                                 BusinessModel.DeviceConnectable.Offline)
                     .Count();
@@ -142,7 +142,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
                 return DeviceData
                     .Where((data, i) => Business.Common.ToggleOutOfServiceHelper
                         .ConvertOutOfServiceToDeviceConnectable(
-                            (Common.DeviceOutOfServiceDataFields)data[Common.Device.Field_OutOfService],
+                            (Common.DeviceOutOfServiceDataFields)data[Common.ToggleOutOfServiceHelper.DeviceData_Indices_OutOfServiceData],
                             ParentContentUrl == ContentUrl.Deskstations) ==
                                 BusinessModel.DeviceConnectable.Online)
                     .Count();
@@ -191,8 +191,8 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
             switch (ParentContentUrl)
             {
                 case ContentUrl.PBXs:
-                    return Common.CMSRecordType.SipPbx;
-                case ContentUrl.VelrarixPagingZones:
+                    return Common.CMSRecordType.PBX;
+                case ContentUrl.Gateways:
                 case ContentUrl.Deskstations:
                     return Common.CMSRecordType.Device;
                 case ContentUrl.CloudBaseServers:
@@ -256,7 +256,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
 
             switch (ParentContentUrl)
             {
-                case ContentUrl.VelrarixPagingZones:
+                case ContentUrl.Gateways:
                 case ContentUrl.Deskstations:
                     canAdministratorUseOutOfServiceButton =
                       CMSAccessControl.CanAdministratorMarkDevicesOutOfService(
@@ -451,7 +451,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
                             ICommsClientDomain domain;
                             switch (ParentContentUrl)
                             {
-                                case ContentUrl.VelrarixPagingZones:
+                                case ContentUrl.Gateways:
                                 case ContentUrl.Deskstations:
                                     domain = settings.GetDeviceDomain();
                                     break;
@@ -469,7 +469,7 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
 
                         switch (ParentContentUrl)
                         {
-                            case ContentUrl.VelrarixPagingZones:
+                            case ContentUrl.Gateways:
                             case ContentUrl.Deskstations:
                             case ContentUrl.CloudBaseServers:
                                 CommsClientDomainToggleOutOfService();

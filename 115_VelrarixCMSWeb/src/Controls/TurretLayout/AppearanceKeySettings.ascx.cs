@@ -31,7 +31,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             {
                 if (ddlPBXAppType.IsNoSelectionItemSelected)
                 {
-                    return KeyEntryType.Empty;
+                    return KeyEntryType.Unassigned;
                 }
 
                 return TurretLayoutHelper.ConvertPBXLineTypeToKeyEntryType(PBXAppearanceType);
@@ -53,10 +53,10 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         {
             ddlPBXAppType.Items.Clear();
 
-            ddlPBXAppType.AddItemByEnum(PBXLineType.Line);
-            ddlPBXAppType.AddItemByEnum(PBXLineType.PrimaryLine);
-            ddlPBXAppType.AddItemByEnum(PBXLineType.SharedLine);
-            ddlPBXAppType.AddItemByEnum(PBXLineType.SecondaryLine);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.LineAppearance);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.CallAppearance);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.AnonymousCallAppearance);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.AvayaPWAppearance);
 
             ddlPBXAppType.SetSelectedItemToNoSelectionItem();
 
@@ -64,7 +64,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             // come from the selected appearance.
             PopulateAppearancesList(theUserId, theKeyPageId, theKeyEntryId);
             PopulateAppearanceNumbersList(theUserId, theKeyPageId, theKeyEntryId);
-            ApplyKeyDefaults(KeyEntryType.PBXAppearance);
+            ApplyKeyDefaults(KeyEntryType.LineAppearance);
         }
 
         /// <summary>

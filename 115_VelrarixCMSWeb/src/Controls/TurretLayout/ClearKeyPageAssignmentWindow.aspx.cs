@@ -115,11 +115,11 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             get 
             {
                 if (btnClearPolicyKeysKeepAliases.Checked)
-                    return KeyPagePolicyActionType.ClearKeepUnassignedKeysAliases;
+                    return KeyPagePolicyActionType.DeletePolicyKeysKeepAliases;
                 else if (!btnCopyPolicyKeys.Checked)
-                    return KeyPagePolicyActionType.ClearRemoveAll;
+                    return KeyPagePolicyActionType.DeletePolicyKeys;
                 else
-                    return KeyPagePolicyActionType.CopyCurrentPolicyKeys;
+                    return KeyPagePolicyActionType.CopyPolicyKeys;
             }
         }
 

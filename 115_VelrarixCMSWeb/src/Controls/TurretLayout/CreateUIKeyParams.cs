@@ -19,11 +19,11 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         public Nullable<int> UserId;
         public Nullable<int> KeyPageId;
         public UIKeyType KeyType = UIKeyType.Unassigned;
-        public KeyLineMode LineMode = KeyLineMode.Ignore;
+        public KeyLineMode LineMode = KeyLineMode.SingleLineMode;
         public short Page = 1;
         public bool ReadOnly = false;
         public bool PresenceOn;
-        public KeyStyle Style = KeyStyle.Normal;
+        public KeyStyle Style = KeyStyle.Default;
         public short PagedKeyIdentity;
         /// <summary>
         /// Handset creation rejects a key that is not on the base unit, and hidden creation ignores

@@ -39,7 +39,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             {
                 if (chkBusyElsewhere.Checked && chkOnHold.Checked && chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.RingingOrOnHoldOrBusyElsewhere;
+                    return DynamicKeyCallPopulation.All;
                 }
                 else if (chkBusyElsewhere.Checked && !chkOnHold.Checked && !chkRinging.Checked)
                 {
@@ -47,23 +47,23 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 }
                 else if (!chkBusyElsewhere.Checked && chkOnHold.Checked && !chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.OnHold;
+                    return DynamicKeyCallPopulation.HoldOnly;
                 }
                 else if (!chkBusyElsewhere.Checked && !chkOnHold.Checked && chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.Ringing;
+                    return DynamicKeyCallPopulation.RingingOnly;
                 }
                 else if (chkBusyElsewhere.Checked && chkOnHold.Checked && !chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.BusyElsewhereOrOnHold;
+                    return DynamicKeyCallPopulation.BusyElsewhereAndOnHold;
                 }
                 else if (chkBusyElsewhere.Checked && !chkOnHold.Checked && chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.BusyElsewhereOrRinging;
+                    return DynamicKeyCallPopulation.BusyElsewhereAndRinging;
                 }
                 else if (!chkBusyElsewhere.Checked && chkOnHold.Checked && chkRinging.Checked)
                 {
-                    return DynamicKeyCallPopulation.RingingOrOnHold;
+                    return DynamicKeyCallPopulation.RingingAndOnHold;
                 }
                 else
                 {
@@ -82,25 +82,25 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     case DynamicKeyCallPopulation.BusyElsewhere:
                         chkBusyElsewhere.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.OnHold:
+                    case DynamicKeyCallPopulation.HoldOnly:
                         chkOnHold.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.Ringing:
+                    case DynamicKeyCallPopulation.RingingOnly:
                         chkRinging.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.RingingOrOnHold:
+                    case DynamicKeyCallPopulation.RingingAndOnHold:
                         chkOnHold.Checked = true;
                         chkRinging.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.BusyElsewhereOrOnHold:
+                    case DynamicKeyCallPopulation.BusyElsewhereAndOnHold:
                         chkBusyElsewhere.Checked = true;
                         chkOnHold.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.BusyElsewhereOrRinging:
+                    case DynamicKeyCallPopulation.BusyElsewhereAndRinging:
                         chkBusyElsewhere.Checked = true;
                         chkRinging.Checked = true;
                         break;
-                    case DynamicKeyCallPopulation.RingingOrOnHoldOrBusyElsewhere:
+                    case DynamicKeyCallPopulation.All:
                         chkBusyElsewhere.Checked = true;
                         chkOnHold.Checked = true;
                         chkRinging.Checked = true;
@@ -203,16 +203,16 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         public override void Initialise(UIKeyType theKeyType)
         {
             // New keys start with all three call states selected.
-            CallPopulation = DynamicKeyCallPopulation.RingingOrOnHoldOrBusyElsewhere;
+            CallPopulation = DynamicKeyCallPopulation.All;
             
             base.Initialise(theKeyType);
         }
 
         protected void Page_Init(object sender, EventArgs e)
         {
-            // The group box title names softkey or dynamic key according to the layout type.
+            // The group box title names call activity or dynamic key according to the layout type.
             this.keySettingsGroupBox.Text = String.Format(GetLocalResourceObject("SettingsGroupBoxLabelText").ToString(),
-                WebCommon.GetTextFromAttributeByEnum(GetLayoutType() == TurretLayoutType.SoftKey ? UIKeyType.Softkey : UIKeyType.DynamicKey));
+                WebCommon.GetTextFromAttributeByEnum(GetLayoutType() == TurretLayoutType.TileLayout ? UIKeyType.CallActivity : UIKeyType.Dynamic));
 
         }
 

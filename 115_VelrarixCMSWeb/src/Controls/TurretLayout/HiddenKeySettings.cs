@@ -54,7 +54,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     }
                 }
                 
-                return KeyEntryType.Normal;
+                return KeyEntryType.Unassigned;
             }
         }
 

@@ -14,6 +14,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.TurretLayout;
+using User = Velrarix.CMS.BusinessModel.User;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout
 {
@@ -46,7 +47,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
 		#endregion Constants
 		#region Member Variables
-		private TurretLayoutType layoutType = TurretLayoutType.LCD;
+		private TurretLayoutType layoutType = TurretLayoutType.KeyLayout;
 
 		private GetIntegerDelegate GetUserID;
 
@@ -112,7 +113,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 		{
 			get
 			{
-				return _keySettingsCtrl != null ? _keySettingsCtrl.EntryType : CommonConstants.DefaultKeyEntryType;
+				return _keySettingsCtrl != null ? _keySettingsCtrl.EntryType : KeyEntryType.Unassigned;
 			}
 		}
 		public bool ProcessingKeySettingsAjaxRequest
@@ -282,17 +283,17 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			WebCommon.RegisterClientStartupScript(ReadOnlyVisibility_StartupScriptKey,
 				String.Format("ShowElement(document.getElementById('{0}'), {1});", trReadOnly.ClientID, (GetCurrentMode() != ContentControl.ContentState.Add && !GetIsCurrentKeyPaginating() && CurrentKeyType != UIKeyType.Hidden).ToString().ToLower()));
 
-			trTileSize.Visible = (LayoutType == TurretLayoutType.TouchTiles) && (CurrentKeyType != UIKeyType.Unassigned);
+			trTileSize.Visible = (LayoutType == TurretLayoutType.TileLayout) && (CurrentKeyType != UIKeyType.Unassigned);
 			cbTileSize.Enabled = (CurrentKeyType != UIKeyType.SpeakerChannel) && !IsHandsetTile;
 			// On a touch-tile layout a tile being added keeps its size fixed. A speaker channel or
 			// handset tile only ever has one size to choose.
-			cbTileSize.Enabled = cbTileSize.Enabled && ((GetCurrentMode() != ContentControl.ContentState.Add) || (LayoutType != TurretLayoutType.TouchTiles));
+			cbTileSize.Enabled = cbTileSize.Enabled && ((GetCurrentMode() != ContentControl.ContentState.Add) || (LayoutType != TurretLayoutType.TileLayout));
 			// On a touch-tile add the type is set in advance from the empty tile, so it can be
 			// changed only for handset tiles.
-			ddlType.Enabled = (GetCurrentMode() != ContentControl.ContentState.Add) || (LayoutType != TurretLayoutType.TouchTiles) || IsHandsetTile;
+			ddlType.Enabled = (GetCurrentMode() != ContentControl.ContentState.Add) || (LayoutType != TurretLayoutType.TileLayout) || IsHandsetTile;
 
 			//Scripts.
-			if (LayoutType == TurretLayoutType.TouchTiles)
+			if (LayoutType == TurretLayoutType.TileLayout)
 			{
 				WebCommon.RegisterClientScriptInclude(TileDataEntry_ScriptBlockKey, "~/Scripts/TileDataEntry.js");
 			}
@@ -304,13 +305,13 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			if (GetCurrentMode() == ContentControl.ContentState.Move
 				|| GetCurrentMode() == ContentControl.ContentState.Copy
 				|| ((GetUserID != null) && (((((GetCurrentKeyPageId != null)  && (GetCurrentKeyPageId() != null)) || ((GetKeyEntryPolicyKeyId != null) && (GetKeyEntryPolicyKeyId() != null))) && GetIsCurrentKeyPaginating())
-				|| ((LayoutType == TurretLayoutType.LCD) && (GetKeyPageID != null) && (!GetIsCurrentKeyPaginating())) 
+				|| ((LayoutType == TurretLayoutType.KeyLayout) && (GetKeyPageID != null) && (!GetIsCurrentKeyPaginating())) 
 				|| Velrarix.CMS.BusinessModel.Page.IsVirtualPageNumber(GetCurrentPageNumber()))))
 			{
 				EnableControls(Controls, false);
 
 				// Allow Tile size editting of known fixed tiles
-				if ((LayoutType == TurretLayoutType.TouchTiles)
+				if ((LayoutType == TurretLayoutType.TileLayout)
 					&& (GetCurrentMode() == ContentControl.ContentState.Edit)
 					&& (GetCurrentPageNumber() < 1001))
 				{
@@ -320,9 +321,9 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			// The speaker audio device id is worked out from the fixed key index each render, so
 			// it follows the current entry type.
 			txtAudioDeviceID.Text = ScreenKey.GetAudioDeviceId(EntryType, GetCurrentFixedKeyIndex());
-			trAudioDeviceID.Visible = EntryType == KeyEntryType.Speaker;
+			trAudioDeviceID.Visible = EntryType == KeyEntryType.SpeakerChannel;
 
-			if (DebuggingAccessControl.DebuggingAccessLevel != DebuggingAccessControl.DebuggingAccessLevelType.None)
+			if (DebuggingAccessControl.DebuggingAccessLevel != DebuggingAccess.Off)
 			{
 				indexingTable.Visible = true;
 
@@ -331,7 +332,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 				txtPagedKeyIndex.Text = GetCurrentPagedKeyIndex() < 0 ? "" : GetCurrentPagedKeyIndex().ToString();
 				txtARIAClickKeyPosition.Text = GetCurrentARIAClickKeyPosition().ToString();
 
-				if (LayoutType == TurretLayoutType.TouchTiles)
+				if (LayoutType == TurretLayoutType.TileLayout)
 				{
 					// On touch tiles only the index that applies is shown: paged for paginating
 					// keys, fixed otherwise.
@@ -367,7 +368,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			{
 				try 
 				{
-					if (LayoutType == TurretLayoutType.TouchTiles)
+					if (LayoutType == TurretLayoutType.TileLayout)
 					{
 						// The tile size list is rebuilt for the new type; the current size is kept
 						// only if the new type still allows it.
@@ -555,7 +556,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			// To avoid issues when some items in dropdown list don't need to
 			// be populated (e.g. on creating new tile assignment we need
 			// to populate the items that are supported by empty tile)
-			if ((GetCurrentMode() == ContentControl.ContentState.Add) && (LayoutType == TurretLayoutType.TouchTiles) && thePreselectedType.HasValue)
+			if ((GetCurrentMode() == ContentControl.ContentState.Add) && (LayoutType == TurretLayoutType.TileLayout) && thePreselectedType.HasValue)
 			{
 				//Set it to the currently selected type
 				ddlType.SelectedValue = ((Int32)thePreselectedType.Value).ToString();
@@ -934,8 +935,8 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 				ReadOnly = false;
 				PresenceMode = false;
 
-				PopulateLineModeCombo(KeyLineMode.Standard);
-				PopulateStyleCombo(KeyStyle.Black);
+				PopulateLineModeCombo(KeyLineMode.SingleLineMode);
+				PopulateStyleCombo(KeyStyle.Default);
 			}
 			else
 			{
@@ -970,7 +971,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
 				// if we are loading a key with its position object then we can reload
 				// that information...
-				if (LayoutType == TurretLayoutType.TouchTiles)
+				if (LayoutType == TurretLayoutType.TileLayout)
 				{
 					// Reload combobox based on the currently selected type...
 					PopulateTileSizeList(TurretLayoutHelper.ConvertKeyTileSizeToTileSize(currentPosition.TileSize));

@@ -19,10 +19,6 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         }
     }
 
-    // Delegate for telling the container
-    // that the underlying turret layout has changed
-    public delegate void LayoutChangedEventHandler(object sender, LayoutChangedEventArgs e);
-
     /// <summary>
     /// Holds up to three expansion unit selectors. Slots fill from the top down, and a slot is
     /// usable only when the slot above it holds a unit.
@@ -88,7 +84,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 int iCount = 0;
                 foreach (BusinessModel.ExpansionUnitType i in CurrentUnits)
                 {
-                    if (i == BusinessModel.ExpansionUnitType.IE816)
+                    if (i == BusinessModel.ExpansionUnitType.iE816)
                         iCount++;
                 }
                 return iCount;
@@ -102,7 +98,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 int iCount = 0;
                 foreach (BusinessModel.ExpansionUnitType i in CurrentUnits)
                 {
-                    if (i == BusinessModel.ExpansionUnitType.IE801)
+                    if (i == BusinessModel.ExpansionUnitType.iE801)
                         iCount++;
                 }
                 return iCount;
@@ -262,11 +258,11 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     case BusinessModel.ExpansionUnitType.None:
                         break;
 
-                    case BusinessModel.ExpansionUnitType.IE816:
+                    case BusinessModel.ExpansionUnitType.iE816:
                         nCountIE816++;
                         break;
 
-                    case BusinessModel.ExpansionUnitType.IE801:
+                    case BusinessModel.ExpansionUnitType.iE801:
                         nCountIE801++;
                         break;
                 }
@@ -276,7 +272,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             {
                 WebCommon.ShowAlertDialog(Resources.Error.OperationFailedText, String.Format(Resources.Error.InvalidiTurretLayout,
                                                             MaxUnitsPerType,
-                                                            Common.UIDescriptionAttribute.GetString(BusinessModel.ExpansionUnitType.IE816)),
+                                                            Common.UIDescriptionAttribute.GetString(BusinessModel.ExpansionUnitType.iE816)),
                                                             false,
                                                             String.Empty,
                                                             String.Empty,
@@ -294,7 +290,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             {
                 WebCommon.ShowAlertDialog(Resources.Error.OperationFailedText, String.Format(Resources.Error.InvalidiTurretLayout,
                                                             MaxUnitsPerType,
-                                                            Common.UIDescriptionAttribute.GetString(BusinessModel.ExpansionUnitType.IE801)),
+                                                            Common.UIDescriptionAttribute.GetString(BusinessModel.ExpansionUnitType.iE801)),
                                                             false,
                                                             String.Empty,
                                                             String.Empty,

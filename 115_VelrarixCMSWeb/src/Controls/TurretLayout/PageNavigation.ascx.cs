@@ -201,14 +201,14 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         protected void PageNavigationControl_PreviousPage_Click(System.Object sender,
                                                                 System.Web.UI.ImageClickEventArgs e)
         {
-            // Wraps around: going back from page 1 moves to the last OpVisual page.
+            // Wraps around: going back from page 1 moves to the last KeyLayout page.
             if (PageNumber > 1)
             {
                 PageNumber--;
             }
             else
             {
-                PageNumber = BusinessModel.KeyEntry.GetMaxPage(TurretLayoutType.OpVisual);
+                PageNumber = BusinessModel.KeyEntry.GetMaxPage(TurretLayoutType.KeyLayout);
             }
 
             // Reset the subpage when the page changes.
@@ -226,7 +226,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                                                             System.Web.UI.ImageClickEventArgs e)
         {
             // Move from one page to the next and refresh the page
-            if (PageNumber < BusinessModel.KeyEntry.GetMaxPage(TurretLayoutType.OpVisual))
+            if (PageNumber < BusinessModel.KeyEntry.GetMaxPage(TurretLayoutType.KeyLayout))
             {
                 PageNumber++;
             }

@@ -206,7 +206,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 short index = (short)(this.HighestKeyIndex - keyInfo.UIKeyIndex);//9-2 => 7
 
                 this._keyEntries[index].Paginating = keyInfo.IsPaginating;
-                this._keyEntries[index].FloatKey = (keyInfo.Type == KeyEntryType.Float);
+                this._keyEntries[index].FloatKey = (keyInfo.Type == KeyEntryType.FloatKey);
 				this._keyEntries[index].PagingSpeaker = keyInfo.IsPagingSpeaker;
 				this._keyEntries[index].Locked = keyInfo.IsLocked;
 

@@ -194,17 +194,17 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
 
 		/// <summary>
-		/// Speaker ids sp1 to sp8 are used only for SpeakerPaging keys on even fixed indices 8 to
-		/// 22. Fixed indices 56 to 71 map to sp9 to sp24 for any type, including a SpeakerPaging
+		/// Speaker ids sp1 to sp8 are used only for SpeakerChannel keys on even fixed indices 8 to
+		/// 22. Fixed indices 56 to 71 map to sp9 to sp24 for any type, including a SpeakerChannel
 		/// key that matched none of the earlier cases. Anything else returns an empty string.
 		/// </summary>
 		public static string GetAudioDeviceId(KeyEntryType type, int fixedKeyIndex)
 		{
-			if (type == KeyEntryType.RandomAccessHandset1)
+			if (type == KeyEntryType.HS1Softkey)
 				return @"h1";
-			else if (type == KeyEntryType.RandomAccessHandset2)
+			else if (type == KeyEntryType.HS2Softkey)
 				return @"h2";
-            else if (type == KeyEntryType.SpeakerPaging)
+            else if (type == KeyEntryType.SpeakerChannel)
             {
                 switch (fixedKeyIndex)
                 {
@@ -247,7 +247,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             switch (_keyEntryType)
             {
                 case KeyEntryType.Unassigned:
-                case KeyEntryType.NotSelected:
+                case KeyEntryType.NotAvailable:
                     cssClass = "iD808_KE_Unassigned";
                     break;
                 default:
@@ -311,7 +311,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			writer.WriteAttribute(Attribute_PagingSpeakerKey, Entry.Attributes[Attribute_PagingSpeakerKey]);
 			writer.WriteAttribute(Attribute_PagedKeyIndex, this.PagedKeyIndex.ToString());
 
-			if (Velrarix.CMS.Web.Security.DebuggingAccessControl.DebuggingAccessLevel != Security.DebuggingAccessLevel.NotVisible)
+			if (Velrarix.CMS.Web.Security.DebuggingAccessControl.DebuggingAccessLevel != Security.DebuggingAccess.Off)
 			{
 				string audioDeviceId = GetAudioDeviceId(this.Type, this.FixedKeyIndex);
 				string deviceIdDisplay = string.IsNullOrWhiteSpace(audioDeviceId) ? ("") : ("AudioDeviceID=" + audioDeviceId + ", ");

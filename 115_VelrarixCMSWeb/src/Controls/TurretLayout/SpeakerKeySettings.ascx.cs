@@ -175,7 +175,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
 			    // Defaults are applied only on first fill, while the list is empty; later
 			    // postbacks keep whatever the user picked.
-			    Priority = Priority.Max;
+			    Priority = Priority.Highest;
 		    }
 	    }
 
@@ -188,7 +188,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 			        ddlALR.AddItemByEnum(autoLevelReduction);
 		        }
 			
-		        ALR = AutoLevelReduction.Default;
+		        ALR = AutoLevelReduction.Off;
 	        }
         }
 

@@ -206,8 +206,8 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         {
             ddlPBXAppType.Items.Clear();
             ddlPBXAppType.AddItem(Resources.iManager.DefaultText, DEFAULT_APPEARANCE_TYPE.ToString());
-            ddlPBXAppType.AddItemByEnum(PBXLineType.Corporate);
-            ddlPBXAppType.AddItemByEnum(PBXLineType.Personal);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.LineAppearance);
+            ddlPBXAppType.AddItemByEnum(PBXLineType.CallAppearance);
             ddlPBXAppType.SelectedValue = DEFAULT_APPEARANCE_TYPE.ToString();
 
             PopulateAppearances(theUserId, theKeyPageId);
@@ -250,7 +250,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     ddlDirEntries.AddListItem(lCorporateDirectoryEntry);
                 }
 
-                urlDirEntries.NavigationTargetRecordType = CMSRecordType.CorporateDirectoryEntry;
+                urlDirEntries.NavigationTargetRecordType = CMSRecordType.CorporateDirectory;
                 ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.CorporateDirectory;
             }
         }
@@ -269,7 +269,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     ddlDirEntries.AddListItem(lPersonalDirectoryEntry);
                 }
 
-                urlDirEntries.NavigationTargetRecordType = CMSRecordType.PersonalDirectoryEntry;
+                urlDirEntries.NavigationTargetRecordType = CMSRecordType.PersonalDirectory;
                 ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.PersonalDirectory;
             }
         }
@@ -284,7 +284,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     ddlDirEntries.AddListItem(lGroupCallEntry);
                 }
 
-                urlDirEntries.NavigationTargetRecordType = CMSRecordType.CallGroup;
+                urlDirEntries.NavigationTargetRecordType = CMSRecordType.CorporateDirectory;
                 // Group calls are marked with the corporate directory type on the drop-down.
                 ddlDirEntries.DirectoryEntryType = BusinessModel.DirectoryType.CorporateDirectory;
             }
@@ -422,9 +422,9 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 return true;
 
             DirectoryEntryType lDirectorySubEntryType = DirectorySubEntryType;
-            // Only intercom group and intercom individual sub-entries count as intercom; a group
+            // Only group call and intercom sub-entries count as intercom; a group
             // call counts regardless of sub-entry.
-            if (lDirectorySubEntryType == DirectoryEntryType.IntercomGroup || lDirectorySubEntryType == DirectoryEntryType.IntercomIndividual)
+            if (lDirectorySubEntryType == DirectoryEntryType.GroupCall || lDirectorySubEntryType == DirectoryEntryType.Intercom)
                 return true;
 
             return false;
@@ -436,8 +436,8 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             if (IsIntercomSpeedDialSelected())
                 return false;
 
-            // Virtual content speed dials also have no immediate transfer to set.
-            if (DirectorySubEntryType == DirectoryEntryType.VirtualContent)
+            // App speed dials also have no immediate transfer to set.
+            if (DirectorySubEntryType == DirectoryEntryType.App)
                 return false;
 
             return true;
@@ -531,9 +531,9 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             switch (DirectorySubEntryType)
             {
                 // Hide validators for PBX app selection, as these SPDs don't use any PBX resource.
-                case DirectoryEntryType.None:
-                case DirectoryEntryType.IntercomIndividual:
-                case DirectoryEntryType.IntercomGroup:
+                case DirectoryEntryType.Unknown:
+                case DirectoryEntryType.Intercom:
+                case DirectoryEntryType.GroupCall:
                     validRequiredPBXApp.Enabled = false;
                     break;
             }

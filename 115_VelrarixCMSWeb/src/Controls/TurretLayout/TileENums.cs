@@ -30,6 +30,10 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
 	public enum UIKeyDirectoryType
 	{
+		/// <summary>
+		/// The directory type list's no-selection item.
+		/// </summary>
+		None = -1,
 		[UIText("iManager", "Directory_Corporate")]
 		Corporate,
 		[UIText("iManager", "Directory_Personal")]
@@ -41,91 +45,91 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 	}
 	/// <summary>
 	/// Each key type lists every layout it may appear in through repeated TurretLayoutType
-	/// attributes; Point-only types cannot be placed in a Radio layout.
+	/// attributes; KeyLayout-only types cannot be placed in a TileLayout.
 	/// </summary>
 	public enum UIKeyType
 	{
 		[UIText("iManager", "UIKeyType_Dynamic")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		Dynamic,
 		[UIText("iManager", "UIKeyType_SpeakerChannel")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		SpeakerChannel,
 		[UIText("iManager", "UIKeyType_Paginating")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		Paginating,
 		[UIText("iManager", "UIKeyType_PBXAppearance")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		PBXAppearance,
 		[UIText("iManager", "UIKeyType_Shortcut")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		Shortcut,
 		[UIText("iManager", "UIKeyType_SoftFunction")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		SoftFunction,
 		[UIText("iManager", "UIKeyType_SpeedDial")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Small)]
 		SpeedDial,
 		[UIText("iManager", "UIKeyType_Unassigned")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		Unassigned,
 		[UIText("iManager", "UIKeyType_VirtualPrivateWire")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		VirtualPrivateWire,
 		[UIText("iManager", "UIKeyType_VoiceService")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		VoiceService,
 		[UIText("iManager", "UIKeyType_Float")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		Float,
 		[UIText("iManager", "UIKeyType_SoftGroupTalk")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Small)]
 		SoftGroupTalk,
 		[UIText("iManager", "UIKeyType_IntercomAppearance")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		IntercomAppearance,
 		[UIText("iManager", "UIKeyType_Function")]
-		[TurretLayoutType(TurretLayoutType.Point)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
 		[DefaultTileSize(TileSize.Invalid)]
 		Function,
 		/// <summary>
-		/// CallActivity is the only type listed only for Radio layouts.
+		/// CallActivity is the only type listed only for TileLayout.
 		/// </summary>
 		[UIText("iManager", "UIKeyType_CallActivity")]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Wide)]
 		CallActivity,
 		/// <summary>
 		/// Both handsets use Large tiles by default, the largest size, value 4.
 		/// </summary>
 		[UIText("iManager", "UIKeyType_Handset1")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Large)]
 		Handset1,
 		[UIText("iManager", "UIKeyType_Handset2")]
-		[TurretLayoutType(TurretLayoutType.Point)]
-		[TurretLayoutType(TurretLayoutType.Radio)]
+		[TurretLayoutType(TurretLayoutType.KeyLayout)]
+		[TurretLayoutType(TurretLayoutType.TileLayout)]
 		[DefaultTileSize(TileSize.Large)]
 		Handset2,
         /// <summary>
@@ -133,7 +137,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         /// absent.
         /// </summary>
         [UIText("iManager", "UIKeyType_Hidden")]
-        [TurretLayoutType(TurretLayoutType.Point)]
+        [TurretLayoutType(TurretLayoutType.KeyLayout)]
         Hidden
 	}
 

@@ -63,8 +63,8 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 // Custom iE801        
                 int index = key.Shortcut + 1;
                 iE801UserParams user801 = user.GetiE801UserParams(
-                        index == 1 || index == 2? iE801ExpansionUnit.Button1stExpansionUnit :
-                                                  iE801ExpansionUnit.Button2ndExpansionUnit);  
+                        index == 1 || index == 2? iE801ExpansionUnit.FirstUnit :
+                                                  iE801ExpansionUnit.SecondUnit);  
                 // convert to a 1-based index.
 
                 switch (index)

@@ -9,7 +9,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
     /// Static helpers shared by the key layout controls: mapping between stored key types and
     /// on-screen key types, key list filters, and tile size arithmetic.
     /// </summary>
-    public class TurretLayoutHelper
+    public static class TurretLayoutHelper
     {
         #region Constant Members
 
@@ -43,49 +43,48 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         /// both shortcut types each fold into one UI type, so the reverse conversion cannot rebuild
         /// them without a sub-type selection.
         /// </summary>
-        public static UIKeyType ConvertKeyEntryTypeToUIKeyType(KeyEntryType theKeyType, TurretLayoutType layoutType)
+        public static UIKeyType ConvertKeyEntryTypeToUIKeyType(this KeyEntryType theKeyType, TurretLayoutType layoutType)
         {
             switch (theKeyType)
             {
                 case KeyEntryType.PaginatingKey:
                     return UIKeyType.Paginating;
-                case KeyEntryType.Function:
+                case KeyEntryType.SoftFunction:
                     return UIKeyType.SoftFunction;
-                case KeyEntryType.Handset1:
+                case KeyEntryType.HS1Softkey:
                     return UIKeyType.Handset1;
-                case KeyEntryType.Handset2:
+                case KeyEntryType.HS2Softkey:
                     return UIKeyType.Handset2;
-                case KeyEntryType.Dynamic:
-                    // A Dynamic entry shows as CallActivity only on Admin layouts; every other
+                case KeyEntryType.DynamicKey:
+                    // A DynamicKey entry shows as CallActivity only on TileLayout; every other
                     // layout type shows it as Dynamic. Both map back to Dynamic.
-                    return (layoutType == TurretLayoutType.Admin) ? UIKeyType.CallActivity : UIKeyType.Dynamic;
+                    return (layoutType == TurretLayoutType.TileLayout) ? UIKeyType.CallActivity : UIKeyType.Dynamic;
                 case KeyEntryType.SpeakerChannel:
                     return UIKeyType.SpeakerChannel;
                 case KeyEntryType.SpeedDial:
                     return UIKeyType.SpeedDial;
-                case KeyEntryType.PBXLine:
-                case KeyEntryType.PBXLog:
-                case KeyEntryType.PBXRSL:               
+                case KeyEntryType.LineAppearance:
+                case KeyEntryType.CallAppearance:
+                case KeyEntryType.AvayaPWAppearance:               
                     return UIKeyType.PBXAppearance;
-                case KeyEntryType.VoiceServiceRoute:
-                case KeyEntryType.VoiceServiceReverseSplitDestination:
-                case KeyEntryType.VoiceServiceReverseSplitSource:
+                case KeyEntryType.HootAppearance:
+                case KeyEntryType.ARDAppearance:
+                case KeyEntryType.MRDAppearance:
                     return UIKeyType.VoiceService;
                 case KeyEntryType.PageShortcut:
                 case KeyEntryType.MenuShortcut:
                     return UIKeyType.Shortcut;
-                case KeyEntryType.Float:
+                case KeyEntryType.FloatKey:
                     return UIKeyType.Float;
                 case KeyEntryType.SoftGroupTalk:
                     return UIKeyType.SoftGroupTalk;
-                case KeyEntryType.VirtualPrivateWire:
+                case KeyEntryType.VPWAppearance:
                     return UIKeyType.VirtualPrivateWire;
                 case KeyEntryType.IntercomAppearance:
                     return UIKeyType.IntercomAppearance;
-                // Hidden and Function are swapped on purpose: a stored Hidden key is a UI Function
-                // key, and a stored Function key is a UI SoftFunction key.
-                // ConvertUIKeyTypeToKeyEntryType mirrors this swap, so change both together.
-                case KeyEntryType.Hidden:
+                // A stored Function key is a UI Function key, and a stored SoftFunction key is a UI
+                // SoftFunction key. ConvertUIKeyTypeToKeyEntryType mirrors this, so change both together.
+                case KeyEntryType.Function:
                     return UIKeyType.Function;
                 // Any stored type not listed here, Unassigned included, shows as Unassigned
                 // instead of throwing.
@@ -98,13 +97,13 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         /// <summary>
         /// This method converts a UIKeyType to a Business KeyEntryType
         /// </summary>
-        public static KeyEntryType ConvertUIKeyTypeToKeyEntryType(UIKeyType theKeyType)
+        public static KeyEntryType ConvertUIKeyTypeToKeyEntryType(this UIKeyType theKeyType)
         {
             switch (theKeyType)
             {
                 case UIKeyType.Dynamic:
                 case UIKeyType.CallActivity:
-                    return KeyEntryType.Dynamic;
+                    return KeyEntryType.DynamicKey;
                 case UIKeyType.SpeakerChannel:
                     return KeyEntryType.SpeakerChannel;
                 case UIKeyType.Paginating:
@@ -114,26 +113,25 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 case UIKeyType.Unassigned:
                     return KeyEntryType.Unassigned;
                 case UIKeyType.VirtualPrivateWire:
-                    return KeyEntryType.VirtualPrivateWire;
+                    return KeyEntryType.VPWAppearance;
                 case UIKeyType.Float:
-                    return KeyEntryType.Float;
+                    return KeyEntryType.FloatKey;
                 case UIKeyType.SoftGroupTalk:
                     return KeyEntryType.SoftGroupTalk;
                 case UIKeyType.IntercomAppearance:
                     return KeyEntryType.IntercomAppearance;
                 case UIKeyType.Function:
-                    return KeyEntryType.Hidden;
-                case UIKeyType.SoftFunction:
                     return KeyEntryType.Function;
+                case UIKeyType.SoftFunction:
+                    return KeyEntryType.SoftFunction;
                 case UIKeyType.Handset1:
-                    return KeyEntryType.Handset1;
+                    return KeyEntryType.HS1Softkey;
                 case UIKeyType.Handset2:
-                    return KeyEntryType.Handset2;
+                    return KeyEntryType.HS2Softkey;
                 case UIKeyType.PBXAppearance:
                 case UIKeyType.Shortcut:
                 case UIKeyType.VoiceService:
-                // UIKeyType.Hidden is rejected here even though a UI Function key is stored as
-                // Hidden.
+                // UIKeyType.Hidden is rejected here.
                 case UIKeyType.Hidden:
                     throw new InvalidUIKeyTypeException(
                         "Can't convert " + theKeyType + " UIKeyType to a KeyEntryType: "
@@ -147,7 +145,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         }
 
         /// <summary>
-        /// Personal and Personal_New both store as PersonalDir, so the reverse conversion always
+        /// Personal and Personal_New both store as PersonalDirectory, so the reverse conversion always
         /// gives back Personal.
         /// </summary>
         public static KeyLinkType ConvertUIDirectoryTypeToKeyLinkType(UIKeyDirectoryType theDirType)
@@ -155,13 +153,13 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             switch (theDirType)
             {
                 case UIKeyDirectoryType.Corporate:
-                    return KeyLinkType.CorporateDir;
+                    return KeyLinkType.CorporateDirectory;
                 case UIKeyDirectoryType.Personal:
-                    return KeyLinkType.PersonalDir;
+                    return KeyLinkType.PersonalDirectory;
                 case UIKeyDirectoryType.Personal_New:
-                    return KeyLinkType.PersonalDir;
+                    return KeyLinkType.PersonalDirectory;
                 case UIKeyDirectoryType.GroupCall:
-                    return KeyLinkType.GroupCall;
+                    return KeyLinkType.DirectoryEntry;
                 default:
                     throw new BadLogicException(
                         "Trying to convert an invalid UIKeyDirectoryType to a KeyLinkType.");
@@ -172,11 +170,11 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         {
             switch (theLinkType)
             {
-                case KeyLinkType.CorporateDir:
+                case KeyLinkType.CorporateDirectory:
                     return UIKeyDirectoryType.Corporate;
-                case KeyLinkType.PersonalDir:
+                case KeyLinkType.PersonalDirectory:
                     return UIKeyDirectoryType.Personal;
-                case KeyLinkType.GroupCall:
+                case KeyLinkType.DirectoryEntry:
                     return UIKeyDirectoryType.GroupCall;
                 default:
                     throw new BadLogicException("Trying to convert an invalid KeyLinkType to a UIKeyDirectoryType.");
@@ -210,39 +208,39 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         }
 
         /// <summary>
-        /// Logged and LoggedOnly both store as PBXLog, so the stored type cannot tell them apart.
+        /// CallAppearance and AnonymousCallAppearance both store as CallAppearance, so the stored type cannot tell them apart.
         /// </summary>
         public static KeyEntryType ConvertPBXLineTypeToKeyEntryType(PBXLineType thePBXLineType)
         {
             switch (thePBXLineType)
             {
-                case PBXLineType.Logged:
-                case PBXLineType.LoggedOnly:
-                    return KeyEntryType.PBXLog;
-                case PBXLineType.Permanent:
-                    return KeyEntryType.PBXLine;
-                case PBXLineType.RSL:
-                    return KeyEntryType.PBXRSL;
+                case PBXLineType.CallAppearance:
+                case PBXLineType.AnonymousCallAppearance:
+                    return KeyEntryType.CallAppearance;
+                case PBXLineType.LineAppearance:
+                    return KeyEntryType.LineAppearance;
+                case PBXLineType.AvayaPWAppearance:
+                    return KeyEntryType.AvayaPWAppearance;
                 default:
                     throw new BadLogicException("Trying to convert an invalid PBXLineType to a KeyEntryType.");
             }
         }
 
         /// <summary>
-        /// ForwardSplit and ForwardSplitDuplex both store as VoiceServiceRoute, so the stored type
-        /// loses the duplex distinction.
+        /// Hoot and AudioFeed both store as HootAppearance, so the stored type
+        /// loses the audio-feed distinction.
         /// </summary>
         public static KeyEntryType ConvertVoiceServiceModeToKeyEntryType(eVoiceServiceMode theVSMode)
         {
             switch (theVSMode)
             {
-                case eVoiceServiceMode.ForwardSplit:
-                case eVoiceServiceMode.ForwardSplitDuplex:
-                    return KeyEntryType.VoiceServiceRoute;
-                case eVoiceServiceMode.ReverseSplitDestination:
-                    return KeyEntryType.VoiceServiceReverseSplitDestination;
-                case eVoiceServiceMode.ReverseSplitSource:
-                    return KeyEntryType.VoiceServiceReverseSplitSource;
+                case eVoiceServiceMode.Hoot:
+                case eVoiceServiceMode.AudioFeed:
+                    return KeyEntryType.HootAppearance;
+                case eVoiceServiceMode.ARD:
+                    return KeyEntryType.ARDAppearance;
+                case eVoiceServiceMode.MRD:
+                    return KeyEntryType.MRDAppearance;
                 default:
                     throw new BadLogicException("Trying to convert an invalid eVoiceServiceMode to a KeyEntryType.");
             }
@@ -252,19 +250,19 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         /// Only appearance-style entries (PBX, voice service, VPW, intercom) have an
         /// AppearanceType. Every other entry type throws.
         /// </summary>
-        public static AppearanceType ConvertKeyEntryTypeToAppearanceType(KeyEntryType theKeyEntryType)
+        public static AppearanceType ConvertKeyEntryTypeToAppearanceType(this KeyEntryType theKeyEntryType)
         {
             switch (theKeyEntryType)
             {
-                case KeyEntryType.PBXLine:
-                case KeyEntryType.PBXLog:
-                case KeyEntryType.PBXRSL:
+                case KeyEntryType.LineAppearance:
+                case KeyEntryType.CallAppearance:
+                case KeyEntryType.AvayaPWAppearance:
                     return AppearanceType.PBX;
-                case KeyEntryType.VoiceServiceRoute:
-                case KeyEntryType.VoiceServiceReverseSplitSource:
-                case KeyEntryType.VoiceServiceReverseSplitDestination:
+                case KeyEntryType.HootAppearance:
+                case KeyEntryType.MRDAppearance:
+                case KeyEntryType.ARDAppearance:
                     return AppearanceType.VoiceService;
-                case KeyEntryType.VirtualPrivateWire:
+                case KeyEntryType.VPWAppearance:
                     return AppearanceType.VPW;
                 case KeyEntryType.IntercomAppearance:
                     return AppearanceType.Intercom;
@@ -320,7 +318,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             List<KeyEntry> theNewList = new List<KeyEntry>();
             foreach (KeyEntry aKey in theFixedKeyEntryList)
             {
-                if (aKey.EntryType != KeyEntryType.Dynamic 
+                if (aKey.EntryType != KeyEntryType.DynamicKey 
                     && aKey.EntryType != KeyEntryType.SpeakerChannel)
                 {
                     theNewList.Add(aKey);
@@ -336,7 +334,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
             foreach (KeyEntry aKey in thePagedKeyEntryList)
             {
-                if (aKey.EntryType == KeyEntryType.Float)
+                if (aKey.EntryType == KeyEntryType.FloatKey)
                 {
                     theNewList.Add(aKey);
                 }
@@ -422,7 +420,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         /// NotSet and Invalid fall to the default cases of the cell counters, so they both become a
         /// 1x1 KeyTileSize, the same as Small.
         /// </summary>
-        public static KeyTileSize ConvertTileSizeToKeyTileSize(TileSize tileSize)
+        public static KeyTileSize ConvertTileSizeToKeyTileSize(this TileSize tileSize)
         {
             return new KeyTileSize(GetTileWidthCellCount(tileSize), GetTileHeightCellCount(tileSize));
         }

@@ -24,7 +24,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         public Nullable<int> UserId;
         public Nullable<int> KeyPageId;
         public UIKeyType KeyType = UIKeyType.Unassigned;
-        public KeyLineMode LineMode = KeyLineMode.Ignore;
+        public KeyLineMode LineMode = KeyLineMode.SingleLineMode;
         /// <summary>
         /// This is the key page number. HandsetKeySettings requires 1000 here and always writes
         /// 1000 on update.
@@ -32,7 +32,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         public short Page = 1;
         public bool ReadOnly = false;
         public bool PresenceOn;
-        public KeyStyle Style = KeyStyle.Normal;
+        public KeyStyle Style = KeyStyle.Default;
         public short PagedKeyIdentity;
         public bool KeyLocatedOnBaseUnit = true;
         public Nullable<KeyTileSize> TileSize;

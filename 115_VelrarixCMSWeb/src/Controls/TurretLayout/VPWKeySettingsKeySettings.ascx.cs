@@ -31,7 +31,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
         public override KeyEntryType EntryType
         {
-            get { return KeyEntryType.VirtualPBXAppearanceKey; }
+            get { return KeyEntryType.VPWAppearance; }
         }
 
         private String PbxAppearanceLinkRowVersion

@@ -6,6 +6,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
+using VoiceService = Velrarix.CMS.BusinessProcess.VoiceService;
 
 namespace Velrarix.CMS.Web.Controls.TurretLayout
 {
@@ -95,9 +96,9 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         private void PopulateModeCombo()
         {
             ddlVoiceServiceMode.Items.Clear();
-            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.DirectConnect);
-            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.RingDown);
-            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.HootNHoll);
+            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.ARD);
+            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.MRD);
+            ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.Hoot);
             ddlVoiceServiceMode.AddItemByEnum(eVoiceServiceMode.Intercom);
 
             // Apply the key defaults for the current key mode
@@ -114,7 +115,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
             // Depends on the mode being set first: LoadSettingsFromKeyEntry assigns
             // VoiceServiceMode before calling this method.
-            if (VoiceServiceMode != eVoiceServiceMode.NoSelection)
+            if (VoiceServiceMode != eVoiceServiceMode.None)
             {
                 using (RequestSettings theSettings = new RequestSettings())
                 {
@@ -280,15 +281,15 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             // CMSRadAsyncPostBack_OnResponseEnd
 
             // Get the configured ajax targets
-            ControlCollection theAjaxTargets = GetAjaxTargets();
+            Control[] theAjaxTargets = GetAjaxTargets();
 
             // Every container-supplied target also refreshes on a mode change, because EntryType,
             // and with it the key defaults, follows the mode.
-            for (int i = 0; i < theAjaxTargets.Count; i++)
+            for (int i = 0; i < theAjaxTargets.Length; i++)
             {
                 // Each target is updated when the voice service mode changes
                 WebCommon.AddAjaxSetting(ddlVoiceServiceMode, theAjaxTargets[i], LoadingPanelType.SingleControl);
-            } // end for (int i = 0; i < theAjaxTargets.Count; i++)
+            } // end for (int i = 0; i < theAjaxTargets.Length; i++)
 
             // The user has changed the vs mode so we need to disable th key type ui there is currently sitting on the voice
             // service settings page, in ascx, from the last key type selected at design time.  This script does that.
@@ -306,10 +307,10 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             WebCommon.RegisterClientScriptBlockFormat(KeyEntryVoiceServiceMode_ScriptBlockKey,
                 "~/Scripts/KeyEntryVoiceServiceMode.js",
                 ddlVoiceServiceMode.NoSelectionItemValue,
-                ((int)eVoiceServiceMode.DirectConnect).ToString(),
+                ((int)eVoiceServiceMode.ARD).ToString(),
                 alertDataEntry.AlertEnabledRow.ClientID,
                 alertDataEntry.AlertSelectionRow.ClientID,
-                ((int)eVoiceServiceMode.RingDown).ToString(),
+                ((int)eVoiceServiceMode.MRD).ToString(),
                 alertDataEntry.AlertEnabledAjaxTarget.ClientID
                 );
         }

@@ -199,7 +199,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
         {
             e.Command.Parameters["@CollectionId"].Value = CollectionId;
             // Permission None is passed as the deny value to the grid query.
-            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionGroupPermission.None;
+            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionGroupPermission.Deny;
         }
 
         protected void GroupPermissionsGrid_ItemDataBound(object sender, GridItemEventArgs e)
@@ -236,7 +236,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                         // as None so that the enum conversion does not fail.
                         if (permissionValue is DBNull)
                         {
-                            permissionValue = eCloudBaseCollectionGroupPermission.None;
+                            permissionValue = eCloudBaseCollectionGroupPermission.Deny;
                         }
 
                         itemPermissionLabel.Text = UIDescriptionAttribute.GetString((eCloudBaseCollectionGroupPermission)Convert.ToInt32(permissionValue));

@@ -15,6 +15,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Devices;
 using Velrarix.CMS.Web.Users;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase
 {
@@ -140,7 +141,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
             e.Command.Parameters["@CollectionId"].Value = CollectionId;
             // Passes the None enum value for @DenyPermission; the command text decides how it is
             // used.
-            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionUserPermission.None;
+            e.Command.Parameters["@DenyPermission"].Value = eCloudBaseCollectionUserPermission.Deny;
 
             // Filter string
             string filterString = String.Empty;
@@ -241,7 +242,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                         if (permissionValue is DBNull)
                         {
                             // For permissions labels in the collection users grid
-                            permissionValue = eCloudBaseCollectionUserPermission.NotAssigned;
+                            permissionValue = eCloudBaseCollectionUserPermission.UseGroup;
 
                             // Check for the group permissions label
                             Literal groupPermissionsLabel = new Literal();
@@ -252,7 +253,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                                 object groupPermissionValue = rowView["GroupPermission"];
                                 if (groupPermissionValue is DBNull)
                                 {
-                                    groupPermissionValue = eCloudBaseCollectionUserPermission.None;
+                                    groupPermissionValue = eCloudBaseCollectionUserPermission.Deny;
                                 }
 
                                 groupPermissionsLabel.Text = UIDescriptionAttribute.GetString((eCloudBaseCollectionUserPermission)Convert.ToInt32(groupPermissionValue));
@@ -408,7 +409,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                 }
                 catch (RowDoesNotExistException ex) // Alert that the rows to update do not exist
                 {
-                    WebCommon.ShowAlertDialog(ex.Message, gridRefreshRequired: true, errorCode: "gridSDNE", cancelOnError: true);
+                    WebCommon.ShowAlertDialog(ex.Message, true, "gridSDNE", true);
                 }
                 catch (VelrarixException ex)
                 {
@@ -425,7 +426,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                         AuditLogHelper.AuditPermissionChange(
                                                              successfulChange,
                                                              Convert.ToBoolean(selectedRows[i].GetValue(IsTemplate_ArgKey)) ?
-                                                                CMSRecordType.User_template :
+                                                                CMSRecordType.UserTemplate :
                                                                 CMSRecordType.User,
                                                              selectedRows[i].RecordIDAsInt,
 

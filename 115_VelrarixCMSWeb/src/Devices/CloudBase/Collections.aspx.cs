@@ -17,6 +17,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Telerik.Web.UI;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase
 {

@@ -175,15 +175,15 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
             {
                 return
                     CloudBaseServer.CloudBaseServerRole.None |
-                    (chkDeviceServer.Checked ? CloudBaseServer.CloudBaseServerRole.DeviceServer : CloudBaseServer.CloudBaseServerRole.None) |
-                    (chkDSPServer.Checked ? CloudBaseServer.CloudBaseServerRole.DSPServer : CloudBaseServer.CloudBaseServerRole.None) |
-                    (chkCodecServer.Checked ? CloudBaseServer.CloudBaseServerRole.CodecServer : CloudBaseServer.CloudBaseServerRole.None);
+                    (chkDeviceServer.Checked ? CloudBaseServer.CloudBaseServerRole.Device : CloudBaseServer.CloudBaseServerRole.None) |
+                    (chkDSPServer.Checked ? CloudBaseServer.CloudBaseServerRole.DSP : CloudBaseServer.CloudBaseServerRole.None) |
+                    (chkCodecServer.Checked ? CloudBaseServer.CloudBaseServerRole.Codec : CloudBaseServer.CloudBaseServerRole.None);
             }
             set
             {
-                chkDeviceServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.DeviceServer) == CloudBaseServer.CloudBaseServerRole.DeviceServer);
-                chkDSPServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.DSPServer) == CloudBaseServer.CloudBaseServerRole.DSPServer);
-                chkCodecServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.CodecServer) == CloudBaseServer.CloudBaseServerRole.CodecServer);
+                chkDeviceServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.Device) == CloudBaseServer.CloudBaseServerRole.Device);
+                chkDSPServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.DSP) == CloudBaseServer.CloudBaseServerRole.DSP);
+                chkCodecServer.Checked = ((value & CloudBaseServer.CloudBaseServerRole.Codec) == CloudBaseServer.CloudBaseServerRole.Codec);
             }
         }
 

@@ -21,6 +21,9 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.Controls.OutOfService;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using CommsAction = Velrarix.CMS.BusinessProcess.CommsAction;
+using ToggleOutOfServiceHelper = Velrarix.CMS.Web.Controls.OutOfService.ToggleOutOfServiceHelper;
 
 namespace Velrarix.CMS.Web.Devices.CloudBase
 {
@@ -699,7 +702,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                 bool actionSucceeded = false;
                 try
                 {
-                    commsActionDomain.CreateSyncCloudBaseServerCommsAction(CommsActionType.ServerSync, serverIdArray);
+                    commsActionDomain.CreateSyncCloudBaseServerCommsAction(CommsActionType.CloudBaseServerSync, serverIdArray);
                     actionSucceeded = true;
                 }
                 catch (VelrarixException ex)

@@ -24,6 +24,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
     #region Using Directives
 
     using Resources;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 
     #endregion
@@ -215,7 +216,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
                     Boolean actionComplete = false;
 
                     DeviceDefaultsDomain theDDDomain = theSettings.GetDeviceDefaultsDomain();
-                    UserDomain theUserDomain = theSettings.GetUserDomain();
+                    BusinessProcess.User theUserDomain = theSettings.GetUserDomain();
 
                     try
                     {

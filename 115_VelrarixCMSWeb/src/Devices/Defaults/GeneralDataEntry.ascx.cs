@@ -90,18 +90,18 @@ namespace Velrarix.CMS.Web.Devices.Defaults
         /// </summary>
         private void CreateControls()
         {
-            AddFirmwareFilenameEntry(DeviceType.DE112);
-            AddFirmwareFilenameEntry(DeviceType.i15);
-            AddFirmwareFilenameEntry(DeviceType.I400);
-            AddFirmwareFilenameEntry(DeviceType.se15);
-            AddFirmwareFilenameEntry(DeviceType.se25);
-            AddFirmwareFilenameEntry(DeviceType.se35);
-            AddFirmwareFilenameEntry(DeviceType.se55);
-            AddFirmwareFilenameEntry(DeviceType.se5);
-            AddFirmwareFilenameEntry(DeviceType.soloI);
-            AddFirmwareFilenameEntry(DeviceType.soloIx);
-            AddFirmwareFilenameEntry(DeviceType.soloII);
-            AddFirmwareFilenameEntry(DeviceType.soloIIx);
+            AddFirmwareFilenameEntry(DeviceType.ID114);
+            AddFirmwareFilenameEntry(DeviceType.ID101);
+            AddFirmwareFilenameEntry(DeviceType.ID100);
+            AddFirmwareFilenameEntry(DeviceType.ID808);
+            AddFirmwareFilenameEntry(DeviceType.ID712);
+            AddFirmwareFilenameEntry(DeviceType.SE708);
+            AddFirmwareFilenameEntry(DeviceType.ID924);
+            AddFirmwareFilenameEntry(DeviceType.ID704);
+            AddFirmwareFilenameEntry(DeviceType.IG114);
+            AddFirmwareFilenameEntry(DeviceType.IG124);
+            AddFirmwareFilenameEntry(DeviceType.IG214);
+            AddFirmwareFilenameEntry(DeviceType.IG330);
         }
         #endregion
         #endregion
@@ -168,7 +168,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             {
                 foreach (eiG330ConfigMode i in Enum.GetValues(typeof(eiG330ConfigMode)))
                 {
-                    if (i != eiG330ConfigMode.Unknown)
+                    if (i != eiG330ConfigMode.NotSet)
                     {
                         ddlConfigurationMode.AddItemByEnum(i);
                     }

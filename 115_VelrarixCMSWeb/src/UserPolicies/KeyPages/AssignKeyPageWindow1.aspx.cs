@@ -8,6 +8,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
  
 
 namespace Velrarix.CMS.Web.UserPolicies.KeyPages
@@ -149,7 +150,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 // optional exclusions as EXCEPT ( ... ), and {2} joins them with UNION when both
                 // boxes are checked.
                 e.Command.Parameters["@startPageNumber"].Value = (Int16)1;
-                e.Command.Parameters["@lastPageNumber"].Value = KeyEntry.GetMaxPage(TurretLayoutType.UserPolicyKeyPage);
+                e.Command.Parameters["@lastPageNumber"].Value = KeyEntry.GetMaxPage(TurretLayoutType.KeyLayout);
                 e.Command.CommandText = string.Format(e.Command.CommandText,
                     (chkHideLinkedPages.Checked == true || chkHidePagesWithKeys.Checked == true) ? "EXCEPT (" : string.Empty,
                     chkHideLinkedPages.Checked == true ?

@@ -50,11 +50,11 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             {
                 if (btnClearPolicyKeysKeepAliases.Checked == true)
                 {
-                    return KeyPagePolicyActionType.DeleteEntriesKeepAliases;
+                    return KeyPagePolicyActionType.DeletePolicyKeysKeepAliases;
                 }
                 else
                 {
-                    return KeyPagePolicyActionType.DeleteEntriesAndAliases;
+                    return KeyPagePolicyActionType.DeletePolicyKeys;
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 DirectoryKeySetup directoryKeySetup = requestSettings.GetDirectoryKeySetupDomain();
                 // The audit record is written before the delete is attempted and is finalised in
                 // the finally block with the outcome.
-                int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyEntry, KeyEntryId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyEntry, KeyEntryId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
 
                 bool success = false;
 
@@ -153,7 +153,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 finally
                 {
                     //  Update the audit log
-                    AuditLogHelper.UpdateAuditLog(auditRecordId, success);
+                    AuditLogHelper.UpdateAuditLog(auditRecordId, success, Business.Audit.AuditLog.iCMSManager);
                 }
             }
 

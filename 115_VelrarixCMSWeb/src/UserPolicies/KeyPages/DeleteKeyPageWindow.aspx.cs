@@ -42,15 +42,15 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 // result is delete entries and aliases.
                 if (btnClearPolicyKeysKeepAliases.Checked)
                 {
-                    return KeyPagePolicyActionType.DeleteEntriesKeepAliases;
+                    return KeyPagePolicyActionType.DeletePolicyKeysKeepAliases;
                 }
                 else if (btnCopyPolicyKeys.Checked)
                 {
-                    return KeyPagePolicyActionType.CopyEntries;
+                    return KeyPagePolicyActionType.CopyPolicyKeys;
                 }
                 else
                 {
-                    return KeyPagePolicyActionType.DeleteEntriesAndAliases;
+                    return KeyPagePolicyActionType.DeletePolicyKeys;
                 }
             }   
         }
@@ -99,7 +99,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 // deletes done and audited.
                 foreach (int policyId in PolicyIds)
                 {
-                    int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyPage, policyId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    int auditRecordId = AuditLogHelper.AuditDeleteRecord(CMSRecordType.KeyPage, policyId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
 
                     bool success = false;
 
@@ -123,7 +123,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                     finally
                     {
                         //  Update the audit log
-                        AuditLogHelper.UpdateAuditLog(auditRecordId, success);
+                        AuditLogHelper.UpdateAuditLog(auditRecordId, success, Business.Audit.AuditLog.iCMSManager);
                     }
                 }
             }

@@ -8,12 +8,10 @@ using Velrarix.CMS.Web.Controls;
 
 namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 {
-    public delegate void KeyLayoutChangedEventHandler(object sender, KeyLayoutChangedEventArgs e);
-
     public class KeyLayoutChangedEventArgs
     {
         public int? RecordId = null;                                    // initialised in the constructor
-        public CMSRecordType RecordType = CMSRecordType.UNDEFINED;      // initialised in the constructor
+        public CMSRecordType RecordType = CMSRecordType.None;      // initialised in the constructor
 
         public KeyLayoutChangedEventArgs(int? recordId, CMSRecordType recordType)
         {
@@ -253,7 +251,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             {
                 // Header rows have an undefined record type; the default is reselected before the
                 // event is raised, so listeners see the default layout instead of the header.
-                if (SelectedRecordType == CMSRecordType.UNDEFINED)
+                if (SelectedRecordType == CMSRecordType.None)
                 {
                     //  Reload selection from Default
                     SelectDefaultKeyLayout();

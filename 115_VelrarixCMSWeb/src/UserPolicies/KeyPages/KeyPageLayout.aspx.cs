@@ -21,6 +21,8 @@ using Velrarix.CMS.Web.Sql;
 using Telerik.Web.UI;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using SystemPreferences = Velrarix.CMS.BusinessModel.SystemPreferences;
 
 
 namespace Velrarix.CMS.Web.UserPolicies.KeyPages
@@ -106,11 +108,11 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		{
 			get
 			{
-				// Only desk and user selections yield a user ID. Key layout and no selection give
+				// Only user template and user selections yield a user ID. Key layout and no selection give
 				// null.
 				switch (KeyLayoutSelectorCtrl.SelectedRecordType)
 				{
-					case CMSRecordType.Desk:
+					case CMSRecordType.UserTemplate:
 					case CMSRecordType.User:
 						return KeyLayoutSelectorCtrl.SelectedId;
 					default:
@@ -453,7 +455,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		{
 			get
 			{
-				if (CurrentFixedKeyEntry != null && CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating)
+				if (CurrentFixedKeyEntry != null && CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey)
 					return true;
 
 				return false;
@@ -465,7 +467,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		{
 			get
 			{
-				if (CurrentPagedKeyEntry != null && CurrentPagedKeyEntry.EntryType == KeyEntryType.Float)
+				if (CurrentPagedKeyEntry != null && CurrentPagedKeyEntry.EntryType == KeyEntryType.FloatKey)
 					return true;
 
 				return false;
@@ -1138,23 +1140,19 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                     // RQMT24274: Support for active turret integration (Attendant link, CD Spd Dial, Personal Spd Dial and Group Call)
                     switch (CurrentKeyEntry?.EntryType)
                     {
-                        case KeyEntryType.ActiveTurretIntegration:
-                        case KeyEntryType.AttendantLink:
-                        case KeyEntryType.SpeedDialCorporateDirectory:
-                        case KeyEntryType.SpeedDialPersonalDirectory:
-                        case KeyEntryType.SpeedDialGroupCall:
+                        case KeyEntryType.Application:
+                        case KeyEntryType.AttendantConsole:
+                        case KeyEntryType.SpeedDial:
 
                         // RQMT29369: iE880 Customization
                         // Show custom message when deleting iE880 key entry
-                        case KeyEntryType.CustomizedIntegration:
-                        case KeyEntryType.CustomizedIntegrationWithNumberFeedback:
-                        case KeyEntryType.CustomizedIntegrationWithTextFeedback:
+                        case KeyEntryType.OpenWorksApplication:
                             ConfigureKeyEntryDeleteButton();                            
                             return;
                     }
 
                     // Add client-side delete confirmation to the button.
-                    DeleteKeyButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.Key));
+                    DeleteKeyButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.KeyEntry), 1);
                     return;
 				}
 			}
@@ -1263,7 +1261,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 							// would be a conflict
 							if( CurrentMode != Velrarix.CMS.Web.Controls.ContentControl.ContentState.Insert && CurrentMode != Velrarix.CMS.Web.Controls.ContentControl.ContentState.Move )
 							{
-								if( keyEntryObject.Type == KeyEntryType.BlankKey )
+								if( keyEntryObject.Type == KeyEntryType.Unassigned )
 								{
 									// A click on a blank paginating key.
 
@@ -1300,7 +1298,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 			IsAPageSelected = true;
 			using( var processSettings = new RequestSettings() )
 			{
-				UserPoliciesPolicies userPoliciesProc = processSettings.GetUserPoliciesDomain();
+				BusinessProcess.UserPolicies userPoliciesProc = processSettings.GetUserPoliciesDomain();
 
 				Velrarix.CMS.BusinessModel.UserPolicies.KeyPage keyPolicy = userPoliciesProc.LoadKeyPage(PolicyID);
 				PageDEC.LoadPageSettings(keyPolicy);
@@ -1338,7 +1336,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 					// A missing row leads to empty or add mode in two cases: a paginating fixed
 					// key with no paged entry behind it, or a selected fixed index with no fixed
 					// entry at all.
-					if (CurrentFixedKeyEntry != null && (CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating && CurrentPagedKeyEntry == null)
+					if (CurrentFixedKeyEntry != null && (CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey && CurrentPagedKeyEntry == null)
 						|| (CurrentFixedKeyEntry == null && CurrentFixedKeyIndex != -1))
 					{
 						if( !IsCurrentKeyPaginating )
@@ -1537,7 +1535,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 					{
 						// Paginating fixed keys are skipped here. BuildScreenPagedKeyList adds
 						// them, and the fixed key list gets no entry of its own for them.
-						if( loadedKeyEntry.EntryType == KeyEntryType.Paginating )
+						if( loadedKeyEntry.EntryType == KeyEntryType.PaginatingKey )
 						{
 							// We don't display paginating keys in fixed keys.
 							break;
@@ -1659,7 +1657,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		{
 			using (var processSettings = new RequestSettings())
 			{
-				UserPoliciesPolicies userPoliciesProc = processSettings.GetUserPoliciesDomain();
+				BusinessProcess.UserPolicies userPoliciesProc = processSettings.GetUserPoliciesDomain();
 
 				Velrarix.CMS.BusinessModel.UserPolicies.KeyPage keyPolicy = userPoliciesProc.LoadKeyPage(PolicyID);
 				foreach (Screen screen in _screenList)
@@ -1851,7 +1849,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 				{
 					switch (e.RecordType)
 					{
-						case CMSRecordType.Desk:
+						case CMSRecordType.UserTemplate:
 						case CMSRecordType.User:
 							UpdateExpansionUnitLayoutFromUserSeating( e.RecordId.Value );
 							break;
@@ -1934,14 +1932,14 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		// Event handler for the clear float button
 		protected void ClearFloatButton_Click(object sender, EventArgs e)
 		{
-			if( CurrentPagedKeyEntry != null && CurrentPagedKeyEntry.EntryType == KeyEntryType.Float )
+			if( CurrentPagedKeyEntry != null && CurrentPagedKeyEntry.EntryType == KeyEntryType.FloatKey )
 			{
 				// Insert audit log holding entry
 				Int32 holdingAuditLogId = AuditLogHelper.AuditKeyPageAmendKeyLayout( AuditLog.iTurretClearedFloatKeyEntry ,
 					null ,
 					PolicyID ,
 					CurrentPagedKeyIndex ,
-					KeyEntryType.Float ,
+					KeyEntryType.FloatKey ,
 					WebCommon.GetAuditLogIPAddress() ,
 					WebCommon.GetAuditLogAccount() ,
 					AuditLog.iCMSManager);
@@ -1962,7 +1960,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		// Event handler for the set float button
 		protected void SetFloatButton_Click(object sender, EventArgs e)
 		{
-			if( CurrentPagedKeyEntry == null && CurrentFixedKeyEntry != null && CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating )
+			if( CurrentPagedKeyEntry == null && CurrentFixedKeyEntry != null && CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey )
 			{
 				Boolean bAuditSuccessful = false;
 
@@ -1976,13 +1974,13 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 							PolicyID,
 							0,	// appearanceID
 							TurretLayoutHelper.ConvertUIKeyTypeToKeyEntryType( UIKeyType.Float ),
-							KeyLineMode.NoLine,
+							KeyLineMode.SingleLineMode,
 							-1,
 							false,	// allowed ? 
 							0,	// keyNumber
 							false,	// blank ?
 							false,	// stutter ?
-							KeyStyle.None,	// style
+							KeyStyle.Default,	// style
 							0,	// speaker page ? 
 							null,	// tile position
 							null,	// tile size
@@ -2006,7 +2004,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 						bAuditSuccessful ,
 						PolicyID ,
 						CurrentPagedKeyIndex ,
-						KeyEntryType.Float ,
+						KeyEntryType.FloatKey ,
 						WebCommon.GetAuditLogIPAddress() ,
 						WebCommon.GetAuditLogAccount() ,
 						AuditLog.iCMSManager );
@@ -2029,13 +2027,13 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 					}
 
 					// If it's an edit intead of an insert
-					if( KeyEntryDEC.CurrentKeyType == TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType( CurrentKeyEntry.EntryType , TurretLayoutType.Pageable ) )
+					if( KeyEntryDEC.CurrentKeyType == TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType( CurrentKeyEntry.EntryType , TurretLayoutType.KeyLayout ) )
 					{
 						// Edit a key position
 
 					    KeyEntryDEC.UpdateKeyEntry(CurrentKeyEntry, CurrentKeyEntryId, CurrentKeyEntryRowVersion, CurrentKeyPositionId,
 					        CurrentKeyPositionRowVersion, CurrentPrimaryLinkEntryRowVersion, CurrentSecondaryLinkEntryRowVersion,
-					        CurrentPagedKeyIndex, null, PolicyID, -1, CurrentKeyEntry.PagedKeyIdentity, IsCurrentKeyOnBaseUnit);
+					        CurrentPagedKeyIndex, null, PolicyID, -1, CurrentKeyEntry.PagedKeyIdentity, IsCurrentKeyOnBaseUnit, null, null);
 					}
 					else
 					{
@@ -2235,7 +2233,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 					DirectoryKeySetup directoryKeySetupDomain = processSettings.GetDirectoryKeySetupDomain();
 					// In insert mode the existing paged keys are re-indexed before the create, so
 					// the new entry can take the selected paged index.
-					directoryKeySetupDomain.ReIndexKeysForInsert( pagedKeyIndex , null , PolicyID , -1 , TurretLayoutType.Pageable );
+					directoryKeySetupDomain.ReIndexKeysForInsert( pagedKeyIndex , null , PolicyID , -1 , TurretLayoutType.KeyLayout );
 				}
 			}
 

@@ -111,7 +111,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 {
                     // Always audited, even when the update throws; success stays false in that
                     // case and the exception still propagates.
-                    Audit.AuditLogHelper.AuditKeyPageAmendPage(success, GetPolicyID(), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    Audit.AuditLogHelper.AuditKeyPageAmendPage(success, GetPolicyID(), WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Business.Audit.AuditLog.iCMSManager);
                 }
             }
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls.TurretLayout;
+using PageEventArgs = Velrarix.CMS.Web.Controls.TurretLayout.PageEventArgs;
 
 namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 {

@@ -7,6 +7,7 @@ using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.CorporateDirectory;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.BusinessProcess;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users.CorporateDirectory
 {

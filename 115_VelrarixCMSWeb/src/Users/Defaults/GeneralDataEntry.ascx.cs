@@ -129,7 +129,7 @@ namespace Velrarix.CMS.Web.Users.Defaults
         /// Copies a stored UserDefaults record into the drop-downs. Each setter selects by the
         /// value's string form, so the record's ids must match the list values.
         /// </summary>
-        public void LoadData(UserDefaults data)
+        public void LoadData(BusinessModel.UserDefaults data)
         {
             // In some cases, the data binding will lag behind
             // the landing of new data.  Explicitly rebind the data lists first.

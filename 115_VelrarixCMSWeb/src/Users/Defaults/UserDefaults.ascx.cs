@@ -13,6 +13,8 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.DataAccess.Exceptions;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using User = Velrarix.CMS.BusinessProcess.User;
 
 namespace Velrarix.CMS.Web.Users.Defaults
 {

@@ -4,6 +4,7 @@ using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
+using User = Velrarix.CMS.BusinessProcess.User;
 
 namespace Velrarix.CMS.Web.Users.SpeakerChannels
 {

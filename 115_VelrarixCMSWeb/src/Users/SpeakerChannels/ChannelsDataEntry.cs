@@ -240,9 +240,9 @@ namespace Velrarix.CMS.Web.Users.SpeakerChannels
                         this.Latched, 
                         new SpeakerPriority(this.Priority, this.ALR), 
                         (ddlVoiceService.SelectedId == -1 ? null : (int?)ddlVoiceService.SelectedId), 
-                        RingDuration.Five_Seconds, 
-                        RingVolume.Default, 
-                        RingTone.Default, 
+                        RingDuration.RingTime5s, 
+                        RingVolume.Volume5, 
+                        RingTone.RingTone1, 
                         false, 
                         this.ChannelRowVersion, 
                         this.SettingsRowVersion);                

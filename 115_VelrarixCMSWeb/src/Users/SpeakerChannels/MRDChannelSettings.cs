@@ -28,8 +28,8 @@ namespace Velrarix.CMS.Web.Users.SpeakerChannels
             // every enum value.
             if (ddlDuration.Items.Count == 0)
             {
-                ddlDuration.AddItemByEnum(RingDuration.Ring);
-                ddlDuration.AddItemByEnum(RingDuration.Tone);
+                ddlDuration.AddItemByEnum(RingDuration.ContinuousRing);
+                ddlDuration.AddItemByEnum(RingDuration.DoNotRing);
             }
         }
         

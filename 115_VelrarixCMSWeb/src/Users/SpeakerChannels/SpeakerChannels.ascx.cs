@@ -21,6 +21,7 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Audit;
 
 using MThreading = System.Threading;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users.SpeakerChannels
 {

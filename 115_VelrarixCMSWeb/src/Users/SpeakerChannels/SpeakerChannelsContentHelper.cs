@@ -21,7 +21,7 @@ namespace Velrarix.CMS.Web.Users.SpeakerChannels
 			Device deskstation = settings.GetDeviceDomain().LoadDeskstationByUser(userID);
 			return (!(deskstation is IAudioCapable) 
 			     || !(deskstation is I_iSeriesGatewayCapable) 
-			     || ((I_iSeriesGatewayCapable)deskstation).GatewayMode == GatewayMode.Device
+			     || ((I_iSeriesGatewayCapable)deskstation).GatewayMode == GatewayMode.Off
 			     || Devices.ChannelsContentHelper.CanModifyRestrictedLanChannel(deskstation, channelNumber));
 		}
     }

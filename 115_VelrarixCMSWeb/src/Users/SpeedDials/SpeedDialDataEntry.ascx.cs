@@ -114,7 +114,7 @@ namespace Velrarix.CMS.Web.Users.SpeedDials
                     return null;
                 }
 
-                if (this.TargetType != SpeedDialType.VoiceService)
+                if (this.TargetType != SpeedDialType.GroupCall)
                 {
                     return null;
                 }
@@ -183,7 +183,7 @@ namespace Velrarix.CMS.Web.Users.SpeedDials
                     case SpeedDialType.User:
                         items = domain.ListAvailableSpeedDialUsers();
                         break;
-                    case SpeedDialType.VoiceService:
+                    case SpeedDialType.GroupCall:
                         // Group calls depend on the edited user, so GetUserID must be set before
                         // this type is selected.
                         items = domain.ListAvailableSpeedDialGroupCalls(GetUserID());

@@ -16,6 +16,8 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Web.Controls;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using User = Velrarix.CMS.BusinessProcess.User;
 
 namespace Velrarix.CMS.Web.Users.SpeedDials
 {
@@ -410,7 +412,7 @@ namespace Velrarix.CMS.Web.Users.SpeedDials
 
             // Prevent multiple record selection.
             ContentGrid.AllowMultiRowSelection = false;
-            ContentGrid.DeselectAllRows();
+            ((IAdvancedCMSGridMethods)ContentGrid).DeselectAllRows();
         }
         #endregion
 

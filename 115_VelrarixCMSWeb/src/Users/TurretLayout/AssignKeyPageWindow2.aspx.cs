@@ -14,6 +14,7 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.Security;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {

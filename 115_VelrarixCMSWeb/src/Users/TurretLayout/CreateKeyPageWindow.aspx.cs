@@ -10,6 +10,8 @@ using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
 using Velrarix.CMS.Web.UserPolicies;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using Velrarix.CMS.Web.Controls;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {

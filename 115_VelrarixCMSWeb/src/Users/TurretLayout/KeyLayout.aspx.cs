@@ -26,6 +26,9 @@ using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.Web.Controls;
+using PageEventArgs = Velrarix.CMS.Web.Controls.TurretLayout.PageEventArgs;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
+using SystemPreferences = Velrarix.CMS.BusinessModel.SystemPreferences;
 #endregion
 
 
@@ -516,7 +519,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         {
             get
             {
-                if ((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating))
+                if ((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey))
                 {
                     return true;
                 }
@@ -534,7 +537,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         {
             get
             {
-                if ((CurrentPagedKeyEntry != null) && (CurrentPagedKeyEntry.EntryType == KeyEntryType.Float))
+                if ((CurrentPagedKeyEntry != null) && (CurrentPagedKeyEntry.EntryType == KeyEntryType.FloatKey))
                 {
                     return true;
                 }
@@ -729,7 +732,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 if (ViewState[MoveDestinationFixedKeyEntryType_ViewStateKey] == null)
                 {
-                    return KeyEntryType.InUse;
+                    return KeyEntryType.NotAvailable;
                 }
                 // Unboxed directly, so the stored value must be a KeyEntryType.
                 return (KeyEntryType)ViewState[MoveDestinationFixedKeyEntryType_ViewStateKey];
@@ -861,7 +864,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
         protected override ContentHelper CreateHelper()
         {
-            return new ClusteredContentHelper(this, ViewState, new UsersContentHelper(this, ViewState));
+            return new ClusteredContentHelper(this, ViewState, new UsersContentHelper(this, ViewState), false);
         }
 
         /// <summary>
@@ -899,7 +902,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     throw new InvalidNavigationRequestException(theNavCmd.NavigationUrl);
                 }
                 // Page numbers start at 1 and end at the maximum for the 24-key layout.
-                if (pageNum < 1 || pageNum > KeyEntry.GetMaxPage(TurretLayoutType.IDevice24Key))
+                if (pageNum < 1 || pageNum > KeyEntry.GetMaxPage(TurretLayoutType.KeyLayout))
                 {
                     throw new InvalidNavigationRequestException(theNavCmd.NavigationUrl);
                 }
@@ -961,7 +964,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 var keyEntry = this.CurrentKeyEntry;
                 // Pages where the key appears, in ascending order, or null when no key is
                 // selected.
-                return keyEntry?.KeyPositions.Select(kp => kp.Page).OrderBy(page => page).ToArray();
+                return keyEntry?.KeyPositions.Select(kp => (int)kp.Page).OrderBy(page => page).ToArray();
             };
             KeyEntryDEC.GetCurrentPagedKeyIndexMethod = delegate
             {
@@ -1159,7 +1162,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 return MoveDestinationPagedKeyEntryID;
             }
-            else if (MoveDestinationFixedKeyEntryID != -1 && MoveDestinationFixedKeyEntryType != KeyEntryType.Paginating)
+            else if (MoveDestinationFixedKeyEntryID != -1 && MoveDestinationFixedKeyEntryType != KeyEntryType.PaginatingKey)
             {
                 return MoveDestinationFixedKeyEntryID;
             }
@@ -1200,9 +1203,9 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
             if (CurrentMode == ContentState.Move && CurrentKeyEntry != null)
             {
-                if (CurrentKeyEntry.EntryType == KeyEntryType.AliasedPaginating || CurrentKeyEntry.EntryType == KeyEntryType.InheritedPaginating)
+                if (CurrentKeyEntry.EntryType == KeyEntryType.PaginatingKey || CurrentKeyEntry.EntryType == KeyEntryType.FloatKey)
                 {
-                    if (MoveDestinationFixedKeyEntryType == KeyEntryType.Paginating)
+                    if (MoveDestinationFixedKeyEntryType == KeyEntryType.PaginatingKey)
                     {
                         return false;
                     }
@@ -1266,7 +1269,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // leaves nothing from the previous pick.
                 MoveDestinationFixedKeyEntryID = -1;
                 MoveDestinationPagedKeyEntryID = -1;
-                MoveDestinationFixedKeyEntryType = KeyEntryType.InUse;
+                MoveDestinationFixedKeyEntryType = KeyEntryType.NotAvailable;
                 MoveDestinationKeyEntryRowVersion = string.Empty;
                 MoveDestinationKeyPositionRowVersion = string.Empty;
 
@@ -1293,7 +1296,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         MoveDestinationKeyEntryRowVersion = moveDestinationPagedKeyEntry.RowVersion;
                         MoveDestinationKeyPositionRowVersion = moveDestinationPagedKeyEntry.GetKeyPositionForPageOrFirst(CurrentPageNumber).RowVersion;
                     }
-                    else if (moveDestinationFixedKeyEntry != null && moveDestinationFixedKeyEntry.EntryType != KeyEntryType.Paginating)
+                    else if (moveDestinationFixedKeyEntry != null && moveDestinationFixedKeyEntry.EntryType != KeyEntryType.PaginatingKey)
                     {
                         MoveDestinationKeyEntryRowVersion = moveDestinationFixedKeyEntry.RowVersion;
                         MoveDestinationKeyPositionRowVersion = moveDestinationFixedKeyEntry.GetKeyPositionForPageOrFirst(PolicyBase.GeneralPage).RowVersion;
@@ -1345,7 +1348,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 using (RequestSettings settings = new RequestSettings())
                 {
-                    settings.GetDirectoryKeySetupDomain().ReIndexKeysForInsert(keyIndex, UserID, null, page, TurretLayoutType.IDevice24Key);
+                    settings.GetDirectoryKeySetupDomain().ReIndexKeysForInsert(keyIndex, UserID, null, page, TurretLayoutType.KeyLayout);
                 }
             }
 
@@ -1383,13 +1386,10 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         private bool DoesSelectedKeySupportAlerts()
         {
             KeyEntryType entryType = CurrentKeyEntry.EntryType;
-            if (entryType == KeyEntryType.SpeedDialPersonalDirectory ||
-                entryType == KeyEntryType.SpeedDialCorporateDirectory ||
-                entryType == KeyEntryType.MicrosoftSpeedDial ||
-                entryType == KeyEntryType.OpenStageSpeedDial ||
-                entryType == KeyEntryType.PhoneRemoteDynamicPrimaryVoiceLine ||
-                entryType == KeyEntryType.PhoneRemotePrimaryVoiceLine ||
-                entryType == KeyEntryType.PhoneRemoteVoiceLine)
+            if (entryType == KeyEntryType.SpeedDial ||
+                entryType == KeyEntryType.DynamicLine ||
+                entryType == KeyEntryType.Line ||
+                entryType == KeyEntryType.SharedLine)
             {
                 return true;
             }
@@ -1452,7 +1452,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             MoveDestinationPagedKeyIndex = -1;
             MoveDestinationFixedKeyEntryID = -1;
             MoveDestinationPagedKeyEntryID = -1;
-            MoveDestinationFixedKeyEntryType = KeyEntryType.InUse;
+            MoveDestinationFixedKeyEntryType = KeyEntryType.NotAvailable;
         }
         
         /// <summary>
@@ -1637,7 +1637,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             }
             if (DeleteKeyButton.Enabled)
             {
-                DeleteKeyButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.KeyEntry));
+                DeleteKeyButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.KeyEntry), 1);
             }
         }
 
@@ -1703,18 +1703,14 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 {
                     switch (keyEntryType.Value)
                     {
-                        case KeyEntryType.SpeedDialPersonalDirectory:
-                        case KeyEntryType.SpeedDialCorporateDirectory:
-                        case KeyEntryType.SpeedDialGroupCall:
-                        case KeyEntryType.MicrosoftSpeedDial:
-                        case KeyEntryType.OpenStageSpeedDial:
-                        case KeyEntryType.PhoneRemotePrimaryVoiceLine:
-                        case KeyEntryType.PhoneRemoteDynamicPrimaryVoiceLine:
-                        case KeyEntryType.PhoneRemoteVoiceLine:
+                        case KeyEntryType.SpeedDial:
+                        case KeyEntryType.Line:
+                        case KeyEntryType.DynamicLine:
+                        case KeyEntryType.SharedLine:
                             // Aliases are allowed only from a paged key. On a policy page a float
                             // may also be aliased, while on other pages it may not.
                             if (IsCurrentKeyPaginating && CurrentPagedKeyEntry != null
-                                && CurrentKeyEntry.EntryType != KeyEntryType.Reserved1)
+                                && CurrentKeyEntry.EntryType != KeyEntryType.FloatKey)
                             {
                                 if (CurrentKeyPageId != PolicyBase.NotFound && 
                                     CurrentKeyPageId != null)
@@ -1949,7 +1945,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                             {
                                 // An InUse tile here is an empty paginating slot. It becomes Add,
                                 // or Empty when a policy page locks the layout.
-                                if (key.Type == KeyEntryType.InUse)
+                                if (key.Type == KeyEntryType.NotAvailable)
                                 {
                                     if (CurrentKeyPageId != PolicyBase.NotFound && 
                                         CurrentKeyPageId != null && 
@@ -2067,7 +2063,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 {
                     // Either a paginating fixed key with no paged key in the slot, or an empty
                     // fixed position, is treated as a new key. Any other missing row is ignored.
-                    if (((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating) && CurrentPagedKeyEntry == null) || ((CurrentFixedKeyEntry == null) && (CurrentFixedKeyIndex != -1)))
+                    if (((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey) && CurrentPagedKeyEntry == null) || ((CurrentFixedKeyEntry == null) && (CurrentFixedKeyIndex != -1)))
                     {
 
 
@@ -2302,7 +2298,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     {
                         //That say's that if it's a key we are adding in a different way so
                         //we need to skip it when adding fixed keys otherwise it is added twice!!
-                        if (fixedKey.EntryType == KeyEntryType.Paginating)
+                        if (fixedKey.EntryType == KeyEntryType.PaginatingKey)
                         {
                             break;
                         }
@@ -2428,7 +2424,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             int theFloatKeyCountOnEarlierPages, KeyEntry zPagedKeyEntry,
             iD808KeyEntryInfo zKeyEntryToAdd)
         {
-            if (zKeyEntryToAdd.Type == KeyEntryType.Float)
+            if (zKeyEntryToAdd.Type == KeyEntryType.FloatKey)
             {
                 // Relies on the paged entry being the same object instance held in the float list,
                 // because IndexOf compares by equality on the entry.
@@ -2542,7 +2538,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // Counts floats on pages before the current one, so that float owners continue
                 // where the previous page left off.
                 var floatKeyCountsOnEarlierPages =
-                    setup.GetPagedKeyEntryCount(UserID, KeyEntryType.Float, (short)(-1),
+                    setup.GetPagedKeyEntryCount(UserID, KeyEntryType.FloatKey, (short)(-1),
                     (short)(CurrentPageNumber - 1));
 
                 var paginatedKeyList = TurretLayoutHelper.GetPaginatingKeysFromUnfilteredKeyList(fixedKeyListExpanded);
@@ -2962,7 +2958,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             try
             {
                 SpeakerPageDEC.ApplySpeakerPageSettings(SpeakerPagingControls.CurrentSpeakerPage,
-                    TurretLayoutType.IDevice24Key);
+                    TurretLayoutType.KeyLayout);
                 success = true;
             }
             catch (ConcurrencyException ex)
@@ -2979,8 +2975,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // Audited in finally, so both failures and successes are recorded.
                 AuditLogHelper.AuditUserTurretAmendSpeakerPage(success,
                     IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID,
-                    SpeakerPagingControls.CurrentSpeakerPage, TurretLayoutType.IDevice24Key,
-                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    SpeakerPagingControls.CurrentSpeakerPage, TurretLayoutType.KeyLayout,
+                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 this.UpdatePagingControls();
             }
         }
@@ -2999,11 +2995,11 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     CurrentKeyIndex,
                     CurrentPagedKeyIndex == -1 ? PolicyBase.GeneralPage : CurrentPageNumber,
                     KeyEntryDEC.EntryType,
-                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                 DeleteKeyEntry();
 
-                AuditLogHelper.UpdateAuditLog(auditId, true);
+                AuditLogHelper.UpdateAuditLog(auditId, true, AuditLog.iCMSManager);
 
                 DeselectCurrentKey();
                 UpdatePageDataEntryControls();
@@ -3013,7 +3009,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
         protected void ClearPaginatingButton_Click(object sender, EventArgs e)
         {
-            if ((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating))
+            if ((CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey))
             {
                 int auditId = AuditLogHelper.AuditUserTurretAmendKeyLayout(
                     AuditLog.iTurretClearedPagingKeyEntry,
@@ -3021,8 +3017,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                     UserID,
                     CurrentFixedKeyIndex, PolicyBase.GeneralPage,
-                    KeyEntryType.Paginating,
-                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    KeyEntryType.PaginatingKey,
+                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                 using (RequestSettings settings = new RequestSettings())
                 {
@@ -3035,7 +3031,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 UpdateKeyDataEntryControls();
                 this.UpdatePagingControls();
 
-                AuditLogHelper.UpdateAuditLog(auditId, true);
+                AuditLogHelper.UpdateAuditLog(auditId, true, AuditLog.iCMSManager);
             }
         }
 
@@ -3054,7 +3050,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         // index.
                         settings.GetDirectoryKeySetupDomain().CreateKeyEntry_Normal(CurrentFixedKeyIndex, UserID,
                             null, 0, TurretLayoutHelper.ConvertUIKeyTypeToKeyEntryType(UIKeyType.Paginating),
-                            KeyLineMode.PhysicalLines, PolicyBase.GeneralPage, false, 0, false, false, 0, 0, null, null);
+                            KeyLineMode.SingleLineMode, PolicyBase.GeneralPage, false, 0, false, false, 0, 0, null, null);
                     }
 
                     ChangeMode(ContentState.Edit);
@@ -3078,15 +3074,15 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                         UserID,
                         CurrentFixedKeyIndex, PolicyBase.GeneralPage,
-                        KeyEntryType.Paginating,
-                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                        KeyEntryType.PaginatingKey,
+                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
 
         protected void ClearFloatButton_Click(object sender, EventArgs e)
         {
-            if ((CurrentPagedKeyEntry != null) && (CurrentPagedKeyEntry.EntryType == KeyEntryType.Float))
+            if ((CurrentPagedKeyEntry != null) && (CurrentPagedKeyEntry.EntryType == KeyEntryType.FloatKey))
             {
                 int auditId = AuditLogHelper.AuditUserTurretAmendKeyLayout(
                     AuditLog.iTurretClearedFloatKeyEntry,
@@ -3094,8 +3090,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                     UserID,
                     CurrentPagedKeyIndex, CurrentPageNumber,
-                    KeyEntryType.Float,
-                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                    KeyEntryType.FloatKey,
+                    WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                 using (RequestSettings settings = new RequestSettings())
                 {
@@ -3104,13 +3100,13 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     DeselectCurrentPagedKey();
                 }
 
-                AuditLogHelper.UpdateAuditLog(auditId, true);
+                AuditLogHelper.UpdateAuditLog(auditId, true, AuditLog.iCMSManager);
             }
         }
 
         protected void SetFloatButton_Click(object sender, EventArgs e)
         {
-            if ((CurrentPagedKeyEntry == null) && (CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.Paginating))
+            if ((CurrentPagedKeyEntry == null) && (CurrentFixedKeyEntry != null) && (CurrentFixedKeyEntry.EntryType == KeyEntryType.PaginatingKey))
             {
                 bool bSuccess = false;
 
@@ -3120,7 +3116,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     {
                         settings.GetDirectoryKeySetupDomain().CreateKeyEntry_Normal(CurrentPagedKeyIndex, UserID,
                             null, 0, TurretLayoutHelper.ConvertUIKeyTypeToKeyEntryType(UIKeyType.Float),
-                            KeyLineMode.PhysicalLines, CurrentPageNumber, false, 0, false, false, 0, 0, null, null);
+                            KeyLineMode.SingleLineMode, CurrentPageNumber, false, 0, false, false, 0, 0, null, null);
                     }
                     ChangeMode(ContentState.Edit);
                     bSuccess = true;
@@ -3139,8 +3135,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                         UserID,
                         CurrentPagedKeyIndex, CurrentPageNumber,
-                        KeyEntryType.Float,
-                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                        KeyEntryType.FloatKey,
+                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -3174,7 +3170,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         KeyPosition keyPosition;
                         // If the type is unchanged, the key is updated in place with all the
                         // stored row versions.
-                        if (KeyEntryDEC.CurrentKeyType == TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(CurrentKeyEntry.EntryType, TurretLayoutType.IDevice24Key))
+                        if (KeyEntryDEC.CurrentKeyType == TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(CurrentKeyEntry.EntryType, TurretLayoutType.KeyLayout))
                         {
                             keyPosition = CurrentKeyEntry.GetKeyPositionForPageOrFirst(CurrentPageNumber);
 
@@ -3251,7 +3247,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         CurrentKeyIndex,
                         CurrentPagedKeyIndex == -1 ? PolicyBase.GeneralPage : CurrentPageNumber,
                         KeyEntryDEC.EntryType,
-                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -3319,7 +3315,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         CurrentKeyIndex,
                         CurrentPagedKeyIndex == -1 ? PolicyBase.GeneralPage : CurrentPageNumber,
                         KeyEntryDEC.EntryType,
-                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                        WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -3393,7 +3389,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                             moveDestinationKeyIndex,
                             moveDestinationPosition,
                             KeyEntryDEC.EntryType,
-                            WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                            WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -3462,7 +3458,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                             moveDestinationKeyIndex,
                             moveDestinationPosition,
                             KeyEntryDEC.EntryType,
-                            WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount());
+                            WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
@@ -3502,7 +3498,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // is checked against them later.
                 MoveSourceKeyPositionID = GetCurrentKeyPosition().Id;
                 MoveSourceKeyPositionRowVersion = GetCurrentKeyPosition().RowVersion;
-                MoveDestinationFixedKeyEntryType = KeyEntryType.InUse;
+                MoveDestinationFixedKeyEntryType = KeyEntryType.NotAvailable;
                 MoveDestinationKeyEntryRowVersion = string.Empty;
                 UpdateKeyDataEntryControls();
             }
@@ -3525,7 +3521,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 MoveDestinationPagedKeyEntryID = -1;
                 MoveSourceKeyPositionID = GetCurrentKeyPosition().Id;
                 MoveSourceKeyPositionRowVersion = GetCurrentKeyPosition().RowVersion;
-                MoveDestinationFixedKeyEntryType = KeyEntryType.InUse;
+                MoveDestinationFixedKeyEntryType = KeyEntryType.NotAvailable;
                 MoveDestinationKeyEntryRowVersion = string.Empty;
                 // Records the page the alias started from, since the user may page away to choose
                 // a destination.

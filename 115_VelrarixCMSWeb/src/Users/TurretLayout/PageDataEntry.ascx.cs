@@ -102,7 +102,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 // A policy id is shown by its record name. The text box is display only and is
                 // never read back.
-                txtKeyPagePolicy.Text = SqlHelper.GetRecordName(CMSRecordType.PolicyHierarchy, page.PolicyId.Value);
+                txtKeyPagePolicy.Text = SqlHelper.GetRecordName(CMSRecordType.KeyPage, page.PolicyId.Value);
             }
             else
             {
@@ -113,7 +113,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             txtPageName.ReadOnly = page.PolicyId.HasValue;
             // This row is hidden when there is no policy, yet the checkbox value is still loaded
             // above.
-            trAllowAlertEditing.Visible = page.PolicyId.HasValue && this.LayoutType == TurretLayoutType.UserTurretLayout;
+            trAllowAlertEditing.Visible = page.PolicyId.HasValue && this.LayoutType == TurretLayoutType.KeyLayout;
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         {
             // Set at prerender so that a LayoutType assigned after loading still decides whether
             // the policy row shows.
-            trKeyPagePolicy.Visible = this.LayoutType == TurretLayoutType.UserTurretLayout;
+            trKeyPagePolicy.Visible = this.LayoutType == TurretLayoutType.KeyLayout;
             base.OnPreRender(e);
         }
     }

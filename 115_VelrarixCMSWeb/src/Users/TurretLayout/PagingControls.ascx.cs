@@ -8,6 +8,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.TurretLayout;
 using Velrarix.CMS.Web.Security;
+using PageEventArgs = Velrarix.CMS.Web.Controls.TurretLayout.PageEventArgs;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {
@@ -45,7 +46,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             get
             {
                 // Only paged layouts have sub-pages; -1 is passed on in PageEventArgs otherwise.
-                if (this.LayoutType != TurretLayoutType.Paged)
+                if (this.LayoutType != TurretLayoutType.KeyLayout)
                     return -1;
                 else
                     return Convert.ToInt16(ddlSubPage.SelectedValue);
@@ -173,7 +174,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     // Maps the stored virtual page number to a 1-based display number, e.g. 1001
                     // shows as 1 and 1005 as 5; the stored number stays the item value.
                     var aUserFriendlyVirtualPageNumber = (short)(aVirtualPageNumber - 1001 + 1);
-                    ddlPage.AddItem(aVirtualPageNumber, aUserFriendlyVirtualPageNumber, string.Format(Resources.iManager.VirtualPagePrefixText, aUserFriendlyVirtualPageNumber));
+                    ddlPage.AddItem(aVirtualPageNumber, aUserFriendlyVirtualPageNumber, string.Format(Resources.iManager.VirtualPagePrefixText, aUserFriendlyVirtualPageNumber), null);
                 }
             }
         }
@@ -241,12 +242,12 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         /// </summary>
         protected void Page_PreRender(object sender, EventArgs e)
         {
-            ddlSubPage.Visible = this.LayoutType == TurretLayoutType.Paged;
-            btnEditPage.Visible = this.LayoutType == TurretLayoutType.Virtual;
+            ddlSubPage.Visible = this.LayoutType == TurretLayoutType.KeyLayout;
+            btnEditPage.Visible = this.LayoutType == TurretLayoutType.TileLayout;
 
             ConfigureKeyPageLink(ddlPage.SelectedKeyPageId);
 
-            if (this.LayoutType == TurretLayoutType.Paged)
+            if (this.LayoutType == TurretLayoutType.KeyLayout)
             {
                 // The sub-page list is rebuilt every render from GetMaxSubPage, then reselected
                 // from the delegate's current sub-page, which overrides any selection made in

@@ -86,8 +86,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         {
             switch (LayoutType)
             {
-                case TurretLayoutType.DN5000: return ContentUrl.UserTurretKeyLayout.ToString();
-                case TurretLayoutType.Tile: return ContentUrl.UserTurretTileLayout.ToString();
+                case TurretLayoutType.KeyLayout: return ContentUrl.UserTurretKeyLayout.ToString();
+                case TurretLayoutType.TileLayout: return ContentUrl.UserTurretTileLayout.ToString();
             }
             return ContentUrl.UserTurretKeyLayout.ToString();
         }
@@ -155,7 +155,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
             if (theSpeakerPageNamingPolicyId != null)
             {
-                txtSpeakerPageNamingPolicy.Text = SqlHelper.GetRecordName(CMSRecordType.SpeakerPageNamingPolicy,
+                txtSpeakerPageNamingPolicy.Text = SqlHelper.GetRecordName(CMSRecordType.SpeakerPageNaming,
                                                                           theSpeakerPageNamingPolicyId.Value);
                 urlSpeakerPageNamingPolicy.Visible = true;
                 urlSpeakerPageNamingPolicy.ConfigureAsGotoUserPolicy(theSpeakerPageNamingPolicyId.Value,

@@ -13,6 +13,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Sql;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {
@@ -128,7 +129,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
         private TurretLayoutType LayoutType
         {
-            get { return (ViewState[TurretLayoutType_ViewStateKey] != null) ? (TurretLayoutType)ViewState[TurretLayoutType_ViewStateKey] : TurretLayoutType.DN5000; }
+            get { return (ViewState[TurretLayoutType_ViewStateKey] != null) ? (TurretLayoutType)ViewState[TurretLayoutType_ViewStateKey] : TurretLayoutType.KeyLayout; }
             set { ViewState[TurretLayoutType_ViewStateKey] = value; }
         }
         #endregion
@@ -232,7 +233,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     // audit log
                     AuditLogHelper.AuditPolicyAssignment(AuditLog.PolicyAssigned,
                         success,
-                        CMSRecordType.SpeakerPageNamingPolicy,
+                        CMSRecordType.SpeakerPageNaming,
                         PolicyId.Value,
                         CMSRecordType.User,
                         UserId,
@@ -243,7 +244,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 else
                 {
                     AuditLogHelper.AuditClearPolicyAssignment(success,
-                                                              CMSRecordType.SpeakerPageNamingPolicy,
+                                                              CMSRecordType.SpeakerPageNaming,
                                                               CMSRecordType.User,
                                                               UserId,
                                                               WebCommon.GetAuditLogIPAddress(),

@@ -8,6 +8,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.TurretLayout;
 using Velrarix.CMS.BusinessModel;
+using PageEventArgs = Velrarix.CMS.Web.Controls.TurretLayout.PageEventArgs;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {
@@ -106,7 +107,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
         protected void Page_PreRender(object sender, EventArgs e)
         {
             // Editing speaker pages is offered only for virtual layouts.
-            btnEditSpeakerPage.Visible = this.LayoutType == TurretLayoutType.Virtual;
+            btnEditSpeakerPage.Visible = this.LayoutType == TurretLayoutType.TileLayout;
         }
 
         protected void ddlSpeakerPage_SelectedIndexChanged(object sender, EventArgs e)

@@ -19,6 +19,9 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
     using Velrarix.CMS.DataAccess.Exceptions;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Controls.TurretLayout;
+    using Velrarix.CMS.BusinessModel.Users;
+    using PageEventArgs = Velrarix.CMS.Web.Controls.TurretLayout.PageEventArgs;
+    using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 
     public partial class TileLayout : ContentControl
     {
@@ -762,7 +765,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     StoreTileRowVersions(tile, CurrentKeyPosition);
 
                     // Configure the appropriate data controls for the Tile being displayed
-                    TileDEC.LoadDataControlsForTile(tile, TurretLayoutHelper.ConvertKeyTileSizeToTileSize(CurrentKeyPosition.TileSize), TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(tile.EntryType, TurretLayoutType.SpeakerLayout));
+                    TileDEC.LoadDataControlsForTile(tile, TurretLayoutHelper.ConvertKeyTileSizeToTileSize(CurrentKeyPosition.TileSize), TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(tile.EntryType, TurretLayoutType.TileLayout));
 
                     // If the entry being displayed is a user policy key then
                     // set the AllowAlertOverrides accordingly.
@@ -900,7 +903,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             // clickable.
             if (DeleteTileButton.Visible && DeleteTileButton.Enabled)
             {
-                DeleteTileButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.Tiles), 1);
+                DeleteTileButton.AddDeleteConfirmation(UIDescriptionAttribute.GetString(CMSRecordType.Tile), 1);
             }
 
             if (CurrentTileLayoutMode == TileLayoutContentMode.MoveTile || CurrentTileLayoutMode == TileLayoutContentMode.Copy)
@@ -959,16 +962,14 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 {
                     switch (entryType.Value)
                     {
-                        case KeyEntryType.ManualAttachment:
-                        case KeyEntryType.QuickAttachment:
-                        case KeyEntryType.SpeedDialCorporateDirectory:
-                        case KeyEntryType.SpeedDialGroupCall:
-                        case KeyEntryType.SpeedDialPersonalDirectory:
+                        case KeyEntryType.MRDAppearance:
+                        case KeyEntryType.ARDAppearance:
+                        case KeyEntryType.SpeedDial:
 
-                        case KeyEntryType.PBXAppearance:
+                        case KeyEntryType.LineAppearance:
                         case KeyEntryType.VoiceServiceAppearance:
                             // Do not allow copying or moving of Instant Answer keys.
-                            if (TileDEC != null && TileDEC.EntryType != KeyEntryType.InstantAll)
+                            if (TileDEC != null && TileDEC.EntryType != KeyEntryType.AAAppearance)
                             {
                                 if (KeyPageId != null || KeyPageId == null)
                                 {
@@ -1232,7 +1233,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
             try
             {
-                SpeakerPageDEC.ApplySpeakerPageSettings(CurrentSpeakerPageNumber, TurretLayoutType.SpeakerLayout);
+                SpeakerPageDEC.ApplySpeakerPageSettings(CurrentSpeakerPageNumber, TurretLayoutType.TileLayout);
 
                 // We need to update the dropdowns too as the page name may have changed.
                 SpeakerPagingControls.UpdateDataControls(CurrentSpeakerPageNumber);
@@ -1258,7 +1259,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 Tileotron.JavascriptInitialisationRequired = true;
                 // The audit entry is written in finally, so failed attempts are also logged, with
                 // update false.
-                AuditLogHelper.AuditUserTurretAmendSpeakerPage(update, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, CurrentSpeakerPageNumber, TurretLayoutType.SpeakerLayout, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                AuditLogHelper.AuditUserTurretAmendSpeakerPage(update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, CurrentSpeakerPageNumber, TurretLayoutType.TileLayout, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
 
@@ -1329,7 +1330,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 else
                 {
                     Tileotron.JavascriptInitialisationRequired = true;
-                    AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutCreatedTile, update, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, newPosition != null ? newPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                    AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutCreatedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
                                                                  WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                     if (!update)
@@ -1381,7 +1382,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     // The audit row is written before the delete with no outcome set, and marked
                     // successful only after DeleteTile returns. A failed delete leaves the pending
                     // entry behind.
-                    var auditId = AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutDeletedTile, null, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, originalPosition.KeyIndex, originalPosition.Page, TileDEC.EntryType,
+                    var auditId = AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutDeletedTile, null, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, originalPosition.KeyIndex, originalPosition.Page, TileDEC.EntryType,
                                                                                WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                     DeleteTile(CurrentKeyEntryId);
@@ -1501,7 +1502,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                         newKeyPosition = newTile.GetKeyPositionForPageOrFirst(newTile.IsFixedKey() ? 1000 : currentPageOrFirst);
                     }
                 }
-                else if (TileDEC.CurrentKeyType == parentKeyEntry.EntryType.ConvertKeyEntryTypeToUIKeyType(TurretLayoutType.SpeakerLayout))
+                else if (TileDEC.CurrentKeyType == parentKeyEntry.EntryType.ConvertKeyEntryTypeToUIKeyType(TurretLayoutType.TileLayout))
                 {
                     newTile = TileDEC.UpdateKeyEntry(parentKeyEntry, CurrentKeyEntryId, CurrentKeyEntryRowVersion, CurrentKeyPositionId, CurrentKeyPositionRowVersion, CurrentPrimaryLinkEntryRowVersion, 
                         CurrentSecondaryLinkEntryRowVersion, originalKeyPosition.KeyIndex, UserID, null, originalKeyPosition.Page, parentKeyEntry.PagedKeyIdentity, true, 
@@ -1549,7 +1550,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // The audit entry is written even on failure, with update false. The key index
                 // falls back from the new position to the original one, and then to -1 when
                 // neither was loaded.
-                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAmendedTile, update, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, newKeyPosition != null ? newKeyPosition.KeyIndex : originalKeyPosition != null ? originalKeyPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAmendedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newKeyPosition != null ? newKeyPosition.KeyIndex : originalKeyPosition != null ? originalKeyPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
                                                              WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
@@ -1699,7 +1700,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
                 // Moves are always audited. If the move failed, the key index from before the move
                 // is logged.
-                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutMovedTile, update, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutMovedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
                                                              WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
@@ -1765,7 +1766,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 Tileotron.JavascriptInitialisationRequired = true;
 
                 // Copies are always audited, against the page being viewed.
-                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAliasedTile, update, IsUserTemplate ? CMSRecordType.UserTemplates : CMSRecordType.Users, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, CurrentPageNumber, TileDEC.EntryType,
+                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAliasedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, CurrentPageNumber, TileDEC.EntryType,
                                                              WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }

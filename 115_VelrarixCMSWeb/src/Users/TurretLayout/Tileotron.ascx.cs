@@ -10,6 +10,7 @@ using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Security;
 using User = Velrarix.CMS.BusinessModel.User;
+using Velrarix.CMS.Web.Controls.TurretLayout;
 
 namespace Velrarix.CMS.Web.Users.TurretLayout
 {
@@ -279,7 +280,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 short startingLocationPageNumber = 1001;
                 foreach (KeyEntry keyEntry in keyEntryRefForTiles)
                 {
-                    Velrarix.CMS.Web.Controls.TurretLayout.TileSize uiKeyType = (Velrarix.CMS.Web.Controls.TurretLayout.TileSize)DefaultTileSizeAttribute.GetDefaultSize(Velrarix.CMS.Web.Controls.TurretLayout.TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(keyEntry.EntryType, TurretLayoutType.Turret));
+                    Velrarix.CMS.Web.Controls.TurretLayout.TileSize uiKeyType = (Velrarix.CMS.Web.Controls.TurretLayout.TileSize)DefaultTileSizeAttribute.GetDefaultSize(Velrarix.CMS.Web.Controls.TurretLayout.TurretLayoutHelper.ConvertKeyEntryTypeToUIKeyType(keyEntry.EntryType, TurretLayoutType.TileLayout));
                     short tileWidth = Velrarix.CMS.Web.Controls.TurretLayout.TurretLayoutHelper.GetTileWidthCellCount(uiKeyType);
                     short tileHeight = Velrarix.CMS.Web.Controls.TurretLayout.TurretLayoutHelper.GetTileHeightCellCount(uiKeyType);
 

@@ -1,7 +1,5 @@
 using System;
 
-using Velrarix.CMS.Sip;
-using Velrarix.CMS.Database;
 
 namespace Velrarix.CMS.Web.Controls
 {

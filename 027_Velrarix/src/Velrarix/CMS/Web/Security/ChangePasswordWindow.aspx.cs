@@ -1,8 +1,6 @@
-using Velrarix.CMS.BusinessLogicLayer;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
-using Velrarix.Components.IManager;
-using Velrarix.Components.Log;
+using Velrarix.CMS.Web.Pages;
 using System;
 using System.Web;
 using System.Web.Security;
@@ -13,11 +11,16 @@ using System.Web.UI.HtmlControls;
 
 namespace Velrarix.CMS.Web.Security
 {
-	public partial class ChangePasswordWindow : CMSWindow
+	public partial class ChangePasswordWindow : CMSWindowPage
 	{
 		#region Properties
 
-        public override string HeaderText
+        protected override CustomValidator ExceptionThrownValidator
+        {
+            get { return validExceptionThrown; }
+        }
+
+        public string HeaderText
         {
             get { return Localize1.Text; }
         }
@@ -26,13 +29,23 @@ namespace Velrarix.CMS.Web.Security
 
 		#region Events
 
+		protected override void OnInit(EventArgs e)
+		{
+			// Administrators change their own password, so no write permission is needed; the window's OK
+			// button updates the password.
+			Master.MinimumRequiredWritePermission = eWritePermission.None;
+			Master.ProcessAction += UpdatePassword_Click;
+
+			base.OnInit(e);
+		}
+
 		protected void Page_Load(object sender, EventArgs e)
 		{
 			if (!IsPostBack)
 			{
 				// Set only on first load so a postback keeps the posted value.
 				txtUsername.Text = Master.Page.User.Identity.Name;
-				((TextBox)passwordDEC.FindControl("txtNewPassword")).Focus();
+				passwordDEC.FindControl("txtNewPassword").Focus();
 			}
 		}
 
@@ -53,13 +66,13 @@ namespace Velrarix.CMS.Web.Security
 			{
                 // The current password is checked against the username held in the text box, which
                 // is only filled from the signed-in identity on first load.
-                if (ManageAdmin.CheckPassword(txtUsername.Text, txtCurrentPassword.Text))
+                if (Membership.ValidateUser(txtUsername.Text, txtCurrentPassword.Text))
                 {
                     try
                     {
-                        var admin = Admin.GetByUsername(txtUsername.Text);
-                        admin.UpdatePassword((((TextBox)passwordDEC.FindControl("txtNewPassword"))).Text);
-                        RefreshClose(null);
+                        var admin = Membership.GetUser(txtUsername.Text);
+                        admin.ChangePassword(txtCurrentPassword.Text, passwordDEC.Password);
+                        Master.RegisterCloseWindowStartupScript(string.Empty, string.Empty);
                     }
                     catch (Exception)
                     {
@@ -76,7 +89,7 @@ namespace Velrarix.CMS.Web.Security
 
 		protected void CancelButton_Click(Object sender, EventArgs e)
 		{
-            RefreshClose(null);
+            Master.RegisterCloseWindowStartupScript(string.Empty, string.Empty);
 		}
 
 		#endregion

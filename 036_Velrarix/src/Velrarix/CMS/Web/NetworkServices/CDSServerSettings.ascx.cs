@@ -1,8 +1,6 @@
 using System;
 
-using Velrarix.CMS.Core;
-using Velrarix.CMS.Core.Tool;
-using Velrarix.CMS.Web.UI;
+using Velrarix.CMS.Common;
 
 
 namespace Velrarix.CMS.Web.NetworkServices
@@ -10,7 +8,7 @@ namespace Velrarix.CMS.Web.NetworkServices
     /// <summary>
     /// CDS network server settings control.
     /// </summary>
-    public partial class CDSServerSettings : CMSUserControl
+    public partial class CDSServerSettings : NetworkServiceSettings
     {
         #region "Methods"
 
@@ -127,7 +125,7 @@ namespace Velrarix.CMS.Web.NetworkServices
         {
             // This validator is bound to an address box, so ASP.NET skips it when the box is
             // empty; blank addresses are left to the pairing and at-least-one checks.
-            if (!ValidationHelper.IsAddress(args.Value))
+            if (!NetworkAddress.ValidAddress(args.Value))
             {
                 args.IsValid = false;
             }

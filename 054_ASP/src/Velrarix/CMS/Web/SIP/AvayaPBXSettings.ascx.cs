@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-using Velrarix.CMS.ExceptionHandling;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 
@@ -15,7 +14,7 @@ namespace Velrarix.CMS.Web.SIP
     /// <summary>
     /// Summary description for AvayaPBXSettings
     /// </summary>
-    public partial class AvayaPBXSettings : System.Web.UI.UserControl
+    public partial class AvayaPBXSettings : Settings.PBXSettings, Settings.IDefaultPbxSettings
     {
         #region Members
 

@@ -7,14 +7,13 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Velrarix.CMS;
-using Velrarix.CMS.Web.UI;
 using System.Net;
 
 #endregion
 
 namespace Velrarix.CMS.Web.NetworkServices
 {
-    public partial class SNMPRelaySettings : CMS.Web.UI.CMSUserControl
+    public partial class SNMPRelaySettings : NetworkServiceSettings
     {
         /// <summary>
         /// Builds a space-separated relay string with spaces encoded as "%20": version, address,

@@ -1,0 +1,64 @@
+// Compiled form of ~/SIP/PbxsOutboundDataEntry.ascx, written from its code-behind (PbxsOutboundDataEntry).
+namespace ASP {
+    using System;
+    using System.Web.UI;
+
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class sip_pbxsoutbounddataentry_ascx : global::Velrarix.CMS.Web.SIP.PbxsOutboundDataEntry {
+
+        public sip_pbxsoutbounddataentry_ascx() {
+            this.AppRelativeVirtualPath = "~/SIP/PbxsOutboundDataEntry.ascx";
+        }
+
+        protected global::ASP.global_asax ApplicationInstance {
+            get {
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+
+        private void @__BuildControlTree(global::ASP.sip_pbxsoutbounddataentry_ascx @__ctrl) {
+            this.validateLengths = new global::System.Web.UI.WebControls.CustomValidator();
+            this.validateLengths.ID = "validateLengths";
+            this.maxLengthInternal = new global::Velrarix.CMS.Web.Controls.CallMaxLengthEntry();
+            this.maxLengthInternal.ID = "maxLengthInternal";
+            this.prefixInternal = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
+            this.prefixInternal.ID = "prefixInternal";
+            this.maxLengthLocal = new global::Velrarix.CMS.Web.Controls.CallMaxLengthEntry();
+            this.maxLengthLocal.ID = "maxLengthLocal";
+            this.prefixLocal = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
+            this.prefixLocal.ID = "prefixLocal";
+            this.maxLengthNational = new global::Velrarix.CMS.Web.Controls.CallMaxLengthEntry();
+            this.maxLengthNational.ID = "maxLengthNational";
+            this.prefixNational = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
+            this.prefixNational.ID = "prefixNational";
+            this.lblInternationalAC = new global::System.Web.UI.WebControls.Label();
+            this.lblInternationalAC.Text = System.Convert.ToString(base.GetLocalResourceObject("InternationalACText"), System.Globalization.CultureInfo.CurrentCulture);
+            this.lblInternationalAC.ID = "lblInternationalAC";
+            this.txtInternationalAC = new global::ASP.CMSTextBox();
+            this.txtInternationalAC.ID = "txtInternationalAC";
+            this.validateInternationalACRegex = new global::System.Web.UI.WebControls.RegularExpressionValidator();
+            this.validateInternationalACRegex.ID = "validateInternationalACRegex";
+            this.validateInternationalACRequired = new global::System.Web.UI.WebControls.RequiredFieldValidator();
+            this.validateInternationalACRequired.ID = "validateInternationalACRequired";
+            this.prefixInternational = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
+            this.prefixInternational.ID = "prefixInternational";
+            @__ctrl.AddParsedSubObject(this.validateLengths);
+            @__ctrl.AddParsedSubObject(this.maxLengthInternal);
+            @__ctrl.AddParsedSubObject(this.prefixInternal);
+            @__ctrl.AddParsedSubObject(this.maxLengthLocal);
+            @__ctrl.AddParsedSubObject(this.prefixLocal);
+            @__ctrl.AddParsedSubObject(this.maxLengthNational);
+            @__ctrl.AddParsedSubObject(this.prefixNational);
+            @__ctrl.AddParsedSubObject(this.lblInternationalAC);
+            @__ctrl.AddParsedSubObject(this.txtInternationalAC);
+            @__ctrl.AddParsedSubObject(this.validateInternationalACRegex);
+            @__ctrl.AddParsedSubObject(this.validateInternationalACRequired);
+            @__ctrl.AddParsedSubObject(this.prefixInternational);
+        }
+
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+    }
+}

@@ -1,0 +1,131 @@
+// Compiled form of ~/SIP/VelrarixPBXSettings.ascx, written from its code-behind (VelrarixPBXSettings).
+namespace ASP {
+    using System;
+    using System.Web.UI;
+
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class sip_velrarixpbxsettings_ascx : global::Velrarix.CMS.Web.SIP.VelrarixPBXSettings {
+
+        public sip_velrarixpbxsettings_ascx() {
+            this.AppRelativeVirtualPath = "~/SIP/VelrarixPBXSettings.ascx";
+        }
+
+        protected global::ASP.global_asax ApplicationInstance {
+            get {
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+
+        private void @__BuildControlTree(global::ASP.sip_velrarixpbxsettings_ascx @__ctrl) {
+            global::System.Web.UI.HtmlControls.HtmlTable @__table = new global::System.Web.UI.HtmlControls.HtmlTable();
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trRegistrarIP6Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trNode1Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trNode2Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
+            this.chkICSResilienceMode = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
+            this.chkICSResilienceMode.ID = "chkICSResilienceMode";
+            this.chkICSResilienceMode.CheckedChanged += this.chkICSResilienceMode_CheckedChanged;
+            this.txtRegistrarAddress = new global::ASP.CMSTextBox();
+            this.txtRegistrarAddress.ID = "txtRegistrarAddress";
+            this.reqRegistrarAddress = new global::System.Web.UI.WebControls.RequiredFieldValidator();
+            this.reqRegistrarAddress.ID = "reqRegistrarAddress";
+            this.reqRegistrarAddress.ControlToValidate = "txtRegistrarAddress";
+            this.trRegistrarIP6Address = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            this.trRegistrarIP6Address.ID = "trRegistrarIP6Address";
+            this.txtRegistrarIP6Address = new global::ASP.CMSTextBox();
+            this.txtRegistrarIP6Address.ID = "txtRegistrarIP6Address";
+            this.trNode1Address = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            this.trNode1Address.ID = "trNode1Address";
+            this.txtNode1Address = new global::ASP.CMSTextBox();
+            this.txtNode1Address.ID = "txtNode1Address";
+            this.trNode2Address = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            this.trNode2Address.ID = "trNode2Address";
+            this.txtNode2Address = new global::ASP.CMSTextBox();
+            this.txtNode2Address.ID = "txtNode2Address";
+            this.chkLiveUpdatesEnabled = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
+            this.chkLiveUpdatesEnabled.ID = "chkLiveUpdatesEnabled";
+            this.ddlNtpServer = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlNtpServer.ID = "ddlNtpServer";
+            this.ddlBackupNtpServer = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlBackupNtpServer.ID = "ddlBackupNtpServer";
+            this.NTPServerList_SqlDS = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
+            this.NTPServerList_SqlDS.ID = "NTPServerList_SqlDS";
+            this.ddlNtpTimeZone = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlNtpTimeZone.ID = "ddlNtpTimeZone";
+            this.ddlDialToneLocale = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlDialToneLocale.ID = "ddlDialToneLocale";
+            this.txtMediaResourceLimit = new global::ASP.CMSNumericTextBox();
+            this.txtMediaResourceLimit.ID = "txtMediaResourceLimit";
+            this.chkOnHoldToneEnabled = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
+            this.chkOnHoldToneEnabled.ID = "chkOnHoldToneEnabled";
+            this.txtInboundPort = new global::ASP.CMSNumericTextBox();
+            this.txtInboundPort.ID = "txtInboundPort";
+            this.chkGlobalMutingDefault = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
+            this.chkGlobalMutingDefault.ID = "chkGlobalMutingDefault";
+            this.chkDropConferenceOnRemoteDisconnect = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
+            this.chkDropConferenceOnRemoteDisconnect.ID = "chkDropConferenceOnRemoteDisconnect";
+            this.ddlSecondaryPbx = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlSecondaryPbx.ID = "ddlSecondaryPbx";
+            this.PbxList_SqlDS = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
+            this.PbxList_SqlDS.ID = "PbxList_SqlDS";
+            this.PbxList_SqlDS.Selecting += this.PbxList_SqlDS_Selecting;
+            this.ddlDeviceFailoverMode = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlDeviceFailoverMode.ID = "ddlDeviceFailoverMode";
+            this.txtRegistrationPeriod = new global::ASP.CMSNumericTextBox();
+            this.txtRegistrationPeriod.ID = "txtRegistrationPeriod";
+            this.txtRegistrationDelay = new global::ASP.CMSNumericTextBox();
+            this.txtRegistrationDelay.ID = "txtRegistrationDelay";
+            this.txtRegistrationTimeout = new global::ASP.CMSNumericTextBox();
+            this.txtRegistrationTimeout.ID = "txtRegistrationTimeout";
+            this.ddlCMSServer = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlCMSServer.ID = "ddlCMSServer";
+            this.CMSServerList_SqlDS = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
+            this.CMSServerList_SqlDS.ID = "CMSServerList_SqlDS";
+            this.ddlMediaRtpSipPolicy = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlMediaRtpSipPolicy.ID = "ddlMediaRtpSipPolicy";
+            this.MediaRtpSipPolicyList_SqlDS = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
+            this.MediaRtpSipPolicyList_SqlDS.ID = "MediaRtpSipPolicyList_SqlDS";
+            this.ddlFileTransferOptions = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
+            this.ddlFileTransferOptions.ID = "ddlFileTransferOptions";
+            @__ctrl.AddParsedSubObject(this.chkICSResilienceMode);
+            @__ctrl.AddParsedSubObject(this.txtRegistrarAddress);
+            @__ctrl.AddParsedSubObject(this.reqRegistrarAddress);
+            @__cell_trRegistrarIP6Address.Controls.Add(this.txtRegistrarIP6Address);
+            @__cell_trNode1Address.Controls.Add(this.txtNode1Address);
+            @__cell_trNode2Address.Controls.Add(this.txtNode2Address);
+            @__ctrl.AddParsedSubObject(this.chkLiveUpdatesEnabled);
+            @__ctrl.AddParsedSubObject(this.ddlNtpServer);
+            @__ctrl.AddParsedSubObject(this.ddlBackupNtpServer);
+            @__ctrl.AddParsedSubObject(this.NTPServerList_SqlDS);
+            @__ctrl.AddParsedSubObject(this.ddlNtpTimeZone);
+            @__ctrl.AddParsedSubObject(this.ddlDialToneLocale);
+            @__ctrl.AddParsedSubObject(this.txtMediaResourceLimit);
+            @__ctrl.AddParsedSubObject(this.chkOnHoldToneEnabled);
+            @__ctrl.AddParsedSubObject(this.txtInboundPort);
+            @__ctrl.AddParsedSubObject(this.chkGlobalMutingDefault);
+            @__ctrl.AddParsedSubObject(this.chkDropConferenceOnRemoteDisconnect);
+            @__ctrl.AddParsedSubObject(this.ddlSecondaryPbx);
+            @__ctrl.AddParsedSubObject(this.PbxList_SqlDS);
+            @__ctrl.AddParsedSubObject(this.ddlDeviceFailoverMode);
+            @__ctrl.AddParsedSubObject(this.txtRegistrationPeriod);
+            @__ctrl.AddParsedSubObject(this.txtRegistrationDelay);
+            @__ctrl.AddParsedSubObject(this.txtRegistrationTimeout);
+            @__ctrl.AddParsedSubObject(this.ddlCMSServer);
+            @__ctrl.AddParsedSubObject(this.CMSServerList_SqlDS);
+            @__ctrl.AddParsedSubObject(this.ddlMediaRtpSipPolicy);
+            @__ctrl.AddParsedSubObject(this.MediaRtpSipPolicyList_SqlDS);
+            @__ctrl.AddParsedSubObject(this.ddlFileTransferOptions);
+            this.trRegistrarIP6Address.Cells.Add(@__cell_trRegistrarIP6Address);
+            @__table.Rows.Add(this.trRegistrarIP6Address);
+            this.trNode1Address.Cells.Add(@__cell_trNode1Address);
+            @__table.Rows.Add(this.trNode1Address);
+            this.trNode2Address.Cells.Add(@__cell_trNode2Address);
+            @__table.Rows.Add(this.trNode2Address);
+            @__ctrl.AddParsedSubObject(@__table);
+        }
+
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+    }
+}
