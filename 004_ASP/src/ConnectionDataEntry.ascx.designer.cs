@@ -370,7 +370,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlVoiceService";
             @__ctrl.AssociatedDropDownList = "ddlVoiceService";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VoiceServiceDetails;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VoiceService;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 2216, 141, false});
             return @__ctrl;
         }
@@ -745,7 +745,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlMediaRtpGateway";
             @__ctrl.AssociatedDropDownList = "ddlMediaRtpGateway";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaRTPGatewayDetails;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaRTPGateway;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 3906, 150, false});
             return @__ctrl;
         }

@@ -416,7 +416,7 @@ namespace ASP {
             // This must match the ID of the recording drop-down so the link follows its current
             // selection.
             @__ctrl.AssociatedDropDownList = "ddlRecording";
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.Recording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.DeviceRecording;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

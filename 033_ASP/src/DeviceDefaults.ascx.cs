@@ -116,7 +116,7 @@ namespace ASP
             button.ID = "ApplyButton";
             // The apply button requires at least Write permission. How lower permissions are
             // handled is up to ToolbarButton.
-            button.MinimumRequiredWritePermission = eWritePermission.Write;
+            button.MinimumRequiredWritePermission = eWritePermission.FullAccess;
             // The text comes from the global "ToolBar" resource file. A missing entry converts to
             // an empty string rather than throwing.
             button.Text = Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), CultureInfo.CurrentCulture);

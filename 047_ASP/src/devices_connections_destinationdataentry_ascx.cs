@@ -2823,7 +2823,7 @@ namespace ASP {
             #line 174 "DestinationDataEntry.ascx"
             // The posted value is an address ID, so the link targets the VoIPConnectionAddress
             // record type.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.VoIPConnectionAddress;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.RTPConnection;
             
             #line default
             #line hidden

@@ -1428,7 +1428,7 @@ namespace ASP {
             @__ctrl.ID = "urlCasSignalling";
             // This ties the link to the signalling list by ID. Keep it equal to ddlCasSignalling.
             @__ctrl.AssociatedDropDownList = "ddlCasSignalling";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CasSignalling;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CAS_Signalling;
             this.__PageInspector_SetTraceData(new object[] {
                         ((object)(@__ctrl)),
                         null,

@@ -14,8 +14,6 @@ namespace ASP
     using System.Web.UI.HtmlControls;
     using Velrarix.CMS;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.License;
-    using Velrarix.CMS.Library;
     using Velrarix.CMS.Web.Controls;
     
     /// <summary>
@@ -265,7 +263,7 @@ namespace ASP
             @__ctrl.AssociatedDropDownList = "ddlVoiceService";
             // The record type tells the link what kind of record the selected value refers to when
             // it builds its target.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VOICE_SERVICE_NEL;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VoiceService;
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1104, 141, false});
             return @__ctrl;
         }

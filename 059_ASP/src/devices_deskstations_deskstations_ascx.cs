@@ -280,7 +280,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply requires ReadWrite as its minimum write permission. Besides Apply, only Cancel
             // sets this property.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);
@@ -336,7 +336,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // Cancel is given NoAccess as its minimum write permission, where Apply requires
             // ReadWrite.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.NoAccess;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "CancelButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.CancelButton_Click);
             @__ctrl.Click += new System.EventHandler(this.CancelButton_Click);

@@ -322,7 +322,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1446 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"
-            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Guaranteed;
+            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             #line default
             #line hidden
             #line 1446 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"
@@ -426,7 +426,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 1891 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"
-            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Locked;
+            ((Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             #line default
             #line hidden
             #line 1891 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"
@@ -2131,7 +2131,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 3396 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.View;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.PBXAppearance;
             #line default
             #line hidden
             #line 3397 "/Src/VelrarixCMS/SIP/Appearances/Appearances.ascx"

@@ -169,7 +169,7 @@ protected new global_asax ApplicationInstance {
             ToolbarButton applyButton = CreateToolbarButton("ApplyTBButton", "ApplyButtonText");
             ApplyTBButton = applyButton;
             applyButton.Enabled = false;
-            applyButton.MinimumRequiredWritePermission = eWritePermission.Write;
+            applyButton.MinimumRequiredWritePermission = eWritePermission.FullAccess;
             applyButton.Click += ApplyButton_Click;
             components.Add(applyButton);
 

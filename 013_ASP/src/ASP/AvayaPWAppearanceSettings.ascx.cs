@@ -15,7 +15,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Resources;
     using Telerik.Web.UI;
-    using Velrarix.CMS.Web.UI;
     using Velrarix.CMS.Web.Controls;
     
     

@@ -208,7 +208,7 @@ namespace ASP
             // password.
             SetPasswordBtn.CausesValidation = false;
             // The button takes part in the write-permission check at the Write level.
-            SetPasswordBtn.MinimumRequiredWritePermission = eWritePermission.Write;
+            SetPasswordBtn.MinimumRequiredWritePermission = eWritePermission.AmendOnly;
             SetPasswordBtn.Text = GlobalText("ToolBar", "SetAuthenticationPasswordButtonText");
 
             HtmlTableCell buttonCell = new HtmlTableCell("td");

@@ -918,7 +918,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // The button's availability is tied to this write permission level rather than to the
             // form's validation state.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ModifyArchiveOnly;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "SetAuthenticationPasswordButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 4080, 219, false});
             return @__ctrl;

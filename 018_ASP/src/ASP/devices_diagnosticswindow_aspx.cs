@@ -222,7 +222,7 @@ namespace ASP {
             // user control is bound to this page.
             __ctrl.InitializeAsUserControl(this.Page);
             ((global::System.Web.UI.Control)(txtDeviceName)).ID = "txtDeviceName";
-            ((global::Velrarix.CMS.Web.Controls.CMSInputControl)(txtDeviceName)).ReadOnly = true;
+            ((global::Velrarix.CMS.Web.Controls.CMSTextBox)(txtDeviceName)).ReadOnly = true;
             __PageInspector_SetTraceData(__ctrl, null, 1078, 75, false);
             return __ctrl;
         }

@@ -9,8 +9,6 @@ namespace ASP {
     using System.ComponentModel;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.Data;
-    using System.Web.WebPages;
     using System.Web.Hosting;
     using System.Web.Security;
     using System.Web.Profile;
@@ -185,7 +183,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply requires a lower write permission than Delete and line reset, which keep the
             // button's default. Cancel, below, is set lower again to None.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadOnly;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             // Button captions come from the global ToolBar resource file, shared by every toolbar.
             // Column headers and tab text come from this control's local resources instead.
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
@@ -807,7 +805,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DeviceChannelsGrid";
             // RowType labels the grid's records as IG channels for the CMSGrid base type.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.IGChannel;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.DeviceChannelGroup;
             // The grid finds its data source by this ID, so the data source's ID must match
             // exactly. The data source is a sibling control added to the same pane after the grid.
             @__ctrl.DataSourceID = "DeviceChannelsGrid_SqlDS";

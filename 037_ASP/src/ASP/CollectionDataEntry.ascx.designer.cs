@@ -134,15 +134,15 @@ return @__ctrl;
         
         // Build the tree for the CMSTextBox
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtCollectionName() {
+        private global::ASP.CMSTextBox @__BuildControltxtCollectionName() {
 
 
-global::CMSTextBox @__ctrl;
+global::ASP.CMSTextBox @__ctrl;
 if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-    @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+    @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
 }
 else {
-@__ctrl = new global::CMSTextBox();
+@__ctrl = new global::ASP.CMSTextBox();
 }
 #line 9 "..\..\Devices\CloudBase\CollectionDataEntry.ascx"
 this.txtCollectionName = @__ctrl;
@@ -960,7 +960,7 @@ return @__ctrl;
 
 #line 8 "..\..\Devices\CloudBase\CollectionDataEntry.ascx"
         ((global::System.Web.UI.IParserAccessor)(@__ctrl2)).AddParsedSubObject(@__ctrl4);
-    global::CMSTextBox @__ctrl5 = this.@__BuildControltxtCollectionName();
+    global::ASP.CMSTextBox @__ctrl5 = this.@__BuildControltxtCollectionName();
 
 #line 11 "..\..\Devices\CloudBase\CollectionDataEntry.ascx"
         ((global::System.Web.UI.IParserAccessor)(@__ctrl2)).AddParsedSubObject(@__ctrl5);

@@ -105,7 +105,7 @@ namespace ASP
             #line 342 "/Devices/CloudBase/CollectionsNavigationBar.ascx"
             // The button's link starts from this content URL. Each of the three buttons uses a
             // different one, so the target page follows the button.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CollectionBrowser_ForCollection;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CloudBaseCollections;
             
             #line default
             #line hidden
@@ -201,7 +201,7 @@ namespace ASP
             
             #line 604 "/Devices/CloudBase/CollectionsNavigationBar.ascx"
             // Links to the per-user permissions page for the collection.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CollectionUser_ForCollection;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CloudBaseCollectionUserPermissions;
             
             #line default
             #line hidden
@@ -264,7 +264,7 @@ namespace ASP
             
             #line 870 "/Devices/CloudBase/CollectionsNavigationBar.ascx"
             // Links to the per-group permissions page for the collection.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CollectionGroup_ForCollection;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.CloudBaseCollectionGroupPermissions;
             
             #line default
             #line hidden

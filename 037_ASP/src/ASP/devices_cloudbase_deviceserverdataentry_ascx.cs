@@ -136,13 +136,13 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSNumericTextBox __BuildControltxtDeviceCount() {
-            global::CMSNumericTextBox __ctrl;
+        private global::ASP.CMSNumericTextBox __BuildControltxtDeviceCount() {
+            global::ASP.CMSNumericTextBox __ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                __ctrl = ((global::CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSNumericTextBox))));
+                __ctrl = ((global::ASP.CMSNumericTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSNumericTextBox))));
             }
             else {
-                __ctrl = new global::CMSNumericTextBox();
+                __ctrl = new global::ASP.CMSNumericTextBox();
             }
             this.txtDeviceCount = __ctrl;
             ((global::System.Web.UI.UserControl)(__ctrl)).InitializeAsUserControl(this.Page);
@@ -342,7 +342,7 @@ namespace ASP {
             // The link finds its dropdown by ID string. If ddlPrimaryDSPServer is renamed, this
             // value must change with it.
             __ctrl.AssociatedDropDownList = "ddlPrimaryDSPServer";
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CloudBaseDSP;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CloudBaseServer;
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
                         null,
@@ -459,7 +459,7 @@ namespace ASP {
             // This is tied to ddlBackupDSPServer by ID string. Keep it in step with that
             // dropdown's ID.
             __ctrl.AssociatedDropDownList = "ddlBackupDSPServer";
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CloudBaseDSP;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CloudBaseServer;
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
                         null,
@@ -575,7 +575,7 @@ namespace ASP {
             // This is tied to ddlMACAddressRangeCollection by ID string. Keep it in step with that
             // dropdown's ID.
             __ctrl.AssociatedDropDownList = "ddlMACAddressRangeCollection";
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MACAddressRangeCollection;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MacAddressRange;
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
                         null,
@@ -695,7 +695,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control4();
             __ctrl.AddParsedSubObject(__ctrl5);
-            global::CMSNumericTextBox __ctrl6;
+            global::ASP.CMSNumericTextBox __ctrl6;
             __ctrl6 = this.__BuildControltxtDeviceCount();
             __ctrl.AddParsedSubObject(__ctrl6);
             global::System.Web.UI.LiteralControl __ctrl7;

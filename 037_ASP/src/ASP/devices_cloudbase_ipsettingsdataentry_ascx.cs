@@ -11,20 +11,10 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using iManager;
     using Velrarix.CMS;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Common.Logging;
-    using Velrarix.CMS.Common.Serialization;
-    using Velrarix.CMS.Common.ServiceContracts.DataTransferObjects;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.Controls.FilteredTextBoxes;
-    using Velrarix.CMS.Web.Controls.FilteredTextBoxes.FilteredTextBoxesPhones;
-    using Velrarix.CMS.Web.Controls.MultiViewControl;
-    using Velrarix.CMS.Web.Utilities;
-    using Velrarix.CMS.Web.Controls.Charting;
-    using Velrarix.CMS.WebApps.Common.Devices;
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -655,7 +645,7 @@ namespace ASP {
             #line 144 "/Controls/Devices/CloudBase/IPSettingsDataEntry.ascx"
             // The link is tied to SITE records, while the list's value is an address row ID. Keep
             // this pairing in mind when changing either the query or the target type.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.SITE;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.Site;
             
             #line default
             #line hidden
@@ -1061,7 +1051,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 186 "/Controls/Devices/CloudBase/IPSettingsDataEntry.ascx"
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.SITE;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.Site;
             
             #line default
             #line hidden

@@ -243,7 +243,7 @@ __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             #line 583 "..\..\Devices\CloudBase\NetworkDataEntry.ascx"
             // The record type must match the table the associated list reads, MediaSbRTP. A
             // mismatch would point the link at a record of the wrong kind with the same ID.
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SbRtp;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRTP;
             #line default
             #line hidden
             __PageInspector_SetTraceData(new object[] {  __ctrl, null, 583, 135, false });
@@ -549,7 +549,7 @@ __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             #line hidden
             #line 1294 "..\..\Devices\CloudBase\NetworkDataEntry.ascx"
             // The record type must match the MediaRTPSIP table that the associated list reads.
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SipRtp;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaRTPSIP;
             #line default
             #line hidden
             __PageInspector_SetTraceData(new object[] {  __ctrl, null, 1294, 138, false });
@@ -844,7 +844,7 @@ __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             #line hidden
             #line 2037 "..\..\Devices\CloudBase\NetworkDataEntry.ascx"
             // The record type must match the VLAN table that the associated list reads.
-            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VirtualLan;
+            __ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.VLAN;
             #line default
             #line hidden
             __PageInspector_SetTraceData(new object[] {  __ctrl, null, 2037, 131, false });

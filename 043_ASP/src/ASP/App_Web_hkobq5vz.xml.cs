@@ -630,13 +630,13 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtFileServer() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtFileServer() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.@txtFileServer = @__ctrl;
             #line 1 "..\..\Devices\FirmwareDownloadWindow.aspx"
@@ -815,7 +815,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             global::System.Web.UI.LiteralControl @__ctrl1 = @__BuildControl__control17();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::CMSTextBox @__ctrl2 = @__BuildControltxtFileServer();
+            global::ASP.CMSTextBox @__ctrl2 = @__BuildControltxtFileServer();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = @__BuildControl__control18();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
@@ -946,13 +946,13 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtPort() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtPort() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.@txtPort = @__ctrl;
             #line 1 "..\..\Devices\FirmwareDownloadWindow.aspx"
@@ -1130,7 +1130,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             global::System.Web.UI.LiteralControl @__ctrl1 = @__BuildControl__control25();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::CMSTextBox @__ctrl2 = @__BuildControltxtPort();
+            global::ASP.CMSTextBox @__ctrl2 = @__BuildControltxtPort();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = @__BuildControl__control26();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
@@ -1261,13 +1261,13 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtUsername() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtUsername() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.@txtUsername = @__ctrl;
             #line 1 "..\..\Devices\FirmwareDownloadWindow.aspx"
@@ -1366,7 +1366,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             global::System.Web.UI.LiteralControl @__ctrl1 = @__BuildControl__control33();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::CMSTextBox @__ctrl2 = @__BuildControltxtUsername();
+            global::ASP.CMSTextBox @__ctrl2 = @__BuildControltxtUsername();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = @__BuildControl__control34();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
@@ -1493,13 +1493,13 @@ namespace ASP {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtPassword() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtPassword() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.@txtPassword = @__ctrl;
             #line 1 "..\..\Devices\FirmwareDownloadWindow.aspx"
@@ -1608,7 +1608,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             global::System.Web.UI.LiteralControl @__ctrl1 = @__BuildControl__control40();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::CMSTextBox @__ctrl2 = @__BuildControltxtPassword();
+            global::ASP.CMSTextBox @__ctrl2 = @__BuildControltxtPassword();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = @__BuildControl__control41();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);

@@ -118,7 +118,7 @@ namespace ASP
             // The assign button starts disabled. Nothing shown here enables it.
             button.Enabled = false;
             // The button needs at least write permission.
-            button.MinimumRequiredWritePermission = eWritePermission.Write;
+            button.MinimumRequiredWritePermission = eWritePermission.AmendOnly;
             button.Text = Convert.ToString(GetGlobalResourceObject("ToolBar", "AssignButtonText"), CultureInfo.CurrentCulture);
             button.Click += AssignButton_Click;
             return button;

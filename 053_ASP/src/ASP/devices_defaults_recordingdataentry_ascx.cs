@@ -264,7 +264,7 @@ namespace ASP {
             // This must stay equal to the ID on line 203, or the link loses its drop-down.
             @__ctrl.AssociatedDropDownList = "ddlDeviceRecording";
             // Recording pairs with the Recording table that DeviceRecordingList_SqlDS reads.
-            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.Recording;
+            @__ctrl.NavigationTargetRecordType = global::Velrarix.CMS.Common.CMSRecordType.DeviceRecording;
             this.@__PageInspector_SetTraceData(new object[] { @__ctrl, null, 1313, 150, false});
             return @__ctrl;
         }

@@ -662,7 +662,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             // This sets the write-permission level attached to the button to AllowPermit. Changing
             // it changes which users the button is meant for.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AllowPermit;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("iManager", "LicensingClearButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Removing the handler before adding it keeps exactly one subscription, even if this
             // builder runs more than once against the same button. Removing a handler that was

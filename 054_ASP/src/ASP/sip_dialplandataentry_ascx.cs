@@ -120,13 +120,13 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtDialRule() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtDialRule() {
+            global::ASP.CMSTextBox @__ctrl;
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtDialRule = @__ctrl;
             ((global::System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
@@ -283,7 +283,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl3;
             @__ctrl3 = this.@__BuildControl__control3();
             @__parser.AddParsedSubObject(@__ctrl3);
-            global::CMSTextBox @__ctrl4;
+            global::ASP.CMSTextBox @__ctrl4;
             @__ctrl4 = this.@__BuildControltxtDialRule();
             @__parser.AddParsedSubObject(@__ctrl4);
             System.Web.UI.LiteralControl @__ctrl5;

@@ -10,20 +10,10 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using Velrarix.CMS.Common.Managers;
     using Velrarix.CMS.Common;
-    using Velrarix.CMS.Utility;
-    using Velrarix.CMS.Web.Common;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.Common.Navigation;
-    using System.Web.UI.DataVisualization.Charting;
-    using Velrarix.CMS.Web.Navigation;
     using Response = System.Web.HttpResponse;
     using Session = System.Web.SessionState.HttpSessionState;
-    using Velrarix.CMS.Field.Common;
-    using Velrarix.CMS.Web.Common.Navigation.BreadcrumbNavigation;
-    using Velrarix.CMS.CDR;
-    using Velrarix.CMS.Repositories;
     
     
     #line 1 "SIP/PbxsSnmpDataEntry.ascx"
@@ -299,15 +289,15 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtLocation() {
+        private global::ASP.CMSTextBox @__BuildControltxtLocation() {
 
-            global::CMSTextBox @__ctrl;
+            global::ASP.CMSTextBox @__ctrl;
 #line 550 "PbxsSnmpDataEntry.ascx"
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-               @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+               @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-               @__ctrl = new global::CMSTextBox();
+               @__ctrl = new global::ASP.CMSTextBox();
             }
 
 #line default
@@ -339,7 +329,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control7() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::CMSTextBox @__ctrl1;
+            global::ASP.CMSTextBox @__ctrl1;
             @__ctrl1 = this.@__BuildControltxtLocation();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             this.@__PageInspector_SetTraceData(new object[] {
@@ -464,15 +454,15 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtContact() {
+        private global::ASP.CMSTextBox @__BuildControltxtContact() {
 
-            global::CMSTextBox @__ctrl;
+            global::ASP.CMSTextBox @__ctrl;
 #line 778 "PbxsSnmpDataEntry.ascx"
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-               @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+               @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-               @__ctrl = new global::CMSTextBox();
+               @__ctrl = new global::ASP.CMSTextBox();
             }
 
 #line default
@@ -501,7 +491,7 @@ namespace ASP {
         private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control11() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::CMSTextBox @__ctrl1;
+            global::ASP.CMSTextBox @__ctrl1;
             @__ctrl1 = this.@__BuildControltxtContact();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
             this.@__PageInspector_SetTraceData(new object[] {
@@ -749,8 +739,8 @@ namespace ASP {
 #line default
 #line hidden
 #line 1196 "PbxsSnmpDataEntry.ascx"
-            // The link opens the selected policy as a record of type CMSmodule.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CMSmodule;
+            // The link opens the selected policy as an SNMP policy record.
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SipPolicy_Snmp;
 
 #line default
 #line hidden
@@ -927,7 +917,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControlTree(@global::ASP.sip_pbxssnmpdataentry_ascx @__ctrl) {
+        private void @__BuildControlTree(global::ASP.sip_pbxssnmpdataentry_ascx @__ctrl) {
             global::System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control2();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);

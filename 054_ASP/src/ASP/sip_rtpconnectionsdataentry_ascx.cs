@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.SessionState;
     using System.Web.UI;
@@ -13,7 +12,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
-    using CMSBusiness;
     using Velrarix.CMS.Web.Controls;
     
     

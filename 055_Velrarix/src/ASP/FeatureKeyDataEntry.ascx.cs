@@ -434,13 +434,13 @@ namespace ASP {
         /// in the control.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtFeatureKey() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtFeatureKey() {
+            global::ASP.CMSTextBox @__ctrl;
             #line 1 "~\\Devices\\FeatureKeyDataEntry.ascx"
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             } else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             
             #line default
@@ -1565,13 +1565,13 @@ namespace ASP {
         /// still renders as a normal text box that can be selected.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox @__BuildControltxtFKChannels() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox @__BuildControltxtFKChannels() {
+            global::ASP.CMSTextBox @__ctrl;
             #line 1 "~\\Devices\\FeatureKeyDataEntry.ascx"
             if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             } else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             
             #line default
@@ -1640,7 +1640,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.@__BuildControl__control33();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
-            global::CMSTextBox @__ctrl2;
+            global::ASP.CMSTextBox @__ctrl2;
             @__ctrl2 = this.@__BuildControltxtFKChannels();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3;
@@ -1767,7 +1767,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl5;
             @__ctrl5 = this.@__BuildControl__control9();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
-            global::CMSTextBox @__ctrl6;
+            global::ASP.CMSTextBox @__ctrl6;
             @__ctrl6 = this.@__BuildControltxtFeatureKey();
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl6);
             System.Web.UI.LiteralControl @__ctrl7;

@@ -156,7 +156,7 @@ namespace ASP
             ddlMediaGatewayRtp = mediaGatewayRtp;
 
             CMSLink mediaGatewayRtpLink = CreateLink("urlMediaGatewayRtp", "ddlMediaGatewayRtp");
-            mediaGatewayRtpLink.NavigationTargetRecordType = CMSRecordType.MediaRtpGateway;
+            mediaGatewayRtpLink.NavigationTargetRecordType = CMSRecordType.MediaRTPGateway;
             urlMediaGatewayRtp = mediaGatewayRtpLink;
 
             CMSSqlDataSource mediaGatewayRtpSource = CreateSqlDataSource("MediaGatewayRtpList_SqlDS",
@@ -232,7 +232,7 @@ namespace ASP
             ddlPeerGateway = peerGateway;
 
             CMSLink peerGatewayLink = CreateLink("urlPeerGateway", "ddlPeerGateway");
-            peerGatewayLink.NavigationTargetRecordType = CMSRecordType.Gateway;
+            peerGatewayLink.NavigationTargetRecordType = CMSRecordType.Device;
             urlPeerGateway = peerGatewayLink;
 
             CMSSqlDataSource peerGatewaySource = CreateSqlDataSource("PeerGateway_SqlDS",
@@ -263,7 +263,7 @@ namespace ASP
             ddlPeerRTPMediaPolicy = mediaPolicy;
 
             CMSLink mediaPolicyLink = CreateLink("urlPeerMediaRTPGateway", "ddlPeerRTPMediaPolicy");
-            mediaPolicyLink.NavigationTargetRecordType = CMSRecordType.MediaRtpGateway;
+            mediaPolicyLink.NavigationTargetRecordType = CMSRecordType.MediaRTPGateway;
             urlPeerMediaRTPGateway = mediaPolicyLink;
 
             CMSSqlDataSource mediaPolicySource = CreateSqlDataSource("RTPMediaPolicy_SqlDS",
@@ -327,7 +327,7 @@ namespace ASP
             ddlMediaSipRtp = mediaSipRtp;
 
             CMSLink mediaSipRtpLink = CreateLink("urlMediaSipRtp", "ddlMediaSipRtp");
-            mediaSipRtpLink.NavigationTargetRecordType = CMSRecordType.MediaRtpSip;
+            mediaSipRtpLink.NavigationTargetRecordType = CMSRecordType.MediaRTPSIP;
             urlMediaSipRtp = mediaSipRtpLink;
 
             CMSSqlDataSource mediaSipRtpSource = CreateSqlDataSource("MediaSipRtpList_SqlDS",
@@ -364,7 +364,7 @@ namespace ASP
             setPassword.ApplyStyleSheetSkin(Page);
             setPassword.ID = "btnSetAuthenticationPassword";
             setPassword.CausesValidation = false;
-            setPassword.MinimumRequiredWritePermission = eWritePermission.Write;
+            setPassword.MinimumRequiredWritePermission = eWritePermission.FullAccess;
             setPassword.Text = GlobalText("Toolbar", "SetAuthenticationPasswordButtonText");
             btnSetAuthenticationPassword = setPassword;
 

@@ -16,8 +16,6 @@ namespace ASP {
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
     using Velrarix.CMS.Web.Devices;
-    using Velrarix.CMS.Web.HelpCenter;
-    using Velrarix.CMS.Web.Services;
     using Velrarix.CMS.Web.Security;
     using Telerik.Web.UI;
     /// <summary>
@@ -163,7 +161,7 @@ namespace ASP {
             
 #line 186 ".\Devices\DevicesNavigationBar.ascx"
             // The channels button links to the channel subscription content URL.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.TVNetworkSubscription;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.DeviceChannels;
             
 #line default
 #line hidden
@@ -212,7 +210,7 @@ namespace ASP {
             
 #line 201 ".\Devices\DevicesNavigationBar.ascx"
             // The connections button links to the device connection content URL.
-            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.TVNetworkConnection;
+            @__ctrl.BaseContentUrl = Velrarix.CMS.Web.ContentUrl.DeviceConnections;
             
 #line default
 #line hidden

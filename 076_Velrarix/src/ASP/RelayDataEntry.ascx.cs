@@ -664,14 +664,14 @@ __PageInspector_SetTraceData(new object[] { __ctrl, null, 0x764, 0x13, true });
         /// Auto-generated method.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtRelayOffCommand() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtRelayOffCommand() {
+            global::ASP.CMSTextBox @__ctrl;
             
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtRelayOffCommand = @__ctrl;
             // Unlike the labels and drop-downs, CMSTextBox is set up with InitializeAsUserControl
@@ -792,14 +792,14 @@ __PageInspector_SetTraceData(new object[] { __ctrl, null, 0x85D, 0x13, true });
         /// Auto-generated method.
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::CMSTextBox __BuildControltxtRelayOnCommand() {
-            global::CMSTextBox @__ctrl;
+        private global::ASP.CMSTextBox __BuildControltxtRelayOnCommand() {
+            global::ASP.CMSTextBox @__ctrl;
             
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::CMSTextBox))));
+                @__ctrl = ((global::ASP.CMSTextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.CMSTextBox))));
             }
             else {
-                @__ctrl = new global::CMSTextBox();
+                @__ctrl = new global::ASP.CMSTextBox();
             }
             this.txtRelayOnCommand = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -876,11 +876,11 @@ __PageInspector_SetTraceData(new object[] { __ctrl, null, 0x8CD, 0x1C, true });
             global::System.Web.UI.LiteralControl __ctrl13;
             global::System.Web.UI.WebControls.Label __ctrl14;
             global::System.Web.UI.LiteralControl __ctrl15;
-            global::CMSTextBox __ctrl16;
+            global::ASP.CMSTextBox __ctrl16;
             global::System.Web.UI.LiteralControl __ctrl17;
             global::System.Web.UI.WebControls.Label __ctrl18;
             global::System.Web.UI.LiteralControl __ctrl19;
-            global::CMSTextBox __ctrl20;
+            global::ASP.CMSTextBox __ctrl20;
             global::System.Web.UI.LiteralControl __ctrl21;
             
             #line 1 "..\..\Devices\Deskstations\RelayDataEntry.ascx"

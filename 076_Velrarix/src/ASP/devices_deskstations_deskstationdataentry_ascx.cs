@@ -10,14 +10,12 @@ namespace ASP {
     using System.Web.Caching;
     using System.Web.Compilation;
     using System.Web.Hosting;
-    using System.Web.WebPages.Scope;
     using System.Web.SessionState;
     using System.Web.Configuration;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.WebControls.Expressions;
 
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

@@ -138,7 +138,7 @@ this.CloudBaseNavBar = __ctrl;
             __ctrl.ID = "CloudBaseNavBar";
 
 #line 8 "Devices\CloudBase\CollectionUserPermissions.ascx"
-__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.CloudBase.CloudBaseNavigationBar.ButtonType.Permissions;
+__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.CloudBase.CloudBaseNavigationBar.ButtonType.Collections;
 
 #line default
 #line hidden
@@ -199,7 +199,7 @@ this.CollectionsNavBar = __ctrl;
             __ctrl.ID = "CollectionsNavBar";
 
 #line 10 "Devices\CloudBase\CollectionUserPermissions.ascx"
-__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.CloudBase.CollectionsNavigationBar.ButtonType.Permissions;
+__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.CloudBase.CollectionsNavigationBar.ButtonType.CollectionUserPermissions;
 
 #line default
 #line hidden
@@ -267,7 +267,7 @@ __ctrl.Enabled = false;
 #line hidden
 
 #line 12 "Devices\CloudBase\CollectionUserPermissions.ascx"
-__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.ReadWrite;
+__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
 
 #line default
 #line hidden

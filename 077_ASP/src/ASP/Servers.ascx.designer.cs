@@ -126,7 +126,7 @@ namespace ASP {
             ctrl.ApplyStyleSheetSkin(this.Page);
             ctrl.ID = "ApplyButton";
             ctrl.Enabled = false;
-            ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.All;
+            ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ctrl.Click -= new global::System.EventHandler(this.ApplyButton_Click);
             ctrl.Click += new global::System.EventHandler(this.ApplyButton_Click);

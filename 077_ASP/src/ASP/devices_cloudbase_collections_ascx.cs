@@ -142,7 +142,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CloudBaseNavBar";
             // Neither navigation bar marks a button as active on this screen.
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Devices.CloudBase.CloudBaseNavigationBar.ButtonType.None;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Devices.CloudBase.CloudBaseNavigationBar.ButtonType.Collections;
             object[] traceData = new object[] {
                 ((global::ASP.devices_cloudbase_cloudbasenavigationbar_ascx)(@__ctrl)),
                 null,
@@ -183,7 +183,7 @@ namespace ASP {
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CollectionsNavBar";
             // Same as the other bar: no active button.
-            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Devices.CloudBase.CollectionsNavigationBar.ButtonType.None;
+            @__ctrl.ActiveButton = global::Velrarix.CMS.Web.Devices.CloudBase.CollectionsNavigationBar.ButtonType.Collections;
             object[] traceData = new object[] {
                 ((global::ASP.devices_cloudbase_collectionsnavigationbar_ascx)(@__ctrl)),
                 null,
@@ -322,7 +322,7 @@ namespace ASP {
             // only posts back when validators pass.
             @__ctrl.Enabled = false;
             // Apply asks for at least InSiteOnly write permission.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.InSiteOnly;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Same remove-then-add rule, so ApplyButton_Click runs once per click.
             @__ctrl.Click -= new global::System.EventHandler(this.ApplyButton_Click);
@@ -383,7 +383,7 @@ namespace ASP {
             @__ctrl.Visible = false;
             @__ctrl.CausesValidation = false;
             // Cancel asks only for NoAccess write permission.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.NoAccess;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "CancelButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             // Same remove-then-add rule, so CancelButton_Click runs once per click.
             @__ctrl.Click -= new global::System.EventHandler(this.CancelButton_Click);

@@ -10,16 +10,12 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Collections.Generic;
-    using Microsoft.AspNet.FriendlyUrls;
-    using Microsoft.AspNet.FriendlyUrls.Resolvers;
     using Velrarix;
     using Velrarix.CMS;
     using Velrarix.CMS.Web;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.UI;
     using Telerik.Web;
     using Telerik.Web.UI;
-    using Velrarix.CMS.Web.CampaignUI;
     using System.Globalization;
     using System.Resources;
     
@@ -217,7 +213,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply needs at least Modify write permission, while Cancel below needs only Read, so
             // users who can only view can still leave the form.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Modify;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= base.ApplyButton_Click;
             @__ctrl.Click += base.ApplyButton_Click;
@@ -268,7 +264,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CancelButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Read;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "CancelButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= base.CancelButton_Click;
             @__ctrl.Click += base.CancelButton_Click;
@@ -540,7 +536,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DialPlanGrid";
             // Marks the rows as dial plan records for the CMS grid.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.DialPlan;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.DialRule;
             // The grid finds its data by this ID string, so it has to match the ID set on the data
             // source below; the two are looked up by name, not by reference.
             @__ctrl.DataSourceID = "DialPlanGrid_SqlDS";

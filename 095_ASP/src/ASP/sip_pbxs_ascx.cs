@@ -275,7 +275,7 @@ namespace ASP
             
 
             #line 19 "..\.\SIP\Pbxs.ascx"
-            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.SystemConfig;
+            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden
@@ -373,7 +373,7 @@ namespace ASP
             
 
             #line 21 "..\.\SIP\Pbxs.ascx"
-            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.Unlicensed;
+            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
             
             #line default
             #line hidden
@@ -456,7 +456,7 @@ namespace ASP
             
 
             #line 24 "..\.\SIP\Pbxs.ascx"
-            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.SystemConfig;
+            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             
             #line default
             #line hidden
@@ -504,7 +504,7 @@ namespace ASP
             
 
             #line 25 "..\.\SIP\Pbxs.ascx"
-            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.SystemConfig;
+            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             
             #line default
             #line hidden
@@ -626,7 +626,7 @@ namespace ASP
             
 
             #line 29 "..\.\SIP\Pbxs.ascx"
-            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.SystemConfig;
+            ((global::Velrarix.CMS.Web.Controls.AccessControlButton)(@__ctrl)).MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
             
             #line default
             #line hidden
@@ -2566,7 +2566,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PbxsGrid";
             // RowType marks the rows of this grid as SIP records for the CMSGrid base behaviour.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.SIP;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.PBX;
 
             #line 48 "..\.\SIP\Pbxs.ascx"
             ((System.Web.UI.WebControls.BaseDataBoundControl)(@__ctrl)).DataSourceID = "PbxsGrid_SqlDS";

@@ -193,7 +193,7 @@ namespace ASP
             button.Enabled = false;
             // Apply requires Write permission, while Cancel requires none, so a read-only user can
             // still leave the form.
-            button.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.Write;
+            button.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             button.Text = ToolbarText("ApplyButtonText");
             button.Click += ApplyButton_Click;
             return button;
@@ -537,7 +537,7 @@ namespace ASP
         /// </summary>
         private static string ToolbarText(string resourceKey)
         {
-            return Convert.ToString(GetGlobalResourceObject("ToolBar", resourceKey), CultureInfo.CurrentCulture);
+            return Convert.ToString(System.Web.HttpContext.GetGlobalResourceObject("ToolBar", resourceKey), CultureInfo.CurrentCulture);
         }
     }
 }

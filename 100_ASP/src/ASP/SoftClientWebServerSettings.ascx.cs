@@ -11,8 +11,6 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using iManager;
-    using Velrarix.CMS.Models;
     using Telerik.Web.UI;
     
     

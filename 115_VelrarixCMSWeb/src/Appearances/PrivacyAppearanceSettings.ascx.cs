@@ -161,7 +161,7 @@ namespace Velrarix.CMS.Web.Appearances
 			if (trSetPassword.Visible == true)
 			{
 				SetPasswordBtn.OnClientClick = String.Format("OpenCMSWindow('Controls/ChangePasswordWindow.aspx?{0}={1}&{2}={3}&{4}={5}&{6}={7}'); return false;",
-				"WindowType", Controls.ChangePasswordWindow.WindowType.AppearanceAuthentication,
+				"WindowType", Web.Controls.ChangePasswordWindow.WindowType.AppearanceAuthentication,
 				"RecordName", WebCommon.EncodeJsString(this.AuthenticationName),
 				"RecordId", GetPBXAppearanceID(),
 				"parentcontent", GetParentContentUrl());

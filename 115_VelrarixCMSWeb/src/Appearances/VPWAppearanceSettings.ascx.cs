@@ -15,6 +15,7 @@ using Velrarix.CMS.Business;
 using Velrarix.CMS.Business.Audit;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.Web;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 namespace Velrarix.CMS.Web.Appearances
 {

@@ -13,6 +13,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Velrarix.CMS.BusinessProcess.DevicePolicies;
 using Velrarix.CMS.Web.Security;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 #endregion Using
 

@@ -749,7 +749,7 @@ namespace Velrarix.CMS.Web.Devices
                 // The authentication name is JavaScript-encoded because it is embedded in a quoted
                 // script string.
                 btnSetAuthenticationPassword.OnClientClick = String.Format("OpenCMSWindow('Controls/ChangePasswordWindow.aspx?{0}={1}&{2}={3}&{4}={5}&{6}={7}'); return false;",
-                "WindowType", Controls.ChangePasswordWindow.WindowType.GatewayAuthentication,
+                "WindowType", Velrarix.CMS.Web.Controls.ChangePasswordWindow.WindowType.GatewayAuthentication,
                 "RecordName", WebCommon.EncodeJsString(AuthenticationName),
                 "RecordId", GetSelectedDeviceInfo().Id,
                 "parentcontent", ContentUrl.Gateways.ToString());

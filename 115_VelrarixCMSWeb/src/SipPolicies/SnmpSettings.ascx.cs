@@ -13,6 +13,7 @@ using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Velrarix.CMS.BusinessModel.SipPolicies;
 using Velrarix.CMS.BusinessProcess.DevicePolicies;
+using ChangePasswordWindow = Velrarix.CMS.Web.Controls.ChangePasswordWindow;
 
 #endregion
 

@@ -61,6 +61,19 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
 
 		#endregion
 
+		#region public methods
+
+		/// <summary>
+		/// The IP address and row version of the server's address of the given type.
+		/// </summary>
+		public IPAddressParams GetIPAddressParams(AddressType addressType)
+		{
+			DNSServerAddress address = GetDNSServerAddress(addressType);
+			return new IPAddressParams(address.AddressType, address.IPAddress, address.RowVersion);
+		}
+
+		#endregion
+
 		#region internal methods
 
 		/// <summary>

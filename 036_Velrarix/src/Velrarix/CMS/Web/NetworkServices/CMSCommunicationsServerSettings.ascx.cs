@@ -10,16 +10,11 @@ using System.Net.Sockets;
 using System.Resources;
 
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Common.Security;
-using Velrarix.CMS.Services;
 using Velrarix.CMS.Web.Controls;
-using Velrarix.CMS.Web.DataAware;
-using Velrarix.CMS.Web.ModuleFramework;
-using Velrarix.CMS.Web.Utility;
 
 namespace Velrarix.CMS.Web.NetworkServices
 {
-	public partial class CMSCommunicationsServerSettings : CMSDataAwareWebUserControl
+	public partial class CMSCommunicationsServerSettings : NetworkServiceSettings
 	{
 		#region Event handling
 
@@ -41,8 +36,8 @@ namespace Velrarix.CMS.Web.NetworkServices
 		protected void SecondaryCMSServerList_SqlDS_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
 		{
 #if !CMS
-			if (DataSource != null && DataSource.State == CMSObjectState.New &&   Application != null)
-				e.Command.Parameters["@ownCMSServerId"].Value = Application.ID;
+			if (GetNetworkServiceId != null)
+				e.Command.Parameters["@ownCMSServerId"].Value = GetNetworkServiceId();
 #endif
 		}
 

@@ -61,7 +61,7 @@ namespace Velrarix.CMS.Web.Devices {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CMSTextBox txtSharedIPAddress;
+        protected global::ASP.CMSTextBox txtSharedIPAddress;
         
         /// <summary>
         /// validRegexSharedIPAddress control.
@@ -97,7 +97,7 @@ namespace Velrarix.CMS.Web.Devices {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CMSTextBox txtSharedIP6Address;
+        protected global::ASP.CMSTextBox txtSharedIP6Address;
         
         /// <summary>
         /// validRegexSharedIP6Address control.
@@ -133,7 +133,7 @@ namespace Velrarix.CMS.Web.Devices {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CMSNumericTextBox txtPort;
+        protected global::ASP.CMSNumericTextBox txtPort;
         
         /// <summary>
         /// validRequiredPort control.
@@ -241,7 +241,7 @@ namespace Velrarix.CMS.Web.Devices {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::CMSTextBox txtStatus;
+        protected global::ASP.CMSTextBox txtStatus;
         
         /// <summary>
         /// trStatus control.

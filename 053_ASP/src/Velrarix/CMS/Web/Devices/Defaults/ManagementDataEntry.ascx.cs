@@ -372,7 +372,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             // CausesValidation is false so pressing the button posts back without running the
             // page's validators.
             SetAdminPasswordBtn.CausesValidation = false;
-            SetAdminPasswordBtn.MinimumRequiredWritePermission = eWritePermission.Write;
+            SetAdminPasswordBtn.MinimumRequiredWritePermission = eWritePermission.FullAccess;
             SetAdminPasswordBtn.Text = GlobalText("ToolBar", "SetAdministrationPasswordButtonText");
             HtmlTableCell passwordButtonCell = CreateCell(Indent, SetAdminPasswordBtn, CellEnd);
             passwordButtonCell.Attributes["class"] = "fvPwdBtn";
