@@ -364,7 +364,7 @@ namespace ASP
             // selection.
             @__ctrl.AssociatedDropDownList = "ddlMACAddressRangeCollection";
             // The record type has to agree with the table queried by the paired data source.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MACAddressRange;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MacAddressRange;
             #line 1309 "/Devices/Defaults/CloudBaseDataEntry.ascx"
             this.__PageInspector_SetTraceData(__ctrl, new object[] {
                         __ctrl, null, 1309, 170, false});

@@ -5,8 +5,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.Security;
     using System.Web.Profile;
-    using System.Workflow.Activities;
-    using System.Workflow.Runtime;
     using System.Data.SqlClient;
     using System.Reflection;
     using System.Web.UI.WebControls;
@@ -225,7 +223,7 @@ namespace ASP {
             @__ctrl.AssociatedDropDownList = "ddlMediaSbRtp";
             // The record type passed to the link decides which kind of record it navigates to. It
             // has to correspond to the table the associated list is filled from.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRtp;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRTP;
             global::System.Reflection.MethodInfo @__pageInspectorTrace = global::ASP.devices_defaults_networkdataentry_ascx.@__PageInspector_LoadHelper("SetTraceData");
             if ((@__pageInspectorTrace != null)) {
                 @__pageInspectorTrace.Invoke(null, new object[] {

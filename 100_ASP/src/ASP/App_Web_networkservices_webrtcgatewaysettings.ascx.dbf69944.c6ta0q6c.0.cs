@@ -413,7 +413,7 @@ namespace ASP
             // Clicking the change password button must not run the address and name validators.
             // Otherwise, a half-filled address form would block the password postback.
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.StandardUser;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             // The button caption comes from the ToolBar global resource file. The labels, by
             // contrast, come from this control's local resources.
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), System.Globalization.CultureInfo.CurrentCulture);

@@ -1149,9 +1149,9 @@ namespace ASP {
             // Without this, pressing the button would fire the required and compare validators on
             // the password boxes and block the postback while they are empty.
             @__ctrl.CausesValidation = false;
-            // The button is gated on write permission. Users below WriteData cannot use it to
+            // The button is gated on write permission. Users below AmendOnly cannot use it to
             // reach the password fields.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.WriteData;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePasswordButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             global::ASP.networkservices_sftpserversettings_ascx.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,

@@ -32,6 +32,20 @@ namespace Velrarix.CMS.Web.Controls
 			get { return txtAddress.Text.Trim(); }
 		}
 
+		/// <summary>
+		/// The caption shown before the host's address.
+		/// </summary>
+		public string AddressLabel
+		{
+			get { return lblAddress.Text; }
+			set { lblAddress.Text = value; }
+		}
+
+		/// <summary>
+		/// Whether the address and port must be given; a host that is not required may be left blank.
+		/// </summary>
+		public bool Required { get; set; }
+
 		private string RowVersion
 		{
 			get { return (string)ViewState[RowVersion_ViewStateKey] ?? string.Empty; }
@@ -63,6 +77,7 @@ namespace Velrarix.CMS.Web.Controls
 			// Ports from 1 to 65535; the box takes at most 5 digits.
 			validRangePort.MinimumValue = 1.ToString();
 			validRangePort.MaximumValue = 65535.ToString();
+			validAddress.Enabled = validPort.Enabled = Required;
 		}
 
 		/// <summary>

@@ -156,7 +156,6 @@ namespace ASP {
             this.trIP6Address = @__c19;
             @__c19.ID = "trIP6Address";
             @__c1.Controls.Add(@__c19);
-            @__c19.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c20 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c19.Cells.Add(@__c20);
             @__c20.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -167,7 +166,6 @@ namespace ASP {
             @__c21.ID = "lblIP6Address";
             @__c20.Controls.Add(@__c21);
             @__c20.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c19.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c22 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c19.Cells.Add(@__c22);
             @__c22.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -194,12 +192,10 @@ namespace ASP {
             @__c25.ID = "valRegexIP6Address";
             @__c22.Controls.Add(@__c25);
             @__c22.Controls.Add(new System.Web.UI.LiteralControl("\n\n            "));
-            @__c19.Controls.Add(new System.Web.UI.LiteralControl("\n        </tr>\n        "));
             global::System.Web.UI.HtmlControls.HtmlTableRow @__c26 = new global::System.Web.UI.HtmlControls.HtmlTableRow();
             this.trIP6Port = @__c26;
             @__c26.ID = "trIP6Port";
             @__c19.Controls.Add(@__c26);
-            @__c26.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c27 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c26.Cells.Add(@__c27);
             @__c27.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -210,7 +206,6 @@ namespace ASP {
             @__c28.ID = "lblIP6Port";
             @__c27.Controls.Add(@__c28);
             @__c27.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c26.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c29 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c26.Cells.Add(@__c29);
             @__c29.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -238,7 +233,6 @@ namespace ASP {
             @__c32.ID = "valRequiredIP6Port";
             @__c29.Controls.Add(@__c32);
             @__c29.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c26.Controls.Add(new System.Web.UI.LiteralControl("\n        </tr>\n\n\n    </table>\n</velrarix:CMSFieldSet>\n"));
         }
 
         [DebuggerNonUserCodeAttribute()]

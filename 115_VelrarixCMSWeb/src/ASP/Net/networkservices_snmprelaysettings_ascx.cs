@@ -78,7 +78,6 @@ namespace ASP {
             this.trIP6Address = @__c9;
             @__c9.ID = "trIP6Address";
             @__c1.Controls.Add(@__c9);
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c10 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c10);
             @__c10.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -89,7 +88,6 @@ namespace ASP {
             @__c11.ID = "lblIP6Address";
             @__c10.Controls.Add(@__c11);
             @__c10.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c12 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c12);
             @__c12.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -109,7 +107,6 @@ namespace ASP {
             @__c14.ID = "valRegexIP6Address";
             @__c12.Controls.Add(@__c14);
             @__c12.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n        </tr>\n        <tr>\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c15 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c15);
             @__c15.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -120,7 +117,6 @@ namespace ASP {
             @__c16.ID = "lblCommunity";
             @__c15.Controls.Add(@__c16);
             @__c15.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c17 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c17);
             @__c17.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -139,7 +135,6 @@ namespace ASP {
             @__c19.ID = "valRegexCommunity";
             @__c17.Controls.Add(@__c19);
             @__c17.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n        </tr>\n        <tr>\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c20 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c20);
             @__c20.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -150,7 +145,6 @@ namespace ASP {
             @__c21.ID = "lblVersion";
             @__c20.Controls.Add(@__c21);
             @__c20.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c22 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c9.Cells.Add(@__c22);
             @__c22.Controls.Add(new System.Web.UI.LiteralControl("\n                "));
@@ -161,7 +155,6 @@ namespace ASP {
             @__c23.ID = "ddlVersion";
             @__c22.Controls.Add(@__c23);
             @__c22.Controls.Add(new System.Web.UI.LiteralControl("\n            "));
-            @__c9.Controls.Add(new System.Web.UI.LiteralControl("\n        </tr>\n    </table>\n</velrarix:CMSFieldSet>\n"));
         }
 
         [DebuggerNonUserCodeAttribute()]

@@ -16,11 +16,29 @@ namespace ASP {
             }
         }
 
+        private global::System.Web.UI.WebControls.Label @__Label(string resourceKey) {
+            global::System.Web.UI.WebControls.Label @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject(resourceKey), System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+
+        private global::System.Web.UI.HtmlControls.HtmlTableCell @__Cell(params Control[] controls) {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell = new global::System.Web.UI.HtmlControls.HtmlTableCell();
+            foreach (Control control in controls) {
+                @__cell.Controls.Add(control);
+            }
+            return @__cell;
+        }
+
+        private global::System.Web.UI.HtmlControls.HtmlTableRow @__Row(Control label, params Control[] controls) {
+            global::System.Web.UI.HtmlControls.HtmlTableRow @__row = new global::System.Web.UI.HtmlControls.HtmlTableRow();
+            @__row.Cells.Add(this.@__Cell(label));
+            @__row.Cells.Add(this.@__Cell(controls));
+            return @__row;
+        }
+
         private void @__BuildControlTree(global::ASP.sip_velrarixpbxsettings_ascx @__ctrl) {
             global::System.Web.UI.HtmlControls.HtmlTable @__table = new global::System.Web.UI.HtmlControls.HtmlTable();
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trRegistrarIP6Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trNode1Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__cell_trNode2Address = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             this.chkICSResilienceMode = new global::Velrarix.CMS.Web.Controls.CMSCheckBox();
             this.chkICSResilienceMode.ID = "chkICSResilienceMode";
             this.chkICSResilienceMode.AutoPostBack = true;
@@ -112,40 +130,39 @@ namespace ASP {
             this.MediaRtpSipPolicyList_SqlDS.SelectCommand = "SELECT [ID], [Name] FROM [SipPolicy_MediaRtpSip] ORDER BY [Name]";
             this.ddlFileTransferOptions = new global::Velrarix.CMS.Web.Controls.CMSDropDownList();
             this.ddlFileTransferOptions.ID = "ddlFileTransferOptions";
-            @__ctrl.AddParsedSubObject(this.chkICSResilienceMode);
-            @__ctrl.AddParsedSubObject(this.txtRegistrarAddress);
-            @__ctrl.AddParsedSubObject(this.reqRegistrarAddress);
-            @__cell_trRegistrarIP6Address.Controls.Add(this.txtRegistrarIP6Address);
-            @__cell_trNode1Address.Controls.Add(this.txtNode1Address);
-            @__cell_trNode2Address.Controls.Add(this.txtNode2Address);
-            @__ctrl.AddParsedSubObject(this.chkLiveUpdatesEnabled);
-            @__ctrl.AddParsedSubObject(this.ddlNtpServer);
-            @__ctrl.AddParsedSubObject(this.ddlBackupNtpServer);
-            @__ctrl.AddParsedSubObject(this.NTPServerList_SqlDS);
-            @__ctrl.AddParsedSubObject(this.ddlNtpTimeZone);
-            @__ctrl.AddParsedSubObject(this.ddlDialToneLocale);
-            @__ctrl.AddParsedSubObject(this.txtMediaResourceLimit);
-            @__ctrl.AddParsedSubObject(this.chkOnHoldToneEnabled);
-            @__ctrl.AddParsedSubObject(this.txtInboundPort);
-            @__ctrl.AddParsedSubObject(this.chkGlobalMutingDefault);
-            @__ctrl.AddParsedSubObject(this.chkDropConferenceOnRemoteDisconnect);
-            @__ctrl.AddParsedSubObject(this.ddlSecondaryPbx);
-            @__ctrl.AddParsedSubObject(this.PbxList_SqlDS);
-            @__ctrl.AddParsedSubObject(this.ddlDeviceFailoverMode);
-            @__ctrl.AddParsedSubObject(this.txtRegistrationPeriod);
-            @__ctrl.AddParsedSubObject(this.txtRegistrationDelay);
-            @__ctrl.AddParsedSubObject(this.txtRegistrationTimeout);
-            @__ctrl.AddParsedSubObject(this.ddlCMSServer);
-            @__ctrl.AddParsedSubObject(this.CMSServerList_SqlDS);
-            @__ctrl.AddParsedSubObject(this.ddlMediaRtpSipPolicy);
-            @__ctrl.AddParsedSubObject(this.MediaRtpSipPolicyList_SqlDS);
-            @__ctrl.AddParsedSubObject(this.ddlFileTransferOptions);
-            this.trRegistrarIP6Address.Cells.Add(@__cell_trRegistrarIP6Address);
+            @__table.Rows.Add(@__Row(@__Label("ICSResilienceModeText"), this.chkICSResilienceMode));
+            @__table.Rows.Add(@__Row(@__Label("RegistrarAddressText"), this.txtRegistrarAddress, this.reqRegistrarAddress));
+            this.trRegistrarIP6Address.Cells.Add(@__Cell(@__Label("RegistrarIP6AddressText")));
+            this.trRegistrarIP6Address.Cells.Add(@__Cell(this.txtRegistrarIP6Address));
             @__table.Rows.Add(this.trRegistrarIP6Address);
-            this.trNode1Address.Cells.Add(@__cell_trNode1Address);
+            this.trNode1Address.Cells.Add(@__Cell(@__Label("Node1AddressText")));
+            this.trNode1Address.Cells.Add(@__Cell(this.txtNode1Address));
             @__table.Rows.Add(this.trNode1Address);
-            this.trNode2Address.Cells.Add(@__cell_trNode2Address);
+            this.trNode2Address.Cells.Add(@__Cell(@__Label("Node2AddressText")));
+            this.trNode2Address.Cells.Add(@__Cell(this.txtNode2Address));
             @__table.Rows.Add(this.trNode2Address);
+            @__table.Rows.Add(@__Row(@__Label("LiveUpdatesEnabledText"), this.chkLiveUpdatesEnabled));
+            @__table.Rows.Add(@__Row(@__Label("NtpServerText"), this.ddlNtpServer));
+            @__table.Rows.Add(@__Row(@__Label("BackupNtpServerText"), this.ddlBackupNtpServer));
+            @__ctrl.AddParsedSubObject(this.NTPServerList_SqlDS);
+            @__table.Rows.Add(@__Row(@__Label("NtpTimeZoneText"), this.ddlNtpTimeZone));
+            @__table.Rows.Add(@__Row(@__Label("DialToneLocaleText"), this.ddlDialToneLocale));
+            @__table.Rows.Add(@__Row(@__Label("MediaResourceLimitText"), this.txtMediaResourceLimit));
+            @__table.Rows.Add(@__Row(@__Label("OnHoldToneEnabledText"), this.chkOnHoldToneEnabled));
+            @__table.Rows.Add(@__Row(@__Label("InboundPortText"), this.txtInboundPort));
+            @__table.Rows.Add(@__Row(@__Label("GlobalMutingDefaultText"), this.chkGlobalMutingDefault));
+            @__table.Rows.Add(@__Row(@__Label("DropConferenceOnRemoteDisconnectText"), this.chkDropConferenceOnRemoteDisconnect));
+            @__table.Rows.Add(@__Row(@__Label("SecondaryPbxText"), this.ddlSecondaryPbx));
+            @__ctrl.AddParsedSubObject(this.PbxList_SqlDS);
+            @__table.Rows.Add(@__Row(@__Label("DeviceFailoverModeText"), this.ddlDeviceFailoverMode));
+            @__table.Rows.Add(@__Row(@__Label("RegistrationPeriodText"), this.txtRegistrationPeriod));
+            @__table.Rows.Add(@__Row(@__Label("RegistrationDelayText"), this.txtRegistrationDelay));
+            @__table.Rows.Add(@__Row(@__Label("RegistrationTimeoutText"), this.txtRegistrationTimeout));
+            @__table.Rows.Add(@__Row(@__Label("CMSServerText"), this.ddlCMSServer));
+            @__ctrl.AddParsedSubObject(this.CMSServerList_SqlDS);
+            @__table.Rows.Add(@__Row(@__Label("MediaRtpSipPolicyText"), this.ddlMediaRtpSipPolicy));
+            @__ctrl.AddParsedSubObject(this.MediaRtpSipPolicyList_SqlDS);
+            @__table.Rows.Add(@__Row(@__Label("FileTransferOptionsText"), this.ddlFileTransferOptions));
             @__ctrl.AddParsedSubObject(@__table);
         }
 

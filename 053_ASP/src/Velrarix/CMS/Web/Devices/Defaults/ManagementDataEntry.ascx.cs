@@ -10,16 +10,18 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Common;
-using Velrarix.CMS.Data;
 using Velrarix.CMS.Web.Security;
-using Velrarix.CMS.Web.UserControls;
+using Velrarix.CMS.BusinessModel.DevicePolicies;
+using Velrarix.CMS.BusinessModel.Devices.Defaults;
+using Velrarix.CMS.BusinessProcess.Devices.Defaults;
+using Velrarix.CMS.Web.Classes;
 
 namespace Velrarix.CMS.Web.Devices.Defaults
 {
     /// <summary>
     /// Manangement Data Entry
     /// </summary>
-    public partial class ManagementDataEntry : DeviceDefaultsPage
+    public partial class ManagementDataEntry : UserControl
     {
         private const string ControlVirtualPath = "~/Devices/Defaults/ManagementDataEntry.ascx";
         private const string BackupServerListPath = "~/Controls/BackupCMSCommunicationsServerAddressDropDownList.ascx";
@@ -172,7 +174,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             lblSystemLogServer = CreateLabel("lblSystemLogServer", "SyslogServerText");
             ddlSystemLogServerAddress = InitDropDownList(new CMSDropDownList(), "ddlSystemLogServerAddress", 220, true, "SystemLogServerList_SqlDS");
             urlSystemLogServer = CreateLink("urlSystemLogServer", "ddlSystemLogServerAddress");
-            urlSystemLogServer.NavigationTargetRecordType = CMSRecordType.SystemLogServer;
+            urlSystemLogServer.NavigationTargetRecordType = CMSRecordType.SysLogServer;
             SystemLogServerList_SqlDS = CreateDataSource("SystemLogServerList_SqlDS",
                 "\r\n                                SELECT [SystemLogServerAddress].[ID] , ([Name] + ' (' + [SystemLogServerAddress].[Address] + ')') AS Name\r\n                                FROM [SystemLogServer]\r\n                                    JOIN [SystemLogServerAddress] ON [SystemLogServerID]=[SystemLogServer].[ID]\r\n                                WHERE [SystemLogServerAddress].[Address] IS NOT NULL\r\n                                    AND ([SystemLogServerAddress].[Type] != [dbo].[IP6AddressType]())\r\n                                ORDER BY [Name]");
 
@@ -258,7 +260,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             lblTFTPServer_IP6 = CreateLabel("lblTFTPServer_IP6", "TFTPServerText_IP6");
             ddlTFTPServer_IP6 = InitDropDownList(new CMSDropDownList(), "ddlTFTPServer_IP6", 270, true, "TFTPServerList_SqlDS_IP6");
             urlTFTPServer_IP6 = CreateLink("urlTFTPServer_IP6", "ddlTFTPServer_IP6");
-            urlTFTPServer_IP6.NavigationTargetRecordType = CMSRecordType.FileServer;
+            urlTFTPServer_IP6.NavigationTargetRecordType = CMSRecordType.TFTPServer;
             // The display text is built by a database function from address, type and port, rather
             // than concatenated directly like the other lists.
             TFTPServerList_SqlDS_IP6 = CreateIP6DataSource("TFTPServerList_SqlDS_IP6",
@@ -270,7 +272,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             lblSystemLogServer_IP6 = CreateLabel("lblSystemLogServer_IP6", "SyslogServerText_IP6");
             ddlSystemLogServerAddress_IP6 = InitDropDownList(new CMSDropDownList(), "ddlSystemLogServerAddress_IP6", 270, true, "SystemLogServerList_SqlDS_IP6");
             urlSystemLogServer_IP6 = CreateLink("urlSystemLogServer_IP6", "ddlSystemLogServerAddress_IP6");
-            urlSystemLogServer_IP6.NavigationTargetRecordType = CMSRecordType.SystemLogServer;
+            urlSystemLogServer_IP6.NavigationTargetRecordType = CMSRecordType.SysLogServer;
             SystemLogServerList_SqlDS_IP6 = CreateIP6DataSource("SystemLogServerList_SqlDS_IP6",
                 "\r\n                                SELECT [SystemLogServerAddress].[ID] , ([Name] + ' (' + [SystemLogServerAddress].[Address] + ')') AS Name\r\n                                FROM [SystemLogServer]\r\n                                    JOIN [SystemLogServerAddress] ON [SystemLogServerID]=[SystemLogServer].[ID]\r\n                                WHERE [SystemLogServerAddress].[Address] IS NOT NULL\r\n                                    AND ((@IPv6Enabled = 1 AND [SystemLogServerAddress].[Type] = [dbo].[IP6AddressType]()))\r\n                                ORDER BY [Name]");
             trSystemLogServer_IP6 = CreateRow("trSystemLogServer_IP6",
@@ -400,6 +402,110 @@ namespace Velrarix.CMS.Web.Devices.Defaults
                 "\r\n            </table>\r\n        ");
 
             return fieldSet;
+        }
+
+        /// <summary>
+        /// The set-password button takes the defaults page's access list.
+        /// </summary>
+        public GetAccessControlListDelegate GetContentAccessListMethod
+        {
+            set { SetAdminPasswordBtn.GetDefaultAccessListMethod = value; }
+        }
+
+        /// <summary>
+        /// Binds every list before the stored ids are selected; each backup CMS server list is
+        /// bound after its primary is known, since it leaves the primary out.
+        /// </summary>
+        public void LoadData(DeviceDefaultsModel defaults)
+        {
+            ddlCMSServer.DataBind();
+            ddlSystemLogServerAddress.DataBind();
+            ddlComITServer.DataBind();
+            ddlSoftClientWebServer.DataBind();
+            ddlCMSServer_IP6.DataBind();
+            ddlTFTPServer_IP6.DataBind();
+            ddlSystemLogServerAddress_IP6.DataBind();
+            ddlSoftClientWebServer_IP6.DataBind();
+            ddlCMSConnection.DataBind();
+            ddlSnmpPolicy.DataBind();
+            ddlLogoffSchedule.DataBind();
+            FileServerAddressDropDownListHelper.PopulateDropDownList(ddlDiagnosticServer, true, false);
+
+            ddlCMSServer.SelectedValueAsNullableInt32 = defaults.CMSServerAddressID;
+            ddlBackupCMSServer.SetPrimaryCMSServerAddressIdAndDataBind(defaults.CMSServerAddressID);
+            ddlBackupCMSServer.SelectedId = defaults.BackupCMSServerAddressID;
+            if (defaults.DiagnosticServerAddressID == null)
+            {
+                ddlDiagnosticServer.ClearSelection();
+            }
+            else
+            {
+                ddlDiagnosticServer.SelectedId = defaults.DiagnosticServerAddressID.Value;
+            }
+            ddlSystemLogServerAddress.SelectedValueAsNullableInt32 = defaults.SysLogServerAddressID;
+            ddlComITServer.SelectedValueAsNullableInt32 = defaults.ComITServerID;
+            ddlSoftClientWebServer.SelectedValueAsNullableInt32 = defaults.SoftClientWebServerAddressID;
+
+            ddlCMSServer_IP6.SelectedValueAsNullableInt32 = defaults.CMSServerIP6AddressID;
+            ddlBackupCMSServer_IP6.SetPrimaryCMSServerAddressIdAndDataBind(defaults.CMSServerIP6AddressID);
+            ddlBackupCMSServer_IP6.SelectedId = defaults.BackupCMSServerIP6AddressID;
+            ddlTFTPServer_IP6.SelectedValueAsNullableInt32 = defaults.TFTPServerIP6AddressID;
+            ddlSystemLogServerAddress_IP6.SelectedValueAsNullableInt32 = defaults.SysLogServerIP6AddressID;
+            ddlSoftClientWebServer_IP6.SelectedValueAsNullableInt32 = defaults.SoftClientWebServerIP6AddressID;
+
+            chkEnableAutoDiscovery.Checked = defaults.EnableAutoDiscovery;
+            chkEnableSSHAccess.Checked = defaults.EnableSSHAccess;
+            chkEnableLiveUpdates.Checked = defaults.EnableLiveUpdates;
+            ddlCMSConnection.SelectedValue = defaults.CmsConnectionId.ToString();
+            ddlSnmpPolicy.SelectedValue = defaults.SnmpId.ToString();
+            ddlLogoffSchedule.SelectedValueAsNullableInt32 = defaults.LogoffScheduleId;
+        }
+
+        public ManagementParams GetParams()
+        {
+            return new ManagementParams(ddlCMSConnection.SelectedValueAsInt32,
+                                        ddlCMSServer.SelectedValueAsNullableInt32,
+                                        ddlBackupCMSServer.SelectedId,
+                                        ddlSnmpPolicy.SelectedValueAsInt32,
+                                        ddlDiagnosticServer.IsNoSelectionItemSelected ? (int?)null : ddlDiagnosticServer.SelectedId,
+                                        ddlSystemLogServerAddress.SelectedValueAsNullableInt32,
+                                        ddlComITServer.SelectedValueAsNullableInt32,
+                                        chkEnableAutoDiscovery.Checked,
+                                        chkEnableLiveUpdates.Checked,
+                                        ddlLogoffSchedule.SelectedValueAsNullableInt32,
+                                        ddlSoftClientWebServer.SelectedValueAsNullableInt32,
+                                        ddlCMSServer_IP6.SelectedValueAsNullableInt32,
+                                        ddlBackupCMSServer_IP6.SelectedId,
+                                        ddlTFTPServer_IP6.SelectedValueAsNullableInt32,
+                                        ddlSystemLogServerAddress_IP6.SelectedValueAsNullableInt32,
+                                        ddlSoftClientWebServer_IP6.SelectedValueAsNullableInt32,
+                                        chkEnableSSHAccess.Checked);
+        }
+
+        /// <summary>
+        /// A new primary CMS server changes which addresses its backup list may offer.
+        /// </summary>
+        protected void ddlCMSServer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ddlBackupCMSServer.SetPrimaryCMSServerAddressIdAndDataBind(ddlCMSServer.SelectedValueAsNullableInt32);
+        }
+
+        protected void ddlCMSServer_IP6_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ddlBackupCMSServer_IP6.SetPrimaryCMSServerAddressIdAndDataBind(ddlCMSServer_IP6.SelectedValueAsNullableInt32);
+        }
+
+        /// <summary>
+        /// Device defaults take the SNMP policies of the system group.
+        /// </summary>
+        protected void sqlSnmpPolicy_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
+        {
+            e.Command.Parameters["@DevicePolicyType"].Value = (int)SnmpPolicyType.SystemGroup;
+        }
+
+        protected void SqlDS_Selecting_IP6Enabled(object sender, SqlDataSourceSelectingEventArgs e)
+        {
+            e.Command.Parameters["@IPv6Enabled"].Value = (WebCommon.IPv6SupportEnabled()) ? 1 : 0;
         }
 
         /// <summary>
