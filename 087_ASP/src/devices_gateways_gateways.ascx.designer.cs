@@ -297,7 +297,7 @@ protected new global_asax ApplicationInstance {
             GatewaysGrid = grid;
             grid.ApplyStyleSheetSkin(Page);
             grid.ID = "GatewaysGrid";
-            grid.RowType = CMSRecordType.Gateway;
+            grid.RowType = CMSRecordType.Device;
             grid.DataSourceID = "GatewaysGrid_SqlDS";
 
             GridTableView view = grid.MasterTableView;

@@ -114,7 +114,9 @@ namespace Velrarix.CMS.Web.Tests
 
             public override string GetKnownRequestHeader(int index)
             {
-                return index == HeaderCookie ? Cookie : base.GetKnownRequestHeader(index);
+                // A browser's user agent, so the page renders its client-side validation as a browser gets it.
+                return index == HeaderCookie ? Cookie : index == HeaderUserAgent ? "Mozilla/5.0 (X11; Linux x86_64) Firefox/128.0"
+                    : base.GetKnownRequestHeader(index);
             }
 
             public override void SendKnownResponseHeader(int index, string value)
@@ -191,10 +193,14 @@ namespace Velrarix.CMS.Web.Tests
         public void LoginPageRendersItsForm()
         {
             // The first request stops at the database check (no SQL Server here) and comes back through
-            // Error.aspx to the form, which then shows the database error.
+            // Error.aspx to the form, which then shows the database error. The form's own validator refuses
+            // an empty user name before it is posted.
             string html = Hosted.Value.Get("Login.aspx");
             foreach (string text in new[] { ">Welcome. Please sign in.<", "UserName\">User name</label>",
-                "PasswordLabel\">Password</label>", "LoginButton&#39;,&#39;&#39;)\">Sign in</a>", "'Database connection error'" })
+                "PasswordLabel\">Password</label>", ">Sign in</a>", "'Database connection error'",
+                "UserNameRequired\" title=\"A user name is required.\"",
+                "UserNameRequired.evaluationfunction = \"RequiredFieldValidatorEvaluateIsValid\"",
+                "UserNameRequired.controltovalidate = \"ctl00_cphBody_loginCtrl_UserName\"" })
             {
                 Assert.Contains(text, html);
             }

@@ -271,8 +271,9 @@ namespace Velrarix.CMS.Web.DevicePolicies
             {
                 foreach (DevicePolicyType type in Enum.GetValues(typeof(DevicePolicyType)))
                 {
-                    // Only the types with a settings control can be created here.
-                    if (GetPolicySettingsControlPath(type) != string.Empty)
+                    // The same types as the device policy type filter, which never offers
+                    // FeatureAccess.
+                    if (type != DevicePolicyType.FeatureAccess)
                     {
                         ddlType.AddItemByEnum(type);
                     }

@@ -123,7 +123,7 @@ namespace ASP {
             return dropDownList;
         }
 
-        private CMSLink CreateLink(string id, string dropDownListID, CMSRecordType recordType)
+        private CMSLink CreateLink(string id, string dropDownListID, global::Velrarix.CMS.Common.CMSRecordType recordType)
         {
             CMSLink link = new CMSLink();
             link.ApplyStyleSheetSkin(this.Page);
@@ -145,7 +145,7 @@ namespace ASP {
         {
             // Convert.Tostring turns a null resource, such as a key missing from the file, into
             // empty text instead of throwing.
-            return Convert.ToString(this.GetLocalResourceObject(resourceKey), System.Globalization.CultureInfo.CurrentCulture);
+            return System.Convert.ToString(this.GetLocalResourceObject(resourceKey), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         private static void AddLiteral(Control parent, string text)

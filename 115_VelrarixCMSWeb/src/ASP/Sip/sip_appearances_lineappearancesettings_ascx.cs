@@ -114,6 +114,8 @@ namespace ASP {
             this.txtPasswordConfirm.ID = "txtPasswordConfirm";
             this.validConfirmPassword = new global::System.Web.UI.WebControls.CompareValidator();
             this.validConfirmPassword.ID = "validConfirmPassword";
+            this.validConfirmPassword.ControlToValidate = "txtPasswordConfirm";
+            this.validConfirmPassword.ControlToCompare = "txtAuthenticationPassword";
             @__ctrl.AddParsedSubObject(this.lblShortLabel);
             @__ctrl.AddParsedSubObject(this.txtShortLabel);
             @__ctrl.AddParsedSubObject(this.validRequiredShortLabel);

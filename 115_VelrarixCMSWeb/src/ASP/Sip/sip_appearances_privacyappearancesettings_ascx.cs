@@ -77,6 +77,8 @@ namespace ASP {
             this.txtPasswordConfirm.ID = "txtPasswordConfirm";
             this.validConfirmPassword = new global::System.Web.UI.WebControls.CompareValidator();
             this.validConfirmPassword.ID = "validConfirmPassword";
+            this.validConfirmPassword.ControlToValidate = "txtPasswordConfirm";
+            this.validConfirmPassword.ControlToCompare = "txtAuthenticationPassword";
             @__cell_trShortLabel.Controls.Add(this.lblShortLabel);
             @__cell_trShortLabel.Controls.Add(this.txtShortLabel);
             @__cell_trLongLabel.Controls.Add(this.lblLongLabel);

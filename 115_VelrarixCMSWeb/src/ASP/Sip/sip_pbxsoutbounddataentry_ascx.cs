@@ -19,6 +19,9 @@ namespace ASP {
         private void @__BuildControlTree(global::ASP.sip_pbxsoutbounddataentry_ascx @__ctrl) {
             this.validateLengths = new global::System.Web.UI.WebControls.CustomValidator();
             this.validateLengths.ID = "validateLengths";
+            this.validateLengths.ValidateEmptyText = false;
+            this.validateLengths.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "MaxLengthsValuesError"), System.Globalization.CultureInfo.CurrentCulture);
+            this.validateLengths.ServerValidate += this.ValidateMaxLengths;
             this.maxLengthInternal = new global::Velrarix.CMS.Web.Controls.CallMaxLengthEntry();
             this.maxLengthInternal.ID = "maxLengthInternal";
             this.prefixInternal = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
@@ -32,14 +35,18 @@ namespace ASP {
             this.prefixNational = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
             this.prefixNational.ID = "prefixNational";
             this.lblInternationalAC = new global::System.Web.UI.WebControls.Label();
-            this.lblInternationalAC.Text = System.Convert.ToString(base.GetLocalResourceObject("InternationalACText"), System.Globalization.CultureInfo.CurrentCulture);
+            this.lblInternationalAC.Text = System.Convert.ToString(base.GetLocalResourceObject("InternationalACLabelText"), System.Globalization.CultureInfo.CurrentCulture);
             this.lblInternationalAC.ID = "lblInternationalAC";
             this.txtInternationalAC = new global::ASP.CMSTextBox();
             this.txtInternationalAC.ID = "txtInternationalAC";
             this.validateInternationalACRegex = new global::System.Web.UI.WebControls.RegularExpressionValidator();
             this.validateInternationalACRegex.ID = "validateInternationalACRegex";
+            this.validateInternationalACRegex.ControlToValidate = "txtInternationalAC";
+            this.validateInternationalACRegex.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InternationalACWrongFormatError"), System.Globalization.CultureInfo.CurrentCulture);
             this.validateInternationalACRequired = new global::System.Web.UI.WebControls.RequiredFieldValidator();
             this.validateInternationalACRequired.ID = "validateInternationalACRequired";
+            this.validateInternationalACRequired.ControlToValidate = "txtInternationalAC";
+            this.validateInternationalACRequired.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InternationalACCantEmpty"), System.Globalization.CultureInfo.CurrentCulture);
             this.prefixInternational = new global::Velrarix.CMS.Web.Controls.CallNumberPrefix();
             this.prefixInternational.ID = "prefixInternational";
             @__ctrl.AddParsedSubObject(this.validateLengths);
