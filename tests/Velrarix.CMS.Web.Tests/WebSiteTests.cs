@@ -149,7 +149,7 @@ namespace Velrarix.CMS.Web.Tests
         public void EveryPathTheSiteNavigatesToResolvesToItsCompiledClass()
         {
             string site = SiteFolder();
-            Dictionary<string, string> maps = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> maps = new Dictionary<string, string>(StringComparer.Ordinal); // Mono's lookup is case-sensitive
             foreach (string file in Directory.GetFiles(Path.Combine(site, "bin"), "*.compiled"))
             {
                 XElement preserve = XDocument.Load(file).Root;
@@ -169,7 +169,7 @@ namespace Velrarix.CMS.Web.Tests
             }
 
             // The paths the program navigates to: the pages, the masters, and each ContentUrl whose control is built.
-            List<string> paths = new List<string> { "~/Login.aspx", "~/Error.aspx", "~/BaseLayout.master", "~/CMSWindow.Master" };
+            List<string> paths = new List<string> { "~/Login.aspx", "~/Error.aspx", "~/BaseLayout.master", "~/CMSWindow.Master", "~/CMSWindow.master" };
             foreach (ContentUrl member in Enum.GetValues(typeof(ContentUrl)))
             {
                 string url = UrlAttribute.GetUrl(member);

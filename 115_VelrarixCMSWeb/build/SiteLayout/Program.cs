@@ -6,7 +6,9 @@
 // 2. <site>/bin/<class>.compiled for each ASP.* class of the assembly: its virtual path (read from the
 //    class's constructor, which sets AppRelativeVirtualPath, or for a theme from its
 //    AppRelativeTemplateSourceDirectory), so that ~/Login.aspx or LoadControl("~/x.ascx") finds the class;
-//    ASP.global_asax is mapped as the application (/global.asax).
+//    ASP.global_asax is mapped as the application (/global.asax). Mono's lookup is case-sensitive, so a "~/" path
+//    literal of the assembly spelt with other case than a class's path (~/CMSWindow.master for
+//    ~/CMSWindow.Master) gets a map of its own.
 // 3. <site>/bin/App_GlobalResources.compiled, which makes Mono load App_GlobalResources.dll for
 //    GetGlobalResourceObject.
 // 4. For each <source>/<dir>/App_LocalResources folder: <site>/bin/App_LocalResources.<dir>.dll holding
@@ -144,8 +146,43 @@ namespace SiteLayout
                     WriteMap(Path.Combine(bin, (name == "global_asax" ? "App_global.asax" : name) + ".compiled"),
                         resultType, virtualPath, assemblyName, "ASP." + name);
                 }
-                return byPath.Count;
+                return byPath.Count + WriteAskedForPathMaps(md, bin, assemblyName, byPath);
             }
+        }
+
+        /// <summary>
+        /// Mono looks precompiled paths up case-sensitively (unless MONO_IOMAP=case), so a page that asks for
+        /// ~/CMSWindow.master does not find the class mapped as /CMSWindow.Master. For each "~/" path literal of
+        /// the assembly that matches a mapped path only when case is ignored, writes one more map with the path
+        /// spelt as it is asked for (one map per spelling), pointing at the same class.
+        /// </summary>
+        private static int WriteAskedForPathMaps(MetadataReader md, string bin, string assemblyName, Dictionary<string, string> byPath)
+        {
+            Dictionary<string, string> byPathIgnoringCase = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string mapped in byPath.Keys)
+            {
+                byPathIgnoringCase[mapped] = mapped;
+            }
+            HashSet<string> written = new HashSet<string>(StringComparer.Ordinal);
+            UserStringHandle handle = MetadataTokens.UserStringHandle(1);
+            while (!handle.IsNil)
+            {
+                string literal = md.GetUserString(handle);
+                handle = md.GetNextHandle(handle);
+                if (!literal.StartsWith("~/", StringComparison.Ordinal))
+                {
+                    continue;
+                }
+                string asked = literal.Substring(1);
+                string mapped;
+                if (byPath.ContainsKey(asked) || !byPathIgnoringCase.TryGetValue(asked, out mapped) || !written.Add(asked))
+                {
+                    continue;
+                }
+                string name = byPath[mapped];
+                WriteMap(Path.Combine(bin, name + "." + written.Count + ".compiled"), 3, asked, assemblyName, "ASP." + name);
+            }
+            return written.Count;
         }
 
         private static MethodBodyBlock FindBody(MetadataReader md, PEReader pe, TypeDefinition type, string methodName)

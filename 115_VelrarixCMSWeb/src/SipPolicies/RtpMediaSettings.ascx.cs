@@ -143,8 +143,8 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 // Only these two codecs are offered, so a stored codec missing from this list
                 // cannot be selected in the drop-down.
-                ddlPreferredCodec.AddItemByEnum(AudioCodecType.G722);
                 ddlPreferredCodec.AddItemByEnum(AudioCodecType.G711Alaw);
+                ddlPreferredCodec.AddItemByEnum(AudioCodecType.G711ulaw);
             }
         }
 

@@ -166,7 +166,7 @@ namespace ASP {
             txtFailureMessage = NewTextBox("txtFailureMessage");
             txtFailureMessage.ReadOnly = true;
             txtFailureMessage.Width = new Unit(300, UnitType.Pixel);
-            txtFailureMessage.TextMode = TextBoxMode.MultiLine;
+            txtFailureMessage.TextMode = Telerik.Web.UI.InputMode.MultiLine;
             txtFailureMessage.Rows = 3;
             HtmlTableCell failureLabelCell = NewCell(lblFailureMessage);
             failureLabelCell.Style["vertical-align"] = "top";

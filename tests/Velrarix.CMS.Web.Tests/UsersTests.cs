@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Velrarix.CMS.BusinessModel;
+using Velrarix.CMS.BusinessProcess.Parameters;
+using Velrarix.CMS.Common;
+using Velrarix.CMS.Web.Controls;
+using Velrarix.CMS.Web.Controls.Filters;
+using Velrarix.CMS.Web.CorporateDirectory;
+using Velrarix.CMS.Web.Users;
+using Xunit;
+
+namespace Velrarix.CMS.Web.Tests
+{
+    /// <summary>Rules of the users, corporate directory and change-password screens that need no database.</summary>
+    public class UsersTests
+    {
+        private class Defaults : Users.Defaults.GeneralDataEntry
+        {
+            public UserRecordingParams Save()
+            {
+                ddlPrivileges = List("1");
+                ddlPreferences = List("2");
+                ddlVoicemail = List();
+                ddlSpeakerPageNaming = List();
+                ddlRecordingMode = List(((int)RecordingMode.AlwaysRecord).ToString());
+                ddlITurretRecording = List("11");
+                ddlID712Recording = List("12");
+                ddlSE708Recording = List("13");
+                ddlID704Recording = List("14");
+                ddlARIARecording = List("15");
+                ddlAYRERecording = List("16");
+                return GetUserDefaultsParamsFromControls().RecordingParams;
+            }
+
+            private static CMSDropDownList List(params string[] values)
+            {
+                CMSDropDownList list = new CMSDropDownList { EnableNoSelectionItem = values.Length == 0 };
+                list.Items.AddRange(values.Select(value => new ListItem(value)).ToArray());
+                return list;
+            }
+        }
+
+        [Fact]
+        public void UserDefaultsKeepEachRecordingPolicyOnItsDevice()
+        {
+            UserRecordingParams recording = new Defaults().Save();
+
+            Assert.Equal(RecordingMode.AlwaysRecord, recording.RecordingMode);
+            Assert.Equal(new[] { 11, 12, 13, 14, 15, 16 }, new[] { recording.ITurretRecordingId, recording.ID712RecordingId,
+                recording.SE708RecordingId, recording.ID704RecordingId, recording.ARIARecordingId, recording.AYRERecordingId });
+        }
+
+        /// <summary>The lists as Page_Load fills them (its fill methods; the rest of Page_Load needs the whole form).</summary>
+        private class ISeries : UsersISeriesDataEntry
+        {
+            public HandsetMode[] Offered(string fill)
+            {
+                ddlHSPrefSwitch = new CMSDropDownList();
+                ddlHSPrefPushButton = new CMSDropDownList();
+                ddlHSPrefCBMic = new CMSDropDownList();
+                ddlPrefHeadset = new CMSDropDownList();
+                typeof(UsersISeriesDataEntry).GetMethod(fill, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+                CMSDropDownList filled = new[] { ddlHSPrefSwitch, ddlHSPrefPushButton, ddlHSPrefCBMic, ddlPrefHeadset }.Single(list => list.Items.Count > 0);
+                return filled.Items.Cast<ListItem>().Select(item => (HandsetMode)int.Parse(item.Value)).ToArray();
+            }
+        }
+
+        [Fact]
+        public void EachHandsetOffersTheModesItSupports()
+        {
+            Assert.Equal(new[] { HandsetMode.Off, HandsetMode.On }, new ISeries().Offered("FillHSPref"));
+            Assert.Equal(new[] { HandsetMode.Off, HandsetMode.PushToMute, HandsetMode.PushToTalk }, new ISeries().Offered("FillHSPushButton"));
+            Assert.Equal(Enum.GetValues(typeof(HandsetMode)).Cast<HandsetMode>(), new ISeries().Offered("FillCBMicrophone"));
+            Assert.Equal(new[] { HandsetMode.Off, HandsetMode.PushToMute }, new ISeries().Offered("FillHeadsetPref"));
+        }
+
+        [Fact]
+        public void DualValueListReadsTheIdOfItsIdTypePair()
+        {
+            DeviceDropDownList list = new DeviceDropDownList();
+            Assert.Equal(-1, list.SelectedId);
+
+            list.EnableNoSelectionItem = true;
+            list.AddItem("a", "7," + (int)DeviceType.IG330);
+            list.AddItem("b", "9," + (int)DeviceType.ID808);
+            Assert.Equal(-1, list.SelectedId);
+
+            list.SelectedId = 9;
+            list.SelectedId = 4;
+            Assert.Equal(9, list.SelectedId);
+            Assert.Equal(DeviceType.ID808, list.SelectedType);
+        }
+
+        private class Memberships : GroupMemberships
+        {
+            public int Of(params object[] isMember)
+            {
+                GroupMembershipsGrid = new CMSGrid();
+                for (int i = 0; i < isMember.Length; i++)
+                {
+                    GroupMembershipsGrid.SelectedRows.Add(new CMSGridRowData(new List<CMSGridDataItem>
+                        { new CMSGridDataItem("ID", i), new CMSGridDataItem("IsMember", isMember[i]) }, "ID", "Name", "RowVersion"));
+                }
+                return GetMembership(GroupMembershipsGrid.SelectedRows, -1);
+            }
+        }
+
+        [Fact]
+        public void SelectedGroupsGiveTheirSharedMembershipOrMixed()
+        {
+            Assert.Equal(1, new Memberships().Of(true, true, true));
+            Assert.Equal(0, new Memberships().Of(0, 0));
+            Assert.Equal(-1, new Memberships().Of(true, false));
+            Assert.Equal(-1, new Memberships().Of(0, DBNull.Value));
+        }
+
+        /// <summary>Runs in the site's own application domain (as WebSiteTests.Host, over its own copy of the
+        /// site), where a page can be made.</summary>
+        public class Host : MarshalByRefObject
+        {
+            public string AuditedRecordType(string window)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("ChangePasswordWindow.aspx",
+                    "http://127.0.0.1/Controls/ChangePasswordWindow.aspx", "WindowType=" + window + "&RecordId=3"), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    System.Web.UI.Page page = new ASP.controls_changepasswordwindow_aspx();
+                    // the request a page keeps from the context it processes
+                    typeof(System.Web.UI.Page).GetField("_request", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, HttpContext.Current.Request);
+                    return typeof(ChangePasswordWindow).GetProperty("RecordType", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .GetValue(page).ToString();
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+        }
+
+        private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
+        {
+            string site = (string)typeof(WebSiteTests).GetMethod("SiteFolder", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            string copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site-users");
+            if (Directory.Exists(copy)) Directory.Delete(copy, true);
+            foreach (string file in Directory.GetFiles(site, "*", SearchOption.AllDirectories))
+            {
+                string target = copy + file.Substring(site.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            File.Copy(typeof(Host).Assembly.Location, Path.Combine(copy, "bin", Path.GetFileName(typeof(Host).Assembly.Location)));
+            return (Host)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Host), "/", copy);
+        });
+
+        [Theory]
+        [InlineData(ChangePasswordWindow.WindowType.TurretLogon, CMSRecordType.User)]
+        [InlineData(ChangePasswordWindow.WindowType.AppearanceAuthentication, CMSRecordType.PBXAppearance)]
+        [InlineData(ChangePasswordWindow.WindowType.GatewayAuthentication, CMSRecordType.Device)]
+        [InlineData(ChangePasswordWindow.WindowType.VoiceServiceAuthentication, CMSRecordType.VoiceService)]
+        [InlineData(ChangePasswordWindow.WindowType.SNMPEncryption, CMSRecordType.Snmp)]
+        [InlineData(ChangePasswordWindow.WindowType.SMTPServerLogon, CMSRecordType.SMTPServer)]
+        [InlineData(ChangePasswordWindow.WindowType.LDAPDirectoryLogon, CMSRecordType.LDAPDirectory)]
+        [InlineData(ChangePasswordWindow.WindowType.ComITServerPassword, CMSRecordType.ComITServer)]
+        public void PasswordChangeIsAuditedOnTheRecordTypeOfItsWindow(ChangePasswordWindow.WindowType window, CMSRecordType audited)
+        {
+            Assert.Equal(audited.ToString(), Hosted.Value.AuditedRecordType(window.ToString()));
+        }
+
+        private class Merge : MergeUsers
+        {
+            public string Select(string match, string action)
+            {
+                matchFilter = Filter(new ASP.controls_filters_mergeentrymatchfilter_ascx(), match, "0", "1", "2", "3");
+                actionFilter = Filter(new ASP.controls_filters_mergeactionfilter_ascx(), action, "0", "1");
+                SqlCommand command = new SqlCommand("SELECT * FROM MergeUsers {0}");
+                MergeUsersGrid_SqlDS_Selecting(this, new SqlDataSourceSelectingEventArgs(command, new DataSourceSelectArguments()));
+                return command.CommandText;
+            }
+
+            /// <summary>The filter control with the items its OnInit adds, set to the given value.</summary>
+            private static T Filter<T>(T filter, string selected, params string[] values) where T : UserControl
+            {
+                typeof(T).GetMethod("FrameworkInitialize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filter, null);
+                CMSDropDownList list = (CMSDropDownList)filter.FindControl("ddlFilter");
+                foreach (string value in values)
+                {
+                    list.AddItem(value, value);
+                }
+                list.SelectedValue = selected;
+                return filter;
+            }
+        }
+
+        [Theory]
+        [InlineData("-1", "-1", "SELECT * FROM MergeUsers ")]
+        [InlineData("0", "-1", "SELECT * FROM MergeUsers WHERE [EntryID] IS NULL")]
+        [InlineData("3", "0", "SELECT * FROM MergeUsers WHERE [EntryID] IS NOT NULL AND [IsManualMatch] = 1 AND ([Action] = 0 OR [Action] = 1)")]
+        [InlineData("-1", "1", "SELECT * FROM MergeUsers WHERE [Action] > 1")]
+        public void MergeUsersFiltersBuildTheWhereClause(string match, string action, string sql)
+        {
+            Assert.Equal(sql, new Merge().Select(match, action));
+        }
+    }
+}
