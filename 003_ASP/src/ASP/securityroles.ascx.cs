@@ -461,7 +461,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Parameter();
             @__ctrl.Name = "SiteRoleRecordType";
             @__ctrl.Type = System.TypeCode.Int32;
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             return @__ctrl;
         }
         
@@ -471,7 +470,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Parameter();
             @__ctrl.Name = "SystemRoleRecordType";
             @__ctrl.Type = System.TypeCode.Int32;
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             return @__ctrl;
         }
         
@@ -489,7 +487,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.ControlParameter();
             @__ctrl.ControlID = "SecurityRolesFilterBar$roleTypeFilter";
             @__ctrl.PropertyName = "SelectedValue";
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             return @__ctrl;
         }
         
@@ -499,7 +496,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.ControlParameter();
             @__ctrl.ControlID = "SecurityRolesFilterBar$roleTypeFilter";
             @__ctrl.PropertyName = "NoFilterValue";
-            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             return @__ctrl;
         }
         

@@ -72,6 +72,25 @@ namespace Velrarix.CMS.Web.Controls
             }
         }
 
+        /// <summary>
+        /// Made bare (new CMSDateTimePicker(), as the compiled markup of the screens that register the control by its
+        /// namespace makes it), the control has no markup of its own: it then takes the tree (cmsDTP) of
+        /// its compiled markup, ~/Controls/CMSDateTimePicker.ascx.
+        /// </summary>
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            if (GetType() == typeof(CMSDateTimePicker) && Page != null)
+            {
+                CMSDateTimePicker compiled = (CMSDateTimePicker)Page.LoadControl("~/Controls/CMSDateTimePicker.ascx");
+                cmsDTP = compiled.cmsDTP;
+                while (compiled.Controls.Count > 0)
+                {
+                    Controls.Add(compiled.Controls[0]);
+                }
+            }
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
             AccessControlFieldHelper.DisableOnRestrictedAccess(this);

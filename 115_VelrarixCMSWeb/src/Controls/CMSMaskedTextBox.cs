@@ -44,6 +44,25 @@ namespace Velrarix.CMS.Web.Controls
             }
         }
 
+        /// <summary>
+        /// Made bare (new CMSMaskedTextBox(), as the compiled markup of the screens that register the control by its
+        /// namespace makes it), the control has no markup of its own: it then takes the tree (cmsMTB) of
+        /// its compiled markup, ~/Controls/CMSMaskedTextBox.ascx.
+        /// </summary>
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            if (GetType() == typeof(CMSMaskedTextBox) && Page != null)
+            {
+                CMSMaskedTextBox compiled = (CMSMaskedTextBox)Page.LoadControl("~/Controls/CMSMaskedTextBox.ascx");
+                cmsMTB = compiled.cmsMTB;
+                while (compiled.Controls.Count > 0)
+                {
+                    Controls.Add(compiled.Controls[0]);
+                }
+            }
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
             AccessControlFieldHelper.DisableOnRestrictedAccess(this);

@@ -140,6 +140,25 @@ namespace Velrarix.CMS.Web.Controls
         }
         #endregion SB534N Integration
 
+        /// <summary>
+        /// Made bare (new CMSNumericTextBox(), as the compiled markup of the screens that register the control by its
+        /// namespace makes it), the control has no markup of its own: it then takes the tree (cmsNTB) of
+        /// its compiled markup, ~/Controls/CMSNumericTextBox.ascx.
+        /// </summary>
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            if (GetType() == typeof(CMSNumericTextBox) && Page != null)
+            {
+                CMSNumericTextBox compiled = (CMSNumericTextBox)Page.LoadControl("~/Controls/CMSNumericTextBox.ascx");
+                cmsNTB = compiled.cmsNTB;
+                while (compiled.Controls.Count > 0)
+                {
+                    Controls.Add(compiled.Controls[0]);
+                }
+            }
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
             AccessControlFieldHelper.DisableOnRestrictedAccess(this);

@@ -211,6 +211,26 @@ namespace Velrarix.CMS.Web.Controls
             safeHTMLVal.ValidationExpression = SafeHtmlExpression;
         }
 
+        /// <summary>
+        /// Made bare (new CMSTextBox(), as the compiled markup of the screens that register the control by its
+        /// namespace makes it), the control has no markup of its own: it then takes the tree (cmsTB, safeHTMLVal) of
+        /// its compiled markup, ~/Controls/CMSTextBox.ascx.
+        /// </summary>
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            if (GetType() == typeof(CMSTextBox) && Page != null)
+            {
+                CMSTextBox compiled = (CMSTextBox)Page.LoadControl("~/Controls/CMSTextBox.ascx");
+                cmsTB = compiled.cmsTB;
+                safeHTMLVal = compiled.safeHTMLVal;
+                while (compiled.Controls.Count > 0)
+                {
+                    Controls.Add(compiled.Controls[0]);
+                }
+            }
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
             AccessControlFieldHelper.DisableOnRestrictedAccess(this);

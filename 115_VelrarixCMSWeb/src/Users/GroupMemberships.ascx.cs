@@ -126,7 +126,7 @@ namespace Velrarix.CMS.Web.Users
                 false,
                 CMSRecordType.None,
                 znCurrentGroupID,
-                IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
+                IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                 UserID,
                 WebCommon.GetAuditLogIPAddress(),
                 WebCommon.GetAuditLogAccount(),
@@ -217,7 +217,7 @@ namespace Velrarix.CMS.Web.Users
                             true,
                             CMSRecordType.None,
                             aCurrentGroupID,
-                            IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
+                            IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                             UserID,
                             WebCommon.GetAuditLogIPAddress(),
                             WebCommon.GetAuditLogAccount(),
@@ -269,7 +269,7 @@ namespace Velrarix.CMS.Web.Users
                             true,
                             CMSRecordType.None,
                             aCurrentGroupID,
-                            IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate,
+                            IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                             UserID,
                             WebCommon.GetAuditLogIPAddress(),
                             WebCommon.GetAuditLogAccount(),
@@ -572,7 +572,7 @@ namespace Velrarix.CMS.Web.Users
                     // they propagate.
                     foreach(int anID in aSelectedIDs)
                         AuditLogHelper.AuditPermissionChange(auditSucceeded, CMSRecordType.PBXAppearance, anID,
-                        IsUserTemplate ? CMSRecordType.User : CMSRecordType.UserTemplate, UserID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                        IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }

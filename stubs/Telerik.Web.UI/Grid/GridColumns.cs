@@ -12,10 +12,22 @@ using System.Web.UI.WebControls;
 
 namespace Telerik.Web.UI
 {
-    public abstract class GridColumn
+    public abstract class GridColumn : IParserAccessor
     {
         private readonly TableItemStyle _headerStyle = new TableItemStyle();
         private readonly TableItemStyle _itemStyle = new TableItemStyle();
+
+        /// <summary>
+        /// The compiled markup reaches a column as a parser accessor. A column holds no controls (its content is
+        /// its templates and styles, set as properties): the text between its inner tags is dropped.
+        /// </summary>
+        void IParserAccessor.AddParsedSubObject(object obj)
+        {
+            if (!(obj is LiteralControl))
+            {
+                throw new HttpException(GetType().Name + " cannot have children of type " + obj.GetType().Name + ".");
+            }
+        }
 
         public string UniqueName { get; set; } = string.Empty;
 

@@ -160,7 +160,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlDomainsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.DomainsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DomainsGrid_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name], [rv] AS [RowVersion] FROM [Domain] ORDER BY [Name]";
             return @__ctrl;

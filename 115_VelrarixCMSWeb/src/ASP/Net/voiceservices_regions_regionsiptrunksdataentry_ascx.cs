@@ -211,7 +211,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlcmsSqlDSPrimarySipTrunk() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.cmsSqlDSPrimarySipTrunk = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cmsSqlDSPrimarySipTrunk";
             @__ctrl.SelectCommandType = System.Web.UI.WebControls.SqlDataSourceCommandType.Text;
             @__ctrl.SelectCommand = "\r\n    WITH ValidSipTrunks(SipTrunkId, SourcePbx, Label, SourceAddress, DestinationType" +

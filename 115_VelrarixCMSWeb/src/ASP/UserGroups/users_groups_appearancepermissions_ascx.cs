@@ -315,7 +315,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlAppPermissionsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.AppPermissionsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "AppPermissionsGrid_SqlDS";
             @__ctrl.Selecting += new global::System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.AppPermissionsGrid_SqlDS_Selecting);
             @__ctrl.SelectCommand = "\r\n                SELECT app.[ID], app.[ShortLabel] AS [Name], app.[Type], app.[Address], app.[PBX_ID] AS [PBXId], pbx.[Name] AS [PBXName],\r\n                    (CASE WHEN gp.[Permission] IS NULL THEN @DenyPermission ELSE gp.[Permission] END) AS [Permission], gp.[rv] AS [RowVersion]\r\n                FROM [PBXAppearance] app\r\n                    JOIN [PBX] pbx ON pbx.[ID] = app.[PBX_ID]\r\n                    LEFT OUTER JOIN [GroupPBXAppPermission] gp ON gp.[PBXAppearanceID] = app.[ID] AND gp.[GroupID] = @GroupId\r\n                ORDER BY app.[ShortLabel]";

@@ -259,7 +259,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlCloudBaseCollectionPermissionsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.CloudBaseCollectionPermissionsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CloudBaseCollectionPermissionsGrid_SqlDS";
             @__ctrl.Selecting += new global::System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.CloudBaseCollectionPermissionsGrid_SqlDS_Selecting);
             @__ctrl.SelectCommand = "\r\n                SELECT cbc.[ID], cbc.[Name], s.[ID] AS [SiteID], s.[Name] AS [Site], r.[ID] AS [RegionID], r.[Name] AS [Region],\r\n                    (CASE WHEN gp.[Permission] IS NULL THEN @DenyPermission ELSE gp.[Permission] END) AS [Permission], gp.[rv] AS [RowVersion]\r\n                FROM [CloudBaseCollection] cbc\r\n                    LEFT OUTER JOIN [Site] s ON s.[ID] = cbc.[SiteID]\r\n                    LEFT OUTER JOIN [Region] r ON r.[ID] = cbc.[RegionID]\r\n                    LEFT OUTER JOIN [GroupCloudBaseCollectionPermission] gp ON gp.[CloudBaseCollectionID] = cbc.[ID] AND gp.[GroupID] = @GroupId\r\n                ORDER BY cbc.[Name]";

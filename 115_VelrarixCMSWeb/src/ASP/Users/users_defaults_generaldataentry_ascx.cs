@@ -57,7 +57,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlPrivilegesList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.PrivilegesList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PrivilegesList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID] , [Name] FROM [Privileges] ORDER BY [Name]";
             return @__ctrl;
@@ -66,7 +65,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblPreferences() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblPreferences = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblPreferences";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("PreferencesText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -98,7 +96,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlPreferencesList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.PreferencesList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PreferencesList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID] , [Name] FROM [Preferences] ORDER BY [Name]";
             return @__ctrl;
@@ -107,7 +104,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblVoicemail() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblVoicemail = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblVoicemail";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("VoicemailText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -140,7 +136,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlVoicemailList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.VoicemailList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "VoicemailList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID] , [Name] FROM [Voicemail] ORDER BY [Name]";
             return @__ctrl;
@@ -149,7 +144,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblSpeakerPageNaming() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblSpeakerPageNaming = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSpeakerPageNaming";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("SpeakerPageNamingText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -182,7 +176,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlSpeakerPageNamingList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.SpeakerPageNamingList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "SpeakerPageNamingList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID] , [Name] FROM [SpeakerPageNaming] ORDER BY [Name]";
             return @__ctrl;
@@ -290,7 +283,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlTurretRecordingList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.TurretRecordingList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "TurretRecordingList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name] FROM [UserRecording] WHERE [Type]=dbo.RecordingTurretType() ORDER BY [Name]";
             return @__ctrl;
@@ -299,7 +291,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblAYRERecording() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblAYRERecording = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblAYRERecording";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("AYRERecordingText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -395,7 +386,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlID712RecordingList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.ID712RecordingList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ID712RecordingList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name] FROM [UserRecording] WHERE [Type]=dbo.RecordingID712Type() ORDER BY [Name]";
             return @__ctrl;
@@ -404,7 +394,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblSE708Recording() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblSE708Recording = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSE708Recording";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("SE708RecordingText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -436,7 +425,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlSE708RecordingList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.SE708RecordingList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "SE708RecordingList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name] FROM [UserRecording] WHERE [Type]=dbo.RecordingSE708Type() ORDER BY [Name]";
             return @__ctrl;
@@ -445,7 +433,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblID704Recording() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblID704Recording = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblID704Recording";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("ID704RecordingText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -477,7 +464,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlID704RecordingList_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.ID704RecordingList_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ID704RecordingList_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name] FROM [UserRecording] WHERE [Type]=dbo.RecordingID704Type() ORDER BY [Name]";
             return @__ctrl;

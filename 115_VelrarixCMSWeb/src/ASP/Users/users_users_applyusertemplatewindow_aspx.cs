@@ -91,7 +91,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlUserTemplates_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.UserTemplates_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UserTemplates_SqlDS";
             @__ctrl.SelectCommand = "SELECT [Name], [ID] FROM [User] WHERE [IsTemplate] = 1 ORDER BY [Name]";
             return @__ctrl;
@@ -100,7 +99,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblSyncDevices() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblSyncDevices = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblSyncDevices";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("SyncDevicesText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;

@@ -180,7 +180,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlGroupMembershipsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.GroupMembershipsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "GroupMembershipsGrid_SqlDS";
             @__ctrl.SelectCommand = "SELECT g.[ID], g.[Name], CONVERT(BIT, CASE (SELECT COUNT(*) FROM [GroupMembers] gm WHERE gm.[GroupID] = g.[ID] AND gm.[UserID] = @userId) WHEN 0 THEN 0 ELSE 1 END) AS [IsMember] FROM [Group] g ORDER BY g.[Name]";
             @__ctrl.FilterExpression = "[IsMember]={0} OR {0}={1}";
@@ -195,7 +194,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlGroupMembershipsGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.GroupMembershipsGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "GroupMembershipsGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlGroupMembershipsToolbar());
@@ -208,7 +206,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitter @__BuildControlGroupMembershipsSplitter() {
             Telerik.Web.UI.RadSplitter @__ctrl = new Telerik.Web.UI.RadSplitter();
             this.GroupMembershipsSplitter = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "GroupMembershipsSplitter";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlGroupMembershipsGridPane());
             return @__ctrl;

@@ -290,7 +290,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlAppPermissionsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.AppPermissionsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "AppPermissionsGrid_SqlDS";
             @__ctrl.SelectCommand = "WITH [UserPermission] AS (SELECT app.[ID], pbx.[Name] AS [PBXName], pbx.[ID] AS [PBXId], app.[Type], app.[ShortLabel] AS [Name], app.[Address], up.[Permission], up.[rv] AS [RowVersion] FROM [PbxAppearance] app JOIN [PBX] pbx ON app.[PBX_ID] = pbx.[ID] LEFT OUTER JOIN [UserPBXAppPermission] up ON app.[ID] = up.[PBXAppearanceID] AND up.[UserID] = @UserId), [MaxGroupPermission] AS (SELECT gp.[PBXAppearanceID] AS [ID], MAX(gp.[Permission]) AS [GroupPermission] FROM [GroupPBXAppPermission] gp WHERE gp.[GroupID] IN (SELECT gm.[GroupID] FROM [GroupMembers] gm WHERE gm.[UserID] = @UserId) GROUP BY gp.[PBXAppearanceID]) SELECT up.[ID], up.[PBXName], up.[PBXId], up.[Type], up.[Name], up.[Address], up.[Permission], mgp.[GroupPermission], up.[RowVersion], COALESCE(up.[Permission], mgp.[GroupPermission], @DenyPermission) AS [TotalPermission] FROM [UserPermission] up LEFT OUTER JOIN [MaxGroupPermission] mgp ON up.[ID] = mgp.[ID] ORDER BY up.[PBXName], up.[Name]";
             @__ctrl.FilterExpression = "([PBXId]={0} OR {0}={1}) AND ([Type]={2} OR {2}={3}) AND ([TotalPermission]={4} OR {4}={5})";
@@ -310,7 +309,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlAppPermissionsGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.AppPermissionsGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "AppPermissionsGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlPermissionsNavBar());
@@ -324,7 +322,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitBar @__BuildControlAppPermissionsSplitBar() {
             Telerik.Web.UI.RadSplitBar @__ctrl = new Telerik.Web.UI.RadSplitBar();
             this.AppPermissionsSplitBar = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "AppPermissionsSplitBar";
             return @__ctrl;
         }

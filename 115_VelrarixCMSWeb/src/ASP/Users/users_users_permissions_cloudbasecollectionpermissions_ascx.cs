@@ -274,7 +274,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlCloudBaseCollectionPermissionsGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.CloudBaseCollectionPermissionsGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CloudBaseCollectionPermissionsGrid_SqlDS";
             @__ctrl.SelectCommand = "WITH [UserPermission] AS (SELECT cbc.[ID], cbc.[Name], cbc.[RegionID], cbc.[SiteID], up.[Permission], up.[rv] AS [RowVersion] FROM [CloudBaseCollection] cbc LEFT OUTER JOIN [UserCloudBaseCollectionPermission] up ON cbc.[ID] = up.[CloudBaseCollectionID] AND up.[UserID] = @UserId), [MaxGroupPermission] AS (SELECT gp.[CloudBaseCollectionID] AS [ID], MAX(gp.[Permission]) AS [GroupPermission] FROM [GroupCloudBaseCollectionPermission] gp WHERE gp.[GroupID] IN (SELECT gm.[GroupID] FROM [GroupMembers] gm WHERE gm.[UserID] = @UserId) GROUP BY gp.[CloudBaseCollectionID]) SELECT up.[ID], up.[Name], up.[RegionID], up.[SiteID], up.[Permission], mgp.[GroupPermission], up.[RowVersion], COALESCE(up.[Permission], mgp.[GroupPermission], @DenyPermission) AS [TotalPermission], r.[Name] AS [Region], s.[Name] AS [Site] FROM [UserPermission] up LEFT OUTER JOIN [MaxGroupPermission] mgp ON up.[ID] = mgp.[ID] LEFT OUTER JOIN [Site] s ON s.[ID] = up.[SiteID] LEFT OUTER JOIN [Region] r ON r.[ID] = up.[RegionID] ORDER BY up.[Name]";
             @__ctrl.FilterExpression = "([TotalPermission]={0} OR {0}={1})";
@@ -290,7 +289,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlCloudBaseCollectionPermissionsGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.CloudBaseCollectionPermissionsGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CloudBaseCollectionPermissionsGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlPermissionsNavBar());
@@ -304,7 +302,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitBar @__BuildControlCloudBaseCollectionPermissionsSplitBar() {
             Telerik.Web.UI.RadSplitBar @__ctrl = new Telerik.Web.UI.RadSplitBar();
             this.CloudBaseCollectionPermissionsSplitBar = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CloudBaseCollectionPermissionsSplitBar";
             return @__ctrl;
         }

@@ -277,7 +277,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlOwnedAppearancesGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.OwnedAppearancesGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "OwnedAppearancesGrid_SqlDS";
             @__ctrl.SelectCommand = "SELECT app.[ID], app.[ShortLabel] as [Name], app.[Type], app.[Address], app.[LongLabel], app.[OwnerId], app.[rv] as [RowVersion], pbx.[Name] as [PBXName], pbx.[ID] AS [PBXId] FROM [PbxAppearance] app JOIN [PBX] pbx on app.[PBX_ID] = pbx.[ID] WHERE app.[OwnerId] = @UserId ORDER BY app.[ShortLabel]";
             @__ctrl.SelectParameters.Add(new System.Web.UI.WebControls.Parameter("UserId", System.TypeCode.Int32));
@@ -289,7 +288,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlOwnedAppearancesGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.OwnedAppearancesGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "OwnedAppearancesGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlTurretNavBar());
@@ -302,7 +300,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitBar @__BuildControlOwnedAppearancesSplitBar() {
             Telerik.Web.UI.RadSplitBar @__ctrl = new Telerik.Web.UI.RadSplitBar();
             this.OwnedAppearancesSplitBar = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "OwnedAppearancesSplitBar";
             return @__ctrl;
         }

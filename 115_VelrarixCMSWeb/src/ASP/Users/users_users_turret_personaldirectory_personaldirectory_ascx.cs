@@ -230,7 +230,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlPersonalDirectoryGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.PersonalDirectoryGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PersonalDirectoryGrid_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [DefaultSubEntryID], [LongLabel], [ShortLabel] as [Name], [rv] as [RowVersion], [ExternalID] FROM [PersonalDirectory] WHERE [UserID] = @UserId ORDER BY [ShortLabel]";
             @__ctrl.SelectParameters.Add(new System.Web.UI.WebControls.Parameter("UserId", System.TypeCode.Int32));
@@ -242,7 +241,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlPersonalDirectoryGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.PersonalDirectoryGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PersonalDirectoryGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlTurretNavBar());
@@ -255,7 +253,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitBar @__BuildControlPersonalDirectorySplitBar() {
             Telerik.Web.UI.RadSplitBar @__ctrl = new Telerik.Web.UI.RadSplitBar();
             this.PersonalDirectorySplitBar = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "PersonalDirectorySplitBar";
             return @__ctrl;
         }

@@ -203,7 +203,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlDevice_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.Device_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Device_SqlDS";
             @__ctrl.SelectCommand = "SELECT CONVERT(VARCHAR(11), d.[ID]) + ',' + CONVERT(VARCHAR(11), d.[Type]) AS [IdType], d.[UnitName] AS [Name], d.[Type], d.[SiteID], d.[RegionID] FROM [Device] d CROSS JOIN [User] u LEFT OUTER JOIN [iSeriesUser] isu ON u.[ID] = isu.[UserID] LEFT OUTER JOIN [SipUser] sipu ON u.[ID] = sipu.[UserID] LEFT OUTER JOIN [IntercomUser] iu ON u.[ID] = iu.[UserID] WHERE u.[ID] = @userId AND dbo.ValidateLogonDetailsForDevice(d.[ID], sipu.[LogonName], isu.[LogonId], iu.[LogonId]) = 1 {0} ORDER BY d.[UnitName]";
             @__ctrl.FilterExpression = "([SiteID]={0} OR {0}={1}) AND ([RegionID]={2} OR {2}={3}) AND ([Type]={4} OR {4}={5})";
@@ -222,7 +221,6 @@ namespace ASP {
         private System.Web.UI.WebControls.Label @__BuildControllblCloudBaseCollections() {
             System.Web.UI.WebControls.Label @__ctrl = new System.Web.UI.WebControls.Label();
             this.lblCloudBaseCollections = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblCloudBaseCollections";
             @__ctrl.Text = System.Convert.ToString(base.GetLocalResourceObject("CloudBaseCollectionsText"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
@@ -257,7 +255,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlCloudBaseCollection_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.CloudBaseCollection_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "CloudBaseCollection_SqlDS";
             @__ctrl.SelectCommand = "SELECT DISTINCT c.[ID], c.[Name] FROM [CloudBaseCollection] c INNER JOIN [CloudBaseServer] s ON s.[CloudBaseCollectionID] = c.[ID] WHERE (s.[Roles] & 1) = 1 AND s.[DeviceCount] > 0 ORDER BY c.[Name]";
             @__ctrl.SelectParameters.Add(new System.Web.UI.WebControls.Parameter("userId", System.TypeCode.Int32));

@@ -237,7 +237,6 @@ namespace ASP {
         private global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__BuildControlUsersGrid_SqlDS() {
             global::Velrarix.CMS.Web.Controls.CMSSqlDataSource @__ctrl = new global::Velrarix.CMS.Web.Controls.CMSSqlDataSource();
             this.UsersGrid_SqlDS = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UsersGrid_SqlDS";
             @__ctrl.SelectCommand = "SELECT [ID], [Name], [rv] as [RowVersion] FROM [User] WHERE [IsTemplate] = 1 {0} ORDER BY [Name]";
             @__ctrl.Selecting -= new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.UsersGrid_SqlDS_Selecting);
@@ -248,7 +247,6 @@ namespace ASP {
         private Telerik.Web.UI.RadPane @__BuildControlUsersGridPane() {
             Telerik.Web.UI.RadPane @__ctrl = new Telerik.Web.UI.RadPane();
             this.UsersGridPane = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UsersGridPane";
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersNavBar());
             ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(this.@__BuildControlUsersToolbar());
@@ -261,7 +259,6 @@ namespace ASP {
         private Telerik.Web.UI.RadSplitBar @__BuildControlUsersSplitBar() {
             Telerik.Web.UI.RadSplitBar @__ctrl = new Telerik.Web.UI.RadSplitBar();
             this.UsersSplitBar = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "UsersSplitBar";
             return @__ctrl;
         }
