@@ -221,12 +221,12 @@ namespace ASP {
         private controls_filters_sitefilter_ascx __BuildControlsiteFilter() {
             // Builds the site filter. It is a user control, so it is set up through
             // InitializeAsUserControl rather than through a skin.
-            global::controls_filters_sitefilter_ascx @__ctrl;
+            global::ASP.controls_filters_sitefilter_ascx @__ctrl;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::controls_filters_sitefilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::controls_filters_sitefilter_ascx))));
+                @__ctrl = ((global::ASP.controls_filters_sitefilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.controls_filters_sitefilter_ascx))));
             }
             else {
-                @__ctrl = new global::controls_filters_sitefilter_ascx();
+                @__ctrl = new global::ASP.controls_filters_sitefilter_ascx();
             }
             this.siteFilter = @__ctrl;
             // The control must be bound to the page before its properties are set, so that it
@@ -251,12 +251,12 @@ namespace ASP {
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private controls_filters_regionfilter_ascx __BuildControlregionFilter() {
-            global::controls_filters_regionfilter_ascx @__ctrl;
+            global::ASP.controls_filters_regionfilter_ascx @__ctrl;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::controls_filters_regionfilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::controls_filters_regionfilter_ascx))));
+                @__ctrl = ((global::ASP.controls_filters_regionfilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.controls_filters_regionfilter_ascx))));
             }
             else {
-                @__ctrl = new global::controls_filters_regionfilter_ascx();
+                @__ctrl = new global::ASP.controls_filters_regionfilter_ascx();
             }
             this.regionFilter = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -278,12 +278,12 @@ namespace ASP {
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private controls_filters_devicetypefilter_ascx __BuildControldeviceTypeFilter() {
-            global::controls_filters_devicetypefilter_ascx @__ctrl;
+            global::ASP.controls_filters_devicetypefilter_ascx @__ctrl;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::controls_filters_devicetypefilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::controls_filters_devicetypefilter_ascx))));
+                @__ctrl = ((global::ASP.controls_filters_devicetypefilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.controls_filters_devicetypefilter_ascx))));
             }
             else {
-                @__ctrl = new global::controls_filters_devicetypefilter_ascx();
+                @__ctrl = new global::ASP.controls_filters_devicetypefilter_ascx();
             }
             this.deviceTypeFilter = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -306,12 +306,12 @@ namespace ASP {
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private controls_filters_devicestatusfilter_ascx __BuildControldeviceStatusFilter() {
-            global::controls_filters_devicestatusfilter_ascx @__ctrl;
+            global::ASP.controls_filters_devicestatusfilter_ascx @__ctrl;
             if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
-                @__ctrl = ((global::controls_filters_devicestatusfilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::controls_filters_devicestatusfilter_ascx))));
+                @__ctrl = ((global::ASP.controls_filters_devicestatusfilter_ascx)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.controls_filters_devicestatusfilter_ascx))));
             }
             else {
-                @__ctrl = new global::controls_filters_devicestatusfilter_ascx();
+                @__ctrl = new global::ASP.controls_filters_devicestatusfilter_ascx();
             }
             this.deviceStatusFilter = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
@@ -335,13 +335,13 @@ namespace ASP {
         private void __BuildControl__control19(System.Collections.Generic.List<Velrarix.CMS.Web.Controls.FilterControl> @__ctrl) {
             // The filter bar shows filters in the order they are added here: site, region, type,
             // then status.
-            global::controls_filters_sitefilter_ascx @__ctrl1 = this.__BuildControlsiteFilter();
+            global::ASP.controls_filters_sitefilter_ascx @__ctrl1 = this.__BuildControlsiteFilter();
             @__ctrl.Add(@__ctrl1);
-            global::controls_filters_regionfilter_ascx @__ctrl2 = this.__BuildControlregionFilter();
+            global::ASP.controls_filters_regionfilter_ascx @__ctrl2 = this.__BuildControlregionFilter();
             @__ctrl.Add(@__ctrl2);
-            global::controls_filters_devicetypefilter_ascx @__ctrl3 = this.__BuildControldeviceTypeFilter();
+            global::ASP.controls_filters_devicetypefilter_ascx @__ctrl3 = this.__BuildControldeviceTypeFilter();
             @__ctrl.Add(@__ctrl3);
-            global::controls_filters_devicestatusfilter_ascx @__ctrl4 = this.__BuildControldeviceStatusFilter();
+            global::ASP.controls_filters_devicestatusfilter_ascx @__ctrl4 = this.__BuildControldeviceStatusFilter();
             @__ctrl.Add(@__ctrl4);
         }
         

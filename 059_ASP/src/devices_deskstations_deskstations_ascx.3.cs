@@ -17,7 +17,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.XPath;
     using Velrarix.CMS;
-    using Velrarix.CMS.Configuration;
     using Telerik.Web.UI;
     
     public partial class devices_deskstations_deskstations_ascx : Velrarix.CMS.Web.Devices.Deskstations {

@@ -308,7 +308,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "DeskstationsGrid";
             // RowType tells the CMS grid which record type its rows hold.
-            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Deskstations;
+            @__ctrl.RowType = Velrarix.CMS.Common.CMSRecordType.Device;
             // DataSourceID names the CMSSqlDataSource with ID DeskstationsGrid_SqlDS added to the
             // same pane, so both must stay in the same naming container.
             @__ctrl.DataSourceID = "DeskstationsGrid_SqlDS";

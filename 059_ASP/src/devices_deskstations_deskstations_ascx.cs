@@ -143,7 +143,7 @@ namespace ASP {
             @__ctrl.ID = "DevicesNavBar";
             // ActiveButton and DeviceClass together tie the bar to desk stations. A copy of this
             // screen for another device class needs both changed.
-            @__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.DevicesNavigationBar.ButtonType.Deskstations;
+            @__ctrl.ActiveButton = Velrarix.CMS.Web.Devices.DevicesNavigationBar.ButtonType.Devices;
             @__ctrl.DeviceClass = Velrarix.CMS.BusinessModel.DeviceClass.Deskstation;
             this.@__PageInspector_SetTraceData(new object[] {
                         @__ctrl,

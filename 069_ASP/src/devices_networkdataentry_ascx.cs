@@ -266,7 +266,7 @@ namespace ASP {
             @__ctrl.AssociatedDropDownList = "ddlMediaSbRtp";
             // Sets which kind of record the link opens. The selected ID from the list is read as
             // an ID of this record type.
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRtp;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSbRTP;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -1022,7 +1022,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlMediaSipRtp";
             @__ctrl.AssociatedDropDownList = "ddlMediaSipRtp";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaSipRtp;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.MediaRTPSIP;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
@@ -1854,7 +1854,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "urlTurretEthernet";
             @__ctrl.AssociatedDropDownList = "ddlTurretEthernet";
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.Ethernet;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.TurretEthernet;
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

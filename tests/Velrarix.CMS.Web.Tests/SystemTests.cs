@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Pages;
 using Xunit;
@@ -39,6 +40,24 @@ namespace Velrarix.CMS.Web.Tests
         public void MulticastAddressIsClassDOutsideLocalBlock(string address, bool valid)
         {
             Assert.Equal(valid, new Multicast().Check(address));
+        }
+
+        [Fact]
+        public void SystemScreensAndHelpControlsLoadThroughTheirPaths()
+        {
+            WebSiteTests.Host host = WebSiteTests.Hosted.Value;
+            string[] paths = host.CompiledPaths().Keys
+                .Where(p => (p.StartsWith("~/System/") || p.StartsWith("~/Help/")) && p.EndsWith(".ascx")).ToArray();
+            Assert.Contains("~/System/SystemServices/MaintenanceServerSettings.ascx", paths);
+            Assert.Empty(host.LoadFailures(paths));
+        }
+
+        [Fact]
+        public void WindowPagesFindTheirMasterAsTheySpellIt()
+        {
+            // The window pages ask for ~/CMSWindow.master; its class says ~/CMSWindow.Master (Mono's lookup is case-sensitive).
+            Assert.Equal("ASP.cmswindow_master", WebSiteTests.Hosted.Value.CompiledType("~/CMSWindow.master"));
+            Assert.Equal("ASP.cmswindow_master", WebSiteTests.Hosted.Value.CompiledType("~/CMSWindow.Master"));
         }
 
         [Fact]

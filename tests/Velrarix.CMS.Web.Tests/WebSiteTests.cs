@@ -89,6 +89,40 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>The class Mono's precompiled lookup gives for a virtual path (as a page asks for its master).</summary>
+            public string CompiledType(string path)
+            {
+                return System.Web.Compilation.BuildManager.GetCompiledType(path).FullName;
+            }
+
+            /// <summary>Loads each control as a page does (LoadControl: its path resolves and it builds its control
+            /// tree); the paths that fail, with their error.</summary>
+            public List<string> LoadFailures(string[] paths)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    Page page = new Page();
+                    List<string> failures = new List<string>();
+                    foreach (string path in paths)
+                    {
+                        try
+                        {
+                            page.LoadControl(path);
+                        }
+                        catch (Exception ex)
+                        {
+                            failures.Add(path + ": " + ex.GetType().Name + ": " + ex.Message);
+                        }
+                    }
+                    return failures;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             public bool StartApplication()
             {
                 ASP.global_asax application = new ASP.global_asax();
@@ -131,7 +165,7 @@ namespace Velrarix.CMS.Web.Tests
             }
         }
 
-        private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
+        internal static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
         {
             string site = SiteFolder(), copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site");
             if (Directory.Exists(copy)) Directory.Delete(copy, true);

@@ -9,18 +9,8 @@ using System.Web.Profile;
 using System.Web.SessionState;
 using System.DirectoryServices;
 using System.Globalization;
-using Velrarix.CMS.SmartPointer;
-using Velrarix.CMS.Logging;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Web;
-using Velrarix.CMS.Business.DataRecord;
-using Velrarix.CMS.Business.DataRecord.Collections;
-using Velrarix.CMS.Business.Utility;
-using Velrarix.CMS.Business.BusinessLogic;
-using Velrarix.CMS.Business.Data;
-using Velrarix.CMS.Business.Data.Collections;
-using Velrarix.CMS.Business.Zip;
-using Velrarix.CMS.Business.Connectors;
 using Velrarix.CMS.Web.Controls;
 using Telerik.Web.UI;
 using Velrarix.CMS.Web.Security;
@@ -1837,7 +1827,7 @@ namespace ASP
             @__ctrl.AssociatedDropDownList = "ddlSnmpPolicy";
             #line default
             #line hidden
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SNMP;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.Snmp;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 7614, 129, false});
             return @__ctrl;
         }

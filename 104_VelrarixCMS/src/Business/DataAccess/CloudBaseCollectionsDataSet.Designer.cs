@@ -23,7 +23,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("SiteID", typeof(int));
                 Columns.Add("RegionID", typeof(int));
                 Columns.Add("CMSServerAddressID", typeof(int));

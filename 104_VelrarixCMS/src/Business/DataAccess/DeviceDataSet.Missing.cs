@@ -249,6 +249,16 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public DataColumn AnalogueChannelColumn => Columns["AnalogueChannel"];
+            public DataColumn GlitchFilterColumn => Columns["GlitchFilter"];
+            public DataColumn RingingMutePeriodColumn => Columns["RingingMutePeriod"];
+            public DataColumn RingingCadenceGapColumn => Columns["RingingCadenceGap"];
+            public DataColumn ConnectionDelayColumn => Columns["ConnectionDelay"];
+            public DataColumn DisconnectionDelayColumn => Columns["DisconnectionDelay"];
+            public DataColumn HookFlashFilterColumn => Columns["HookFlashFilter"];
+            public DataColumn PortModeColumn => Columns["PortMode"];
+            public DataColumn EMOperationColumn => Columns["EMOperation"];
+            public DataColumn EMTypeColumn => Columns["EMType"];
+            public DataColumn EMDirectionColumn => Columns["EMDirection"];
             public DataColumn RingGroupColumn => Columns["RingGroup"];
             public AnalogueSignallingChannelRow FindByAnalogueChannel(int AnalogueChannel) => (AnalogueSignallingChannelRow)Rows.Find(AnalogueChannel);
             protected override DataTable CreateInstance() => new AnalogueSignallingChannelDataTable();
@@ -1114,6 +1124,10 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public DataColumn ChannelGroupIDColumn => Columns["ChannelGroupID"];
             public DataColumn ChannelNumberColumn => Columns["ChannelNumber"];
+            public DataColumn RingModeColumn => Columns["RingMode"];
+            public DataColumn RxGainColumn => Columns["RxGain"];
+            public DataColumn TxGainColumn => Columns["TxGain"];
+            public DataColumn CircuitReferenceColumn => Columns["CircuitReference"];
             public DigitalChannelRow NewDigitalChannelRow() => (DigitalChannelRow)NewRow();
             public void AddDigitalChannelRow(DigitalChannelRow row) => Rows.Add(row);
             public DigitalChannelRow FindByChannelGroupIDChannelNumber(int ChannelGroupID, int ChannelNumber) => (DigitalChannelRow)Rows.Find(new object[] { ChannelGroupID, ChannelNumber });

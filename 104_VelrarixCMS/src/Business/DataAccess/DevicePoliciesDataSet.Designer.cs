@@ -692,7 +692,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 iD.ReadOnly = true;
                 Columns.Add("PrimaryVoiceRecorderAddressID", typeof(int));
                 Columns.Add("SecondaryVoiceRecorderAddressID", typeof(int));
-                Columns.Add("Name", typeof(string));
+                DataColumn nameColumn = Columns.Add("Name", typeof(string));
+                nameColumn.MaxLength = 50;
                 Columns.Add("Type", typeof(int));
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;

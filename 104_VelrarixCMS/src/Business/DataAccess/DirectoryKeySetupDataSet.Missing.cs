@@ -94,13 +94,13 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.ReadOnly = true;
                 Columns.Add("ExternalID", typeof(int));
                 Columns.Add("GuID", typeof(Guid));
-                Columns.Add("ShortLabel", typeof(string));
+                Columns.Add("ShortLabel", typeof(string)).MaxLength = 20;
                 Columns.Add("PendingDeletion", typeof(bool));
-                Columns.Add("LDAPSourceName", typeof(string));
+                Columns.Add("LDAPSourceName", typeof(string)).MaxLength = 50;
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 Columns.Add("DefaultSubEntryID", typeof(int));
-                Columns.Add("LongLabel", typeof(string));
+                Columns.Add("LongLabel", typeof(string)).MaxLength = 40;
                 PrimaryKey = new[] { id };
             }
 
@@ -160,7 +160,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Type", typeof(int));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
-                Columns.Add("Address", typeof(string));
+                Columns.Add("Address", typeof(string)).MaxLength = 255;
                 PrimaryKey = new[] { id };
             }
 
@@ -207,8 +207,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("EntryID", typeof(int));
                 Columns.Add("TidyUpFlag", typeof(bool));
                 Columns.Add("ExternalID", typeof(int));
-                Columns.Add("LongLabel", typeof(string));
-                Columns.Add("ShortLabel", typeof(string));
+                Columns.Add("LongLabel", typeof(string)).MaxLength = 40;
+                Columns.Add("ShortLabel", typeof(string)).MaxLength = 20;
                 Columns.Add("DefaultSubEntryID", typeof(int));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
@@ -260,7 +260,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
                 Columns.Add("PersonalDirectoryID", typeof(int));
-                Columns.Add("Address", typeof(string));
+                Columns.Add("Address", typeof(string)).MaxLength = 255;
                 Columns.Add("Type", typeof(int));
                 Columns.Add("EntryID", typeof(int));
                 Columns.Add("ExternalID", typeof(int));
@@ -787,7 +787,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("Volume", typeof(int));
                 Columns.Add("Ringtone", typeof(int));
                 Columns.Add("Style", typeof(int));
-                Columns.Add("Title", typeof(string));
+                Columns.Add("Title", typeof(string)).MaxLength = 32;
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -839,7 +839,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "Page";
                 DataColumn pageNumber = Columns.Add("PageNumber", typeof(short));
                 DataColumn userID = Columns.Add("UserID", typeof(int));
-                Columns.Add("PageName", typeof(string));
+                Columns.Add("PageName", typeof(string)).MaxLength = 39;
                 Columns.Add("ReadOnly", typeof(bool));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
@@ -882,7 +882,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "SpeakerPage";
                 DataColumn pageNumber = Columns.Add("PageNumber", typeof(int));
                 DataColumn userID = Columns.Add("UserID", typeof(int));
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 39;
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { pageNumber, userID };
@@ -921,7 +921,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 TableName = "KeyEntryDefaults";
                 DataColumn id = Columns.Add("ID", typeof(int));
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Style", typeof(int));
                 Columns.Add("LineMode", typeof(int));
                 Columns.Add("AlertNumber", typeof(short));

@@ -1129,7 +1129,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                DataColumn name = Columns.Add("Name", typeof(string));
+                name.MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 PrimaryKey = new[] { id };

@@ -21,11 +21,11 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 Columns.Add("Region1ID", typeof(int));
-                Columns.Add("Region1LocalAddress", typeof(string));
+                Columns.Add("Region1LocalAddress", typeof(string)).MaxLength = 39;
                 Columns.Add("Region1LocalPort", typeof(int));
                 Columns.Add("Region2ID", typeof(int));
                 Columns.Add("SB534N_GID", typeof(int));

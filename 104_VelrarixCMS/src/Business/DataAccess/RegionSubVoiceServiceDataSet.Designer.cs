@@ -22,10 +22,10 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "RegionSubVoiceService";
                 DataColumn subVoiceServiceID = Columns.Add("SubVoiceServiceID", typeof(int));
                 DataColumn regionID = Columns.Add("RegionID", typeof(int));
-                Columns.Add("Mnemonic", typeof(string));
-                Columns.Add("ShortLabel", typeof(string));
-                Columns.Add("LongLabel", typeof(string));
-                Columns.Add("ReferenceLabel", typeof(string));
+                Columns.Add("Mnemonic", typeof(string)).MaxLength = 8;
+                Columns.Add("ShortLabel", typeof(string)).MaxLength = 20;
+                Columns.Add("LongLabel", typeof(string)).MaxLength = 40;
+                Columns.Add("ReferenceLabel", typeof(string)).MaxLength = 50;
                 Columns.Add("VoiceServiceID", typeof(int));
                 Columns.Add("PortAddress", typeof(int)).DefaultValue = 1024;
                 Columns.Add("TargetDelay", typeof(int)).DefaultValue = 2;
@@ -36,13 +36,13 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn rv = Columns.Add("rv", typeof(byte[]));
                 rv.ReadOnly = true;
                 Columns.Add("ExternalConnection", typeof(int)).DefaultValue = 0;
-                Columns.Add("SipTrunkOutboundAddress", typeof(string));
+                Columns.Add("SipTrunkOutboundAddress", typeof(string)).MaxLength = 255;
                 Columns.Add("Protocol", typeof(int)).DefaultValue = 0;
-                Columns.Add("SipTrunkInboundAddress", typeof(string));
+                Columns.Add("SipTrunkInboundAddress", typeof(string)).MaxLength = 255;
                 Columns.Add("InboundAddressChecking", typeof(bool)).DefaultValue = false;
                 Columns.Add("AllowMultipleCalls", typeof(bool)).DefaultValue = false;
                 Columns.Add("AllowContinuousRing", typeof(bool)).DefaultValue = false;
-                Columns.Add("MulticastAddress", typeof(string));
+                Columns.Add("MulticastAddress", typeof(string)).MaxLength = 39;
                 PrimaryKey = new[] { subVoiceServiceID, regionID };
             }
 

@@ -84,7 +84,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("AutoLDAPSyncEnabled", typeof(bool));
                 Columns.Add("AutoLDAPSyncDailySyncTime", typeof(DateTime));
                 Columns.Add("AutoLDAPSyncFailureEmailNotificationEnabled", typeof(bool));
-                Columns.Add("AutoLDAPSyncFailureRecipientEmailAddress", typeof(string));
+                Columns.Add("AutoLDAPSyncFailureRecipientEmailAddress", typeof(string)).MaxLength = 256;
                 Columns.Add("AutoLDAPSyncSMTPServerID", typeof(int));
                 Columns.Add("AutoCloudBaseSyncEnabled", typeof(bool));
                 Columns.Add("AutoCloudBaseSyncInterval", typeof(int));
@@ -92,6 +92,10 @@ namespace Velrarix.CMS.Business.DataAccess
             }
 
             public DataColumn IDColumn => Columns["ID"];
+            public DataColumn AutoICSSyncIntervalColumn => Columns["AutoICSSyncInterval"];
+            public DataColumn AutoSB534NSyncIntervalColumn => Columns["AutoSB534NSyncInterval"];
+            public DataColumn AutoLDAPSyncFailureRecipientEmailAddressColumn => Columns["AutoLDAPSyncFailureRecipientEmailAddress"];
+            public DataColumn AutoCloudBaseSyncIntervalColumn => Columns["AutoCloudBaseSyncInterval"];
             public AutoSyncRow this[int index] => (AutoSyncRow)Rows[index];
             public AutoSyncRow NewAutoSyncRow() => (AutoSyncRow)NewRow();
             public void AddAutoSyncRow(AutoSyncRow row) => Rows.Add(row);
@@ -134,7 +138,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "SB534NSync";
                 DataColumn id = Columns.Add("ID", typeof(int));
                 Columns.Add("FailureEmailNotificationEnabled", typeof(bool));
-                Columns.Add("FailureRecipientEmailAddress", typeof(string));
+                Columns.Add("FailureRecipientEmailAddress", typeof(string)).MaxLength = 256;
                 Columns.Add("SMTPServerID", typeof(int));
                 Columns.Add("rv", typeof(byte[]));
                 PrimaryKey = new[] { id };
@@ -225,7 +229,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 rvColumn.ReadOnly = true;
                 Columns.Add("AutoMaintenanceEnabled", typeof(bool));
                 Columns.Add("FailureEmailNotificationEnabled", typeof(bool));
-                Columns.Add("FailureRecipientEmailAddresses", typeof(string));
+                Columns.Add("FailureRecipientEmailAddresses", typeof(string)).MaxLength = 1000;
                 Columns.Add("SMTPServerID", typeof(int));
                 Columns.Add("AuditLogRetention", typeof(int));
                 Columns.Add("CommsRequestsRetention", typeof(int));

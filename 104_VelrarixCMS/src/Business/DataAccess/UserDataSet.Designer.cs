@@ -61,7 +61,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("PrivilegesID", typeof(int));
                 Columns.Add("PreferencesID", typeof(int));
                 Columns.Add("Guid", typeof(Guid));
@@ -69,7 +69,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("ScreenLocked", typeof(bool));
                 Columns.Add("SB534N_ID", typeof(int));
                 Columns.Add("SB534N_SiteID", typeof(int));
-                Columns.Add("Email", typeof(string));
+                Columns.Add("Email", typeof(string)).MaxLength = 255;
                 Columns.Add("LockedOut", typeof(bool));
                 Columns.Add("FailedLoginAttempts", typeof(int));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
@@ -87,8 +87,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("MasterAppearanceAuthenticationName", typeof(string));
                 Columns.Add("MasterAppearanceAuthenticationPassword", typeof(byte[]));
                 Columns.Add("MasterAppearanceAuthenticationPasswordSecurityStamp", typeof(byte[]));
-                Columns.Add("AdditionalInformationOne", typeof(string));
-                Columns.Add("AdditionalInformationTwo", typeof(string));
+                Columns.Add("AdditionalInformationOne", typeof(string)).MaxLength = 50;
+                Columns.Add("AdditionalInformationTwo", typeof(string)).MaxLength = 50;
                 PrimaryKey = new[] { id };
             }
 
@@ -203,8 +203,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("OnOffSwitchMode", typeof(int)).DefaultValue = 0;
                 Columns.Add("PushButtonMode", typeof(int)).DefaultValue = 0;
                 Columns.Add("HeadsetMode", typeof(int)).DefaultValue = 0;
-                Columns.Add("LogonId", typeof(string));
-                Columns.Add("LogonPIN", typeof(string));
+                Columns.Add("LogonId", typeof(string)).MaxLength = 4;
+                Columns.Add("LogonPIN", typeof(string)).MaxLength = 4;
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { userId };
@@ -264,7 +264,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("CallRegisterViewMode", typeof(int));
                 Columns.Add("ShowAppearanceNumberMode", typeof(int));
                 Columns.Add("ShowTemporaryMuteMode", typeof(bool));
-                Columns.Add("CallForwardAddress", typeof(string));
+                Columns.Add("CallForwardAddress", typeof(string)).MaxLength = 255;
                 Columns.Add("CallForwardAlways", typeof(bool));
                 Columns.Add("CompliantCallForward", typeof(bool));
                 Columns.Add("CallForwardNoAnswer", typeof(bool));
@@ -306,7 +306,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 Columns.Add("LastSeatedAtITurretID", typeof(int));
-                Columns.Add("CiscoDeviceNamePrefix", typeof(string));
+                Columns.Add("CiscoDeviceNamePrefix", typeof(string)).MaxLength = 13;
                 PrimaryKey = new[] { userId };
             }
 
@@ -516,7 +516,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("SE708RecordingID", typeof(int));
                 Columns.Add("ID704RecordingID", typeof(int));
                 Columns.Add("DomainID", typeof(int));
-                Columns.Add("DialNumber", typeof(string));
+                Columns.Add("DialNumber", typeof(string)).MaxLength = 15;
                 Columns.Add("MuteHootChannel", typeof(bool));
                 Columns.Add("TalkLatched", typeof(bool)).DefaultValue = false;
                 Columns.Add("AutoAnswer", typeof(bool));
@@ -532,7 +532,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("AutoCallback", typeof(bool));
                 Columns.Add("CallForwardingUserID", typeof(int));
                 Columns.Add("CallForwardingMode", typeof(int));
-                Columns.Add("LogonId", typeof(string));
+                Columns.Add("LogonId", typeof(string)).MaxLength = 16;
                 Columns.Add("LogonPIN", typeof(byte[]));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
@@ -1008,17 +1008,17 @@ namespace Velrarix.CMS.Business.DataAccess
                 Columns.Add("UserID", typeof(int));
                 Columns.Add("EntryType", typeof(int));
                 Columns.Add("EntryID", typeof(int));
-                Columns.Add("DialAddress", typeof(string));
-                Columns.Add("DialName", typeof(string));
-                Columns.Add("ShortLabel", typeof(string));
-                Columns.Add("LongLabel", typeof(string));
+                Columns.Add("DialAddress", typeof(string)).MaxLength = 255;
+                Columns.Add("DialName", typeof(string)).MaxLength = 255;
+                Columns.Add("ShortLabel", typeof(string)).MaxLength = 255;
+                Columns.Add("LongLabel", typeof(string)).MaxLength = 255;
                 Columns.Add("CallType", typeof(int));
                 Columns.Add("Timestamp", typeof(int));
-                Columns.Add("FromAddress", typeof(string));
-                Columns.Add("FromName", typeof(string));
-                Columns.Add("ToAddress", typeof(string));
-                Columns.Add("ToShortName", typeof(string));
-                Columns.Add("ToLongName", typeof(string));
+                Columns.Add("FromAddress", typeof(string)).MaxLength = 255;
+                Columns.Add("FromName", typeof(string)).MaxLength = 255;
+                Columns.Add("ToAddress", typeof(string)).MaxLength = 255;
+                Columns.Add("ToShortName", typeof(string)).MaxLength = 255;
+                Columns.Add("ToLongName", typeof(string)).MaxLength = 255;
                 Columns.Add("CallDuration", typeof(int));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;

@@ -24,7 +24,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "GroupMembers";
                 DataColumn groupID = Columns.Add("GroupID", typeof(int));
                 DataColumn userID = Columns.Add("UserID", typeof(int));
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 PrimaryKey = new[] { groupID, userID };
             }
 
@@ -91,7 +91,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "UserGroup";
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;

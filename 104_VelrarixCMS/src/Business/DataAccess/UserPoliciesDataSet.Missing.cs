@@ -125,7 +125,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("LogOnOffPermission", typeof(bool));
                 Columns.Add("GroupTalkBarge", typeof(bool)).DefaultValue = false;
@@ -228,7 +228,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
@@ -361,9 +361,9 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
-                Columns.Add("VoicemailAddress", typeof(string));
+                Columns.Add("VoicemailAddress", typeof(string)).MaxLength = 255;
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
                 PrimaryKey = new[] { id };
@@ -406,7 +406,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("Page1Name", typeof(string));
                 Columns.Add("Page2Name", typeof(string));
@@ -458,8 +458,8 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("PageName", typeof(string));
-                Columns.Add("Name", typeof(string));
+                Columns.Add("PageName", typeof(string)).MaxLength = 39;
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 DataColumn rvColumn = Columns.Add("rv", typeof(byte[]));
                 rvColumn.ReadOnly = true;
@@ -538,7 +538,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 DataColumn id = Columns.Add("ID", typeof(int));
                 id.AutoIncrement = true; id.AutoIncrementSeed = -1; id.AutoIncrementStep = -1;
                 id.ReadOnly = true;
-                Columns.Add("Name", typeof(string));
+                Columns.Add("Name", typeof(string)).MaxLength = 50;
                 Columns.Add("Guid", typeof(Guid));
                 Columns.Add("Type", typeof(byte));
                 Columns.Add("RecordOnDemandMode", typeof(byte));
