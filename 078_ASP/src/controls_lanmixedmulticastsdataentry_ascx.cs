@@ -336,7 +336,7 @@ namespace ASP {
                 @__ctrl = ((global::Velrarix.CMS.Web.Controls.MulticastPort)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::Velrarix.CMS.Web.Controls.MulticastPort))));
             }
             else {
-                @__ctrl = new global::Velrarix.CMS.Web.Controls.MulticastPort();
+                @__ctrl = new global::ASP.MulticastPort();
             }
             #line default
             #line hidden

@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Security;
     using System.Web.Profile;
     using System.Web.Services;
@@ -17,10 +16,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Velrarix.CMS.Web.Pages;
     using Velrarix.CMS.Web.Controls;
-    using Velrarix.CMS.Web.Controls.ConsoleCommands;
-    using Velrarix.CMS.Web.Controls.SiteIndex;
-    using Velrarix.CMS.Web.Controls.ConsoleCommandValidators;
-    using Velrarix.CMS.Web.Controls.Reports;
     
     /// <summary>
     /// Page class for the firmware download window: it builds the controls declared in

@@ -2292,7 +2292,7 @@ namespace ASP
             @__ctrl.AssociatedDropDownList = "ddlSystemLogServer";
             #line default
             #line hidden
-            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SystemLogServer;
+            @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.SysLogServer;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 9089, 147, false});
             return @__ctrl;
         }
@@ -3464,7 +3464,7 @@ namespace ASP
             #line hidden
             #line 1035 "/app/Devices/ManagementDataEntry.ascx"
             // The button needs at least write permission to be usable.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.WRITE;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             #line default
             #line hidden
             @__ctrl.Text = global::System.Convert.ToString(

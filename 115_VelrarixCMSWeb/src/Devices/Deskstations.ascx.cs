@@ -335,12 +335,20 @@ namespace Velrarix.CMS.Web.Devices
             base.GridRowSelectionChanged();
 
             SeatButton.Enabled = (SelectedGridRowCount == 1);
-            UnseatButton.Enabled = (SelectedGridRowCount == 1) && (ContentGrid.SelectedRows[0].GetValue("UserID") != null);
+            UnseatButton.Enabled = (SelectedGridRowCount == 1) && IsUserSeated(ContentGrid.SelectedRows[0].GetValue("UserID"));
 
             if (SeatButton.Enabled)
             {
                 ConfigureSeatButton();
             }
+        }
+
+        /// <summary>
+        /// A desk station row with no seated user has a null (DBNull) UserID.
+        /// </summary>
+        private static bool IsUserSeated(object userID)
+        {
+            return userID != null && !(userID is DBNull);
         }
 
         private void ConfigureSeatButton()
@@ -654,7 +662,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             int deviceID = ContentGrid.FirstSelectedRecordIDAsInt;
             object userIDObject = ContentGrid.SelectedRows[0].GetValue("UserID");
-            int userID = (userIDObject == null) ? -1 : Convert.ToInt32(userIDObject);
+            int userID = IsUserSeated(userIDObject) ? Convert.ToInt32(userIDObject) : -1;
             bool unseated = false;
 
             using (RequestSettings settings = new RequestSettings())

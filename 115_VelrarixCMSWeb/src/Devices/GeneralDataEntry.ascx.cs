@@ -15,7 +15,7 @@ namespace Velrarix.CMS.Web.Devices
 	/// it is on, its location and the two free-text fields, and the user seated at it. An i-G330
 	/// edits its static addresses here (other gateways edit them on the IP settings page).
 	/// </summary>
-	public class GeneralDataEntry : System.Web.UI.UserControl, IDeviceDataEntry
+	public partial class GeneralDataEntry : System.Web.UI.UserControl, IDeviceDataEntry
 	{
 		private const string DeviceRowVersion_ViewStateKey = "DeviceRowVersion";
 
@@ -132,6 +132,14 @@ namespace Velrarix.CMS.Web.Devices
 				IPAddress address6;
 				device.IP6Address = IPAddress.TryParse(this.txtIG330IP6Address.Text.Trim(), out address6) ? address6 : null;
 			}
+		}
+
+		/// <summary>
+		/// Shows who is seated at the device (desk stations).
+		/// </summary>
+		public void ShowSeatingInformation(Velrarix.CMS.BusinessModel.Devices.DeviceSeatingInformation seatingInfo)
+		{
+			this.DeviceSeatingInfo.ShowInfo(seatingInfo);
 		}
 
 		/// <summary>

@@ -3,6 +3,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
+using Velrarix.CMS.Web.Classes;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Security;
 using Device = Velrarix.CMS.BusinessModel.Device;
@@ -12,9 +13,9 @@ namespace Velrarix.CMS.Web.Devices
 	/// <summary>
 	/// The management page of a device: how and where it reaches the CMS (connection policy, CMS
 	/// server and backup, auto discovery), its API and SSH access, its SNMP policy, and the CMS server
-	/// it last contacted. The rows of the desk station settings (live updates, diagnostics, system log,
-	/// ComIT, log-off schedule, soft client web server, interface time-out, admin password) stay
-	/// hidden for the devices this page serves.
+	/// it last contacted; for nGen desk stations also live updates, the diagnostics server and the
+	/// log-off schedule. The other rows (system log, ComIT, soft client web server, interface
+	/// time-out, admin password) are not edited on this page and stay hidden.
 	/// </summary>
 	public class ManagementDataEntry : System.Web.UI.UserControl, IDeviceDataEntry
 	{
@@ -109,6 +110,22 @@ namespace Velrarix.CMS.Web.Devices
 			set { this.ddlSnmpPolicy.SelectedValue = value.ToString(); }
 		}
 
+		private int? DiagnosticServerAddressId
+		{
+			get { return this.ddlDiagnosticServer.IsNoSelectionItemSelected ? (int?)null : this.ddlDiagnosticServer.SelectedId; }
+			set
+			{
+				if (value == null)
+				{
+					this.ddlDiagnosticServer.ClearSelection();
+				}
+				else
+				{
+					this.ddlDiagnosticServer.SelectedId = value.Value;
+				}
+			}
+		}
+
 		#endregion
 
 		#region Public Properties
@@ -144,12 +161,20 @@ namespace Velrarix.CMS.Web.Devices
 			this.txtCommsServerLastContacted.Text = device.HasBeenContacted ? device.LastContacted.ToString() : String.Empty;
 			this.txtCommsServerLastContactedIPAddress.Text = (device.LastContactedIPAddress != null) ? device.LastContactedIPAddress.ToString() : String.Empty;
 
+			nGenDeskstationDevice deskstation = device as nGenDeskstationDevice;
+			WebCommon.ShowControls(deskstation != null, this.trLiveUpdates, this.trDiagnosticServer, this.trLogoffSchedule);
+			if (deskstation != null)
+			{
+				this.ddlLogoffSchedule.DataBind();
+				FileServerAddressDropDownListHelper.PopulateDropDownList(this.ddlDiagnosticServer, true, true);
+				this.chkEnableLiveUpdates.Checked = deskstation.EnableLiveUpdates;
+				this.DiagnosticServerAddressId = deskstation.DiagnosticServerAddressID;
+				this.ddlLogoffSchedule.SelectedValueAsNullableInt32 = deskstation.LogoffScheduleId;
+			}
+
 			WebCommon.ShowControls(false,
-				this.trLiveUpdates,
-				this.trDiagnosticServer,
 				this.trSystemLogServer,
 				this.trComITServer,
-				this.trLogoffSchedule,
 				this.trSoftClientWebServer,
 				this.trInterfaceTO,
 				this.trSetAdminPassword,
@@ -165,6 +190,14 @@ namespace Velrarix.CMS.Web.Devices
 			device.EnableApiService = this.chkEnableApiService.Checked;
 			device.EnableSSHAccess = this.chkEnableSSHAccess.Checked;
 			device.SnmpId = this.SnmpId;
+
+			nGenDeskstationDevice deskstation = device as nGenDeskstationDevice;
+			if (deskstation != null)
+			{
+				deskstation.EnableLiveUpdates = this.chkEnableLiveUpdates.Checked;
+				deskstation.DiagnosticServerAddressID = this.DiagnosticServerAddressId;
+				deskstation.LogoffScheduleId = this.ddlLogoffSchedule.SelectedValueAsNullableInt32;
+			}
 		}
 
 		#endregion
@@ -188,6 +221,8 @@ namespace Velrarix.CMS.Web.Devices
 			WebCommon.AddAjaxSetting(ddlCMSServer, urlCMSServer, LoadingPanelType.None);
 			WebCommon.AddAjaxSetting(ddlCMSServer, ddlBackupCMSServer, LoadingPanelType.None);
 			WebCommon.AddAjaxSetting(ddlSnmpPolicy, urlSnmpPolicy, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(ddlDiagnosticServer, urlDiagnosticServer, LoadingPanelType.None);
+			WebCommon.AddAjaxSetting(ddlLogoffSchedule, urlLogoffSchedule, LoadingPanelType.None);
 		}
 
 		#endregion

@@ -12,7 +12,7 @@ namespace Velrarix.CMS.Web.Devices
 	/// <summary>
 	/// The network page of a device: its SB-RTP and SIP RTP media policies, the i-G330's RTP
 	/// settings (payload code, TTL, DSCP), Ethernet auto-negotiation, web server traffic limiting,
-	/// IGMP queries, the Ethernet policy, VLANs, NTP time zone and dial tone locale. Rows that do not
+	/// IGMP queries, the Ethernet policy of a desk station, VLANs, NTP time zone and dial tone locale. Rows that do not
 	/// apply to the loaded device are hidden.
 	/// </summary>
 	public class NetworkDataEntry : System.Web.UI.UserControl, IDeviceDataEntry, IOptionalValidation
@@ -160,8 +160,19 @@ namespace Velrarix.CMS.Web.Devices
 				this.chkIGMP.Checked = audioCapable.IgmpQueryEnabled;
 			}
 
-			// Gateways have no Ethernet policy: that belongs to turrets and intercoms.
-			this.trEthernet.Visible = false;
+			// The Ethernet policy belongs to nGen desk stations: turrets pick from the turret
+			// policies, the other desk stations from the intercom policies.
+			bool isDeskstation = device is nGenDeskstationDevice;
+			bool isTurret = device is Turret;
+			this.trEthernet.Visible = isDeskstation;
+			WebCommon.ShowControls(isTurret, this.ddlTurretEthernet, this.urlTurretEthernet);
+			WebCommon.ShowControls(isDeskstation && !isTurret, this.ddlIntercomEthernet, this.urlIntercomEthernet);
+			if (isDeskstation)
+			{
+				CMSDropDownList ethernetList = isTurret ? this.ddlTurretEthernet : this.ddlIntercomEthernet;
+				ethernetList.DataBind();
+				ethernetList.SelectedValue = device.EthernetId.ToString();
+			}
 
 			IDeviceVLAN vlanDevice = device as IDeviceVLAN;
 			WebCommon.ShowControls(vlanDevice != null, this.trEnableVLAN, this.trPrimaryVLAN, this.trAuxiliaryVLAN);
@@ -203,6 +214,11 @@ namespace Velrarix.CMS.Web.Devices
 			if (audioCapable != null)
 			{
 				audioCapable.IgmpQueryEnabled = this.chkIGMP.Checked;
+			}
+
+			if (device is nGenDeskstationDevice)
+			{
+				device.EthernetId = (device is Turret ? this.ddlTurretEthernet : this.ddlIntercomEthernet).SelectedValueAsInt32;
 			}
 
 			IDeviceVLAN vlanDevice = device as IDeviceVLAN;

@@ -195,7 +195,7 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlTableRow @__c26 = new global::System.Web.UI.HtmlControls.HtmlTableRow();
             this.trIP6Port = @__c26;
             @__c26.ID = "trIP6Port";
-            @__c19.Controls.Add(@__c26);
+            @__c1.Controls.Add(@__c26);
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c27 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c26.Cells.Add(@__c27);
             @__c27.Controls.Add(new System.Web.UI.LiteralControl("\n                "));

@@ -112,7 +112,7 @@ namespace ASP {
             this.trPassword = @__c15;
             @__c15.Visible = false;
             @__c15.ID = "trPassword";
-            @__c11.Controls.Add(@__c15);
+            @__c1.Controls.Add(@__c15);
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c16 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c15.Cells.Add(@__c16);
             global::System.Web.UI.WebControls.Label @__c17 = new global::System.Web.UI.WebControls.Label();
@@ -157,7 +157,7 @@ namespace ASP {
             this.trPasswordConfirm = @__c22;
             @__c22.Visible = false;
             @__c22.ID = "trPasswordConfirm";
-            @__c15.Controls.Add(@__c22);
+            @__c1.Controls.Add(@__c22);
             global::System.Web.UI.HtmlControls.HtmlTableCell @__c23 = new global::System.Web.UI.HtmlControls.HtmlTableCell();
             @__c22.Cells.Add(@__c23);
             global::System.Web.UI.WebControls.Label @__c24 = new global::System.Web.UI.WebControls.Label();
