@@ -57,7 +57,7 @@ namespace Velrarix.CMS.Web.Tests
         }
 
         /// <summary>The Scripts folder of the site the build laid out (see WebSiteTests).</summary>
-        private static string ScriptsFolder()
+        internal static string ScriptsFolder()
         {
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {

@@ -82,6 +82,14 @@ namespace Velrarix.CMS.Web.Devices
         }
 
         /// <summary>
+        /// True when no listed server is chosen (or none is listed): the server is entered by hand.
+        /// </summary>
+        private bool IsServerEnteredByHand
+        {
+            get { return ddlFileServer.SelectedIndex < 0 || ddlFileServer.IsNoSelectionItemSelected; }
+        }
+
+        /// <summary>
         /// The protocol of the file server: the chosen server's, or for a server entered by hand (no
         /// server chosen) the protocol chosen for it.
         /// </summary>
@@ -89,7 +97,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             get
             {
-                if (ddlFileServer.IsNoSelectionItemSelected)
+                if (IsServerEnteredByHand)
                 {
                     return ddlFileServerProtocol.SelectedDeviceFileTransferProtocol;
                 }
@@ -104,7 +112,7 @@ namespace Velrarix.CMS.Web.Devices
         {
             get
             {
-                if (ddlFileServer.IsNoSelectionItemSelected)
+                if (IsServerEnteredByHand)
                 {
                     return txtFileServer.Text.Trim();
                 }
@@ -188,6 +196,15 @@ namespace Velrarix.CMS.Web.Devices
                 // Some selected devices can only download by TFTP.
                 trWarningLabel.Visible = !allDevicesSupportSFTP;
             }
+
+            // Set from the posted choices before the validators run: a server entered by hand has its
+            // address and protocol rows, an SFTP server its user name and password rows (hidden rows
+            // leave their validators out).
+            trFileFileServer.Visible = IsServerEnteredByHand;
+            trFileServerProtocol.Visible = IsServerEnteredByHand;
+            bool sftp = SelectedProtocol == DeviceFileTransferProtocol.SFTP;
+            trFileServerUsername.Visible = sftp;
+            trFileServerPassword.Visible = sftp;
 
             base.OnLoad(e);
         }

@@ -136,7 +136,7 @@ namespace ASP {
                     d.[SiteID], s.[Name] AS [Site], d.[RegionID], r.[Name] AS [Region],
                     u.[ID] AS [UserID], u.[Name] AS [User], c.[ApplicationVersion] AS [FirmwareVersion],
                     o.[OtherDeviceID], o.[OtherDeviceName], o.[OtherDeviceType], o.[OtherDeviceSiteID],
-                    map.[SoftClientIpaddress] AS [BrowserAddress],
+                    map.[SoftClientIPAddress] AS [BrowserAddress],
                     CONVERT(BIT, dbo.DeviceStatusIncompatibleFirmware(d.[ID], d.[Type], c.[ApplicationVersion], NULL)) AS [IncompatibleFirmware],
                     CONVERT(BIT, dbo.DeviceStatusOutOfSync(c.[OutOfSync], c.[LastContacted], d.[Type], d.[ID], d.[OutOfService])) AS [OutOfSync],
                     CONVERT(BIT, dbo.DeviceStatusOutOfSyncNoReset(c.[OutOfSync], c.[OutOfSyncNoReset])) AS [OutOfSyncNoReset],
