@@ -1,3 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using Velrarix.CMS.BusinessModel;
@@ -112,6 +121,164 @@ namespace Velrarix.CMS.Web.Tests
         public void TFTPServerNeedsAPrivateOrPublicAddress(string privateAddress, string publicAddress, string ip6Address, bool valid)
         {
             Assert.Equal(valid, new TFTPServer().Addresses(privateAddress, publicAddress, ip6Address));
+        }
+        private class NumberBox : CMSNumericTextBox
+        {
+            public NumberBox(string text)
+            {
+                cmsNTB = new RadNumericTextBox { Text = text };
+            }
+        }
+
+        /// <summary>The validity of every address and port pairing check of a CDS server, with the given
+        /// address and port typed in one row (0 private, 1 public, 2 IPv6) and the other rows blank.</summary>
+        private class CDSServer : CDSServerSettings
+        {
+            public bool[] Pairing(int row, string address, string port)
+            {
+                txtPrivateAddress = new Box(row == 0 ? address : "");
+                txtPrivatePort = new NumberBox(row == 0 ? port : "");
+                txtPublicAddress = new Box(row == 1 ? address : "");
+                txtPublicPort = new NumberBox(row == 1 ? port : "");
+                txtIP6Address = new Box(row == 2 ? address : "");
+                txtIP6Port = new NumberBox(row == 2 ? port : "");
+                return new[] { Valid(valRequiredPrivateAddress_ServerValidate), Valid(valRequiredPrivatePort_ServerValidate),
+                    Valid(valRequiredPublicAddress_ServerValidate), Valid(valRequiredPublicPort_ServerValidate),
+                    Valid(valRequiredIP6Address_ServerValidate), Valid(valRequiredIP6Port_ServerValidate) };
+            }
+        }
+
+        /// <summary>As CDSServer, for a translation service (0 private, 1 public).</summary>
+        private class TranslationService : TranslationServiceSettings
+        {
+            public bool[] Pairing(int row, string address, string port)
+            {
+                txtPrivateAddress = new Box(row == 0 ? address : "");
+                txtPrivatePort = new NumberBox(row == 0 ? port : "");
+                txtPublicAddress = new Box(row == 1 ? address : "");
+                txtPublicPort = new NumberBox(row == 1 ? port : "");
+                return new[] { Valid(valRequiredPrivateAddress_ServerValidate), Valid(valRequiredPrivatePort_ServerValidate),
+                    Valid(valRequiredPublicAddress_ServerValidate), Valid(valRequiredPublicPort_ServerValidate) };
+            }
+        }
+
+        /// <summary>All checks valid but the given one (-1: none).</summary>
+        private static bool[] AllValidBut(int count, int failing)
+        {
+            return Enumerable.Range(0, count).Select(i => i != failing).ToArray();
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void CDSServerAddressAndPortComeInPairs(int row)
+        {
+            Assert.Equal(AllValidBut(6, 2 * row + 1), new CDSServer().Pairing(row, "10.0.0.1", ""));
+            Assert.Equal(AllValidBut(6, 2 * row), new CDSServer().Pairing(row, "  ", "5000"));
+            Assert.Equal(AllValidBut(6, -1), new CDSServer().Pairing(row, "10.0.0.1", "5000"));
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void TranslationServiceAddressAndPortComeInPairs(int row)
+        {
+            Assert.Equal(AllValidBut(4, 2 * row + 1), new TranslationService().Pairing(row, "10.0.0.1", ""));
+            Assert.Equal(AllValidBut(4, 2 * row), new TranslationService().Pairing(row, "", "5000"));
+            Assert.Equal(AllValidBut(4, -1), new TranslationService().Pairing(row, "10.0.0.1", "5000"));
+        }
+
+        private class SFTPServer : SFTPServerSettings
+        {
+            public bool Credentials(bool newServer, string username, string password)
+            {
+                txtUsername = new Box(username);
+                txtPassword = new Box(password);
+                trPassword = new HtmlTableRow { Visible = newServer };
+                return Valid(ValidateSFTPCredentials);
+            }
+        }
+
+        [Fact]
+        public void SFTPServerNeedsAUserNameAndANewServerItsPassword()
+        {
+            Assert.True(new SFTPServer().Credentials(true, "admin", "secret"));
+            Assert.False(new SFTPServer().Credentials(true, " ", "secret"));
+            Assert.False(new SFTPServer().Credentials(true, "admin", ""));
+            Assert.True(new SFTPServer().Credentials(false, "admin", ""));
+        }
+
+        /// <summary>Runs in the site's own application domain (as WebSiteTests.Host, over its own copy of the
+        /// site), where the voice service data entry loads its settings controls.</summary>
+        public class Host : MarshalByRefObject
+        {
+            /// <summary>Changes the mode of a voice service being added to each of the given modes in turn;
+            /// after each, the code-behind class of the settings control in the panel ("" for none).</summary>
+            public List<string> SettingsForModes(string[] modes)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    System.Web.UI.Page page = new System.Web.UI.Page();
+                    VoiceServicesDataEntry entry = (VoiceServicesDataEntry)page.LoadControl("~/VoiceServices/VoiceServicesDataEntry.ascx");
+                    page.Controls.Add(entry);
+                    CMSDropDownList ddlMode = (CMSDropDownList)Field("ddlMode").GetValue(entry);
+                    Panel panel = (Panel)Field("vsSettingsPanel").GetValue(entry);
+                    List<string> loaded = new List<string>();
+                    foreach (string mode in modes)
+                    {
+                        eVoiceServiceMode value = (eVoiceServiceMode)Enum.Parse(typeof(eVoiceServiceMode), mode);
+                        ddlMode.Items.Clear();
+                        ddlMode.AddItem(mode, ((int)value).ToString());
+                        try
+                        {
+                            typeof(VoiceServicesDataEntry).GetMethod("ddlMode_SelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(entry, new object[] { ddlMode, EventArgs.Empty });
+                        }
+                        catch (TargetInvocationException ex) when (ex.InnerException is SqlException)
+                        {
+                            // a group call's settings then read its next free precedence from the database
+                        }
+                        loaded.Add(panel.Controls.Count == 0 ? "" : string.Join(",", panel.Controls.Cast<Control>().Select(c => c.GetType().BaseType.Name)));
+                    }
+                    return loaded;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
+            private static FieldInfo Field(string name)
+            {
+                return typeof(VoiceServicesDataEntry).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            }
+        }
+
+        private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
+        {
+            string site = (string)typeof(WebSiteTests).GetMethod("SiteFolder", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            string copy = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site-voice");
+            if (Directory.Exists(copy)) Directory.Delete(copy, true);
+            foreach (string file in Directory.GetFiles(site, "*", SearchOption.AllDirectories))
+            {
+                string target = copy + file.Substring(site.Length);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            File.Copy(typeof(Host).Assembly.Location, Path.Combine(copy, "bin", Path.GetFileName(typeof(Host).Assembly.Location)));
+            return (Host)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Host), "/", copy);
+        });
+
+        [Fact]
+        public void VoiceServiceModeLoadsItsSettingsControl()
+        {
+            string[] modes = { "Hoot", "StandardGroup", "AudioFeed", "MixingGroup", "ARD", "AnswerbackGroup", "MRD", "None" };
+            string[] expected = { "DefaultVoiceServiceSettings", "GroupCallVoiceServiceSettings", "DefaultVoiceServiceSettings",
+                "GroupCallVoiceServiceSettings", "DefaultVoiceServiceSettings", "GroupCallVoiceServiceSettings", "DefaultVoiceServiceSettings", "" };
+
+            Assert.Equal(expected, Hosted.Value.SettingsForModes(modes));
         }
     }
 }

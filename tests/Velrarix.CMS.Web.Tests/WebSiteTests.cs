@@ -202,12 +202,12 @@ namespace Velrarix.CMS.Web.Tests
                 Assert.Equal(page.Value, maps[page.Key]);
             }
 
-            // The paths the program navigates to: the pages, the masters, and each ContentUrl whose control is built.
+            // The paths the program navigates to: the pages, the masters, and every ContentUrl.
             List<string> paths = new List<string> { "~/Login.aspx", "~/Error.aspx", "~/BaseLayout.master", "~/CMSWindow.Master", "~/CMSWindow.master" };
             foreach (ContentUrl member in Enum.GetValues(typeof(ContentUrl)))
             {
                 string url = UrlAttribute.GetUrl(member);
-                if (url != null && compiled.ContainsKey("~/" + url))
+                if (url != null)
                 {
                     paths.Add("~/" + url);
                 }

@@ -69,6 +69,15 @@ namespace __ASP {
             }
         }
 
+        private static object Create_ASP_controls_devicesbulksynchronisewindow_aspx() {
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            if ((serviceProvider != null)) {
+                return serviceProvider.GetService(typeof(ASP.controls_devicesbulksynchronisewindow_aspx));
+            }
+            else {
+                return new ASP.controls_devicesbulksynchronisewindow_aspx();
+            }
+        }
 
         private static object Create_ASP_controls_widgetbannerrotator_ascx() {
             System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
@@ -80,6 +89,15 @@ namespace __ASP {
             }
         }
 
+        private static object Create_ASP_controls_backupcmscommunicationsserveraddressdropdownlist_ascx() {
+            System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
+            if ((serviceProvider != null)) {
+                return serviceProvider.GetService(typeof(ASP.controls_backupcmscommunicationsserveraddressdropdownlist_ascx));
+            }
+            else {
+                return new ASP.controls_backupcmscommunicationsserveraddressdropdownlist_ascx();
+            }
+        }
 
         private static object Create_ASP_controls_navigationlink_ascx() {
             System.IServiceProvider serviceProvider = System.Web.HttpRuntime.WebObjectActivator;
