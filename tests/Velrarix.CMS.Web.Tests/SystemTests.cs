@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrarix.CMS.Web.Controls;
@@ -43,13 +44,16 @@ namespace Velrarix.CMS.Web.Tests
         }
 
         [Fact]
-        public void SystemScreensAndHelpControlsLoadThroughTheirPaths()
+        public void EveryScreenAndControlLoadsThroughItsPath()
         {
+            // Every user control of every area, as the shell and the screens load them (LoadControl by path).
+            // The banner reads the signed-in request, which a bare context does not have.
             WebSiteTests.Host host = WebSiteTests.Hosted.Value;
             string[] paths = host.CompiledPaths().Keys
-                .Where(p => (p.StartsWith("~/System/") || p.StartsWith("~/Help/")) && p.EndsWith(".ascx")).ToArray();
+                .Where(p => p.EndsWith(".ascx") && p != "~/Controls/WidgetBanner.ascx").ToArray();
             Assert.Contains("~/System/SystemServices/MaintenanceServerSettings.ascx", paths);
-            Assert.Empty(host.LoadFailures(paths));
+            List<string> failures = host.LoadFailures(paths);
+            Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
         }
 
         [Fact]

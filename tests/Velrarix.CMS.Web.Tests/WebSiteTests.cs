@@ -112,7 +112,7 @@ namespace Velrarix.CMS.Web.Tests
                         }
                         catch (Exception ex)
                         {
-                            failures.Add(path + ": " + ex.GetType().Name + ": " + ex.Message);
+                            failures.Add(path + ": " + ex);
                         }
                     }
                     return failures;

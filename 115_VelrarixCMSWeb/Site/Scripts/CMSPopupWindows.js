@@ -22,3 +22,21 @@ function CMSShowAlertDialog(title, message, command, argument) {{
 function CMSOpenWindow(url, name, width, height) {{
     return radopen(url, name, width, height);
 }}
+
+// Opens a window page of the site (a path from the main page, for example
+// OpenCMSWindow('Controls/ChangePasswordWindow.aspx?...')); the page fits the window to itself (SizeToFit).
+function OpenCMSWindow(url) {{
+    return CMSOpenWindow(url, null);
+}}
+
+// Opens the export window (ExportWindow.aspx). Once the export is ready, the window points this page's hidden
+// download frame (named downloadFrame) at DownloadFile.ashx and closes.
+function OpenCMSExportWindow(url) {{
+    if (document.getElementsByName('downloadFrame').length == 0) {{
+        var frame = document.createElement('iframe');
+        frame.name = 'downloadFrame';
+        frame.style.display = 'none';
+        document.body.appendChild(frame);
+    }}
+    return OpenCMSWindow(url);
+}}

@@ -23,6 +23,11 @@ function IsPaneShown(paneId) {{
     return pane != null && pane.style.display != 'none';
 }}
 
+// Whether the navigation pane is hidden (Home.ascx collapses or expands it on start).
+function IsNavigationPaneCollapsed() {{
+    return !IsPaneShown('{2}');
+}}
+
 function ToggleCollapseNavigationPane() {{
     SetPaneShown('{2}', '{4}', !IsPaneShown('{2}'), '{5}', '{6}');
 }}

@@ -39,7 +39,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.chkEnabled);
             @__parser.AddParsedSubObject(new LiteralControl(CellBreak));
 
-            this.txtFirmwareFilename = new CMSTextBox();
+            this.txtFirmwareFilename = new global::ASP.CMSTextBox();
             this.txtFirmwareFilename.ApplyStyleSheetSkin(this.Page);
             this.txtFirmwareFilename.ID = "txtFirmwareFilename";
             this.txtFirmwareFilename.Width = new Unit(220D, UnitType.Pixel);
