@@ -9,6 +9,10 @@ using System.Web.UI;
 using System.Xml.Linq;
 using Xunit;
 
+// The test classes share the hosted site's application domain (and System.Web's per-domain state, such as
+// HttpContext.Current): they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Velrarix.CMS.Web.Tests
 {
     public class WebSiteTests

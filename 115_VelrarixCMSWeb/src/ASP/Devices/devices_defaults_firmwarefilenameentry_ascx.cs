@@ -40,6 +40,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(new LiteralControl(CellBreak));
 
             this.txtFirmwareFilename = new global::ASP.CMSTextBox();
+            this.txtFirmwareFilename.InitializeAsUserControl(this.Page);
             this.txtFirmwareFilename.ApplyStyleSheetSkin(this.Page);
             this.txtFirmwareFilename.ID = "txtFirmwareFilename";
             this.txtFirmwareFilename.Width = new Unit(220D, UnitType.Pixel);
