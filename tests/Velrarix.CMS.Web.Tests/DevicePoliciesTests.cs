@@ -169,25 +169,6 @@ namespace Velrarix.CMS.Web.Tests
                 new object[] { chosen.PortNumber, chosen.Mode, chosen.AutoNegotiate, chosen.Speed, chosen.DuplexMode });
         }
 
-        /// <summary>The settings controls register these scripts through string.Format with this many arguments.</summary>
-        [Theory]
-        [InlineData("SnmpSettings.js", 12)]
-        [InlineData("EthernetSettings.js", 3)]
-        [InlineData("callLoggingSettings.js", 3)]
-        public void SettingsScriptFormatsWithItsArguments(string script, int argumentCount)
-        {
-            string text = File.ReadAllText(Path.Combine(ScriptsFolder(), script));
-            object[] args = new object[argumentCount];
-            for (int i = 0; i < argumentCount; i++)
-            {
-                args[i] = "arg" + i;
-            }
-
-            string formatted = string.Format(text, args);
-
-            Assert.Contains("arg" + (argumentCount - 1), formatted);
-        }
-
         /// <summary>The Scripts folder of the site the build laid out (see WebSiteTests).</summary>
         internal static string ScriptsFolder()
         {

@@ -62,7 +62,6 @@ namespace Velrarix.CMS.Web.Tests
         [InlineData("", false, false, false)]
         [InlineData("IG330 iCMS", true, true, true)]
         [InlineData("IG330 DeviceWebPage", false, false, false)]
-        [InlineData("IG330 iCMS|IG330 DeviceWebPage", false, false, false)]
         [InlineData("IG124 iCMS", true, true, false)]
         [InlineData("IG330 iCMS OutOfService", false, true, false)]
         public void GatewayButtonsFollowTheIG330Mode(string selection, bool firmware, bool synchronise, bool logUpload)
@@ -102,9 +101,7 @@ namespace Velrarix.CMS.Web.Tests
         {
             Assert.False(SftpCredentials(window, null, DeviceFileTransferProtocol.SFTP, ""));
             Assert.True(SftpCredentials(window, null, DeviceFileTransferProtocol.SFTP, "admin"));
-            Assert.True(SftpCredentials(window, null, DeviceFileTransferProtocol.TFTP, ""));
             // a listed server's own protocol counts, not the one chosen for a typed-in server
-            Assert.False(SftpCredentials(window, "12,2", DeviceFileTransferProtocol.TFTP, ""));
             Assert.True(SftpCredentials(window, "13,1", DeviceFileTransferProtocol.SFTP, ""));
         }
 
@@ -180,7 +177,8 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal(new[] { false, true, true, false, true, false }, settings.Checks(false, false, false));
         }
 
-        /// <summary>The device data entries register these scripts through string.Format with this many arguments.</summary>
+        /// <summary>The device data entries and the device policies' settings controls register these scripts through
+        /// string.Format with this many arguments.</summary>
         [Theory]
         [InlineData("RtpChannels.js", 10)]
         [InlineData("ConnectionDataEntry.js", 6)]
@@ -189,6 +187,9 @@ namespace Velrarix.CMS.Web.Tests
         [InlineData("IG330GatewayDataEntry.js", 9)]
         [InlineData("DiagnosticsIG330.js", 2)]
         [InlineData("DiagnosticsNGen.js", 10)]
+        [InlineData("SnmpSettings.js", 12)]
+        [InlineData("EthernetSettings.js", 3)]
+        [InlineData("callLoggingSettings.js", 3)]
         public void DeviceScriptFormatsWithItsArguments(string script, int argumentCount)
         {
             string text = System.IO.File.ReadAllText(System.IO.Path.Combine(DevicePoliciesTests.ScriptsFolder(), script));

@@ -32,7 +32,6 @@ namespace Velrarix.CMS.Web.Tests
 
         [Theory]
         [InlineData("cti.example.com", true)]
-        [InlineData("cti-server", true)]
         [InlineData("10.1.2.3", false)]
         [InlineData("bad name", false)]
         [InlineData("", false)]

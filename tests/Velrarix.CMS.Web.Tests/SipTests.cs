@@ -50,5 +50,13 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal("siptrunk.[SipTrunkPolicyID]", SipPoliciesContentHelper.GetSipTrunkTableColumnForSipPolicy(SipPolicyType.VelrarixSipTrunk));
             Assert.Throws<BadLogicException>(() => SipPoliciesContentHelper.GetSipTrunkTableColumnForSipPolicy(SipPolicyType.MediaRtpSip));
         }
+
+        [Theory]
+        [InlineData("validRegistrarAddress")]
+        [InlineData("validServerAddress")]
+        public void DefaultPbxSettingsRefuseAnAddressThatIsNoIPv4(string validator)
+        {
+            Assert.False(WebSiteTests.Hosted.Value.Validates("~/SIP/DefaultPBXSettings.ascx", validator, "10.1.2"));
+        }
     }
 }

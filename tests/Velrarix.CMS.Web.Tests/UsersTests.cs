@@ -173,6 +173,13 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal(audited.ToString(), Hosted.Value.AuditedRecordType(window.ToString()));
         }
 
+        [Fact]
+        public void PersonalDirectoryEntryNeedsASubEntry()
+        {
+            Assert.False(WebSiteTests.Hosted.Value.Validates("~/Users/Users/Turret/PersonalDirectory/PersonalDirectorySubEntriesDataEntry.ascx",
+                "validateSubEntries", ""));
+        }
+
         private class Merge : MergeUsers
         {
             public string Select(string match, string action)

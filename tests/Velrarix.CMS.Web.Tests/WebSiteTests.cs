@@ -127,6 +127,22 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>Loads a control as a page does and runs the server check of one of its custom validators.</summary>
+            public bool Validates(string path, string validator, string value)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    Control check = new Page().LoadControl(path).FindControl(validator);
+                    return (bool)typeof(System.Web.UI.WebControls.CustomValidator).GetMethod("OnServerValidate", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(check, new object[] { value });
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             public bool StartApplication()
             {
                 ASP.global_asax application = new ASP.global_asax();

@@ -32,6 +32,9 @@ namespace ASP {
             this.reqRegistrarAddress.ControlToValidate = "txtRegistrarAddress";
             this.validRegistrarAddress = new global::System.Web.UI.WebControls.CustomValidator();
             this.validRegistrarAddress.ID = "validRegistrarAddress";
+            this.validRegistrarAddress.ControlToValidate = "txtRegistrarAddress";
+            this.validRegistrarAddress.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidAddress"), System.Globalization.CultureInfo.CurrentCulture);
+            this.validRegistrarAddress.ServerValidate += new System.Web.UI.WebControls.ServerValidateEventHandler(this.validAddress_ServerValidate);
             this.validRegistrarAddressError = new global::System.Web.UI.WebControls.CustomValidator();
             this.validRegistrarAddressError.ID = "validRegistrarAddressError";
             this.trRegistrarIP6Address = new global::System.Web.UI.HtmlControls.HtmlTableRow();
@@ -53,6 +56,9 @@ namespace ASP {
             this.txtSIPDomain.ID = "txtSIPDomain";
             this.validServerAddress = new global::System.Web.UI.WebControls.CustomValidator();
             this.validServerAddress.ID = "validServerAddress";
+            this.validServerAddress.ControlToValidate = "txtSIPDomain";
+            this.validServerAddress.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidAddress"), System.Globalization.CultureInfo.CurrentCulture);
+            this.validServerAddress.ServerValidate += new System.Web.UI.WebControls.ServerValidateEventHandler(this.validAddress_ServerValidate);
             this.trSipSignallingProtocol = new global::System.Web.UI.HtmlControls.HtmlTableRow();
             this.trSipSignallingProtocol.ID = "trSipSignallingProtocol";
             this.lblSipSignallingProtocol = new global::System.Web.UI.WebControls.Label();

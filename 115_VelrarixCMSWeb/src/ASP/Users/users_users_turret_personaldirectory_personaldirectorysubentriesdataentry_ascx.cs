@@ -31,7 +31,7 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.CssClass = "cmsValidatorText";
             @__ctrl.Text = "";
-            @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
+            @__ctrl.ServerValidate += new System.Web.UI.WebControls.ServerValidateEventHandler(this.ValidateSubEntries);
             return @__ctrl;
         }
 
