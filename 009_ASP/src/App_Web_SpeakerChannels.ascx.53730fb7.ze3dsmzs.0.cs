@@ -223,7 +223,7 @@ namespace ASP {
             
             #line 986 "..\..\Users\Users\Intercom\SpeakerChannels\SpeakerChannels.ascx"
             // The toolbar button checks the user's write permission against this minimum.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden

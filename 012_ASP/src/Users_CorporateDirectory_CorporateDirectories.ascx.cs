@@ -202,8 +202,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ApplyButton";
             @__ctrl.Enabled = false;
-            // Apply needs at least Editor write permission. Cancel and Import below are set to
-            // ReadOnly.
+            // Apply needs at least AmendOnly write permission. Cancel below is set to None.
             @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new global::System.EventHandler(base.ApplyButton_Click);
@@ -316,9 +315,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ImportButton";
             @__ctrl.CausesValidation = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
-            // The role list restricts Import to the "System Administrator" role, in addition to
-            // its ReadOnly permission level.
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.FullAccess;
+            // The role list restricts Import to the "System Administrator" role, as Purge and Unlink.
             this.@__BuildControl__control6(@__ctrl.AccessConfiguration);
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ImportButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.@__PageInspector_SetTraceData(new object[] {

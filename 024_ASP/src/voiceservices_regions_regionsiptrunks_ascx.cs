@@ -211,9 +211,9 @@ namespace ASP {
             // Apply starts disabled as well, so nothing can be saved before an entry is being
             // edited.
             @__ctrl.Enabled = false;
-            // Apply's minimum write permission is READ. Unlike New, Delete and OK, it does not
-            // rely on the control's default setting.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
+            // Apply amends the selected entry, so it needs AmendOnly. Unlike New, Delete and OK, it
+            // does not rely on the control's default setting (FullAccess).
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(GetGlobalResourceObject("ToolBar", "ApplyButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);

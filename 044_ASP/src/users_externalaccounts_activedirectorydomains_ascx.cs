@@ -208,9 +208,9 @@ namespace ASP {
             @__ctrl.ID = "ApplyButton";
             // Apply starts disabled. It is enabled elsewhere once there is something to save.
             @__ctrl.Enabled = false;
-            // Apply is given the lowest write requirement, CannotWrite. Its permission check
+            // Apply amends the selected domain, so it needs AmendOnly. Its permission check
             // therefore comes from this value and not from the toolbar's default.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
             @__ctrl.Click -= new System.EventHandler(this.ApplyButton_Click);
             @__ctrl.Click += new System.EventHandler(this.ApplyButton_Click);

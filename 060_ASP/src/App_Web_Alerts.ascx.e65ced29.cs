@@ -251,8 +251,8 @@ namespace ASP {
             #line hidden
             
             #line 929 "Turret/Alerts/Alerts.ascx"
-            // No write permission is needed for this button.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
+            // Applying changes the alerts, so it needs the AmendOnly write permission.
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             
             #line default
             #line hidden

@@ -13,6 +13,7 @@ using Velrarix.CMS.Common;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.Filters;
 using Velrarix.CMS.Web.CorporateDirectory;
+using Velrarix.CMS.Web.Pages;
 using Velrarix.CMS.Web.Users;
 using Xunit;
 
@@ -142,6 +143,38 @@ namespace Velrarix.CMS.Web.Tests
                     HttpContext.Current = null;
                 }
             }
+
+            private class Administrator : CMSPage { }
+
+            /// <summary>Whether a screen's toolbar button, enabled as a row selection enables it, stays enabled through
+            /// the access check it makes when it renders, for an administrator in the given role. The screen is loaded,
+            /// initialised (OnInit) and given its navigation command as the main page does (its helpers only: the
+            /// grid's first select needs the database).</summary>
+            public bool ButtonEnabled(ContentUrl content, string button, string role)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    CMSPage page = new Administrator();
+                    // the roles the page keeps for the signed-in administrator
+                    typeof(CMSPage).GetField("m_AdministratorRoles", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, Array.AsReadOnly(new[] { role }));
+                    // the handler as Mono's pipeline sets it (Handler, and the current handler it pushes)
+                    HttpContext.Current.Handler = page;
+                    typeof(HttpContext).GetMethod("PushHandler", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(HttpContext.Current, new object[] { page });
+                    NavigationCommand command = new NavigationCommand(content.ToString());
+                    ContentControl screen = (ContentControl)page.LoadControl(command.ContentUrlPath);
+                    typeof(Control).GetMethod("OnInit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { EventArgs.Empty });
+                    screen.ContentHelper.Initialise(command);
+                    ToolbarButton toolbarButton = screen.ContentToolbar.ToolbarComponents.OfType<ToolbarButton>().Single(b => b.ID == button);
+                    toolbarButton.Enabled = true;
+                    typeof(AccessControlButton).GetMethod("DisableOnRestrictedAccess", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(toolbarButton, null);
+                    return toolbarButton.Enabled;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
         }
 
         private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
@@ -171,6 +204,14 @@ namespace Velrarix.CMS.Web.Tests
         public void PasswordChangeIsAuditedOnTheRecordTypeOfItsWindow(ChangePasswordWindow.WindowType window, CMSRecordType audited)
         {
             Assert.Equal(audited.ToString(), Hosted.Value.AuditedRecordType(window.ToString()));
+        }
+
+        [Fact]
+        public void UserAdministratorCannotApplyActiveDirectoryDomains()
+        {
+            // The user administrator may view the domains but not change them; the system administrator may.
+            Assert.True(Hosted.Value.ButtonEnabled(ContentUrl.ActiveDirectoryDomains, "ApplyButton", "System Administrator"));
+            Assert.False(Hosted.Value.ButtonEnabled(ContentUrl.ActiveDirectoryDomains, "ApplyButton", "User Administrator"));
         }
 
         private class Merge : MergeUsers

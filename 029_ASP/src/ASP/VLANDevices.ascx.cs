@@ -158,8 +158,8 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "EnableVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            // The lowest write level is Read, so permission alone never hides this button.
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
+            // Changing a device's VLAN needs AmendOnly, as assigning devices to a policy does.
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "EnableVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.EnableVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.EnableVLANButton_Click);
@@ -181,7 +181,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "DisableVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "DisableVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.DisableVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.DisableVLANButton_Click);
@@ -203,7 +203,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "ChangePrimaryVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangePrimaryVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.ChangePrimaryVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.ChangePrimaryVLANButton_Click);
@@ -225,7 +225,7 @@ namespace ASP {
             ((global::System.Web.UI.Control)(@__ctrl)).ID = "ChangeAuxiliaryVLANButton";
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).CausesValidation = false;
             ((global::System.Web.UI.WebControls.WebControl)(@__ctrl)).Enabled = false;
-            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = global::Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Text = global::System.Convert.ToString(this.GetGlobalResourceObject("ToolBar", "ChangeAuxiliaryVLANButtonText"), global::System.Globalization.CultureInfo.CurrentCulture);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click -= new global::System.EventHandler(this.ChangeAuxiliaryVLANButton_Click);
             ((global::System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new global::System.EventHandler(this.ChangeAuxiliaryVLANButton_Click);

@@ -183,7 +183,7 @@ namespace ASP {
             @__ctrl.Enabled = false;
             // Apply requires a lower write permission than Delete and line reset, which keep the
             // button's default. Cancel, below, is set lower again to None.
-            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.None;
+            @__ctrl.MinimumRequiredWritePermission = Velrarix.CMS.Web.Security.eWritePermission.AmendOnly;
             // Button captions come from the global ToolBar resource file, shared by every toolbar.
             // Column headers and tab text come from this control's local resources instead.
             @__ctrl.Text = System.Convert.ToString(base.GetGlobalResourceObject("ToolBar", "ApplyButtonText"), System.Globalization.CultureInfo.CurrentCulture);
