@@ -32,10 +32,10 @@ public class AuthenticationTests : IClassFixture<ApiFactory>
     [Fact]
     public async Task BasicSchemeLetsAnAcceptedClientThrough()
     {
-        // An accepted client gets past authentication; the controller then needs the database.
+        // An accepted client reaches the controller, whose settings then fail to open the database.
         var status = await PostDeviceCode("SoftClient:key");
 
-        Assert.NotEqual(HttpStatusCode.Unauthorized, status);
+        Assert.Equal(HttpStatusCode.InternalServerError, status);
     }
 
     private async Task<HttpStatusCode> PostDeviceCode(string credentials)

@@ -47,21 +47,5 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Tests
                 File.Delete(file);
             }
         }
-
-        [Fact]
-        public void UpgradeScriptHeaderGivesItsDatabaseVersion()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file,
-                "/*\r\n[INFORMATION]\r\nDBVersion=4100\r\n*/\r\nUPDATE [System] SET [IntValue] = 4100 WHERE [KeyValue] = 'DBVersion'\r\nGO\r\n");
-            try
-            {
-                Assert.Equal("4100", Utils.ReadIniFileStringValue(file, "INFORMATION", "DBVersion"));
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
     }
 }

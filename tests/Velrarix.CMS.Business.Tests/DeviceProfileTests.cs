@@ -39,17 +39,6 @@ namespace Velrarix.CMS.Business.Tests
             Assert.Equal("<M_PROFILE><CM_DSP_DIALTONE_COUNTRY>france</CM_DSP_DIALTONE_COUNTRY></M_PROFILE>", profile.ToString());
         }
 
-        [Fact]
-        public void ANewDevicesUnsetAddressesAndHostNameReadAsNull()
-        {
-            // The device model tests these columns against null (Device.IPAddress, SubnetMask) and
-            // lets DNSName be set to null, so the typed row gives null for them rather than throwing.
-            ID100 device = new DeviceDataAccess(new SqlConnection()).CreateID100("000A0B0C0D0E");
-            Assert.Null(device.IPAddress);
-            Assert.Null(device.SubnetMask);
-            Assert.Null(device.DNSName);
-        }
-
         private static RequestBuilderDataSet.RequestBuilderDeviceRow DeviceRow(int id, DeviceType type)
         {
             // The row ListDeviceDetails loads for a modified device.

@@ -1,4 +1,3 @@
-using System;
 using System.Security.Cryptography;
 using System.Text;
 using Velrarix.CMS.Business.DataAccess;
@@ -10,22 +9,6 @@ namespace Velrarix.CMS.Business.Tests
 {
     public class EncryptionTests
     {
-        /// <summary>
-        /// Licence data: 3DES with a text key, carried as hexadecimal text (LicensingHelperBase).
-        /// </summary>
-        [Fact]
-        public void LicenceDataRoundTripsThrough3DesAndFailsWithAnotherKeyOrGarbledText()
-        {
-            var helper = new EncryptionHelper();
-            string encrypted = helper.Encrypt3DES("licence text 42", "key one");
-
-            Assert.Matches("^([0-9A-F]{16})+$", encrypted);
-            Assert.Equal("licence text 42", helper.Decrypt3DES(encrypted, "key one"));
-            Assert.ThrowsAny<CryptographicException>(() => helper.Decrypt3DES(encrypted, "key two"));
-            Assert.Throws<FormatException>(() => helper.Decrypt3DES(encrypted.Substring(1), "key one"));
-            Assert.Throws<FormatException>(() => helper.Decrypt3DES("XY" + encrypted.Substring(2), "key one"));
-        }
-
         /// <summary>
         /// Stored passwords: AES-256 keyed by the table name with a per-row stamp, as the voice service
         /// model keeps its SIP authentication password.

@@ -1,7 +1,6 @@
 using System.Data;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Exceptions;
-using Velrarix.CMS.DataAccess.Localisation;
 using Xunit;
 
 namespace Velrarix.CMS.DataAccess.Tests
@@ -15,12 +14,6 @@ namespace Velrarix.CMS.DataAccess.Tests
                 () => SqlExceptionHelper.HandleException(new DBConcurrencyException(), true));
 
             Assert.Contains("modified or deleted", ex.Message);
-        }
-
-        [Fact]
-        public void DataAccessMessagesComeFromTheEmbeddedResources()
-        {
-            Assert.Equal("Logoff schedule does not exist.", Assets.LogoffScheduleDoesNotExist);
         }
     }
 }

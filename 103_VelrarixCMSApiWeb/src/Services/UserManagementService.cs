@@ -249,7 +249,7 @@ namespace Velrarix.CMS.ApiWeb.Services
 
 			var productKeyState = productKey.GetProductKeyState();
 
-			if (productKeyState is ProductKeyState.ExpiredProductKey or ProductKeyState.NoProductKey or ProductKeyState.InvalidProductKey)
+			if (productKeyState is ProductKeyState.ExpiredProductKey or ProductKeyState.GracePeriodExpired or ProductKeyState.NoProductKey or ProductKeyState.InvalidProductKey)
 			{
 				return new ErrorResponse<AuthResponse>(Errors.Licence.Invalid);
 			}

@@ -254,7 +254,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// The CMS licence. Without an activation key there is no licence; an activation key that
         /// was not made for this installation is invalid; with a valid activation key and no
         /// product key the licence is in its grace period (60 days from activation, then
-        /// expired); otherwise the product key decides (valid, or expired).
+        /// expired); otherwise the product key decides (valid, expired, or fewer users than are seated).
         /// </summary>
         public ProductKey LoadProductKey()
         {
@@ -278,7 +278,7 @@ namespace Velrarix.CMS.BusinessProcess
                     state = gracePeriodDaysRemaining > 0 ? ProductKeyState.GracePeriod : ProductKeyState.GracePeriodExpired;
                     expiryDate = gracePeriodEnd;
                 }
-                else if (TryValidateProductKey(activationKey, productKey, 0, out maxLicenceCount, out expiryDate, false, out state))
+                else if (TryValidateProductKey(activationKey, productKey, Domains.User.TotalSeatedUserCount(null), out maxLicenceCount, out expiryDate, false, out state))
                 {
                     state = ProductKeyState.ValidProductKey;
                 }
@@ -303,16 +303,16 @@ namespace Velrarix.CMS.BusinessProcess
         }
 
         /// <summary>
-        /// Stores a product key for the current activation key. Only possible while the licence
-        /// is in (or past) its grace period; the key must be valid and licence at least the users
-        /// seated now.
+        /// Stores a product key for the current activation key. Possible in every state but a valid
+        /// or invalid licence (as the Licensing page offers it); the key must be valid and licence
+        /// at least the users seated now.
         /// </summary>
         /// <exception cref="InvalidStateToEnterProductKeyException">the licence is not waiting for a product key</exception>
         /// <exception cref="InvalidProductKeyException">the product key does not belong to the activation key</exception>
         public void EnterProductKey(string productKey)
         {
             ProductKey currentKey = LoadProductKey();
-            if (!Pbxs.VelrarixPbx.CanUpdateProductKey(currentKey.State))
+            if (currentKey.State == ProductKeyState.ValidProductKey || currentKey.State == ProductKeyState.InvalidProductKey)
             {
                 throw new InvalidStateToEnterProductKeyException();
             }

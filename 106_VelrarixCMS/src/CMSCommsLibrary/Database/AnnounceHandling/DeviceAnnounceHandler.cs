@@ -159,7 +159,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.AnnounceHandling
 
                     // FTP servers also need credentials and the current software version; other
                     // protocols use the IP address only.
-                    if (fileServerModel.Type == DeviceFileTransferProtocol.SFTP)
+                    if (fileServerModel.Type == DeviceFileTransferProtocol.FTP)
                     {
                         commsRequest.CreateFirmwareDownloadRequest(
                             newDeviceId.Value,
