@@ -303,8 +303,8 @@ namespace Velrarix.CMS.BusinessProcess
         }
 
         /// <summary>
-        /// Stores a product key for the current activation key. Possible in every state but a valid
-        /// or invalid licence (as the Licensing page offers it); the key must be valid and licence
+        /// Stores a product key for the current activation key. Possible in the states in which the
+        /// Licensing page offers it; the key must be valid and licence
         /// at least the users seated now.
         /// </summary>
         /// <exception cref="InvalidStateToEnterProductKeyException">the licence is not waiting for a product key</exception>
@@ -312,7 +312,9 @@ namespace Velrarix.CMS.BusinessProcess
         public void EnterProductKey(string productKey)
         {
             ProductKey currentKey = LoadProductKey();
-            if (currentKey.State == ProductKeyState.ValidProductKey || currentKey.State == ProductKeyState.InvalidProductKey)
+            if (!(currentKey.State == ProductKeyState.NoProductKey || currentKey.State == ProductKeyState.GracePeriod ||
+                  currentKey.State == ProductKeyState.GracePeriodExpired || currentKey.State == ProductKeyState.LicenceCountExceeded ||
+                  currentKey.State == ProductKeyState.ExpiredProductKey))
             {
                 throw new InvalidStateToEnterProductKeyException();
             }
