@@ -22,5 +22,10 @@ namespace Velrarix.CMS.Common
         /// Signed in with the CMS logon name.
         /// </summary>
         CMSLogin = 9,
+        /// <summary>
+        /// The iGS asking for a user's CTI configuration by logon name, and by intercom logon id.
+        /// </summary>
+        IceStudyMode = 10,
+        IntercomWithToken = 11,
     }
 }

@@ -70,10 +70,12 @@ namespace Microsoft.Owin.Hosting
             HttpListenerResponse response = context.Response;
             MemoryStream responseBody = new MemoryStream();
             var responseHeaders = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
-            var environment = CreateEnvironment(request, responseHeaders, responseBody);
 
             try
             {
+                // Inside the try: a request the listener has already refused (411 for a POST
+                // without a length) has lost its connection, and reading its end points throws.
+                var environment = CreateEnvironment(request, responseHeaders, responseBody);
                 await _app(environment);
 
                 response.StatusCode = environment.ContainsKey("owin.ResponseStatusCode") ? (int)environment["owin.ResponseStatusCode"] : 200;

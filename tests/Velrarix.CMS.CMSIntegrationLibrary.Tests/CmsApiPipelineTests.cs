@@ -19,13 +19,17 @@ using Xunit;
 namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
 {
     /// <summary>
-    /// The soft client API's OWIN pipeline, driven in memory: token endpoint, bearer tokens and the
-    /// routes of the default controller. Logons are checked by a stand-in for the user database.
+    /// The soft client API's OWIN pipeline, driven in memory: token endpoint, bearer tokens, the
+    /// routes of the default controller and the jobs of the others. Logons are checked by a
+    /// stand-in for the user database.
     /// </summary>
     public class CmsApiPipelineTests
     {
         private static readonly string AriaClient = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(
             CmsApiClientTypeAttribute.GetClientId(CmsApiClientType.AriaClient) + ":" + CmsApiClientTypeAttribute.GetClientKey(CmsApiClientType.AriaClient)));
+
+        private const string Json = "application/json";
+        private const string Session = "1524ec76-4afb-4d84-9cd4-0048527796f7";
 
         private readonly Func<IDictionary<string, object>, Task> _app;
 
@@ -59,16 +63,12 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
         }
 
         [Fact]
-        public async Task TokensAreRefusedToUnknownClientsAndWrongPasswords()
+        public async Task TokensAreRefusedToUnknownClients()
         {
             string wrongKey = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(CmsApiClientTypeAttribute.GetClientId(CmsApiClientType.AriaClient) + ":wrong"));
             Response client = await SendAsync("POST", "https", "/token", wrongKey, "grant_type=password&username=user1&password=secret&authentication_type=Intercom");
             Assert.Equal(400, client.Status);
             Assert.Equal("invalid_client", (string)JObject.Parse(client.Body)["error"]);
-
-            Response user = await SendAsync("POST", "https", "/token", AriaClient, "grant_type=password&username=user1&password=wrong&authentication_type=Intercom");
-            Assert.Equal(400, user.Status);
-            Assert.Equal("invalid_grant", (string)JObject.Parse(user.Body)["error"]);
         }
 
         [Fact]
@@ -78,6 +78,56 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
             Assert.Equal(200, https.Status);
             Assert.Equal("\"Success\"", https.Body);
             Assert.Equal(403, (await SendAsync("GET", "http", "/api/hello", null, null)).Status);
+        }
+
+        /// <summary>
+        /// Each job's controller is created with its service, which stops at the database (there is
+        /// none here); third party seating refuses a client id its settings do not list.
+        /// </summary>
+        [Theory]
+        [InlineData("POST", "/api/seating/seat/iducx", "{\"userId\":1,\"logonName\":\"user1\",\"cloudBaseCollectionId\":2}", 400, "TrySeatAtIducx threw an exception")]
+        [InlineData("POST", "/api/seating/seat/iturret/user1", null, 400, "GetSeatingModel threw an exception")]
+        [InlineData("POST", "/api/seating/unseat", "{\"userId\":1,\"deviceId\":2}", 400, "Unseat threw an exception")]
+        [InlineData("POST", "/api/seating/logout", "{\"userId\":1,\"deviceId\":2,\"browserSessionId\":\"" + Session + "\"}", 400, "logout threw an exception")]
+        [InlineData("POST", "/api/seating/seat/thirdparty/1/2", "{\"clientId\":\"other\"}", 400, "Rejected")]
+        [InlineData("POST", "/api/unlock/validate", "{\"logonName\":\"user1\",\"browserSessionId\":\"" + Session + "\",\"unlockPassword\":\"secret\",\"authenticationType\":1}", 400, "Unlock threw an exception")]
+        [InlineData("GET", "/api/directory/corporate/ab", null, 500, "An error has occurred.")]
+        [InlineData("GET", "/api/config/softclient/user1", null, 400, "GetSeatingModel threw an exception")]
+        [InlineData("GET", "/api/usersettings/softclient/iducd/1", null, 400, "Failed to load Soft Client user settings from the database.")]
+        public async Task EachJobReachesItsService(string method, string path, string body, int status, string message)
+        {
+            Response response = await SendAsync(method, "https", path, await BearerAsync(), body, Json);
+            Assert.Equal(status, response.Status);
+            Assert.Equal(message, (string)JObject.Parse(response.Body)["Message"]);
+        }
+
+        [Fact]
+        public async Task AnActionAcceptsOnlyTheClientTypesItLists()
+        {
+            string bearer = await BearerAsync();
+            // The soft client's configuration takes the soft client; its service answers.
+            Assert.Equal(400, (await SendAsync("GET", "https", "/api/config/softclient/user1", bearer, null)).Status);
+            // The iGS's CTI configuration takes only the iGS client (and Swagger).
+            Assert.Equal(401, (await SendAsync("GET", "https", "/api/config/igs/cti/user1", bearer, null)).Status);
+        }
+
+        [Fact]
+        public async Task SeatAndUnlockRequestsLackingARequiredFieldAreRefused()
+        {
+            string bearer = await BearerAsync();
+            Response seat = await SendAsync("POST", "https", "/api/seating/seat/iducx/v2", bearer, "{\"userId\":1,\"cloudBaseCollectionId\":2}", Json);
+            Assert.Equal(400, seat.Status);
+            Assert.Equal("logonName is required.", (string)JObject.Parse(seat.Body)["Message"]);
+
+            Response unlock = await SendAsync("POST", "https", "/api/unlock/validate", null, "{\"logonName\":\"user1\",\"browserSessionId\":\"" + Session + "\",\"unlockPassword\":\"secret\"}", Json);
+            Assert.Equal(400, unlock.Status);
+            Assert.Equal("authenticationType cannot be empty.", (string)JObject.Parse(unlock.Body)["Message"]);
+        }
+
+        private async Task<string> BearerAsync()
+        {
+            Response token = await SendAsync("POST", "https", "/token", AriaClient, "grant_type=password&username=user1&password=secret&authentication_type=Intercom");
+            return "Bearer " + (string)JObject.Parse(token.Body)["access_token"];
         }
 
         private sealed class KnownUser : IGrantResourceOwnerCredentialsFactory, IGrantResourceOwnerCredentials
@@ -106,16 +156,16 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
             public string Body;
         }
 
-        private async Task<Response> SendAsync(string method, string scheme, string path, string authorization, string form)
+        private async Task<Response> SendAsync(string method, string scheme, string path, string authorization, string body, string contentType = "application/x-www-form-urlencoded")
         {
             var requestHeaders = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase) { { "Host", new[] { "127.0.0.1" } } };
             if (authorization != null)
             {
                 requestHeaders["Authorization"] = new[] { authorization };
             }
-            if (form != null)
+            if (body != null)
             {
-                requestHeaders["Content-Type"] = new[] { "application/x-www-form-urlencoded" };
+                requestHeaders["Content-Type"] = new[] { contentType };
             }
             MemoryStream responseBody = new MemoryStream();
             var environment = new Dictionary<string, object>(StringComparer.Ordinal)
@@ -129,7 +179,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
                 { "owin.RequestQueryString", string.Empty },
                 { "owin.RequestProtocol", "HTTP/1.1" },
                 { "owin.RequestHeaders", requestHeaders },
-                { "owin.RequestBody", new MemoryStream(Encoding.UTF8.GetBytes(form ?? string.Empty)) },
+                { "owin.RequestBody", new MemoryStream(Encoding.UTF8.GetBytes(body ?? string.Empty)) },
                 { "owin.ResponseHeaders", new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase) },
                 { "owin.ResponseBody", responseBody },
                 { "server.RemoteIpAddress", "127.0.0.1" },

@@ -3,10 +3,13 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi
     using System;
     using System.Threading;
     using System.Web.Http;
+    using System.Web.Http.Dispatcher;
     using System.Web.Http.ExceptionHandling;
     using System.Web.Http.Owin;
     using Microsoft.Owin;
     using Microsoft.Owin.Security.OAuth;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Serialization;
     using Owin;
     using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Authentication;
     using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Providers;
@@ -15,8 +18,8 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi
 
     /// <summary>
     /// The soft-client API's start-up. Configure sets up Web API (the attribute routes of the
-    /// controllers); Configuration builds the OWIN pipeline: the OAuth token endpoint, bearer
-    /// token authentication, then Web API.
+    /// controllers, created with their services); Configuration builds the OWIN pipeline: the
+    /// OAuth token endpoint, bearer token authentication, then Web API.
     /// </summary>
     internal class WebApiStartUp : IWebApiStartUpOptions, IConfigure
     {
@@ -44,6 +47,15 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi
 
         public void Configure()
         {
+            // The controllers validate a request body by the camel-case names of its model's
+            // properties (JObject.FromObject), as the soft client sends them; a property left
+            // null is left out, so it counts as missing.
+            JsonConvert.DefaultSettings = () => new JsonSerializerSettings
+            {
+                ContractResolver = new CamelCasePropertyNamesContractResolver(),
+                NullValueHandling = NullValueHandling.Ignore
+            };
+            _httpConfiguration.Services.Replace(typeof(IHttpControllerActivator), new ServiceControllerActivator());
             _httpConfiguration.MapHttpAttributeRoutes();
             _httpConfiguration.EnsureInitialized();
         }

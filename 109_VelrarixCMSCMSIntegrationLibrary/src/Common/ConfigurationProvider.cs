@@ -85,6 +85,23 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Common
         }
 
         /// <summary>
+        /// The client id of a client type: the Aria and Igs ids can be overridden in app settings,
+        /// the Swagger id cannot.
+        /// </summary>
+        public static string GetCmsApiClientId(CmsApiClientType clientType)
+        {
+            switch (clientType)
+            {
+                case CmsApiClientType.AriaClient:
+                    return GetAppSetting("cmsApiAriaClientId");
+                case CmsApiClientType.IgsClient:
+                    return GetAppSetting("cmsApiIgsClientId");
+                default:
+                    return CmsApiClientTypeAttribute.GetClientId(clientType);
+            }
+        }
+
+        /// <summary>
         /// Gets the access token time span in minutes
         /// </summary>
         public static double AccessTokenExpireTimeSpanInMinutes => ConfigurationManagerExtensionMethods.GetAppSetting<double>("cmsApiAccessTokenTimeout", _defaultIntegerConfiguration.TryGetAndReturn("cmsApiAccessTokenTimeout")!.Value);

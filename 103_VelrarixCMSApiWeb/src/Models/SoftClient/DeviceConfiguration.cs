@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.DataAccess.Models;
 

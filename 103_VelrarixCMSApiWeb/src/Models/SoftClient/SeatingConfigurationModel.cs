@@ -1,3 +1,4 @@
+using System;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.DataAccess.Models;
 

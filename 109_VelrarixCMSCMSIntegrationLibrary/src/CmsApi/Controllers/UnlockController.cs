@@ -8,6 +8,7 @@ using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Providers;
 using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.SoftClient;
+using UnlockResponse = Velrarix.CMS.ApiWeb.Services.SoftClientUnlockResponse;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Controllers
 {

@@ -81,7 +81,6 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Controllers
                     "LoadSoftClientUserSettings, userId={0} threw an exception: {1}",
                     userId,
                     e.Message);
-                return null;
             }
 
             if (model == null)

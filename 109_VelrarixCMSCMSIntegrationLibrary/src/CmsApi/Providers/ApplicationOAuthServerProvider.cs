@@ -65,6 +65,12 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Providers
 
 				validator.ValidateContext(context);
 
+				// The token records the client it is granted to; ClientAuthorization checks it.
+				if (context.IsValidated)
+				{
+					context.Ticket.Identity.AddClaim(new Claim(ClientAuthorizationAttribute.kClaimType_ClientId, context.ClientId));
+				}
+
 				// Validators report a failed logon by setting an error on the context rather than
 				// throwing, so here it is only logged.
 				if (context.HasError)

@@ -23,6 +23,22 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating
             }
         }
         /// <summary>
+        /// Runs call. If it throws, the exception is logged at error level with this message and
+        /// thrown on.
+        /// </summary>
+        public static T Log<T>(ILog logger, string errorMessage, Func<T> call)
+        {
+            try
+            {
+                return call();
+            }
+            catch (Exception exception)
+            {
+                logger.Error(errorMessage, exception);
+                throw;
+            }
+        }
+        /// <summary>
         /// Builds a logging callback for Try that always logs at error level with this fixed
         /// message.
         /// </summary>

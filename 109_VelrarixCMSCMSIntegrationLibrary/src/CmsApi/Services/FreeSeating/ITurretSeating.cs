@@ -3,18 +3,17 @@ using System.Collections.Generic;
 using System.Security.Claims;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Entities;
-using Velrarix.CMS.CMSIntegrationLibrary.TORLERIXSync;
+using Velrarix.CMS.CMSIntegrationLibrary.SB534NSync;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.SoftClient;
 using Velrarix.CMS.DataAccess.Exceptions;
 using Velrarix.CMS.DataAccess.Localisation;
 using Velrarix.CMS.DataAccess.Models;
-using Velrarix.CMS.DataAccess.Models.SoftClient;
 using Velrarix.CMS.Exceptions;
-using Velrarix.CMS.Log;
 
 namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating
 {

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Velrarix.CMS.Business.Audit;
-using Velrarix.CMS.Business.Services.Auditing;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessProcess;
+using Device = Velrarix.CMS.BusinessModel.Device;
 using Velrarix.CMS.CMSIntegrationLibrary.Core;
 using Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Entities;
 using Velrarix.CMS.Common;
@@ -68,8 +68,8 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating
         }
 
         /// <summary>
-        /// A request with a MAC address (thin client) must sit on a desk-station device with that
-        /// MAC, compared ignoring case. A request without one must not sit on a desk-station. Any
+        /// A request with a MAC address (thin client) must sit on an iD924 desk station with that
+        /// MAC, compared ignoring case. A request without one must not sit on an iD924. Any
         /// mismatch unseats the user. A user row that no longer exists is ignored.
         /// </summary>
         private void UnseatUserIfSeatedAtDifferentThinClient(SeatAtIducxModel seatAtIducxModel)
@@ -85,7 +85,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating
                         return;
                     }
                     var isThinClient = !seatAtIducxModel.ThinClientMACAddress.IsNullOrWhiteSpace();
-                    var isDeskstationDevice = device.Type == DeviceType.Deskstation;
+                    var isDeskstationDevice = device.Type == DeviceType.ID924;
                     // True when a thin-client request finds a non-desk-station device, or a
                     // request without a MAC finds a desk-station.
                     if (isThinClient != isDeskstationDevice)

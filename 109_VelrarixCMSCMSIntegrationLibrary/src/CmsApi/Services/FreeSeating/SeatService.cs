@@ -2,6 +2,7 @@ using System;
 using System.Security.Claims;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessModel.Users;
 using Velrarix.CMS.BusinessProcess;

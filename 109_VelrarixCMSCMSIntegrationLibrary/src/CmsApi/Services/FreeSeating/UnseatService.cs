@@ -1,6 +1,7 @@
 using System.Security.Claims;
 using Velrarix.CMS.Audit;
 using Velrarix.CMS.Business.Audit;
+using AuditLog = Velrarix.CMS.Business.Audit.AuditLog;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.SoftClient;
 using Velrarix.CMS.BusinessProcess;
