@@ -9,8 +9,16 @@ tmp="$(mktemp -d)"
 trap 'rm -rf "$tmp"' EXIT
 
 mkdir -p "$dir"
-openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=127.0.0.1" \
-  -addext "subjectAltName=IP:127.0.0.1" -keyout "$tmp/key.pem" -out "$tmp/cert.pem" 2>/dev/null
+# Mono writes each private value of the .pvk at its field's full width, and its TLS layer refuses the
+# leading zero a shorter value gets: keep a key only when the private exponent is as long as the
+# modulus and prime1, prime2, exponent1, exponent2 and coefficient are each half as long.
+until [ -s "$tmp/key.pem" ] && openssl rsa -in "$tmp/key.pem" -traditional -outform DER 2>/dev/null |
+  openssl asn1parse -inform DER | awk -F: '/INTEGER/ { n++; w = length($NF) / 2
+    if (n == 2) m = w; else if (n == 4 && w != m || n > 4 && w != m / 2) bad = 1 } END { exit bad }'; do
+  openssl genrsa -out "$tmp/key.pem" 2048 2>/dev/null
+done
+openssl req -x509 -new -key "$tmp/key.pem" -days 365 -subj "/CN=127.0.0.1" \
+  -addext "subjectAltName=IP:127.0.0.1" -out "$tmp/cert.pem" 2>/dev/null
 openssl x509 -in "$tmp/cert.pem" -outform DER -out "$dir/$port.cer"
 openssl rsa -in "$tmp/key.pem" -outform PVK -pvk-none -out "$dir/$port.pvk" 2>/dev/null
 echo "$dir/$port.cer and $dir/$port.pvk written"
