@@ -230,8 +230,6 @@ namespace Velrarix.CMS.Web.Devices
 
             if (!String.IsNullOrEmpty(device.DeviceType))
             {
-                this.ddlDeviceType.SelectedValue = device.DeviceType;
-                this.txtDeviceType.Text = this.ddlDeviceType.SelectedItem.Text;
                 bool found = false;
                 foreach (ListItem item in this.ddlDeviceType.Items)
                 {
@@ -246,6 +244,7 @@ namespace Velrarix.CMS.Web.Devices
                 {
                     this.ddlDeviceType.SelectedValue = "-1";
                 }
+                this.txtDeviceType.Text = this.ddlDeviceType.SelectedItem.Text;
             }
 
             this.ddlRegion.SelectedValue = device.RegionID.ToString();
