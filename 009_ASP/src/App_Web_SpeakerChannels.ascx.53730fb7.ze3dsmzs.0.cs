@@ -686,15 +686,15 @@ namespace ASP {
             @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(88D, System.Web.UI.WebControls.UnitType.Pixel);
 
 #line 2468 "..\..\Users\Users\Intercom\SpeakerChannels\SpeakerChannels.ascx"
-            // The query returns the mode as VoiceServiceMode, not Mode, so sorting on "Mode" needs
-            // a field by that name to be present.
+            // The query returns the mode as VoiceServiceMode, not Mode, so the column sorts on
+            // "VoiceServiceMode".
             @__ctrl.UniqueName = "Mode";
 
 #line default
 #line hidden
             
             #line 2514 "..\..\Users\Users\Intercom\SpeakerChannels\SpeakerChannels.ascx"
-            @__ctrl.SortExpression = "Mode";
+            @__ctrl.SortExpression = "VoiceServiceMode";
             
             #line default
             #line hidden
