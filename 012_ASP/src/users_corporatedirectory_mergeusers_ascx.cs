@@ -2797,7 +2797,7 @@ namespace ASP {
             #line 319 "...\Users\CorporateDirectory\MergeUsers.ascx"
             // These PageViewID values name the page views the tabs switch between, and they must
             // match IDs inside the multipage.
-            @__ctrl.PageViewID = "sUserPage";
+            @__ctrl.PageViewID = "UserPage";
             
             #line default
             #line hidden
@@ -2834,7 +2834,7 @@ namespace ASP {
             #line hidden
             
             #line 324 "...\Users\CorporateDirectory\MergeUsers.ascx"
-            @__ctrl.PageViewID = "sEntryPage";
+            @__ctrl.PageViewID = "EntryPage";
             
             #line default
             #line hidden

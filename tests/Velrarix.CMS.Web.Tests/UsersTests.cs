@@ -175,6 +175,29 @@ namespace Velrarix.CMS.Web.Tests
                     HttpContext.Current = null;
                 }
             }
+
+            /// <summary>The ID of the page view each tab of a screen's tab strip shows when it is clicked (the post-back
+            /// its link makes), in tab order; null where the click shows none.</summary>
+            public string[] PageViewsShownByTabs(string path, string tabStrip)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    Telerik.Web.UI.RadTabStrip strip = (Telerik.Web.UI.RadTabStrip)new System.Web.UI.Page().LoadControl(path).FindControl(tabStrip);
+                    List<string> shown = new List<string>();
+                    for (int i = 0; i < strip.Tabs.Count; i++)
+                    {
+                        strip.MultiPage.SelectedIndex = -1;
+                        ((IPostBackEventHandler)strip).RaisePostBackEvent(i.ToString());
+                        shown.Add(strip.MultiPage.SelectedPageView == null ? null : strip.MultiPage.SelectedPageView.ID);
+                    }
+                    return shown.ToArray();
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
         }
 
         private static readonly Lazy<Host> Hosted = new Lazy<Host>(() =>
@@ -254,6 +277,13 @@ namespace Velrarix.CMS.Web.Tests
         public void MergeUsersFiltersBuildTheWhereClause(string match, string action, string sql)
         {
             Assert.Equal(sql, new Merge().Select(match, action));
+        }
+
+        [Fact]
+        public void MergeUsersTabsSwitchToTheirEditForms()
+        {
+            Assert.Equal(new[] { "UserPage", "EntryPage" },
+                Hosted.Value.PageViewsShownByTabs("~/Users/CorporateDirectory/MergeUsers.ascx", "MergeUsersTabStrip"));
         }
     }
 }
