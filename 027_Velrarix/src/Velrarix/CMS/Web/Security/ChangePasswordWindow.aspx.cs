@@ -51,10 +51,15 @@ namespace Velrarix.CMS.Web.Security
 
 		protected void Page_PreRender(object sender, EventArgs e)
 		{
-            // PreRender runs on every request, so each postback narrows these boxes by a further 6
-            // units; a width left unset in the markup has value 0 and becomes -6.
-            txtUsername.Width = new Unit(txtUsername.Width.Value - 6);
-            txtCurrentPassword.Width = new Unit(txtCurrentPassword.Width.Value - 6);
+            // Narrow these boxes by 6 units once, on first load; the width then persists in view state.
+            // A width left unset in the markup stays unset.
+            if (!IsPostBack)
+            {
+                if (!txtUsername.Width.IsEmpty)
+                    txtUsername.Width = new Unit(Math.Max(0, txtUsername.Width.Value - 6));
+                if (!txtCurrentPassword.Width.IsEmpty)
+                    txtCurrentPassword.Width = new Unit(Math.Max(0, txtCurrentPassword.Width.Value - 6));
+            }
 		}
 
 		protected void UpdatePassword_Click(Object sender, EventArgs e)
