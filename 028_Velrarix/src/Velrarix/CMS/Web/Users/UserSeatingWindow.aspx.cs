@@ -226,10 +226,10 @@ namespace Velrarix.CMS.Web.Users
             System.Diagnostics.Debug.WriteLine(sSQLCommand);
 
             object count = SqlControl.ExecuteScalar(sSQLCommand, QueryCommandType.Sql);
-            // True only when exactly one matching slot is found; zero or several matches both
-            // count as unavailable. The cast assumes the query's CAST(... AS INT), so the scalar
+            // True when at least one matching slot is found; zero matches count as unavailable.
+            // The cast assumes the query's CAST(... AS INT), so the scalar
             // is boxed as Int32.
-            return ((Int32)count == 1);
+            return ((Int32)count >= 1);
         }
 
         protected void valRequiredDevice_ServerValidate(object sender, ServerValidateEventArgs e)
