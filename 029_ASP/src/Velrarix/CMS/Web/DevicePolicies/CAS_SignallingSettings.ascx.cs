@@ -109,18 +109,26 @@ namespace Velrarix.CMS.Web.DevicePolicies
 
 		private void setDropDownsFromPolicy()
 		{
+			var onHookFlags = _profile.OnHookFlags;
+			var offHookFlags = _profile.OffHookFlags;
 			ddlCASSignallingType.SelectedValue = ((int)_profile.CASSignallingType).ToString();
 			// Runs the selection handler by hand, which clears the profile's settings; flags must
 			// therefore be loaded into the editors after this call, not before.
 			ddlCASSignallingType_SelectedIndexChanged(ddlCASSignallingType, EventArgs.Empty);
 
-			// Only LoopReverseBattery reloads saved flags here; for any other type the flag
+			// Types that store flags reload the saved flags here; for any other type the flag
 			// editors keep whatever they held.
 			switch(_profile.CASSignallingType)
 			{
 				case CASSignallingPolicyType.LoopReverseBattery:
-					OnHookFlagsDEC.LoadPolicy((int)((LoopReverseBatteryProfile)_profile).OnHookFlags);
-					OffHookFlagsDEC.LoadPolicy((int)((LoopReverseBatteryProfile)_profile).OffHookFlags);
+				case CASSignallingPolicyType.EMImmediateStart:
+					OnHookFlagsDEC.LoadPolicy((int)onHookFlags);
+					OffHookFlagsDEC.LoadPolicy((int)offHookFlags);
+					break;
+
+				case CASSignallingPolicyType.EMWinkStart:
+				case CASSignallingPolicyType.DelayEMWinkStart:
+					OnHookFlagsDEC.LoadPolicy((int)onHookFlags);
 					break;
 			}
 		}
