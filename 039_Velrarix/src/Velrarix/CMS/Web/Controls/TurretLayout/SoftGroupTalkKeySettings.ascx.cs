@@ -91,35 +91,43 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     try
                     {
                         groupNumberLabelKey.LabelValue = ddlGroupNumber.SelectedValue;
-                        // Find returns null when no faceplate key has this code. The property
-                        // assignment then throws, the empty catch swallows it, and the
-                        // GroupMonitor and GroupJoin updates that follow are skipped as well.
+                        // Find returns null when no faceplate key has this code. That key is
+                        // skipped and the updates of the keys that follow still run.
                         _key = turretFaceplateKeys.Find(delegate(Key p) { return p.KeyCode == eFontKey.GroupCall; });
-                        _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
-                        // Is pair in faceplate keys already (method returns true if replace opertatino happens)
-                        tmpBool = turretFaceplateKeys.Replace(_key);
-                        if (tmpBool == false)
+                        if (_key != null)
                         {
-                            // Pair not in faceplate keys so add
-                            turretFaceplateKeys.Add(_key);
+                            _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
+                            // Is pair in faceplate keys already (method returns true if replace opertatino happens)
+                            tmpBool = turretFaceplateKeys.Replace(_key);
+                            if (tmpBool == false)
+                            {
+                                // Pair not in faceplate keys so add
+                                turretFaceplateKeys.Add(_key);
+                            }
                         }
                         _key = turretFaceplateKeys.Find(delegate(Key p) { return p.KeyCode == eFontKey.GroupMonitor; });
-                        _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
-                        // Is pair in faceplate keys already (method returns true if replace opertatino happens)
-                        tmpBool = turretFaceplateKeys.Replace(_key);
-                        if (tmpBool == false)
+                        if (_key != null)
                         {
-                            // Pair not in faceplate keys so add
-                            turretFaceplateKeys.Add(_key);
+                            _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
+                            // Is pair in faceplate keys already (method returns true if replace opertatino happens)
+                            tmpBool = turretFaceplateKeys.Replace(_key);
+                            if (tmpBool == false)
+                            {
+                                // Pair not in faceplate keys so add
+                                turretFaceplateKeys.Add(_key);
+                            }
                         }
                         _key = turretFaceplateKeys.Find(delegate(Key p) { return p.KeyCode == eFontKey.GroupJoin; });
-                        _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
-                        // Is pair in faceplate keys already (method returns true if replace opertatino happens)
-                        tmpBool = turretFaceplateKeys.Replace(_key);
-                        if (tmpBool == false)
+                        if (_key != null)
                         {
-                            // Pair not in faceplate keys so add
-                            turretFaceplateKeys.Add(_key);
+                            _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
+                            // Is pair in faceplate keys already (method returns true if replace opertatino happens)
+                            tmpBool = turretFaceplateKeys.Replace(_key);
+                            if (tmpBool == false)
+                            {
+                                // Pair not in faceplate keys so add
+                                turretFaceplateKeys.Add(_key);
+                            }
                         }
                     }
 
@@ -158,13 +166,15 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                 }
                 else
                 {
-                    // In label mode there is no try block around these lines. If no GroupJoin key
-                    // or no key for the current function is found, the assignment throws.
+                    // In label mode there is no try block around these lines. A GroupJoin key
+                    // or key for the current function that is not found is skipped.
                     _key = turretFaceplateKeys.Find(delegate(Key p) { return p.KeyCode == eFontKey.GroupJoin; });
-                    _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
+                    if (_key != null)
+                        _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
 
                     _key = turretFaceplateKeys.Find(delegate(Key p) { return p.KeyCode == (eFontKey)turretFunctionID; });
-                    _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
+                    if (_key != null)
+                        _key.PairToRemoteGroup = groupNumberLabelKey.LabelKeyValue;
                 }  
             }
 
@@ -186,8 +196,9 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     }
                     
                     // Setting SelectedValue to a value that is not among the generated numbers
-                    // throws. The stored label value must fall inside the digit range built above.
-                    ddlGroupNumber.SelectedValue = Convert.ToString(groupNumberLabelKey.LabelValue);
+                    // throws, so the stored label value is selected only when it is in the list.
+                    if (ddlGroupNumber.Items.FindByValue(Convert.ToString(groupNumberLabelKey.LabelValue)) != null)
+                        ddlGroupNumber.SelectedValue = Convert.ToString(groupNumberLabelKey.LabelValue);
 
                     break;
                 case eTurretFunction.GroupJoin:
