@@ -220,14 +220,14 @@ namespace Velrarix.CMS.Web.UserPolicies
         /// </summary>
         protected PrivilegesiTurret eEngine
         {
-            // Every read resets EngineID to "Default" and is_Default to false, so the result
-            // depends only on the current query string, never on an EngineID set earlier.
+            // Every read resets is_Default to false. An unset EngineID reads as "Default", and an
+            // EngineID set earlier is kept unless the query string supplies one.
             get
             {
                 // try to get from request first
                 is_Default = false;
 
-                ViewState["EngineID"] = "Default";
+                ViewState["EngineID"] = EngineID;
 
                 // A query-string EngineID takes priority. When it is present, the code below it
                 // runs and the Default branch is skipped.
@@ -257,8 +257,8 @@ namespace Velrarix.CMS.Web.UserPolicies
                     }
                 }
 
-                // With no query-string EngineID, the value is still "Default" here. A new, unsaved
-                // PrivilegesiTurret is returned, and is_Default marks it as such.
+                // With no query-string EngineID and none set earlier, the value is "Default" here.
+                // A new, unsaved PrivilegesiTurret is returned, and is_Default marks it as such.
                 if (ViewState["EngineID"].ToString().Equals("Default"))
                 {
                     is_Default = true;
