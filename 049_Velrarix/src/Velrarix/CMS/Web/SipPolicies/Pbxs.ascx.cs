@@ -101,7 +101,7 @@ namespace Velrarix.CMS.Web.SipPolicies
             {
                 GridDataItem dataItem = (GridDataItem)e.Item;
                 // With no editable policy, the membership and call region links are disabled.
-                // Controls[1] assumes a literal at index 0 comes before the link in each template.
+                // Controls[1] assumes a literal at index 0 comes before the link, or in the call region template the div that wraps it.
                 if (editblePolicy == null)
                 {
                     CMSGridLink link = dataItem["IsMember"].Controls[1] as CMSGridLink;
@@ -109,7 +109,7 @@ namespace Velrarix.CMS.Web.SipPolicies
                     {
                         link.Enabled = false;
                     }
-                    link = dataItem["CallRegion"].Controls[1] as CMSGridLink;
+                    link = dataItem["CallRegion"].Controls[1].Controls.OfType<CMSGridLink>().FirstOrDefault();
                     if (link != null)
                     {
                         link.Enabled = false;
