@@ -28,7 +28,7 @@ namespace Velrarix.CMS.Web.SipPolicies
         protected void AssignButton_Click(object sender, EventArgs e)
         {
             // Builds two arrays for AssignSipTrunks: every selected trunk ID, and the current
-            // membership flag of each row that has one.
+            // membership flag of each of those rows.
             var bp = new AssignSipTrunkPolicyBP();
             var ids = new List<string>();
             var checkedMembers = new List<bool>();
@@ -38,11 +38,15 @@ namespace Velrarix.CMS.Web.SipPolicies
                 ids.Add(Convert.ToString(gridItem.GetDataKeyValue("ID"), CultureInfo.InvariantCulture));
                 var hdn = Convert.ToString(gridItem.GetDataKeyValue("IsMember"), CultureInfo.InvariantCulture);
 
-                // A row whose IsMember key is empty adds an ID but no flag, so the two arrays can
-                // differ in length and later flags shift onto the wrong rows.
+                // A row whose IsMember key is empty counts as not a member, so the two arrays
+                // keep the same length.
                 if (!string.IsNullOrEmpty(hdn))
                 {
                     checkedMembers.Add(Convert.ToBoolean(hdn));
+                }
+                else
+                {
+                    checkedMembers.Add(false);
                 }
             }
 
