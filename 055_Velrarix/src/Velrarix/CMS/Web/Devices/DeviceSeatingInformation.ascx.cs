@@ -172,7 +172,7 @@ namespace Velrarix.CMS.Web.Devices
 					this.SetFormComponentValue<string>(txtHostingDevice, _originalDevice[0].DeviceName);
 					this.SetFormComponentValue<string>(txtSeatedUser, _originalDevice[0].UserName);
 
-					if (_devices[0].DeviceType == DeviceType.Device)
+					if (_originalDevice[0].DeviceType == DeviceType.Device)
 					{
 						this.ObtainField(lblHostDevice).Visible = true;
 						if (_originalDevice[0].AmpId > 0)
