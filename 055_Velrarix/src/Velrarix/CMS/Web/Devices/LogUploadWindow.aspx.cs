@@ -79,9 +79,12 @@ namespace Velrarix.CMS.Web.Devices
                             continue;
                         }
 
-                        var juniorVersion = string.Join(".", deviceVersion.Split('.'), 0, 2);
+                        var versionParts = deviceVersion.Split('.');
+                        var juniorVersion = string.Join(".", versionParts, 0, Math.Min(2, versionParts.Length));
+                        Version parsedJuniorVersion;
 
-                        if (string.CompareOrdinal(juniorVersion, "9.4") >= 0)
+                        if (Version.TryParse(versionParts.Length > 1 ? juniorVersion : juniorVersion + ".0", out parsedJuniorVersion)
+                            && parsedJuniorVersion >= new Version(9, 4))
                         {
                             continue;
                         }
