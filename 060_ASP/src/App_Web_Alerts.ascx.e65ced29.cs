@@ -492,7 +492,7 @@ namespace ASP {
             
             #line 2019 "Turret/Alerts/Alerts.ascx"
             // The Title shown is the prefixed text built in the select query, not the raw column.
-            @__ctrl.Text = System.Convert.ToString(Eval("Title"), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(Eval("Title"), global::System.Globalization.CultureInfo.CurrentCulture));
             
             #line default
             #line hidden
