@@ -71,10 +71,10 @@ namespace Velrarix.CMS.Web.Users
 
         protected void OwnedAppearancesGrid_SqlDS_Selecting(object sender, System.Web.UI.WebControls.SqlDataSourceSelectingEventArgs e)
         {
-            // Runs before every select, so a value here overrides the SelectParameters default set
-            // in PopulateOwnedAppearancesGrid; a null UserId matches no rows, because OwnerId =
+            // Runs before every select, so the displayed user id (or UserId when none is set) is
+            // used; a null value matches no rows, because OwnerId =
             // NULL is never true.
-            e.Command.Parameters["@UserId"].Value = UserId;
+            e.Command.Parameters["@UserId"].Value = DisplayedUserId ?? UserId;
         }
 
         #endregion
@@ -84,11 +84,11 @@ namespace Velrarix.CMS.Web.Users
         public void PopulateOwnedAppearancesGrid(int? pUserId)
         {
             OwnedAppearancesGrid_SqlDS.SelectParameters["UserId"].DefaultValue = pUserId.ToString();
-            OwnedAppearancesGrid.DataBind();
 
             // Kept in view state so the id of the user whose appearances are shown survives
             // postbacks.
             DisplayedUserId = pUserId;
+            OwnedAppearancesGrid.DataBind();
         }
 
         #endregion
