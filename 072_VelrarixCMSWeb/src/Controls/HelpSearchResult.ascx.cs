@@ -153,7 +153,7 @@ namespace Velrarix.CMS.Web.Controls
                 urlSearchResult.Text = HTMLHelper.HTMLEncode(content.Replace("/", @"/"));
 
                 // Set search result description
-                searchResultDescription.Text = TextHelper.LimitLength(Title, 70).Replace("/", "/");
+                searchResultDescription.Text = TextHelper.LimitLength(Description, 70).Replace("/", "/");
                 // Comments are removed before encoding; after HTMLEncode their markers would no
                 // longer match.
                 searchResultDescription.Text = HTMLHelper.RemoveComments(searchResultDescription.Text);
