@@ -18,6 +18,8 @@ namespace Velrarix.CMS.Web.Devices
 {
     public partial class DeviceSeatingWindow : BasePage
     {
+        private bool reloadingFromDataBound;
+
         #region Page Events
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -29,6 +31,7 @@ namespace Velrarix.CMS.Web.Devices
             // SelectedCloudBaseCollectionID picks up whatever selection survives the reload.
             ddlCloudBaseCollection.Load(CloudBaseCollection_SqlDS, CMSDropDownList.LoadOptions.PreserveSelection);
             this.SelectedCloudBaseCollectionID = ddlCloudBaseCollection.SelectedIntValue;
+            selectedCloudBase = (this.SelectedCloudBaseCollectionID > 0) ? (int)SelectedCloudBaseCollectionID : 0;
 
             if (!this.IsPostBack)
             {
@@ -260,12 +263,20 @@ namespace Velrarix.CMS.Web.Devices
 
         protected void ddlCloudBaseCollection_DataBound(object sender, EventArgs e)
         {
-            if (!IsPostBack)
+            if (!IsPostBack || reloadingFromDataBound)
                 return;
 
             // DataBound can fire from within Page_Load itself when the collection list loads, so
             // this re-entry can nest one Page_Load inside another on a postback.
-            this.Page_Load(this, null);
+            reloadingFromDataBound = true;
+            try
+            {
+                this.Page_Load(this, null);
+            }
+            finally
+            {
+                reloadingFromDataBound = false;
+            }
         }
 
         protected void User_SqlDS_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
