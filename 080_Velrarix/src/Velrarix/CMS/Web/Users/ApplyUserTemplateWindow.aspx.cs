@@ -33,21 +33,21 @@ namespace Velrarix.CMS.Web.Users
 
             this.Title = base.CMSResourceManager.GetString("PageTitle", base.RouteValuesManager.CurrentRouteAction.ResourceText);
 
-            // The selected users arrive in the route values and are copied into session under
-            // "SelectedUsers", so the same list is still there when Save posts back. If "list" is
+            // The selected users arrive in the route values and are copied into this page's own
+            // session entry, so the same list is still there when Save posts back. If "list" is
             // missing or is not a List<User>, the cast gives null and the next line throws.
             this.UsersToUpdate = RouteValues["list"] as List<User>;
             this.txtUsersToUpdateCount.Text = this.UsersToUpdate.Count.ToString();
         }
 
         /// <summary>
-        /// Backed by the session key "SelectedUsers", which the bulk edit and resync windows also
-        /// use. Opening one of those windows replaces the list this page reads.
+        /// Backed by a session key of its own, separate from the bulk edit and resync windows, so
+        /// opening one of those windows does not replace the list this page reads.
         /// </summary>
         protected List<User> UsersToUpdate
         {
-            get { return (List<User>)global::System.Web.HttpContext.Current.Session["SelectedUsers"]; }
-            set { global::System.Web.HttpContext.Current.Session["SelectedUsers"] = (object)value; }
+            get { return (List<User>)global::System.Web.HttpContext.Current.Session["ApplyUserTemplateSelectedUsers"]; }
+            set { global::System.Web.HttpContext.Current.Session["ApplyUserTemplateSelectedUsers"] = (object)value; }
         }
 
         protected override void OnExceptionThrownMain(Exception exception)

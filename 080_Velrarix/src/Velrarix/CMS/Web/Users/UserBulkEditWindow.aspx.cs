@@ -30,20 +30,20 @@ namespace Velrarix.CMS.Web.Users
 
             this.Title = base.CMSResourceManager.GetString("PageTitle", base.RouteValuesManager.CurrentRouteAction.ResourceText);
 
-            // Same hand-off as the other selection windows: route value "list" is copied into the
-            // shared "SelectedUsers" session entry, and a missing list makes the Count call throw.
+            // Same hand-off as the other selection windows: route value "list" is copied into this
+            // page's own session entry, and a missing list makes the Count call throw.
             this.UsersToEdit = RouteValues["list"] as List<User>;
             this.txtUsersToEditCount.Text = this.UsersToEdit.Count.ToString();
         }
 
         /// <summary>
-        /// Shares the "SelectedUsers" session key with the apply-template and resync windows, so
-        /// only the list from the most recently opened of these pages survives.
+        /// Uses a session key of its own, separate from the apply-template and resync windows, so
+        /// opening one of those pages does not replace the list being bulk edited.
         /// </summary>
         protected List<User> UsersToEdit
         {
-            get { return (List<User>)global::System.Web.HttpContext.Current.Session["SelectedUsers"]; }
-            set { global::System.Web.HttpContext.Current.Session["SelectedUsers"] = (object)value; }
+            get { return (List<User>)global::System.Web.HttpContext.Current.Session["UsersBulkEditSelectedUsers"]; }
+            set { global::System.Web.HttpContext.Current.Session["UsersBulkEditSelectedUsers"] = (object)value; }
         }
 
         protected override void OnExceptionThrownMain(Exception exception)

@@ -33,20 +33,20 @@ namespace Velrarix.CMS.Web.Users
 
             this.Title = base.CMSResourceManager.GetString("PageTitle", base.RouteValuesManager.CurrentRouteAction.ResourceText);
 
-            // Copies route value "list" into the shared "SelectedUsers" session entry for use on
+            // Copies route value "list" into this page's own session entry for use on
             // postback. A null list makes the Count call throw.
             this.UsersToResync = RouteValues["list"] as List<User>;
             this.txtUsersToResyncCount.Text = this.UsersToResync.Count.ToString();
         }
 
         /// <summary>
-        /// The same session key is used by the apply-template and bulk edit windows, so whichever
-        /// opened last decides which users are resynced.
+        /// Uses a session key of its own, separate from the apply-template and bulk edit windows, so
+        /// opening one of those pages does not change which users are resynced.
         /// </summary>
         protected List<User> UsersToResync
         {
-            get { return (List<User>)global::System.Web.HttpContext.Current.Session["SelectedUsers"]; }
-            set { global::System.Web.HttpContext.Current.Session["SelectedUsers"] = (object)value; }
+            get { return (List<User>)global::System.Web.HttpContext.Current.Session["UserResyncSelectedUsers"]; }
+            set { global::System.Web.HttpContext.Current.Session["UserResyncSelectedUsers"] = (object)value; }
         }
 
         protected override void OnExceptionThrownMain(Exception exception)
