@@ -2170,7 +2170,7 @@ namespace ASP {
     function updateSecondary(el) {  updatePorts(el, secondaryPorts); }
 
     function updatePorts(el, ports) {
-        ports.each((i, x) => { x.css(""background"", ""cyan""); });
+        ports.each((i, x) => { $(x).css(""background"", ""cyan""); });
     }
 </script>");
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 9911, 477, true});
