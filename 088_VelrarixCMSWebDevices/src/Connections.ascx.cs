@@ -250,7 +250,7 @@ namespace Velrarix.CMS.Web.Devices
             relayAddressLabel.DataBinding += (sender, e) =>
             {
                 System.Web.UI.WebControls.Label label = (System.Web.UI.WebControls.Label)sender;
-                label.Text = EvalText(label, "RelayAddress");
+                label.Text = System.Web.HttpUtility.HtmlEncode(EvalText(label, "RelayAddress"));
             };
             item.Controls.Add(relayAddressLabel);
         }

@@ -595,9 +595,10 @@ namespace ASP {
             {
                 @__ctrl = (global::System.Web.UI.WebControls.Literal)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Literal)));
             }
-            // A Literal writes RelayAddress into the page as given, inside the same cell as
+            // A Literal writes RelayAddress into the page HTML-encoded, inside the same cell as
             // endpoint B's link.
             @__ctrl.ID = "relayAddressLabel";
+            @__ctrl.Mode = global::System.Web.UI.WebControls.LiteralMode.Encode;
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control42);
             this.__PageInspector_SetTraceData(@__ctrl, null, 3195, 87, false);
             return @__ctrl;

@@ -98,7 +98,9 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__icon);
             @__parser.AddParsedSubObject(this.@__BuildBoundLink("deviceLink", "DestinationName"));
             @__parser.AddParsedSubObject(this.@__BuildBoundLink("addressLink", "ConnectionAddress"));
-            @__parser.AddParsedSubObject(this.@__BuildBoundLiteral("relayLabel", "RelayAddress"));
+            global::System.Web.UI.WebControls.Literal @__relayLabel = this.@__BuildBoundLiteral("relayLabel", "RelayAddress");
+            @__relayLabel.Mode = global::System.Web.UI.WebControls.LiteralMode.Encode;
+            @__parser.AddParsedSubObject(@__relayLabel);
             ((global::System.Web.UI.IParserAccessor)(@__container)).AddParsedSubObject(@__div);
         }
 
