@@ -33,12 +33,14 @@ namespace Velrarix.CMS.Web.Users
 	{
 		#region "Page Load"
 		/// <summary>
-		/// Both lists are filled on every load from local resources.
+		/// Each list is filled from local resources only while it is empty; view state keeps it on postback.
 		/// </summary>
 		protected void Page_Load(object sender, EventArgs e)
 		{
-			ShowRingToneList();
-			ShowVolumeList();
+			if (ddlRingTone.Items.Count == 0)
+				ShowRingToneList();
+			if (ddlVolume.Items.Count == 0)
+				ShowVolumeList();
 		}
 		#endregion
 
