@@ -36,9 +36,9 @@ namespace Velrarix.CMS.Web.NetworkServices
 
             //Check Public IP
             IPAddress clientIPAddress_public;
-            // An empty public address fails TryParse, so this returns false whenever the public
-            // box is blank, even if a private address is given.
-            if (!IPAddress.TryParse(this.txtPublicIPAddress.Text, out clientIPAddress_public))
+            // The public address is parsed only when one was entered; a private address may
+            // stand alone.
+            if (!string.IsNullOrEmpty(this.txtPublicIPAddress.Text) && !IPAddress.TryParse(this.txtPublicIPAddress.Text, out clientIPAddress_public))
             {
                 return false;
             }
@@ -82,8 +82,8 @@ namespace Velrarix.CMS.Web.NetworkServices
                     valRequiredIPAddress.Visible = false;
                     trIP6Address.Visible = true;
                     valRegexPublicIPAddress.Visible = true;
-                    // Both regex validators are shown only when the private box is empty.
-                    valRegexPrivateIPAddress.Visible = valRegexIP6Address.Visible = string.IsNullOrEmpty(this.txtPrivateIPAddress.Text);
+                    // Both regex validators are shown so any entered address is format-checked.
+                    valRegexPrivateIPAddress.Visible = valRegexIP6Address.Visible = true;
                     return;
                 }
                 e.IsValid = !string.IsNullOrEmpty(this.txtPrivateIPAddress.Text);
