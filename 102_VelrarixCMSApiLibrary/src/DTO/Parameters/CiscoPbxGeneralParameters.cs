@@ -22,8 +22,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
         [SwaggerSchema("The TftpServer of the CiscoPbxGeneralParameters. ", Title = "TftpServer", Nullable = false)]
         public string TftpServer { get; set; }
         /// <summary>
-        /// TftpIP6Server and BackupTftpIP6Server use IPAddressConverter for JSON, but Validates
-        /// does not convert either one. They stay null unless they are set somewhere else.
+        /// TftpIP6Server and BackupTftpIP6Server use IPAddressConverter for JSON, and Validates
+        /// parses both from the raw text; both are optional, and empty text reads as null.
         /// </summary>
         [SwaggerSchema("The TftpIP6Server of the CiscoPbxGeneralParameters. ", Title = "TftpIP6Server", Nullable = false)]
         [JsonConverter(typeof(IPAddressConverter))]
@@ -46,6 +46,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
             {
                 messages.AddRange(rawParameters.TryConvert("TftpServer", (k, p) => parameters.TftpServer = p == null ? null : p.ToString()));
                 messages.AddRange(rawParameters.TryConvert("BackupTftpServer", (k, p) => parameters.BackupTftpServer = p == null ? null : p.ToString()));
+                messages.AddRange(rawParameters.TryConvert("TftpIP6Server", (k, p) => { if (string.IsNullOrWhiteSpace(p?.ToString())) parameters.TftpIP6Server = null; else if (IPAddress.TryParse(p.ToString(), out IPAddress address)) parameters.TftpIP6Server = address; else messages.Add($"{k} is not a valid IP address."); }, isOptionalParameter: true));
+                messages.AddRange(rawParameters.TryConvert("BackupTftpIP6Server", (k, p) => { if (string.IsNullOrWhiteSpace(p?.ToString())) parameters.BackupTftpIP6Server = null; else if (IPAddress.TryParse(p.ToString(), out IPAddress address)) parameters.BackupTftpIP6Server = address; else messages.Add($"{k} is not a valid IP address."); }, isOptionalParameter: true));
                 // If the value cannot be read as a bool, it falls back to false.
                 messages.AddRange(rawParameters.TryConvert("MeetMeEnabled", (k, p) => { bool value = ValidationExtensions.TryConvertParameter<bool>(p, out bool converted); parameters.MeetMeEnabled = converted ? value : false; }));
                 // The raw text is stored even when it fails the check, so an invalid value such as

@@ -21,8 +21,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
         public string RegistrarAddress { get; set; }
 
         /// <summary>
-        /// RegistrarIP6Address has no TryConvert step below, so Validates leaves it null; only JSON
-        /// binding through IPAddressConverter fills it.
+        /// RegistrarIP6Address uses IPAddressConverter for JSON, and Validates parses it from the raw
+        /// text; it is optional, and empty text reads as null.
         /// </summary>
         [SwaggerSchema("The RegistrarIP6Address of the PbxGeneralParameters. ", Title = "RegistrarIP6Address", Nullable = false)]
         [JsonConverter(typeof(IPAddressConverter))]
@@ -49,6 +49,7 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Parameters
             try
             {
                 messages.AddRange(rawParameters.TryConvert("RegistrarAddress", (k, p) => { parameters.RegistrarAddress = p?.ToString(); }));
+                messages.AddRange(rawParameters.TryConvert("RegistrarIP6Address", (k, p) => { if (string.IsNullOrWhiteSpace(p?.ToString())) parameters.RegistrarIP6Address = null; else if (IPAddress.TryParse(p.ToString(), out var address)) parameters.RegistrarIP6Address = address; else messages.Add($"{k} is not a valid IP address."); }, isOptionalParameter: true));
                 messages.AddRange(rawParameters.TryConvert("SipDomain", (k, p) => { parameters.SipDomain = p?.ToString(); }));
                 // The raw text is kept even if it is not a TransportProtocol name; a mismatch only
                 // adds a message.

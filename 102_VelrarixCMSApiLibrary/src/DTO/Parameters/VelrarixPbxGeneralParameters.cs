@@ -236,8 +236,17 @@ public class VelrarixPbxGeneralParameters : BaseParameterValidator
                 int? convertedParameter = p.TryConvertParameter<int?>(out var isConverted);
                 parameters.BackUpNtpServer = isConverted ? convertedParameter : default(int?);
             }, false));
-            // RegistrarIP6Address has no step in this method, so it keeps its default unless
-            // AdditionalValidators sets it.
+            // RegistrarIP6Address is optional; empty text reads as null.
+            messages.AddRange(rawParameters.TryConvert(nameof(RegistrarIP6Address), (k, p) =>
+            {
+                if (string.IsNullOrWhiteSpace(p?.ToString()))
+                    parameters.RegistrarIP6Address = null;
+                else if (IPAddress.TryParse(p.ToString(), out var address))
+                    parameters.RegistrarIP6Address = address;
+                else
+                    messages.Add($"{k} is not a valid IP address.");
+            }, false, true));
+
             messages.AddRange(rawParameters.TryConvert(nameof(NtpTimeZone), (k, p) =>
             {
                 // The converted string and its flag are not used; the stored value comes from
