@@ -111,9 +111,9 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 var ipv6Address = validationResponse.Value.IPv6Address ?? string.Empty;
 
                 var ipAddresses = GetIPAddressList(privateAddress, publicAddress, ipv6Address);
-                // On create an unknown secondary server Guid is not rejected; the -1 from the
-                // lookup is passed on as the id.
-                var secondaryCmsServerId = TryGetSecondaryCmsServerId(validationResponse);
+                // On create an unknown secondary server Guid is rejected and reported as
+                // CreateFailed.
+                var secondaryCmsServerId = TryGetSecondaryCmsServerId(validationResponse, true);
 
                 var cmsServerBll = (_settings.GetNetworkServiceDomainByType(NetworkServiceType.CMSCommunicationsServer) as NetworkServicesDomain)!
                     .CreateCMSCommunicationsServer(name, hostname, secondaryCmsServerId, ipAddresses);
@@ -284,8 +284,8 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
             {
                 if (throwOnRecordIdNotFound)
                 {
-                    // Update passes true so an unknown secondary server is reported as
-                    // UpdateFailed instead of being stored as -1.
+                    // Create and update pass true so an unknown secondary server is reported as
+                    // CreateFailed or UpdateFailed instead of being stored as -1.
                     throw new RowDoesNotExistException(string.Format(Resource.ProcessNoLongerExists, Resource.Secondary + " " + Resource.ProcessCMSServerItem));
                 }
             }
