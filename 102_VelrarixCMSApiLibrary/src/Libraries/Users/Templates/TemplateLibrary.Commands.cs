@@ -47,9 +47,18 @@ public partial class TemplateLibrary: UserDtoLibraryBase, ITemplateLibrary
     {
         try
         {
-            // Unlike the other methods, the -1 "not found" result is not checked here; it is
-            // passed on to the domain call as it stands.
+            // Same two checks as DeleteTemplate: an unknown id and a non-template id get distinct
+            // errors, and no user is created in either case.
             var templateRealId = _userDataAccess.GetRealId(templateId);
+            if ( templateRealId == -1 )
+            {
+                return new ErrorResponse<UserDto>(Errors.Users.UserTemplateNotFound);
+            }
+
+            if ( !_userDataAccess.IsTemplate(templateRealId) )
+            {
+                return new ErrorResponse<UserDto>(Errors.Users.InvalidTemplateId);
+            }
 
             // Validation runs before anything is written; a failed result is returned as the
             // response, converted to the UserDto type.
