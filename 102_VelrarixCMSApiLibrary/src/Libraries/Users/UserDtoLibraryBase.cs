@@ -119,7 +119,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
             // AsNoTracking keeps these read-only lookups out of the change tracker, so converting
             // a user adds no tracked entities to the context.
             var result = _serviceProvider.GetService<IPbxAppearanceDataAccess>().ListDataEntities().AsNoTracking().FirstOrDefault(k => k.Id == id.Value);
-            return result.Guid;
+            return result?.Guid;
         }
 
         /// <summary>
