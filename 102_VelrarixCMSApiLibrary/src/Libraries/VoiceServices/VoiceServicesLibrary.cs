@@ -107,9 +107,14 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.VoiceServices
                 }
 
                 // Only the region is checked up front; if no voice service in the region matches
-                // the guid, FirstOrDefault yields null and what ToDto does with that decides the
-                // result.
-                result = new SuccessResponse<VoiceServiceDto>(_voiceServiceDomain.ListByRegion(regionId).Where(v => v.Guid == voiceServiceId).FirstOrDefault().ToDto());
+                // the guid, FirstOrDefault yields null and NotFound is returned.
+                var voiceService = _voiceServiceDomain.ListByRegion(regionId).Where(v => v.Guid == voiceServiceId).FirstOrDefault();
+                if (voiceService == null)
+                {
+                    return new ErrorResponse<VoiceServiceDto>(Errors.VoiceServices.NotFound);
+                }
+
+                result = new SuccessResponse<VoiceServiceDto>(voiceService.ToDto());
             }
             catch (RowDoesNotExistException rdnee)
             {
