@@ -3,13 +3,14 @@ using Microsoft.Extensions.Configuration;
 namespace Velrarix.CMS.ApiWeb.Helpers.Authentication;
 
 /// <summary>
-/// Secrets and the access-token audience are fixed in code; the remaining values are settable
-/// properties with no defaults here, so expirations start at zero until assigned.
+/// The access-token audience is fixed in code; the remaining values are settable
+/// properties, the secrets with built-in defaults that the JwtSettings configuration section
+/// overrides, the others with no defaults here, so expirations start at zero until assigned.
 /// </summary>
 public class JwtSettings : IJwtSettings
 {
-    public string AccessTokenSecret => "<access-token-secret>";
-    public string RefreshTokenSecret => "<refresh-token-secret>";
+    public string AccessTokenSecret { get; set; } = "<access-token-secret>";
+    public string RefreshTokenSecret { get; set; } = "<refresh-token-secret>";
 
     public double AccessTokenExpirationMinutes { get; set; }
     public double RefreshTokenExpirationMinutes { get; set; }
