@@ -87,6 +87,11 @@ namespace Velrarix.CMS.ApiWeb
                     config.AddJsonFile("connectionstrings.json", optional: true);
                     config.AddJsonFile("logging.json", optional: true);
                     config.AddJsonFile("thirdpartyclients.json", optional: true);
+                    // Environment-specific settings, environment variables and command-line
+                    // arguments still take precedence over the files above.
+                    config.AddJsonFile($"appsettings.{hostContext.HostingEnvironment.EnvironmentName}.json", optional: true);
+                    config.AddEnvironmentVariables();
+                    config.AddCommandLine(args);
                 })
                 .ConfigureLogging(builder =>
                 {
