@@ -259,6 +259,8 @@ namespace Velrarix.CMS.ApiWeb.Services
                       deviceDomain.SynchroniseDeviceIfOutOfSync((int)userDeviceSeatMap.DeskstationDeviceId);
 
                       var outcome = GetSeatingModel((int)userDeviceSeatMap.DeskstationDeviceId);
+                      if (!outcome.IsValid())
+                        return outcome;
                       var id = userDomain.LoadUserDeviceSeatMap(_seatingConfiguration.UserId, _seatingConfiguration.SeatedDeviceId, true);
                       if (id == null)
                       {
