@@ -334,13 +334,15 @@ namespace Velrarix.CMS.Business.DataAccess
 						// ImportRow is skipped when a row with this ID is already cached, which
 						// keeps the primary key unique and leaves the cached copy and its pending
 						// changes as they are.
-						if (_dsCloudBaseServers.CloudBaseServer.FindByID(row.ID) == null)
+						CloudBaseServersDataSet.CloudBaseServerRow cachedRow = _dsCloudBaseServers.CloudBaseServer.FindByID(row.ID);
+						if (cachedRow == null)
 						{
 							_dsCloudBaseServers.CloudBaseServer.ImportRow(row);
+							cachedRow = _dsCloudBaseServers.CloudBaseServer.FindByID(row.ID);
 						}
-						// The server object wraps the row from the query result, not the cached
-						// copy in the dataset.
-						servers.Add(new CloudBaseServer(row, _serverCommsDataAccess.LoadServerCommsRow(row.ServerCommsID, Properties.Resources.CloudBaseServerDoesntExist)));
+						// The server object wraps the cached copy in the dataset, unless that copy
+						// has been deleted, in which case it wraps the row from the query result.
+						servers.Add(new CloudBaseServer(cachedRow.RowState == DataRowState.Deleted ? row : cachedRow, _serverCommsDataAccess.LoadServerCommsRow(row.ServerCommsID, Properties.Resources.CloudBaseServerDoesntExist)));
 					}
 				}
 			}
