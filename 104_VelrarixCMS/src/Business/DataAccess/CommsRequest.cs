@@ -150,7 +150,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
 			FilterDataDelegate filterDelegate = delegate(CommsRequestDataSet.CommsRequestRow row)
 			{
-                return row.CloudBaseServerID == serverId && row.Status == (int)status;
+                return !row.IsCloudBaseServerIDNull() && row.CloudBaseServerID == serverId && row.Status == (int)status;
 			};
 
 			return GetRequestList(loadDelegate, filterDelegate);
@@ -166,7 +166,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             FilterDataDelegate filterDelegate = delegate(CommsRequestDataSet.CommsRequestRow row)
             {
-                return row.DeviceID == deviceId && row.Status == (int)status;
+                return !row.IsDeviceIDNull() && row.DeviceID == deviceId && row.Status == (int)status;
             };
 
             return GetRequestList(loadDelegate, filterDelegate);
@@ -184,7 +184,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 // Outstanding means Added, Sent or Responding; this must match what the stored
                 // query returns, or cached rows and loaded rows would disagree.
-                return row.DeviceID == deviceId && 
+                return !row.IsDeviceIDNull() && row.DeviceID == deviceId && 
                     (row.Status == (int)CommsRequestStatus.Added || 
                      row.Status == (int)CommsRequestStatus.Queued || 
                      row.Status == (int)CommsRequestStatus.Responding);
@@ -374,7 +374,7 @@ namespace Velrarix.CMS.Business.DataAccess
             foreach (CommsRequestDataSet.CommsRequestRow row in _DataSet.CommsRequest)
             {
                 // Add row only if it meets our selection criteria
-                if (filterData(row))
+                if (row.RowState != DataRowState.Deleted && filterData(row))
                 {
                     requestList.Add(new Velrarix.CMS.BusinessModel.CommsRequest(row));
                 }
