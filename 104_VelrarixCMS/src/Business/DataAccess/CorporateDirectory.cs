@@ -49,6 +49,10 @@ namespace Velrarix.CMS.Business.DataAccess
             _taMergeUsers.FillWithAction(_dsCorporateDirectory.MergeUsers);
             foreach (CorporateDirectoryDataSet.MergeUsersRow row in _dsCorporateDirectory.MergeUsers.Rows)
             {
+                if (row.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
                 mergeUsers.Add(new MergeUser(row));
             }
             return mergeUsers.AsReadOnly();
