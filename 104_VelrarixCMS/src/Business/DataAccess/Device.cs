@@ -3500,9 +3500,9 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    // RelayIPAddress is read without a null check, so a null relay address throws
-                    // StrongTypingException here, outside the try block.
-                    if (row.RelayIPAddress.Length == 0 && row.IsGatewayADeviceIDNull())
+                    // Rows with a null relay address are skipped before RelayIPAddress is read,
+                    // since reading it would throw StrongTypingException.
+                    if (!row.IsRelayIPAddressNull() && row.RelayIPAddress.Length == 0 && row.IsGatewayADeviceIDNull())
                     {
                         // WAN link has no relay address and no steering gateway ID's
                         // Try to fetch dataset exceptions for items I think don't 
@@ -3809,7 +3809,7 @@ namespace Velrarix.CMS.Business.DataAccess
             _deviceSubVoiceServiceAllocationTA.FillByDevice(
                 _ds.DeviceSubVoiceServiceAllocation, device.Id);
             foreach (DeviceDataSet.DeviceSubVoiceServiceAllocationRow row in
-                _ds.DeviceSubVoiceServiceAllocation)
+                _ds.DeviceSubVoiceServiceAllocation.Select(null, null, DataViewRowState.CurrentRows))
             {
                 if (row.DeviceID == device.Id)
                 {
