@@ -6,6 +6,7 @@ using System.Net;
 using System.Reflection;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Business.DataAccess.RegionDataSetTableAdapters;
+using Velrarix.CMS.BusinessModel.DevicePolicies;
 using Xunit;
 using RegionDataAccess = Velrarix.CMS.Business.DataAccess.Region;
 
@@ -80,6 +81,33 @@ namespace Velrarix.CMS.Business.Tests
             Assert.Equal(100, loaded.MulticastPoolSize);
             Assert.True(loaded.DomainChecking);
             Assert.Null(loaded.IcsControllerId);
+        }
+
+        /// <summary>
+        /// As the request builder's Ethernet contributor loads a policy through the same data access
+        /// class before Update: each Ethernet policy created there is loaded back from the DataSet with
+        /// its own ports, whichever policy is loaded first (no query runs).
+        /// </summary>
+        [Fact]
+        public void UnsavedEthernetPoliciesAreLoadedWithTheirOwnPortsFromTheDataSet()
+        {
+            var connection = new SqlConnection();
+            var policies = new DevicePoliciesDataAccess(connection);
+
+            Ethernet turret = policies.CreateEthernet("Turret", EthernetPortsPolicyType.Turret);
+            Ethernet single = policies.CreateEthernet("Single", EthernetPortsPolicyType.SinglePort);
+
+            Ethernet loadedSingle = policies.LoadEthernet(single.Id);
+            Ethernet loadedTurret = policies.LoadEthernet(turret.Id);
+            Assert.Equal(ConnectionState.Closed, connection.State);
+            Assert.Equal("Single", loadedSingle.Name);
+            Assert.Equal(single.Id, loadedSingle.GetEthernetPort(1).EthernetId);
+            Assert.Equal("Turret", loadedTurret.Name);
+            for (int port = 1; port <= Ethernet.GetEthernetPortCount(EthernetPortsPolicyType.Turret); port++)
+            {
+                Assert.Equal(turret.Id, loadedTurret.GetEthernetPort(port).EthernetId);
+                Assert.Equal(port, loadedTurret.GetEthernetPort(port).PortNumber);
+            }
         }
 
         [Fact]

@@ -400,22 +400,24 @@ namespace Velrarix.CMS.Business.DataAccess
                 currentEthernetRow = _dataset.Ethernet.FindByID(id);
             }
 
-            // Clearing removes every port row without marking it deleted. Only this policy's ports
-            // remain, and unsaved port changes of any other Ethernet policy in the dataset are
-            // discarded.
-            _dataset.EthernetPort.Clear();
-            _ethernetPortTableAdapter.FillByEthernetID(_dataset.EthernetPort, id);
+            // Ports already in the dataset for this policy are kept with their unsaved changes.
+            // They are read from the database only when none are present.
+            if (!_dataset.EthernetPort.Any(p => p.RowState != DataRowState.Deleted && p.EthernetID == id))
+                _ethernetPortTableAdapter.FillByEthernetID(_dataset.EthernetPort, id);
 
             Dictionary<int, DevicePoliciesDataSet.EthernetPortRow> ethernetPorts = new Dictionary<int, DevicePoliciesDataSet.EthernetPortRow>();
             foreach (DevicePoliciesDataSet.EthernetPortRow row in _dataset.EthernetPort)
             {
+                // The table can hold ports of other policies, so only this policy's rows are used.
+                if (row.RowState == DataRowState.Deleted || row.EthernetID != id)
+                    continue;
+
                 // PortNumber is used as the key. A duplicate port number in the database would
                 // make Add throw.
                 ethernetPorts.Add(row.PortNumber, row);
             }
 
-            // This is checked after the ports are loaded, so a missing policy still clears the
-            // port table.
+            // This is checked after the ports are loaded.
             if (currentEthernetRow == null)
                 throw new RowDoesNotExistException(Velrarix.CMS.Business.Properties.Resources.EthernetDoesntExist);
             else if (ethernetPorts.Count != Ethernet.GetEthernetPortCount((EthernetPortsPolicyType)currentEthernetRow.Type))
@@ -426,9 +428,11 @@ namespace Velrarix.CMS.Business.DataAccess
 
         public void DeleteEthernet(int id)
         {
-            // Clearing drops any unsaved port rows, so none of them are written together with the
-            // deleted Ethernet row. Only the Ethernet row is marked deleted here.
-            _dataset.EthernetPort.Clear();
+            // This policy's port rows are removed without being marked deleted, so none of them
+            // are written together with the deleted Ethernet row. Only the Ethernet row is marked
+            // deleted here.
+            foreach (DevicePoliciesDataSet.EthernetPortRow portRow in _dataset.EthernetPort.Where(p => p.RowState != DataRowState.Deleted && p.EthernetID == id).ToList())
+                _dataset.EthernetPort.Rows.Remove(portRow);
             _ethernetTableAdapter.FillByID(_dataset.Ethernet, id);
             
             DevicePoliciesDataSet.EthernetRow row = _dataset.Ethernet.FindByID(id);
@@ -486,15 +490,20 @@ namespace Velrarix.CMS.Business.DataAccess
         }
 
         /// <summary>
-        /// This returns every Recording row in the dataset, including rows from earlier loads or
-        /// creates that may not belong to this voice recorder. The Select is lazy, so Recording
+        /// This returns the dataset's Recording rows that the database lists for this voice
+        /// recorder, leaving out rows marked deleted. The Select is lazy, so Recording
         /// objects are built as the caller enumerates.
         /// </summary>
         public IEnumerable<Recording> ListRecordingByVoiceRecorder(int voiceRecorderId)
         {
-            _recordingTableAdapter.FillByVoiceRecorder(_dataset.Recording, voiceRecorderId);
+            DevicePoliciesDataSet.RecordingDataTable recorderRecordings = new DevicePoliciesDataSet.RecordingDataTable();
+            _recordingTableAdapter.FillByVoiceRecorder(recorderRecordings, voiceRecorderId);
+            _dataset.Recording.Merge(recorderRecordings, true);
 
-            return _dataset.Recording.AsEnumerable<DevicePoliciesDataSet.RecordingRow>().Select(n => new Recording(n));
+            return recorderRecordings.AsEnumerable<DevicePoliciesDataSet.RecordingRow>()
+                .Select(r => _dataset.Recording.FindByID(r.ID))
+                .Where(n => n != null && n.RowState != DataRowState.Deleted)
+                .Select(n => new Recording(n));
         }
 
         public void DeleteRecording(int id)
@@ -749,7 +758,9 @@ namespace Velrarix.CMS.Business.DataAccess
         /// </summary>
         public System.Collections.ObjectModel.ReadOnlyCollection<CAS_Signalling> ListCAS_Signalling()
         {
-            _cas_SignallingTableAdapter.Fill(this._dataset.CAS_Signalling);
+            DevicePoliciesDataSet.CAS_SignallingDataTable cas_SignallingTable = new DevicePoliciesDataSet.CAS_SignallingDataTable();
+            _cas_SignallingTableAdapter.Fill(cas_SignallingTable);
+            this._dataset.CAS_Signalling.Merge(cas_SignallingTable, true);
 
             List<CAS_Signalling> cas_SignallingList = new List<CAS_Signalling>();
 
@@ -850,7 +861,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 // them in.
                 _snmpAddressLinksTableAdapter.FillBySnmpId(_dataset.SNMPAddressLinks, id);
 
-                foreach (DevicePoliciesDataSet.SNMPAddressLinksRow addressRow in _dataset.SNMPAddressLinks)
+                foreach (DevicePoliciesDataSet.SNMPAddressLinksRow addressRow in _dataset.SNMPAddressLinks.Where(n => n.RowState != DataRowState.Deleted).ToList())
                 {
                     if (addressRow.SNMPId == id)
                         addressRow.Delete();
@@ -1140,10 +1151,11 @@ namespace Velrarix.CMS.Business.DataAccess
                     throw new UserDataAccessException(exMsg, ex);
                 if (SqlExceptionHelper.IsRaisErrorException(ex, "CannotDeletePolicy", out exMsg))
                     throw new UserDataAccessException(exMsg, ex);
-                // A 50000 error that matches none of the three names falls through without
-                // throwing, and the caller goes on.
+                // A 50000 error that matches none of the three names is handled like any other
+                // SQL error.
                 if (SqlExceptionHelper.IsRaisErrorException(ex, "CannotDeleteLinkedPolicy", out exMsg))
                     throw new UserDataAccessException(exMsg, ex);                
+                SqlExceptionHelper.HandleSqlException(ex);
             }
             else
                 SqlExceptionHelper.HandleSqlException(ex);
