@@ -61,6 +61,10 @@ namespace Velrarix.CMS.Business.DataAccess
         /// Flag indicating that we have loaded the corporate directory entries
         /// </summary>
         private bool _loadedCorporateDirectorySubEntries = false;
+        /// <summary>
+        /// The entry type whose key entry defaults are currently loaded
+        /// </summary>
+        private KeyEntryType? _loadedKeyEntryDefaultsType;
 
         #endregion Private variables
 
@@ -3298,6 +3302,10 @@ namespace Velrarix.CMS.Business.DataAccess
             foreach (DirectoryKeySetupDataSet.AlertRow theRow in _keySetData.Alert.Select(null, null,
                     DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
             {
+                if (theRow.UserID == 0)
+                {
+                    continue;
+                }
                 Alert defaultAlert = LoadAlert(0, theRow.AlertNumber);
                 if (defaultAlert.MatchingAlert(theRow.AlertNumber, (AlertMode)theRow.AlertMode, theRow.Priority,
                     (AlertRingTone)theRow.Ringtone, (AlertStyle)theRow.Style, theRow.Title, theRow.Volume))
@@ -3330,11 +3338,12 @@ namespace Velrarix.CMS.Business.DataAccess
         /// <returns>The key entry defaults for the specified key entry type</returns>
         private DirectoryKeySetupDataSet.KeyEntryDefaultsRow LoadKeyEntryDefaultsRow(KeyEntryType? theEntryType)
         {
-            // The defaults table is filled only while it is empty. Later calls with another entry
-            // type get the row already loaded, not a new query.
-            if (_keySetData.KeyEntryDefaults.Rows.Count == 0)
+            // The defaults table is filled while it is empty, or when another entry type is
+            // requested. Later calls with the same entry type get the row already loaded.
+            if (_keySetData.KeyEntryDefaults.Rows.Count == 0 || _loadedKeyEntryDefaultsType != theEntryType)
             {
                 _KeyEntryDefaultsTA.FillByEntryType(_keySetData.KeyEntryDefaults, (int?)theEntryType);
+                _loadedKeyEntryDefaultsType = theEntryType;
             }
 
             try
