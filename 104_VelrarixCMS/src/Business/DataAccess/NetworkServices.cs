@@ -1771,7 +1771,7 @@ namespace Velrarix.CMS.Business.DataAccess
         {
             _webRTCGatewayAddressRegionMapAdapter.FillByWebRTCGateway(_dataset.WebRTCGatewayAddressRegionMap, webRTCGatewayId);
 
-            foreach (NetworkServicesDataSet.WebRTCGatewayAddressRegionMapRow row in _dataset.WebRTCGatewayAddressRegionMap)
+            foreach (NetworkServicesDataSet.WebRTCGatewayAddressRegionMapRow row in _dataset.WebRTCGatewayAddressRegionMap.ToList())
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
@@ -1790,7 +1790,7 @@ namespace Velrarix.CMS.Business.DataAccess
             foreach( Int32 webRTCGatewayId in webRTCGatewayIds )
                 _webRTCGatewayAddressRegionMapAdapter.FillByWebRTCGateway(_dataset.WebRTCGatewayAddressRegionMap, webRTCGatewayId);
 
-            foreach (NetworkServicesDataSet.WebRTCGatewayAddressRegionMapRow row in _dataset.WebRTCGatewayAddressRegionMap)
+            foreach (NetworkServicesDataSet.WebRTCGatewayAddressRegionMapRow row in _dataset.WebRTCGatewayAddressRegionMap.ToList())
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
