@@ -69,7 +69,7 @@ namespace Velrarix.CMS.Business.DataAccess {
             // The table also holds rows from earlier fills, so region and voice service are
             // checked again here and other rows are ignored.
             foreach (RegionSubVoiceServiceDataSet.RegionSubVoiceServiceRow row in _dsRegionVoiceService.RegionSubVoiceService) {
-                if (row.RegionID == regionId && row.VoiceServiceID == voiceServiceId) {
+                if (row.RowState != System.Data.DataRowState.Deleted && row.RegionID == regionId && row.VoiceServiceID == voiceServiceId) {
                     if (selectedRowAttempt1 == null || row.SubVoiceServiceID < selectedRowAttempt1.SubVoiceServiceID) {
                         selectedRowAttempt1 = row;
                     }
@@ -89,7 +89,7 @@ namespace Velrarix.CMS.Business.DataAccess {
             _taRegionVoiceService.FillByRegionAndVoiceService(_dsRegionVoiceService.RegionSubVoiceService, new System.Nullable<int>(regionId), new System.Nullable<int>(voiceServiceId));
             List<Velrarix.CMS.BusinessModel.RegionVoiceService> regionVoiceServiceList = new List<Velrarix.CMS.BusinessModel.RegionVoiceService>();
             foreach (RegionSubVoiceServiceDataSet.RegionSubVoiceServiceRow row in _dsRegionVoiceService.RegionSubVoiceService) {
-                if(row.RegionID ==  regionId && row.VoiceServiceID == voiceServiceId) {
+                if(row.RowState != System.Data.DataRowState.Deleted && row.RegionID ==  regionId && row.VoiceServiceID == voiceServiceId) {
                     regionVoiceServiceList.Add(new Velrarix.CMS.BusinessModel.RegionVoiceService(row));
                 }
             }
@@ -153,7 +153,7 @@ namespace Velrarix.CMS.Business.DataAccess {
         public void DeleteRegionVoiceService(int regionId, int voiceServiceId) {
             _taRegionVoiceService.FillByRegionAndVoiceService(_dsRegionVoiceService.RegionSubVoiceService, new System.Nullable<int>(regionId), new System.Nullable<int>(voiceServiceId));
             foreach (RegionSubVoiceServiceDataSet.RegionSubVoiceServiceRow row in _dsRegionVoiceService.RegionSubVoiceService) {
-                if (row.RegionID == regionId && row.VoiceServiceID == voiceServiceId) {
+                if (row.RowState != System.Data.DataRowState.Deleted && row.RegionID == regionId && row.VoiceServiceID == voiceServiceId) {
                     row.Delete();
                 }
             }
