@@ -166,7 +166,7 @@ namespace Velrarix.CMS.Business.DataAccess
             // and leaves out ones marked Deleted.
             foreach (SIP_PBXDataSet.PBXAddressRow pbxAddressRow in PbxDataSet.PBXAddress)
             {
-                if (pbxAddressRow.PBXID == pbxId && pbxAddressRow.RowState != DataRowState.Deleted)
+                if (pbxAddressRow.RowState != DataRowState.Deleted && pbxAddressRow.PBXID == pbxId)
                 {
                     addressList.Add(new PBXAddress(pbxAddressRow));
                 }
