@@ -595,6 +595,7 @@ namespace Velrarix.CMS.Business.DataAccess
                     // user to the copy that lives in the cache.
                     row = _ds.User.FindByID(row.ID);
                 }
+                row = _ds.User.FindByID(row.ID);
                 return CreateUserFromUserRow(row);
             }
 
@@ -624,6 +625,7 @@ namespace Velrarix.CMS.Business.DataAccess
                     _softClientUserTA.FillByUser(_ds.SoftClientUser, row.ID);
                     row = _ds.User.FindByID(row.ID);
                 }
+                row = _ds.User.FindByID(row.ID);
 
                 return CreateUserFromUserRow(row);
             }
@@ -654,6 +656,7 @@ namespace Velrarix.CMS.Business.DataAccess
                     _softClientUserTA.FillByUser(_ds.SoftClientUser, row.ID);
                     row = _ds.User.FindByID(row.ID);
                 }
+                row = _ds.User.FindByID(row.ID);
 
                 return CreateUserFromUserRow(row);
             }
