@@ -804,10 +804,10 @@ namespace Velrarix.CMS.Business.DataAccess
         public IEnumerable<UserRecordingAudioSource> ListUserRecordingAudioSourcesByPolicyId(int id)
         {
             _userRecordingAudioSourcesTableAdapter.FillByPolicyID(_dataset.UserRecordingAudioSource, id);
-            // Select is deferred, so the objects are built when the caller enumerates them. It
-            // covers every row in the table at that moment, not only rows filled for this id.
+            // ToList builds the objects at once from the rows just filled for this id, so later
+            // fills of the cached table do not change the returned list.
             var userRecordingAudioSources = _dataset.UserRecordingAudioSource.AsEnumerable().
-                Select(n => new UserRecordingAudioSource(n));
+                Select(n => new UserRecordingAudioSource(n)).ToList();
             return userRecordingAudioSources;
         }
 
