@@ -266,7 +266,7 @@ namespace Velrarix.CMS.Business.DataAccess
             // The loop walks every cached sub row, not just the ones this fill returned. The ID
             // and voice service checks keep deletions limited to this voice service, and they
             // spare its primary.
-            foreach (VoiceServiceDataSet.SubVoiceServiceRow subrow in _ds.SubVoiceService.Rows)
+            foreach (VoiceServiceDataSet.SubVoiceServiceRow subrow in _ds.SubVoiceService.Rows.Cast<VoiceServiceDataSet.SubVoiceServiceRow>().ToList())
             {
                 if (subrow.ID != primarySubVoiceServiceId && subrow.VoiceServiceID == voiceServiceId)
                 {
