@@ -1269,10 +1269,10 @@ namespace Velrarix.CMS.BusinessModel
         }
 
         /// <summary>
-        /// The CommsElement tag on this property is SERVICE_API, but the event below sends
-        /// SERVICE_SSH.
+        /// The CommsElement tag on this property is SERVICE_SSH, the same tag the event below
+        /// sends.
         /// </summary>
-        [CommsElement("SERVICE_API")]
+        [CommsElement("SERVICE_SSH")]
         [DataColumn(typeof(DeviceDataSet.DeviceDataTable), "EnableSSHAccessColumn")]
         public bool EnableSSHAccess
         {
