@@ -99,6 +99,7 @@ namespace Velrarix.CMS.BusinessModel.DevicePolicies
 						_row.Contact = String.Empty;
 					else
 						_row.Contact = value;
+					OnSnmpPolicyUpdate();
 				}
 			}
 		}
