@@ -276,7 +276,7 @@ public class DeviceWanLink
 				string value2 = string.Empty;
 				if (GatewayDeviceB.HasGatewayLinkAddress)
 				{
-					value2 = WANConnectionManager.GetDestinationGatewayAddressString(_deviceA, _deviceB);
+					value2 = WANConnectionManager.GetDestinationGatewayAddressString(GatewayDeviceA, _deviceB);
 				}
 				GatewayDeviceA.GatewayWanLinkUpdate(this, "DNS_WAN_IP_ADDRESS{0}", value2);
 				string value3 = string.Empty;
