@@ -1,10 +1,14 @@
 using System.Data.SqlClient;
 using System.Text;
+using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.RequestBuilding;
 using Xunit;
 using DeviceDataAccess = Velrarix.CMS.Business.DataAccess.Device;
+using Device = Velrarix.CMS.BusinessModel.Device;
+using User = Velrarix.CMS.BusinessModel.User;
+using UserDeviceSettings = Velrarix.CMS.BusinessModel.UserDevicePreferences.UserDeviceSettings;
 using RequestBuilderDataSet = Velrarix.CMS.Business.RequestBuilding.DataAccess.DeviceDataSet;
 
 namespace Velrarix.CMS.Business.Tests
@@ -37,6 +41,63 @@ namespace Velrarix.CMS.Business.Tests
 
             // One element per tag, holding the latest value, in the comms value form.
             Assert.Equal("<M_PROFILE><CM_DSP_DIALTONE_COUNTRY>france</CM_DSP_DIALTONE_COUNTRY></M_PROFILE>", profile.ToString());
+        }
+
+        /// <summary>
+        /// A desk unit reads its speaker and microphone settings for the user seated on it, so a
+        /// unit a new user sits down at gives that user's settings, not the previous user's.
+        /// </summary>
+        [Fact]
+        public void AReseatedDeskUnitGivesTheNewUsersSettings()
+        {
+            var devices = new DeviceDataSet();
+            DeviceDataSet.DeviceRow deviceRow = devices.Device.NewDeviceRow();
+            devices.Device.AddDeviceRow(deviceRow);
+            var id924 = new ID924(deviceRow, (DeviceDataSet.DeviceCommsRow)devices.DeviceComms.NewRow(), null,
+                (DeviceDataSet.NGenDeskstationDeviceRow)devices.NGenDeskstationDevice.NewRow());
+            ID100 id100 = new DeviceDataAccess(new SqlConnection()).CreateID100("00-0a-0b-0c-0d-0e");
+
+            var users = new UserDataSet().User;
+            User first = NewUser(users);
+            User second = NewUser(users);
+            AnswerSettings(id924, first, 3, second, 9);
+            AnswerSettings(id100, first, 3, second, 9);
+
+            id924.SeatedUser = first;
+            id100.SeatedUser = first;
+            Assert.Equal(3, id924.Handset1SpeakerLevel);
+            Assert.Equal(3, id100.SpeakerAttenuation);
+            id924.SeatedUser = second;
+            id100.SeatedUser = second;
+            Assert.Equal(9, id924.Handset1SpeakerLevel);
+            Assert.Equal(9, id100.SpeakerAttenuation);
+        }
+
+        private static User NewUser(UserDataSet.UserDataTable users)
+        {
+            UserDataSet.UserRow userRow = users.NewUserRow();
+            users.AddUserRow(userRow);
+            return new User(userRow, null, null, null, null, null, null);
+        }
+
+        /// <summary>
+        /// Answers the device's settings requests as the device domain does: with the settings row
+        /// of the user seated at the device.
+        /// </summary>
+        private static void AnswerSettings(Device device, User first, int firstLevel, User second, int secondLevel)
+        {
+            var settings = new UserDeviceSettingsDataSet().UserDeviceSettings;
+            foreach (var (user, level) in new[] { (first, firstLevel), (second, secondLevel) })
+            {
+                UserDeviceSettingsDataSet.UserDeviceSettingsRow row = settings.NewUserDeviceSettingsRow();
+                row.UserID = user.Id;
+                row.DeskstationDeviceID = device.Id;
+                row.Handset1SpeakerLevel = level;
+                row.SpeakerAttenuation = level;
+                settings.AddUserDeviceSettingsRow(row);
+            }
+            device.AccessUserDeviceSettings += (sender, e) => e.UserDeviceSettings.Add(
+                new UserDeviceSettings(settings.FindByUserIDDeskstationDeviceID(device.SeatedUserId, device.Id)));
         }
 
         private static RequestBuilderDataSet.RequestBuilderDeviceRow DeviceRow(int id, DeviceType type)

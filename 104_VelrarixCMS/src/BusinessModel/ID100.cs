@@ -105,7 +105,7 @@ namespace Velrarix.CMS.BusinessModel
                 return _seatedUser;
             }
 
-            set { _seatedUser = value; }
+            set { _seatedUser = value; _userDeviceSettings = null; }
         }
         #endregion Properties
         #endregion ISeatable interface

@@ -119,7 +119,7 @@ namespace Velrarix.CMS.BusinessModel
                 return _seatedUser;
             }
 
-            set { _seatedUser = value; }
+            set { _seatedUser = value; _userDeviceSettings = null; }
         }
 
         public int SpeakerAttenuation

@@ -82,6 +82,7 @@ namespace Velrarix.CMS.BusinessModel
             set
             {
                 seatedUser = value;
+                _userDeviceSettings = null;
             }
         }
 
@@ -218,7 +219,7 @@ namespace Velrarix.CMS.BusinessModel
                     throw new BadLogicException("Need a seated user to get user device settings");
                 }
 
-                // The cache is not reset when SeatedUser is reassigned.
+                // The cache is reset when SeatedUser is reassigned.
                 if (_userDeviceSettings == null)
                 {
                     _userDeviceSettings = GetUserDeviceSettings();
