@@ -656,9 +656,8 @@ namespace Velrarix.CMS.BusinessModel
             GetKeyPositionForPage(sourcePage).Page = settings.PageNumber;
             GetKeyPositionForPage(settings.PageNumber).KeyIndex = keyIndex;
 
-            // The stored type is passed here rather than the new one, so the entry type is never
-            // changed on this path.
-            this.UpdateKeySettings(this.EntryType, settings);
+            // The requested type is passed here, so the entry type is changed on this path.
+            this.UpdateKeySettings(type, settings);
 
             // Don't do this if nothing relevant changed
             if (typeChanged)
