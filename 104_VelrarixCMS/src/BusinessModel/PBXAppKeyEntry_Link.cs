@@ -34,7 +34,7 @@ namespace Velrarix.CMS.BusinessModel
         #region Properties
         public override string RowVersion
         {
-            get { return ConvertRowVersionToString(_data.rv); }
+            get { return _data.IsrvNull() ? string.Empty : ConvertRowVersionToString(_data.rv); }
         }
         [DataColumn(typeof(DirectoryKeySetupDataSet.PBXAppKeyEntry_LinkDataTable), "KeyEntryIDColumn")]
         public int KeyEntryID

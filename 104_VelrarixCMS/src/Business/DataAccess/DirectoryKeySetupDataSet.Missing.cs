@@ -581,6 +581,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             public int KeyEntryID { get => GetValue<int>("KeyEntryID"); set => SetValue("KeyEntryID", value); }
             public byte[] rv { get => GetValue<byte[]>("rv"); set => SetValue("rv", value); }
+            public bool IsrvNull() => IsNull("rv");
             public int PBXAppearanceID { get => GetValue<int>("PBXAppearanceID"); set => SetValue("PBXAppearanceID", value); }
             public short AppearanceNo { get => GetValue<short>("AppearanceNo"); set => SetValue("AppearanceNo", value); }
         }
