@@ -35,14 +35,13 @@ namespace Velrarix.CMS.BusinessModel
 
         public static bool operator ==(RegionMulticastAddress obj1, RegionMulticastAddress obj2)
         {
-            // Unlike Equals and !=, this dereferences both operands and their Address, so a null
-            // operand or a null address on the left throws.
-            return obj1.Address.Equals(obj2.Address) && (obj1.Port == obj2.Port);
+            // Same value comparison as Equals; two null operands are equal, one null operand is not.
+            return object.Equals(obj1, obj2);
         }
 
         public static bool operator !=(RegionMulticastAddress obj1, RegionMulticastAddress obj2)
         {
-            return !object.Equals(obj1.Address, obj2.Address) || (obj1.Port != obj2.Port);
+            return !object.Equals(obj1, obj2);
         }
 
         public override bool Equals(object address)
