@@ -23,8 +23,8 @@ namespace Velrarix.CMS.BusinessModel
         /// </summary>
         private User _seatedUser;
         /// <summary>
-        /// Cached after the first successful load; it is not reset when SeatedUser is reassigned,
-        /// so the old user's settings stay in use.
+        /// Cached after the first successful load; it is reset when SeatedUser is reassigned,
+        /// so the new user's settings are loaded on the next read.
         /// </summary>
         private TurretUserDeviceSettings _userDeviceSettings;
         /// <summary>
@@ -463,6 +463,7 @@ namespace Velrarix.CMS.BusinessModel
             {
                 // Setting null makes the next read fall back to the lookup.
                 _seatedUser = value;
+                _userDeviceSettings = null;
             }
         }
 
