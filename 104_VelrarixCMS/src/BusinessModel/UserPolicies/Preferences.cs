@@ -731,12 +731,6 @@ namespace Velrarix.CMS.BusinessModel.UserPolicies
 
         internal void SetHootLatchingValues(bool hootLatchingTimeout, int hootLatchingTimeoutPeriod, eHootLatchingWarningPeriod hootLatchingWarningPeriod)
         {
-            // The flag must be assigned first. The period and warning setters only store and
-            // announce a value while HootLatchingTimeout is true, so assigning them before the
-            // flag could silently drop the values.
-            HootLatchingTimeout = hootLatchingTimeout;
-            // If we have the hoot latching turned on, set the timeout period and the warning period,
-            // otherwise, just handle the hoot latching timeout flag
             if (hootLatchingTimeout)
             {
                 // Check that warning period is valid for timeout period.
@@ -744,7 +738,20 @@ namespace Velrarix.CMS.BusinessModel.UserPolicies
                 {
                     throw new Velrarix.CMS.Common.Exceptions.VelrarixException(InvalidLatchedHootWarningPeriodMessage);
                 }
-
+                if (HootLatchingTimeoutPeriod != hootLatchingTimeoutPeriod &&
+                    (hootLatchingTimeoutPeriod < kMinLatchedHootTimeout || hootLatchingTimeoutPeriod > kMaxLatchedHootTimeout))
+                {
+                    throw new ArgumentException(InvalidLatchedHootTimeoutPeriodMessage);
+                }
+            }
+            // The flag must be assigned before the period and warning. Their setters only store
+            // and announce a value while HootLatchingTimeout is true, so assigning them before the
+            // flag could silently drop the values.
+            HootLatchingTimeout = hootLatchingTimeout;
+            // If we have the hoot latching turned on, set the timeout period and the warning period,
+            // otherwise, just handle the hoot latching timeout flag
+            if (hootLatchingTimeout)
+            {
                 HootLatchingTimeoutPeriod = hootLatchingTimeoutPeriod;
                 HootLatchingWarningPeriod = hootLatchingWarningPeriod;
             }
