@@ -100,7 +100,46 @@ namespace Velrarix.CMS.Business.Tests
             voiceService.DialNumber = "";
             Assert.True(row.IsDialNumberNull());
             Assert.Equal(string.Empty, voiceService.DialNumber);
-            Assert.Equal(new[] { "vsdn=+44123456789012" }, updates);
+            Assert.Equal(new[] { "vsdn=+44123456789012", "vsdn=" }, updates);
+        }
+
+        /// <summary>
+        /// A voice service's mnemonic left out is kept and sent as an empty label.
+        /// </summary>
+        [Fact]
+        public void AMnemonicLeftOutIsKeptAndSentEmpty()
+        {
+            var table = new VoiceServiceDataSet().VoiceService;
+            VoiceServiceDataSet.VoiceServiceRow row = table.NewVoiceServiceRow();
+            row.DefaultMnemonic = "HOOT1";
+            table.Rows.Add(row);
+            var voiceService = new VoiceService(row, null);
+            var updates = new List<string>();
+            voiceService.VoiceServiceUpdate += (sender, e) => updates.Add(e.Tag + "=" + e.Value);
+
+            voiceService.DefaultMnemonic = null;
+            Assert.Equal(string.Empty, voiceService.DefaultMnemonic);
+            Assert.Equal(new[] { "CHANNEL_LABEL_{0}=" }, updates);
+        }
+
+        /// <summary>
+        /// Every change to an SNMP policy's fields is announced, so the devices using it are sent it.
+        /// </summary>
+        [Fact]
+        public void EverySnmpPolicyChangeIsAnnounced()
+        {
+            var table = new DevicePoliciesDataSet().Snmp;
+            DevicePoliciesDataSet.SnmpRow row = table.NewSnmpRow();
+            row.Contact = "noc@example.com";
+            table.AddSnmpRow(row);
+            var policy = new SnmpPolicy(row, new Dictionary<int, DevicePoliciesDataSet.SNMPAddressLinksRow>());
+            var updated = new List<int>();
+            ((ISnmpPolicyUpdater)policy).SnmpPolicyUpdate += (sender, e) => updated.Add(e.Id);
+
+            policy.Contact = "ops@example.com";
+            policy.Version = SNMPVersion.V2;
+            Assert.Equal("ops@example.com", row.Contact);
+            Assert.Equal(new[] { row.Id, row.Id }, updated);
         }
 
         /// <summary>

@@ -126,11 +126,10 @@ namespace Velrarix.CMS.BusinessModel
             {
                 if (DefaultMnemonic != value)
                 {
-                    _data.DefaultMnemonic = value;
+                    // A null value is stored and sent as an empty string.
+                    _data.DefaultMnemonic = value ?? String.Empty;
 
-                    // value.ToString() throws when value is null, but only after the row has
-                    // already been assigned.
-                    OnVoiceServiceUpdate("CHANNEL_LABEL_{0}", value.ToString());
+                    OnVoiceServiceUpdate("CHANNEL_LABEL_{0}", _data.DefaultMnemonic);
                 }
             }
         }
@@ -273,6 +272,7 @@ namespace Velrarix.CMS.BusinessModel
                     if (value == null || value == String.Empty)
                     {
                         _data.SetDialNumberNull();
+                        OnVoiceServiceUpdate("vsdn", String.Empty);
                         return;
                     }
                     // Verify Correctness
