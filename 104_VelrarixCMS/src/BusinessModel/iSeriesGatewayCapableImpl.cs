@@ -189,7 +189,7 @@ namespace Velrarix.CMS.BusinessModel
 
         [CommsElement("TRANSMIT_MUTE")]
         internal bool TransmitAudioMuted { get { return _gatewayDeviceData.TransmitMute; } set { if (value != _gatewayDeviceData.TransmitMute) { _gatewayDeviceData.TransmitMute = value; OnGatewayUpdate("TRANSMIT_MUTE", (OnOffBool)value); } } }
-        [CommsElement("TRANSMIT_MUTE")]
+        [CommsElement("RECEIVE_MUTE")]
         internal bool ReceiveAudioMuted { get { return _gatewayDeviceData.ReceiveMute; } set { if (value != _gatewayDeviceData.ReceiveMute) { _gatewayDeviceData.ReceiveMute = value; OnGatewayUpdate("RECEIVE_MUTE", (OnOffBool)value); } } }
         [CommsElement("AVERAGE_STATS")]
         internal bool StatsAveragingEnabled { get { return _gatewayDeviceData.StatsAveraging; } set { if (value != _gatewayDeviceData.StatsAveraging) { _gatewayDeviceData.StatsAveraging = value; OnGatewayUpdate("AVERAGE_STATS", (OnOffBool)value); } } }
