@@ -201,10 +201,9 @@ namespace Velrarix.CMS.BusinessProcess
 
 				foreach( var channel in digitalChannels )
 				{
-					// The other channel must differ in both group and number to be counted, so any
-					// channel sharing either the group id or the channel number with the modified
-					// channel is skipped and does not keep the policy in use.
-					if( channel.ChannelGroupId != digitalChannel.ChannelGroupId && channel.ChannelNumber != digitalChannel.ChannelNumber )
+					// The other channel must differ in group or number to be counted, so only the
+					// modified channel itself is skipped and does not keep the policy in use.
+					if( channel.ChannelGroupId != digitalChannel.ChannelGroupId || channel.ChannelNumber != digitalChannel.ChannelNumber )
 					{
 						if( channel.CustomCAS_SignallingId != null && channel.CustomCAS_SignallingId == digitalChannel.CustomCAS_SignallingId )
 						{
