@@ -899,9 +899,9 @@ namespace Velrarix.CMS.BusinessProcess
                     pointing to a non existent device.  All good and well until a user
                     attempts to unseat their login at another device.  */
                 ISeatable seatable = deviceToDelete as ISeatable;
-                // Only a seated ID924 is unseated here before the purge, so a user's setting is
+                // Any seated device is unseated here before the purge, so a user's setting is
                 // not left pointing to a device that no longer exists.
-                if (seatable != null && deviceToDelete.Type == DeviceType.ID924 && seatable.SeatedUser != null)
+                if (seatable != null && seatable.SeatedUser != null)
                 {
                     Domains.User.UnseatDevice(Id);
                 }
