@@ -46,8 +46,8 @@ namespace Velrarix.CMS.BusinessProcess
 			//Create iG330 channel and connection
 			CreateChannelGroupAndChannels(iG330Device, iG330ChannelParameters);
 
-			//If peer gateway then create channel on peer
-			if (!iG330Device.IsPeerGatewayNull())
+			//If peer gateway then create channel on peer (DMVS groups with no voice service are not mirrored)
+			if (!iG330Device.IsPeerGatewayNull() && voiceServiceId != -1)
 			{
 				//Get Peer info.  Not checking for null because its not null due to null checking above
 				IG330 peerIG330Device = Domains.Device.LoadByID(iG330Device.PeerGatewayId.Value) as IG330;
@@ -247,7 +247,10 @@ namespace Velrarix.CMS.BusinessProcess
 			{
 				BusinessModel.Device peerDevice = Domains.Device.LoadByID(device.PeerGatewayId.Value);
 				DeviceChannelGroup peerChannelGroup = Domains.Device.LoadDeviceChannelGroupByDeviceAndVoiceService(peerDevice.Id, channelGroup.VoiceServiceID);
-				Domains.Device.DeleteDeviceChannelGroupAndChannels(peerDevice, peerChannelGroup.Id);
+				if (peerChannelGroup != null)
+				{
+					Domains.Device.DeleteDeviceChannelGroupAndChannels(peerDevice, peerChannelGroup.Id);
+				}
 			}
 
 			Domains.Device.DeleteDeviceChannelGroupAndChannels(device, channelGroup.Id);
