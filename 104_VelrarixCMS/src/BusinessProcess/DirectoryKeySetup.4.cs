@@ -288,9 +288,9 @@ namespace Velrarix.CMS.BusinessProcess
                 keyEntry.ReadOnly = readOnly;
             }
 
-            // Page and index are changed only when keyIndex is -1; any other value leaves the
+            // Page and index are changed only when keyIndex is not -1; a value of -1 leaves the
             // stored position as it is.
-            if (keyIndex == -1)
+            if (keyIndex != -1)
             {
                 keyPosition.Page = page;
                 keyPosition.KeyIndex = keyIndex;
@@ -388,8 +388,8 @@ namespace Velrarix.CMS.BusinessProcess
             keyEntry.ReadOnly = readOnly;
             keyEntry.Style = style;
 
-            // Only -1 is written back as the key index; other values are ignored.
-            if(keyIndex == -1)
+            // A key index of -1 is ignored; other values are written back as the key index.
+            if(keyIndex != -1)
             {
                 keyPosition.KeyIndex = keyIndex;
             }
