@@ -384,6 +384,12 @@ namespace Velrarix.CMS.BusinessProcess
                 // Without a supplied external ID, the next one for this particular parent is
                 // calculated, so the numbering is per corporate entry.
                 theExternalId = _dataAccess.CalculateNextCDSubEntryIDForCMS(theCorporateDirectoryID);
+                // An LDAP import keeps -1 as a placeholder, reallocated (or cleaned up) once its
+                // stale sub entries are deleted; see ReallocateSubEntryExternalId.
+                if (theExternalId == -1 && !ldapSource)
+                {
+                    throw new SubEntryExternalIDOutOfRangeException(Business.Properties.Resources.SubEntryExternalIdOutOfRange);
+                }
             }
 
             BusinessModel.CorporateDirectorySubEntry subEntry = _dataAccess.CreateCorporateDirectorySubEntry(theCorporateDirectoryID,
