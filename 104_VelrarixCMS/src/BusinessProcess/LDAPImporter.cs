@@ -168,9 +168,13 @@ namespace Velrarix.CMS.BusinessProcess
                             {
                                 _noOfInvalidEntries++;
                             }
+                            else if (ldapEntry.Properties[ldapDirectory.ShortLabelMapping].Count == 0)
+                            {
+                                _noOfInvalidEntries++;
+                            }
                             else
                             {
-                                cdEntry = DirectoryKeySetup.FindCorporateDirectoryEntryByGuID(guidDictionary, ldapEntry.Guid);
+                                cdEntry = DirectoryKeySetup.FindCorporateDirectoryEntryByGuID(guidDictionary, GetGuid(ldapEntry));
 
                                 try
                                 {
@@ -269,16 +273,21 @@ namespace Velrarix.CMS.BusinessProcess
                 {
                     // success is set only as the last step of the try block. Any exception
                     // therefore leads to a rollback, even one thrown after Update.
-                    if (success)
+                    try
                     {
-                        requestSettings.GetDirectoryKeySetupDomain().CommitManualTransaction();
+                        if (success)
+                        {
+                            requestSettings.GetDirectoryKeySetupDomain().CommitManualTransaction();
+                        }
+                        else
+                        {
+                            requestSettings.GetDirectoryKeySetupDomain().RollbackManualTransaction();
+                        }
                     }
-                    else
+                    finally
                     {
-                        requestSettings.GetDirectoryKeySetupDomain().RollbackManualTransaction();
+                        _mutex.ReleaseMutex();
                     }
-
-                    _mutex.ReleaseMutex();
                 }
             }
             return success;
@@ -384,7 +393,10 @@ namespace Velrarix.CMS.BusinessProcess
             // server.
             List<string> mappingAttributes = ldapDirectory.GetAllTelephoneMappings();
             mappingAttributes.Add(ldapDirectory.ShortLabelMapping);
-            mappingAttributes.Add(ldapDirectory.LongLabelMapping);
+            if (ldapDirectory.LongLabelMapping != string.Empty)
+            {
+                mappingAttributes.Add(ldapDirectory.LongLabelMapping);
+            }
 
             string[] propertiesToLoad = mappingAttributes.ToArray();
 
@@ -396,7 +408,7 @@ namespace Velrarix.CMS.BusinessProcess
                 PageSize = 800, //Guarantees no more than 1000.
                 CacheResults = true, //Required to enable paging, otherwise we get an ADO Exception.
                 PropertyNamesOnly = true, //May cause an exception otherwise.
-                Sort = new SortOption(ldapDirectory.LongLabelMapping, SortDirection.Ascending) //Caters for duplicate labels.
+                Sort = ldapDirectory.LongLabelMapping == string.Empty ? new SortOption() : new SortOption(ldapDirectory.LongLabelMapping, SortDirection.Ascending) //Caters for duplicate labels.
             };
         }
 
@@ -408,8 +420,8 @@ namespace Velrarix.CMS.BusinessProcess
 
             var ldapAttributes = theLDAPEntry.Properties;
 
-            // The short label attribute must be present on the entry. Indexing [0] on an empty
-            // value collection throws, and that failure ends the whole import.
+            // The short label attribute must be present on the entry. Entries without it are
+            // counted as invalid before this method is called.
             string shortLabel = (string)ldapAttributes[theLDAPDirectory.ShortLabelMapping][0];
             string longLabel = null;
             string truncatedLongLabel = null;
@@ -450,7 +462,7 @@ namespace Velrarix.CMS.BusinessProcess
                 truncatedLongLabel = longLabel;
             }
 
-            theDirectoryEntry = theRequestSettings.GetDirectoryKeySetupDomain().CreateCorporateDirectoryEntry(null, truncatedLongLabel, truncatedShortLabel, theLDAPEntry.Guid, theLDAPDirectory.Name);
+            theDirectoryEntry = theRequestSettings.GetDirectoryKeySetupDomain().CreateCorporateDirectoryEntry(null, truncatedLongLabel, truncatedShortLabel, GetGuid(theLDAPEntry), theLDAPDirectory.Name);
 
             // Sub-entries are created in this type order. The first value of every DDI mapping
             // becomes a default, and the first value of any other type becomes a default only if
@@ -747,7 +759,7 @@ namespace Velrarix.CMS.BusinessProcess
             List<string> telephoneNumbersByTypeList = new List<string>();
             foreach (string options in mappingList)
             {
-                if (ldapEntry.Properties[options].Count > 0)
+                if (options != string.Empty && ldapEntry.Properties[options].Count > 0)
                 {
                     foreach (string telNumber in ldapEntry.Properties[options])
                     {
