@@ -117,22 +117,22 @@ namespace Velrarix.CMS.BusinessProcess
                     {
                         hasIP4 = true;
                     }
-                    else if (recording.SecondaryVoiceRecorderAddressId.HasValue)
-                    {
-                        var secondaryVoiceRecorder = factory.NetworkServices.LoadVoiceRecorderByAddress(recording.SecondaryVoiceRecorderAddressId.Value);
+                }
 
-                        if (Common.NetworkAddress.ValidAddress(secondaryVoiceRecorder.GetVoiceRecorderAddress(recording.SecondaryVoiceRecorderAddressId.Value).Address, AddressFamily.InterNetwork))
-                        {
-                            hasIP4 = true;
-                        }
-                    }
+                if (!hasIP4 && recording.SecondaryVoiceRecorderAddressId.HasValue)
+                {
+                    var secondaryVoiceRecorder = factory.NetworkServices.LoadVoiceRecorderByAddress(recording.SecondaryVoiceRecorderAddressId.Value);
 
-                    // Reached only when a primary is configured. With only a secondary recorder,
-                    // the IPv4 check is skipped.
-                    if (!hasIP4)
+                    if (Common.NetworkAddress.ValidAddress(secondaryVoiceRecorder.GetVoiceRecorderAddress(recording.SecondaryVoiceRecorderAddressId.Value).Address, AddressFamily.InterNetwork))
                     {
-                        throw ex ?? new SeatingRecordingNotConfiguredException();
+                        hasIP4 = true;
                     }
+                }
+
+                // Reached whether a primary, a secondary or both recorders are configured.
+                if (!hasIP4)
+                {
+                    throw ex ?? new SeatingRecordingNotConfiguredException();
                 }
             }
         }
