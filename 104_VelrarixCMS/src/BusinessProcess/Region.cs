@@ -249,8 +249,8 @@ namespace Velrarix.CMS.BusinessProcess
 
             // Create a list of multicast addresses for the entire multicast pool
             List<IPAddress> poolAddressList = new List<IPAddress>();
-            // With no pool start address the pool checks are skipped, and the control channel is
-            // then never compared with voice service addresses either.
+            // With no pool start address the pool checks are skipped. The control channel is
+            // compared with voice service addresses after this block in every case.
             if (region.MulticastPoolStartAddress != null)
             {
                 if (region.MulticastPoolStartAddress.IsIPv6Multicast)
@@ -337,6 +337,18 @@ namespace Velrarix.CMS.BusinessProcess
                             throw new ControlChannelConflictException(Resources.ControlChannelUniqueAddress);
                     }
                 }
+            }
+
+            // Check for control channel conflicts with voice services multicast in both address families
+            foreach (var vsAddress in vsAddressListIPv6)
+            {
+                if (vsAddress.Address.Equals(region.ControlChannelIP6Address) && vsAddress.Port == region.ControlChannelPort)
+                    throw new ControlChannelConflictException(Resources.ControlChannelUniqueAddress);
+            }
+            foreach (var vsAddress in vsAddressListIPv4)
+            {
+                if (vsAddress.Address.Equals(region.ControlChannelAddress) && vsAddress.Port == region.ControlChannelPort)
+                    throw new ControlChannelConflictException(Resources.ControlChannelUniqueAddress);
             }
         }
 
