@@ -3821,7 +3821,7 @@ namespace Velrarix.CMS.BusinessProcess
             {
                 Velrarix.CMS.BusinessModel.VoiceService vsitem = Domains.VoiceService.LoadVoiceService(voiceServiceId.Value);
                 Velrarix.CMS.BusinessModel.UserVoiceService uvsitem = LoadUserVoiceService(userId, vsitem);
-                BaseObject.CheckRowVersionsEqual(userVoiceServiceRowVersion, userVoiceServiceRowVersion);
+                BaseObject.CheckRowVersionsEqual(userVoiceServiceRowVersion, uvsitem.RowVersion);
 
                 if (VoiceService.IsRingdownMode(vsitem.Mode))
                 {
