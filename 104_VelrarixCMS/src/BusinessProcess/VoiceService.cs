@@ -96,7 +96,7 @@ namespace Velrarix.CMS.BusinessProcess
                 // 2 other mixers already on it, 2 - 2 = 0 and the service is skipped.
                 if ((totalAvailable - total) > 0)
                 {
-                    BusinessModel.VoiceService availableVs = LoadVoiceService(dvsId);
+                    BusinessModel.VoiceService availableVs = VoiceServiceDA.Load(dvsId);
                     WireVoiceServiceEvents(availableVs);
                     voiceServices.Add(availableVs);
                 }
