@@ -359,7 +359,7 @@ namespace Velrarix.CMS.BusinessProcess {
           allInvalidPorts1.AddRange(publicSite3InvalidPorts);
           AssignValidPort(channel.WanLink, allInvalidPorts1, usedPorts);
 
-          if (channel.WanLink.Equals(destinationGateway) == false) {
+          if (destinationGateway.Equals(inLoop) == false) {
             List<int> allInvalidPorts2 = new List<int>(publicSite2InvalidPorts);
             allInvalidPorts2.AddRange(publicSite3InvalidPorts);
 
@@ -374,6 +374,9 @@ namespace Velrarix.CMS.BusinessProcess {
             }
             else {
               wanLinkAlreadyAssigned = destinationGateway.ConfigureWanChannel(channel.WanLink.VoiceService);
+              if (wanLinkAlreadyAssigned == null)
+                throw new Exceptions.DestinationGatewayFullException(
+                  string.Format(Resources.GatewayNoFreeWanChannel, (destinationGateway as BusinessModel.Device).UnitName));
               newPort = NextValidPortNumber(allInvalidPorts2, usedPorts);
             }
             DoAssignWanChannel(destinationGateway, wanLinkAlreadyAssigned, inLoop, channel.WanLink.VoiceService, newPort, rg);
