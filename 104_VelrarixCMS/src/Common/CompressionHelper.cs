@@ -56,9 +56,9 @@ namespace Velrarix.CMS.Common
                         // archive with no entries yields null.
                         foreach (ZipArchiveEntry archiveEntry in zipArchive.Entries)
                         {
-                            // Open is cast to DeflateStream, so stored entries or a different
-                            // stream type throw InvalidCastException, which is not caught.
-                            using (DeflateStream decompressionStream = (DeflateStream)archiveEntry.Open())
+                            // Open returns a readable stream of the entry's uncompressed data,
+                            // whether the entry is stored or deflated.
+                            using (Stream decompressionStream = archiveEntry.Open())
                             {
                                 using (MemoryStream sourceCompressedFileMemStream = new MemoryStream())
                                 {
