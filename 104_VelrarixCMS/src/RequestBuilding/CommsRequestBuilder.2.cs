@@ -314,17 +314,16 @@ namespace Velrarix.CMS.RequestBuilding
                 }
             }
 
-            // defaultCMSAddressId is overwritten on each pass, so after a device that supports
-            // IPv6 picks the IPv6 address, later devices see that value instead of the original
-            // private or public one. Any change here needs to keep or deliberately drop that
-            // carry-over.
+            // The backup address is chosen separately for each device, so a device that supports
+            // IPv6 picking the IPv6 address does not change the private or public one that later
+            // devices see.
             foreach (var device in Domains.Device.ListByPrimaryCMSServer(primaryCMSServerId))
             {
                 // IPv6 is chosen only when the device type supports it and the secondary server
                 // actually has an IPv6 address configured.
                 bool isIPv6 = device.Type.SupportsIPv6() && defaultCMSIPv6AddressId.HasValue;
-                defaultCMSAddressId = (int?)Utils.TryGetOptionalValue(defaultCMSAddressId, defaultCMSIPv6AddressId, isIPv6);
-                var primaryContributor = this._contributorFactory.GetCMSServerContributor(device.CMSServerAddressID, defaultCMSAddressId, device.Type, device.FirmwareVersion);
+                var backupCMSAddressId = (int?)Utils.TryGetOptionalValue(defaultCMSAddressId, defaultCMSIPv6AddressId, isIPv6);
+                var primaryContributor = this._contributorFactory.GetCMSServerContributor(device.CMSServerAddressID, backupCMSAddressId, device.Type, device.FirmwareVersion);
                 this.UpdateDeviceProfile(primaryContributor, device.Id);
             }
         }
