@@ -182,7 +182,8 @@ namespace Velrarix.CMS.Business.Tests
             Assert.False(MediaSbRtpTagContributor.IsValidTag("UI_SBRTP_PAYLOAD_CODE", DeviceType.ID114));
             Assert.True(MediaSbRtpTagContributor.IsValidTag("RTP_PAYLOAD_CODE", DeviceType.ID114));
             Assert.False(MediaSbRtpTagContributor.IsValidTag(null, DeviceType.ID712));
-            Assert.Throws<BadLogicException>(() => MediaSbRtpTagContributor.IsValidTag("CT_SB_RTCP_MUX", DeviceType.ICB));
+            Assert.True(MediaSbRtpTagContributor.IsValidTag("CT_SB_RTCP_MUX", DeviceType.ICB));
+            Assert.Throws<BadLogicException>(() => MediaSbRtpTagContributor.IsValidTag("CT_SB_RTCP_MUX", DeviceType.IDUCX));
             Assert.Throws<BadLogicException>(() => new MediaSbRtpTagContributor("SBRTP_VAD", "ON", DeviceType.ID808));
 
             var sent = new List<string>();

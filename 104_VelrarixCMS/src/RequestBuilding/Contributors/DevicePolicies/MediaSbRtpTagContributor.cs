@@ -72,9 +72,9 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.DevicePolicies
                     return _iSeriesTagChecker.IsValidTag(tag);
 
                 case DeviceType.ID808:
-                // This check accepts IDUCX while the full contributor handles ICB, and neither
-                // list holds both kinds.
-                case DeviceType.IDUCX:
+                // This check accepts ICB, the same kind the full contributor handles
+                // alongside ID808.
+                case DeviceType.ICB:
                     return _turretTagChecker.IsValidTag(tag);
                 
                 case DeviceType.ID712:
