@@ -64,7 +64,8 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.NetworkServices
 					// Both port tags get the server port regardless of address family. The IPv6
 					// port is discarded on devices whose IPv6 pair builds nothing.
 					_portContributor = new NetworkServicePortContributor(_fileServer.ServerPort, "LOGS_TFTP_PORT");
-					_ip6PortContributor = new NetworkServicePortContributor(_fileServer.ServerPort, "LOGS_TFTP_PORT_IP6");
+					if (deviceType.SupportsIPv6())
+						_ip6PortContributor = new NetworkServicePortContributor(_fileServer.ServerPort, "LOGS_TFTP_PORT_IP6");
 				}
 			}
 		}
