@@ -88,6 +88,7 @@ namespace Velrarix.CMS.RequestBuilding
         {
             // Stays true for devices without a primary, so their full profile is always sent.
             bool validProfile = true;
+            string fullProfile = xmlProfile.ToString();
 
             // Output profile sent to the Hot Standby device, which has a suffix of "_HotStandby"
             if(deviceDetails.PrimaryDeviceId != null)
@@ -125,9 +126,11 @@ namespace Velrarix.CMS.RequestBuilding
                 if(IsBackupDeviceBeingSynchronised((int) deviceDetails.BackupDeviceId) == false)
                 {
                     // The primary reduction keeps only elements that are neither
-                    // backup-configurable nor RED_GW_PRIORITY. When both ids are set it filters
-                    // the already reduced hot standby buffer, not the full profile.
+                    // backup-configurable nor RED_GW_PRIORITY. It always filters the full
+                    // profile, restored into the buffer here.
                     validProfile = false;
+                    xmlProfile.Length = 0;
+                    xmlProfile.Append(fullProfile);
 
                     CopyElementDelegate copyElementDelegate = ((string tag) => 
                                                                 {
@@ -236,7 +239,8 @@ namespace Velrarix.CMS.RequestBuilding
                                             // Skips to the next end element, which drops a
                                             // rejected element with only text inside; rejected
                                             // elements must not contain child elements.
-                                            while((reader.NodeType != XmlNodeType.EndElement) &&
+                                            while((reader.IsEmptyElement == false) &&
+                                                  (reader.NodeType != XmlNodeType.EndElement) &&
                                                   (reader.Read() == true))
                                             {
                                             }
