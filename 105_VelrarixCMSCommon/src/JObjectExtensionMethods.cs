@@ -33,7 +33,7 @@ namespace Velrarix.CMS.Common
 
             var stringConverter = new JsonConverter<string>(jObject);
             if (stringConverter.CanConvert(key))
-                return stringConverter.GetValue() != string.Empty;
+                return !string.IsNullOrEmpty(stringConverter.GetValue());
 
             return false;
         }

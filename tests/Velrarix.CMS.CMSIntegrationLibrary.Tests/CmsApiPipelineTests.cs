@@ -119,6 +119,11 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Tests
             Assert.Equal(400, seat.Status);
             Assert.Equal("logonName is required.", (string)JObject.Parse(seat.Body)["Message"]);
 
+            // A required field sent as null counts as empty.
+            Response nullName = await SendAsync("POST", "https", "/api/seating/seat/iducx", bearer, "{\"userId\":1,\"logonName\":null,\"cloudBaseCollectionId\":2}", Json);
+            Assert.Equal(400, nullName.Status);
+            Assert.Equal("logonName cannot be empty.", (string)JObject.Parse(nullName.Body)["Message"]);
+
             Response unlock = await SendAsync("POST", "https", "/api/unlock/validate", null, "{\"logonName\":\"user1\",\"browserSessionId\":\"" + Session + "\",\"unlockPassword\":\"secret\"}", Json);
             Assert.Equal(400, unlock.Status);
             Assert.Equal("authenticationType cannot be empty.", (string)JObject.Parse(unlock.Body)["Message"]);
