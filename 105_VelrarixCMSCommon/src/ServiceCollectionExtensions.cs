@@ -57,9 +57,16 @@ namespace Velrarix.CMS.Common
                                         select inter;
                     foreach (var inter in allInterfaces)
                     {
-                        // Each interface gets its own descriptor, so with a singleton lifetime the
-                        // interfaces and the concrete type resolve to separate instances.
-                        services.Add(new ServiceDescriptor(inter, type, attr.ServiceLifetime));
+                        // With a singleton lifetime each interface forwards to the concrete type's
+                        // registration, so all of them resolve to the same instance.
+                        if (attr.ServiceLifetime == ServiceLifetime.Singleton)
+                        {
+                            services.Add(new ServiceDescriptor(inter, sp => sp.GetRequiredService(type), attr.ServiceLifetime));
+                        }
+                        else
+                        {
+                            services.Add(new ServiceDescriptor(inter, type, attr.ServiceLifetime));
+                        }
                     }
                 }
             }
