@@ -46,8 +46,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
         public void UpdateTimerConfiguration(AutoSync autoSync)
         {
             int newTimerInterval = (autoSync.AutoCloudBaseSyncInterval * 1000);
-            // A non-positive interval never counts as a change on its own, yet if the enabled flag
-            // changes the raw value is still applied below.
+            // A non-positive interval never counts as a change on its own; if the enabled flag
+            // changes, the 300 second fallback is applied below.
             bool bIntervalChange = (this.TimerInterval != newTimerInterval) && (autoSync.AutoCloudBaseSyncInterval > 0);
             bool bOperatingConditionChange = (this.TimerEnabled != autoSync.AutoCloudBaseSyncEnabled);
 
@@ -59,8 +59,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                 }
 
                 // newTimerInterval can be zero or negative here when only the enabled flag
-                // changed.
-                this.TimerInterval = newTimerInterval;
+                // changed; the 300 second fallback is used then.
+                this.TimerInterval = (autoSync.AutoCloudBaseSyncInterval > 0) ? newTimerInterval : (300 * 1000);
                 this.TimerEnabled = autoSync.AutoCloudBaseSyncEnabled;
 
                 if (autoSync.AutoCloudBaseSyncEnabled)
