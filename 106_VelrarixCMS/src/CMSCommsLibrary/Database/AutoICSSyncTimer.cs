@@ -41,7 +41,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
             
             
             // A non-positive interval alone does not count as a change, but if the enabled flag
-            // changes, the interval is still set below without the 5 minute fallback.
+            // changes, the interval is still set below, falling back to 5 minutes.
             bool configurationHasChanged = (TimerInterval != autoICSSyncIntervalNew) && (autoSync.AutoICSSyncInterval > 0);
             configurationHasChanged |= (TimerEnabled != autoSync.AutoICSSyncEnabled);
             
@@ -53,7 +53,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                     StopTimer(CommsHandlerLogger.Log);
                 }
                 
-                TimerInterval = autoICSSyncIntervalNew;
+                TimerInterval = autoSync.AutoICSSyncInterval > 0 ? autoICSSyncIntervalNew : 5*60*1000;
                 TimerEnabled = autoSync.AutoICSSyncEnabled;
                 
                 // The timer is restarted only when syncing is enabled, so disabling it leaves it
