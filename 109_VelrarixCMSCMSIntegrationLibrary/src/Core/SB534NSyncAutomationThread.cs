@@ -139,6 +139,12 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
                 _autoSyncConfigTimer.StopTimer(IntegrationLibraryLogger.Log);
                 IntegrationLibraryLogger.Log.DebugFormat("The {0} thread has been aborted.",  Thread.CurrentThread.Name);
             }
+            catch (Exception ex)
+            {
+                _autoSyncTimer.StopTimer(IntegrationLibraryLogger.Log);
+                _autoSyncConfigTimer.StopTimer(IntegrationLibraryLogger.Log);
+                IntegrationLibraryLogger.Log.Error(string.Format("The {0} thread has stopped due to an error.", Thread.CurrentThread.Name), ex);
+            }
         }
 
         /// <summary>

@@ -93,6 +93,12 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
                 _autoSyncConfigTimer.StopTimer(CommsHandlerLogger.Log);
                 CommsHandlerLogger.Log.DebugFormat("The {0} thread has been aborted.", Thread.CurrentThread.Name);
             }
+            catch (Exception ex)
+            {
+                _autoSyncTimer.StopTimer(CommsHandlerLogger.Log);
+                _autoSyncConfigTimer.StopTimer(CommsHandlerLogger.Log);
+                CommsHandlerLogger.Log.Error(string.Format("The {0} thread has stopped due to an error.", Thread.CurrentThread.Name), ex);
+            }
         }
 
         private static void ProcessAutoSyncConfiguration()
