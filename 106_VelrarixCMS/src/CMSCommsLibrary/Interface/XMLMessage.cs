@@ -16,7 +16,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Interface
         }
         public XMLMessage()
         {
-            // Root element M; CreateElementValue appends to the first child node, which this root
+            // Root element M; CreateElementValue appends to the document element, which this root
             // is.
             XmlElement xmlElement = _document.CreateElement("M");
             _document.AppendChild(xmlElement);
@@ -136,9 +136,8 @@ namespace Velrarix.CMS.CMSCommsLibrary.Interface
             XmlElement XMLelement = _document.CreateElement(element);
             XmlText txtValue = _document.CreateTextNode(value);
             XMLelement.AppendChild(txtValue);
-            // Appends to ChildNodes.Item(0); for a loaded document with an XML declaration that
-            // first node is the declaration, not the root element.
-            _document.ChildNodes.Item(0).AppendChild(XMLelement);
+            // Appends to the document element, so a leading XML declaration is skipped.
+            _document.DocumentElement.AppendChild(XMLelement);
         }
 
         public void SetCreateElementValue(string element, string value)
