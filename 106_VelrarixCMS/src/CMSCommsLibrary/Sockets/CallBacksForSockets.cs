@@ -53,6 +53,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                 else if (iBytesSent == 0)
                 {
                     CommsSocketsLogger.Log.WarnFormat("{0}: Socket with id {1} will be closed as send of message ID {2} returned with 0 bytes", lSocketInfo.IPAddress.ToString(), lSocketInfo.SocketID, lSocketInfo.SendRequestID);
+                    SocketInfoList.CloseSocket(lSocketInfo);
                 }
                 else
                 {
