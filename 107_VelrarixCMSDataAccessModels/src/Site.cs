@@ -66,13 +66,13 @@ namespace Velrarix.CMS.DataAccess.Models
         /// Intercom users point here through their favourite-site navigation, not a property called
         /// Site.
         /// </summary>
-        [InverseProperty(nameof(IntercomUser.FavouriteSiteDirectoryNavigation))]
+        [InverseProperty(nameof(Velrarix.CMS.DataAccess.Models.IntercomUser.FavouriteSiteDirectoryNavigation))]
         public virtual ICollection<IntercomUser> IntercomUser { get; set; }
         /// <summary>
         /// Users point here through LastSeatedAtSite, so this lists users whose last seat was at
         /// this site.
         /// </summary>
-        [InverseProperty(nameof(User.LastSeatedAtSite))]
+        [InverseProperty(nameof(Velrarix.CMS.DataAccess.Models.User.LastSeatedAtSite))]
         public virtual ICollection<User> User { get; set; }
     }
 }
