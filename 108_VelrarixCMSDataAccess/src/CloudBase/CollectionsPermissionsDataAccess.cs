@@ -56,11 +56,13 @@ namespace Velrarix.CMS.DataAccess.CloudBase
                 else
                 {
                     // group permission check
-                    return (from permission in DbContext.GroupCloudBaseCollectionPermission.Where(p =>
+                    var groupPermissions = (from permission in DbContext.GroupCloudBaseCollectionPermission.Where(p =>
                                           p.CloudBaseCollectionId == collectionId)
                             join groupmembers in DbContext.GroupMembers.Where(gm => gm.UserId == userId) on
                                           permission.GroupId equals groupmembers.GroupId
-                            select new { perm = permission.Permission, groupId = groupmembers.GroupId }).Distinct().AsNoTracking().Count() > 0;
+                            select new { perm = permission.Permission, groupId = groupmembers.GroupId }).Distinct().AsNoTracking().ToList();
+                    if (groupPermissions.Any(g => g.perm == denyPermission)) return false;
+                    return groupPermissions.Any(g => g.perm == allowPermission);
                 }
             }
             catch (SqlException e)
