@@ -105,7 +105,7 @@ namespace Velrarix.CMS.DataAccess.Common
       {
          // Filters by Id through the predicate overload, so the comparison runs in memory after
          // loading.
-         return GetEntityById(id, c => c.Id == id, rowDoesNotExistResourceString, false);
+         return GetEntityById(id, c => c.Id == id, rowDoesNotExistResourceString, withTracking);
       }
 
       /// <summary>
