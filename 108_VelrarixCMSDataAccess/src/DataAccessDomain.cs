@@ -187,10 +187,18 @@ namespace Velrarix.CMS.DataAccess
 
         /// <summary>
         /// Throws away tracked state by making a fresh context over the same connection. With no
-        /// stored connection, as on the DI path, the new context has no connection.
+        /// stored connection, as on the DI path, the context is taken from a new DI scope.
         /// </summary>
         public virtual void CleanUpEntityFrameworkDbContext() {
 
+            if (_dbConnection == null)
+            {
+                var oldScope = _serviceScope;
+                _serviceScope = oldScope.ServiceProvider.GetRequiredService<IServiceScopeFactory>().CreateScope();
+                _dbContext = _serviceScope.ServiceProvider.GetRequiredService<CmsDbContext>();
+                oldScope.Dispose();
+                return;
+            }
             _dbContext = new NetFrameworkCmsDbContext(_dbConnection);
         }
 
