@@ -40,8 +40,8 @@ namespace Velrarix.CMS.DataAccess.Pbxs
             try
             {
                 var pbxAppearancesQuery = DbContext.Pbxappearance.Where(p => p.Id == pbxAppearanceId);
-                // The tracking flag applies only to this appearance lookup; the switch below is
-                // always loaded with the default.
+                // The tracking flag applies to this appearance lookup and to the switch loaded
+                // below.
                 Pbxappearance foundAppearance = (withTracking ? pbxAppearancesQuery.AsTracking() : pbxAppearancesQuery.AsNoTracking()).FirstOrDefault()!;
 
                 if (foundAppearance == null)
@@ -51,7 +51,7 @@ namespace Velrarix.CMS.DataAccess.Pbxs
                     throw new RowDoesNotExistException(Resources.PbxAppearanceDoesntExist);
                 }
 
-                dbResult = GetEntityById(foundAppearance.PbxId, Resources.PbxDoesntExist);
+                dbResult = GetEntityById(foundAppearance.PbxId, Resources.PbxDoesntExist, withTracking);
             }
             catch (Microsoft.Data.SqlClient.SqlException ex)
             {
