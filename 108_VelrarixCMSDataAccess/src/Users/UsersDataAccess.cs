@@ -276,9 +276,9 @@ namespace Velrarix.CMS.DataAccess.Users
                 if (userDeviceSeatMap.ThinClientDeviceId.HasValue)
                     return userDeviceSeatMap.ThinClientDevice;
 
-                // No thin client on the map means a deskstation seat, so DeskstationDevice is
-                // reached without a null check.
-                return userDeviceSeatMap.DeskstationDevice.Device;
+                // No thin client on the map means a deskstation seat, or no device at all, in which
+                // case null is returned.
+                return userDeviceSeatMap.DeskstationDevice?.Device;
             }
             catch (SqlException sqlEx)
             {
