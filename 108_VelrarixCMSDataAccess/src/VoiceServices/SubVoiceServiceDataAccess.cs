@@ -35,13 +35,14 @@ namespace Velrarix.CMS.DataAccess.VoiceServices
         }
 
         /// <summary>
-        /// The offset and length arguments are not applied, so every match is returned.
+        /// Returns the page of matches given by the offset and length arguments.
         /// </summary>
         public IEnumerable<Models.SubVoiceService> ListSubVoiceServicesByVoiceService(
             int voiceServiceId, int offset, int length)
         {
             return ListDataEntities().AsNoTracking()
-                .Where(svs => svs.VoiceServiceId == voiceServiceId);
+                .Where(svs => svs.VoiceServiceId == voiceServiceId)
+                .OrderBy(svs => svs.Id).Skip(offset).Take(length);
         }
 
         /// <summary>
