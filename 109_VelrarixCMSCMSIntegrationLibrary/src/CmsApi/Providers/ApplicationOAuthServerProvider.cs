@@ -82,7 +82,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Providers
 			{
 				// Any exception from choosing or running a validator rejects the grant.
 				context.Rejected();
-				context.SetError("invalid_credentials_exception", ex.ToString());
+				context.SetError("invalid_credentials_exception", "credential validation failed");
 				logger.Error("Grant failed for " + context.UserName + " with the exception: " + ex);
 			}
 
