@@ -125,6 +125,10 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.CmsApi.Services.FreeSeating
                             // GetSeatingModel sets the seatingModel field, which the seat map
                             // lookup below reads.
                             var response = GetSeatingModel(userDeviceSeatMap.DeskstationDeviceId.Value, browserAddress);
+                            if (!response.IsValid())
+                            {
+                                return response;
+                            }
 
                             var userDeviceSeatMapForUser = userDomain.LoadUserDeviceSeatMap(seatingModel.UserId, seatingModel.SeatedDeviceId, true);
                             if (userDeviceSeatMapForUser == null)
