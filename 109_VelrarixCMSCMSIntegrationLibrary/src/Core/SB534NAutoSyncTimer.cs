@@ -93,7 +93,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.Core
                     StopTimer(IntegrationLibraryLogger.Log);
                 }
 
-                TimerInterval = newTimerInterval;
+                TimerInterval = autoSync.AutoSB534NSyncInterval > 0 ? newTimerInterval : 300000;
 
                 TimerEnabled = autoSync.AutoSB534NSyncEnabled;
 
