@@ -70,7 +70,7 @@ namespace Velrarix.CMS.Scheduling
 
         public async Task CreateTask(IScheduledTask task)
         {
-            var existingJob = await _taskScheduler.GetJobDetail(new JobKey(JobName));
+            var existingJob = await _taskScheduler.GetJobDetail(new JobKey(JobName, GroupName));
             if (existingJob != null)
             {
                 // A job with this name already exists.
