@@ -522,10 +522,12 @@ namespace Velrarix.CMS.Maintenance
             catch (Exception ex)
             {
                 WriteExceptionToOutput(ex);
+                if (_detectedErrorCount == preUpdateErrorCount)
+                    _detectedErrorCount += 1;
             }
 
             // A script counts as failed only if _detectedErrorCount grew while it ran. An
-            // exception that adds no SQL error therefore still counts as a success.
+            // exception that adds no SQL error is counted as one error.
             if (_detectedErrorCount == preUpdateErrorCount)
                 _succeededScriptCount += 1;
             else
@@ -1877,9 +1879,9 @@ namespace Velrarix.CMS.Maintenance
 
             if (SaveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // FileMode.CreateNew fails if the chosen file already exists. Only plain text is
+                // FileMode.Create replaces the chosen file if it already exists. Only plain text is
                 // written, so colours are lost.
-                using (Stream fstream = File.Open(SaveFileDialog.FileName, FileMode.CreateNew))
+                using (Stream fstream = File.Open(SaveFileDialog.FileName, FileMode.Create))
                 {
                     using (var sw = new StreamWriter(fstream))
                     {
