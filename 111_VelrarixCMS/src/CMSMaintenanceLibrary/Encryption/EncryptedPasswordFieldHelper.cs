@@ -485,8 +485,8 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Encryption
                 {
                     update[i].RowDetails = GetExistingPasswordValues(connection, update[i], decrypter, decrypterKey, ref securityStamps);
 
-                    // With stopOnFirstError false, a mismatch still lets the old column be dropped
-                    // after it is logged.
+                    // With stopOnFirstError false, a mismatch is logged and the old column is kept
+                    // while later fields carry on.
                     var encryptedFields = PopulateEncryptedFields(update[i], connection);
 
                     if (encryptedFields.Count > 0)
@@ -495,6 +495,8 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Encryption
 
                         if (stopOnFirstError)
                             break;
+
+                        continue;
                     }
 
                     var constraintErrors = DropColumnConstraints(update[i], connection, stopOnFirstError);
