@@ -461,7 +461,7 @@ namespace Velrarix.CMS.CMSMaintenanceLibrary.Sql
           // COALESCE turns a NULL IntValue into 0, so only a stored value of 1 blocks the upgrade.
           object checkFor534 = GetValueFromQueryCommand(connectionStr, "SELECT COALESCE([IntValue], 0) FROM [System] WHERE [KeyValue] = 'SB534N_Integrated'", null, null);
 
-          if ((int)checkFor534 == 1)
+          if (checkFor534 != null && (int)checkFor534 == 1)
           {
             // Upgrading to ICMS 4 will remove all 534 support, so stop if there is 534 configured.
             isValid = false;
