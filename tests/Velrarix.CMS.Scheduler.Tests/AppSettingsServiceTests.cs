@@ -33,5 +33,12 @@ namespace Velrarix.CMS.Scheduler.Tests
         {
             Assert.Equal(60, Settings("LogoffSchedulingJobRetryTime", "sixty").GetLogoffSchedulingJobRetryTime());
         }
+
+        [Fact]
+        public void MissingValueFallsBackToTheDefault()
+        {
+            // Only another setting is in the section; a missing retry count is not a count of 0.
+            Assert.Equal(5, Settings("LogoffSchedulingJobRetryTime", "60").GetLogoffSchedulingJobRetryCount());
+        }
     }
 }

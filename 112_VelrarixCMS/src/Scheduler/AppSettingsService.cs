@@ -100,10 +100,9 @@ namespace Velrarix.CMS.Scheduler
             try
             {
                 var settings = _configuration.GetSection("AppSettings");
-                // GetValue<int> reads a missing key as 0, so a missing key falls back to the
-                // default only when 0 is outside the range. Text that cannot be converted to an
-                // int throws and is caught below.
-                var returnValue = settings.GetValue<int>(appSetting);
+                // A missing key reads as null and throws, so it falls back to the default. Text
+                // that cannot be converted to an int also throws and is caught below.
+                var returnValue = settings.GetValue<int?>(appSetting) ?? throw new InvalidOperationException();
                 // Both bounds are inclusive. For example, 300 is accepted for a 1-300 setting and
                 // 301 is not.
                 if (returnValue >= minValue && returnValue <= maxValue)
