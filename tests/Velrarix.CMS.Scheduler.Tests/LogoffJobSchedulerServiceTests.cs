@@ -83,6 +83,24 @@ namespace Velrarix.CMS.Scheduler.Tests
         }
 
         [Fact]
+        public async Task CreateAndScheduleAllJobs_APolicyThatCannotBeScheduledDoesNotStopTheOthers()
+        {
+            var service = new LogoffJobSchedulerService(_scheduler);
+            var unknownZone = Policy(3, true, new DateTime(2000, 1, 1, 17, 30, 0), false, DateTime.MinValue);
+            unknownZone.Schedule.Timezone = "Europe/Nowhere";
+            var policies = new LogoffScheduleList
+            {
+                unknownZone,
+                Policy(4, false, DateTime.MinValue, true, new DateTime(2000, 1, 1, 8, 5, 0))
+            };
+
+            await service.CreateAndScheduleAllJobs(policies);
+
+            Assert.False(await _scheduler.CheckExists(new JobKey("3", "LogoffSchedule.Jobs")));
+            Assert.Equal("0 5 8 ? * FRI", (await TriggersOf(4))["4_Friday"].CronExpressionString);
+        }
+
+        [Fact]
         public async Task UpdateAndRescheduleJob_ChangedTimesReplaceTheTriggers()
         {
             var service = new LogoffJobSchedulerService(_scheduler);

@@ -30,7 +30,15 @@ namespace Velrarix.CMS.Scheduler.LogoffScheduling
             // skipped without stopping the rest.
             foreach (LogoffSchedule logoffSchedule in logoffSchedules)
             {
-                await CreateAndScheduleJob(logoffSchedule, stoppingToken);
+                try
+                {
+                    await CreateAndScheduleJob(logoffSchedule, stoppingToken);
+                }
+                catch (Exception ex) when (ex is not OperationCanceledException)
+                {
+                    Logging.SchedulerLogger.Error(
+                        $"Failed to schedule the logoff schedule job '{logoffSchedule.Name}': {ex.Message}");
+                }
             }
         }
 
