@@ -73,11 +73,17 @@ namespace Velrarix.CMS.Scheduler
 
         private async Task ExecuteTaskAsync(CancellationToken stoppingToken)
         {
-            await RunJobAsync(stoppingToken);
-            // After cancellation the timer is left disarmed, so a stop stays final.
-            if (!stoppingToken.IsCancellationRequested)
+            try
             {
-                _timer?.Change(_timerInterval, TimeSpan.FromMilliseconds(-1));
+                await RunJobAsync(stoppingToken);
+            }
+            finally
+            {
+                // After cancellation the timer is left disarmed, so a stop stays final.
+                if (!stoppingToken.IsCancellationRequested)
+                {
+                    _timer?.Change(_timerInterval, TimeSpan.FromMilliseconds(-1));
+                }
             }
         }
 
