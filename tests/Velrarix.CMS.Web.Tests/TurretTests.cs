@@ -1,5 +1,8 @@
 using System;
+using System.IO;
+using System.Web.UI;
 using Velrarix.CMS.BusinessModel;
+using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.Controls.TurretLayout;
 using Xunit;
 
@@ -54,6 +57,31 @@ namespace Velrarix.CMS.Web.Tests
         public void ScreenKeyAudioDeviceFollowsTypeAndIndex(KeyEntryType type, int fixedKeyIndex, string deviceId)
         {
             Assert.Equal(deviceId, ScreenKey.GetAudioDeviceId(type, fixedKeyIndex));
+        }
+
+        /// <summary>The page list of the key layout screens, with the options it writes into the page.</summary>
+        private class Pages : PageDropDownList
+        {
+            public string Options()
+            {
+                StringWriter html = new StringWriter();
+                RenderContents(new HtmlTextWriter(html));
+                return html.ToString();
+            }
+        }
+
+        [Fact]
+        public void PageListShowsPageNamesAsTyped()
+        {
+            Pages pages = new Pages();
+            pages.AddHeaderItem("User Pages");
+            pages.AddItem(105, 5, "FX <Spot> & Forwards", null);
+
+            string options = pages.Options();
+
+            Assert.Contains(">-- User Pages --</", options);
+            Assert.Contains("5: FX &lt;Spot&gt; &amp; Forwards</", options);
+            Assert.DoesNotContain("nbsp", options);
         }
     }
 }

@@ -541,8 +541,8 @@ namespace Velrarix.CMS.Web.Controls
                         writer.WriteAttribute("disabled", "disabled");
                     }
                     writer.Write('>'); // "<option value="MandatoryMusicOnHoldFilename" selected="selected""
-                    // Item text is written unencoded, so it must already be HTML-safe.
-                    writer.Write(item.Text); // "<option value="MandatoryMusicOnHoldFilename" selected="selected">Mandatory Music-on-Hold Filename"
+                    // Item text is HTML-encoded as it is written.
+                    writer.WriteEncodedText(item.Text); // "<option value="MandatoryMusicOnHoldFilename" selected="selected">Mandatory Music-on-Hold Filename"
                     writer.WriteEndTag("OPTION"); // "<option value="MandatoryMusicOnHoldFilename" selected="selected">Mandatory Music-on-Hold Filename</option>"
                 }
             }

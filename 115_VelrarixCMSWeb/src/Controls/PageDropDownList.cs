@@ -100,13 +100,13 @@ namespace Velrarix.CMS.Web.Controls
 
         /// <summary>
         /// shortPageNumberPrefix is only displayed; pageNumber goes into the value. For example
-        /// (105, 5, "Main", null) shows "&amp;nbsp;5: Main" with the value "105,-1".
+        /// (105, 5, "Main", null) shows " 5: Main" (led by a no-break space) with the value "105,-1".
         /// </summary>
         public void AddItem(Int16 pageNumber, Int16 shortPageNumberPrefix, string pageName, int? keyPageId)
         { 
             //Page Number is now stored as a part of the value element due to formatting changes in the control
             AddItem(
-                string.Format("&nbsp;{0}: {1}", shortPageNumberPrefix, pageName), 
+                string.Format("\u00A0{0}: {1}", shortPageNumberPrefix, pageName), 
                 string.Format("{0},{1}",pageNumber,keyPageId.HasValue ? keyPageId.Value : -1)
             );
         }
@@ -130,7 +130,7 @@ namespace Velrarix.CMS.Web.Controls
         public void AddNoneItem(String noneText)
         {
             AddItem(
-                string.Format("&nbsp;{0}", noneText),
+                string.Format("\u00A0{0}", noneText),
                 String.Format("{0},{1}", -1, -1)
             );
         }

@@ -134,13 +134,13 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.KeyLayout), String.Format("&nbsp;{0}", dataRow["Name"].ToString())));
+                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.KeyLayout), String.Format("\u00A0{0}", dataRow["Name"].ToString())));
             }
 
             if (dataTable.Rows.Count == 0)
             {
                 // With no layouts, a placeholder row carrying "-1,-1" follows the header.
-                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), String.Format("&nbsp;{0}", Resources.iManager.NoEntriesText)));
+                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), String.Format("\u00A0{0}", Resources.iManager.NoEntriesText)));
             }
 
             return keyLayouts;
@@ -160,7 +160,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.User), String.Format("&nbsp;{0}", dataRow["Name"].ToString())));
+                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.User), String.Format("\u00A0{0}", dataRow["Name"].ToString())));
                 }
             }
 
@@ -178,7 +178,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.UserTemplate), String.Format("&nbsp;{0}", dataRow["Name"].ToString())));
+                    keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", (int)dataRow["ID"], (int)CMSRecordType.UserTemplate), String.Format("\u00A0{0}", dataRow["Name"].ToString())));
                 }
             }
             
