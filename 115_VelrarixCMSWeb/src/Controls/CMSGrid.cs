@@ -1170,9 +1170,9 @@ namespace Velrarix.CMS.Web.Controls
             //
             if (HideIDColumn)
             {
-                // GetColumn can return null when no column uses the ID name, so the visibility
+                // GetColumnSafe returns null when no column uses the ID name, so the visibility
                 // change is skipped in that case.
-                var column = MasterTableView.GetColumn(DataKeyName_ID);
+                var column = MasterTableView.GetColumnSafe(DataKeyName_ID);
                 if (column != null)
                 {
                     column.Visible = false;

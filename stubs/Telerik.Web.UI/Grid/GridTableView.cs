@@ -181,6 +181,12 @@ namespace Telerik.Web.UI
             return RenderColumns.Find(c => c.UniqueName == columnUniqueName);
         }
 
+        /// <summary>The column with the given unique name, or null.</summary>
+        public GridColumn GetColumnSafe(string columnUniqueName)
+        {
+            return RenderColumns.Find(c => c.UniqueName == columnUniqueName);
+        }
+
         public void Rebind()
         {
             OwnerGrid.Rebind();
