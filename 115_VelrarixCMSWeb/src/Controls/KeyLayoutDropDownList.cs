@@ -24,7 +24,7 @@ namespace Velrarix.CMS.Web.Controls
                 if(string.IsNullOrEmpty(value) == false && value != NoSelectionItemValue)
                 {
                     string[] values = value.Split(',');
-                    return (CMSRecordType)Convert.ToInt32(values[1]);
+                    return values.Length > 1 ? (CMSRecordType)Convert.ToInt32(values[1]) : CMSRecordType.NOT_CMS;
                 }
 
                 return (CMSRecordType)(-1);
