@@ -490,14 +490,17 @@ namespace Velrarix.CMS.Web.Controls.OutOfService
                 }
                 catch (Common.Exceptions.VelrarixException exc)
                 {
-                    // The return still runs the finally block, so the success view is shown and
-                    // the failure is audited even on this path.
+                    // The return still runs the finally block, so the failure is audited even on
+                    // this path.
                     DisplayCustomError(exc.Message);
                     return;
                 }
                 finally
                 {
-                    this.Master.ShowSuccessView();
+                    if (success)
+                    {
+                        this.Master.ShowSuccessView();
+                    }
                     foreach (int deviceID in deviceIDs)
                     {
                         Audit.AuditLogHelper.AuditOutOfService(
