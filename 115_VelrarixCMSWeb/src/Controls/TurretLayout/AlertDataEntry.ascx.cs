@@ -136,8 +136,11 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
             }
 
             // Setting SelectedValue to a value that is not on the list can throw, for example 0
-            // for a user with no alert 0.
-            this.ddlAlert.SelectedValue = theAlertNumber.ToString();
+            // for a user with no alert 0, so it is only set when the value is on the list.
+            if (this.ddlAlert.Items.FindByValue(theAlertNumber.ToString()) != null)
+            {
+                this.ddlAlert.SelectedValue = theAlertNumber.ToString();
+            }
         }
         #endregion
         
