@@ -342,6 +342,9 @@ namespace Velrarix.CMS.Web.DevicePolicies
         /// </summary>
         private void PopulateCodecs()
         {
+            // Fill both lists only when one is empty, so the posted selection survives postback
+            if (this.ddlCodec.Items.Count == 0 || this.ddlIntercomCodec.Items.Count == 0)
+            {
             // Clear both lists before sticking stuff in them
             this.ddlCodec.Items.Clear();
             this.ddlIntercomCodec.Items.Clear();
@@ -356,6 +359,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
             // matching item to select.
             this.ddlIntercomCodec.AddItemByEnum(RecordingCodec.G722);
             this.ddlIntercomCodec.AddItemByEnum(RecordingCodec.G7221);
+            }
 
 
             // Add Recording warning tones
@@ -371,7 +375,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
         private void PopulateRecordingWarningToneVolume(CMSDropDownList dropDownList)
         {
             // Fills the list only when it is empty, so repeated calls on postback add nothing.
-            // This differs from the codec and packet size lists, which are cleared and rebuilt.
+            // The codec and packet size lists follow the same rule.
             if (dropDownList.Items.Count == 0)
             {
                 foreach (var volume in Enum.GetValues(typeof(RecordingWarningToneVolume)))
@@ -386,11 +390,14 @@ namespace Velrarix.CMS.Web.DevicePolicies
         /// </summary>
         private void PopulatePacketSizes()
         {
+            if (this.ddlPacketSize.Items.Count == 0)
+            {
             this.ddlPacketSize.Items.Clear();
 
             foreach (var lSize in Enum.GetValues(typeof(RecordingPacketSize)))
             {
                 this.ddlPacketSize.AddItemByEnum((Enum)lSize);
+            }
             }
         }
 
