@@ -187,7 +187,7 @@ namespace Velrarix.CMS.Web.Devices
 
 		    public override void SetGUIForState()
 		    {
-			    _dataEntry.ddlVoiceService.Enabled = true;
+			    _dataEntry.VoiceServiceEnabled = true;
 		    }
 	    }
 
@@ -246,7 +246,7 @@ namespace Velrarix.CMS.Web.Devices
 
 		    public override void SetGUIForState()
 		    {
-			    _dataEntry.ddlVoiceService.Enabled = true;
+			    _dataEntry.VoiceServiceEnabled = true;
 		    }
 	    }	
 
