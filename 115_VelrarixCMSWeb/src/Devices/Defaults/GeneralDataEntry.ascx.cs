@@ -191,6 +191,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
         protected override void OnInit(EventArgs e)
         {
             CreateControls();
+            base.OnInit(e);
         }
 
         protected void Page_Load(Object sender, EventArgs e)
