@@ -177,6 +177,36 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal(new[] { false, true, true, false, true, false }, settings.Checks(false, false, false));
         }
 
+        /// <summary>The deskstation form's lists as Page_Load fills them on the first request.</summary>
+        private class Deskstation : DeskstationDataEntry
+        {
+            public Deskstation()
+            {
+                ddlHandsetType = new CMSDropDownList();
+                ddlAudioTypePort1 = new CMSDropDownList();
+                ddlAudioTypePort2 = new CMSDropDownList();
+                ddlEnvironment = new CMSDropDownList();
+                Page_Load(null, EventArgs.Empty);
+            }
+
+            /// <summary>Chooses the last profile as a postback posts it, then loads the form again.</summary>
+            public string[] ChosenAndKeptProfile()
+            {
+                string chosen = ddlEnvironment.Items[ddlEnvironment.Items.Count - 1].Value;
+                ddlEnvironment.SelectedValue = chosen;
+                Page_Load(null, EventArgs.Empty);
+                return new[] { chosen, ddlEnvironment.SelectedValue };
+            }
+        }
+
+        [Fact]
+        public void DeskstationKeepsThePostedEnvironmentProfile()
+        {
+            string[] profile = new Deskstation().ChosenAndKeptProfile();
+
+            Assert.Equal(profile[0], profile[1]);
+        }
+
         /// <summary>The device data entries and the device policies' settings controls register these scripts through
         /// string.Format with this many arguments.</summary>
         [Theory]

@@ -186,6 +186,8 @@ namespace Velrarix.CMS.Web.Devices
                 base.LoadData(dataEntry, Intercom);
 
                 WebCommon.ShowControls(true, dataEntry.trEnvironment);
+                if (Intercom is ID712)
+                    dataEntry.trCustomID712Audio.Visible = true;
 
                 // The list is bound before any ID712 audio id is set, so the selection can find
                 // its item.
@@ -395,18 +397,22 @@ namespace Velrarix.CMS.Web.Devices
         }
 
         /// <summary>
-        /// Unlike the other lists, this one is cleared and rebuilt from the enum on every request,
-        /// then sorted for display.
+        /// Like the other lists, this one is built from the enum only when it is empty, then
+        /// sorted for display.
         /// </summary>
         private void PopulateEnvironmentProfileList()
         {
-            ddlEnvironment.Items.Clear();
-
-            foreach (EnvironmentProfile profile in Enum.GetValues(typeof(EnvironmentProfile)))
+            // Only fill the list if it is empty
+            if (this.ddlEnvironment.Items.Count == 0)
             {
-                ddlEnvironment.AddItemByEnum(profile);
+                ddlEnvironment.Items.Clear();
+
+                foreach (EnvironmentProfile profile in Enum.GetValues(typeof(EnvironmentProfile)))
+                {
+                    ddlEnvironment.AddItemByEnum(profile);
+                }
+                ddlEnvironment.SortItems();
             }
-            ddlEnvironment.SortItems();
         }
 
         #endregion
