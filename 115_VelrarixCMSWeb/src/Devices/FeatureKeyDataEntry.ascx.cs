@@ -218,7 +218,7 @@ namespace Velrarix.CMS.Web.Devices
 
                 // check to see if the user has permissions to change the feature key
                 // of a device that already has WAN channels configured
-                if (FeatureKey != string.Empty && FeatureKey != iSeries.FeatureKey)
+                if (FeatureKey != (iSeries.FeatureKey ?? string.Empty))
                 {
                     CheckCanChangeFeatureKey(device);
                 }
