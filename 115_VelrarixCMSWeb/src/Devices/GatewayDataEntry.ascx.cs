@@ -806,7 +806,7 @@ namespace Velrarix.CMS.Web.Devices
                         // Turning mixing on, or switching to a different voice service, clears the
                         // existing WAN channels. Under the limited handler this throws instead
                         // whenever WAN channels exist.
-                        if (!lanMixer.IsLanMixing || oldLanMixedVoiceService.Id != newLanMixedVoiceService.Id)
+                        if (!lanMixer.IsLanMixing || oldLanMixedVoiceService == null || oldLanMixedVoiceService.Id != newLanMixedVoiceService.Id)
                         {
                             ClearExistingWanChannels(gateway, settings);
                         }
