@@ -219,7 +219,7 @@ namespace Velrarix.CMS.Web.Devices
 						string macAddress = MacAddress.Reformat(FK[MACADDR].Trim());
 						MACAddressArrayTemp.Add(macAddress);//send the Mac address to the arrays
 						// A repeated address throws ArgumentException from Dictionary.Add, which
-						// this catch does not handle.
+						// is reported as a bad file.
 						FeatureKeysArrayTemp.Add(macAddress, FK[FEATUREKEY].Trim());
 						line = sr.ReadLine();//keep reading the second row until the end
 					}
@@ -232,6 +232,10 @@ namespace Velrarix.CMS.Web.Devices
 					success = true;
 				}
 				catch (IndexOutOfRangeException)
+				{
+					DisplayCustomError(Resources.Error.BadFeatureKeyFile);
+				}
+				catch (ArgumentException)
 				{
 					DisplayCustomError(Resources.Error.BadFeatureKeyFile);
 				}
