@@ -300,10 +300,10 @@ namespace Velrarix.CMS.Web
         {
             if (System.Text.RegularExpressions.Regex.Match(contents, @"//(?!-->).*(\r\n)").Success)
             {
-                // Only comments followed by CRLF are removed, and the line break is kept through
-                // $1; "//-->" markers stay, and a comment on the last line survives, which is why
-                // LoadFile adds a newline.
-                contents = System.Text.RegularExpressions.Regex.Replace(contents, @"//(?!-->).*(\r\n)", "$1");
+                // Only comments followed by CRLF are removed, and the line break is kept; string
+                // literals are left whole; "//-->" markers stay, and a comment on the last line
+                // survives, which is why LoadFile adds a newline.
+                contents = System.Text.RegularExpressions.Regex.Replace(contents, @"(""(?:\\.|[^""\\\r\n])*""|'(?:\\.|[^'\\\r\n])*')|//(?!-->).*(\r\n)", m => m.Groups[1].Success ? m.Value : m.Groups[2].Value);
             }
 
             return contents;
@@ -323,7 +323,7 @@ namespace Velrarix.CMS.Web
                 // Doubles an opening brace that isn't markup, for example "x{a" becomes "x{{a",
                 // while "{0}" stays as it is.
                 contents = System.Text.RegularExpressions.Regex.Replace(contents, @"([^{])({[^0-9{])", "$1{$2");
-                contents = System.Text.RegularExpressions.Regex.Replace(contents, @"([^0-9}]})([^}])", "$1}$2");
+                contents = System.Text.RegularExpressions.Regex.Replace(contents, @"(?<!{[0-9]+)}", "}}");
             }
 
             return contents;
