@@ -10,6 +10,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using Velrarix.CMS.BusinessModel;
+using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.NetworkServices;
 using Velrarix.CMS.Web.VoiceServices;
@@ -206,6 +207,70 @@ namespace Velrarix.CMS.Web.Tests
             Assert.False(new SFTPServer().Credentials(true, " ", "secret"));
             Assert.False(new SFTPServer().Credentials(true, "admin", ""));
             Assert.True(new SFTPServer().Credentials(false, "admin", ""));
+        }
+
+        /// <summary>A selected grid row: a primary member on the private address, or a member of nothing; never a
+        /// backup member.</summary>
+        private static CMSGridRowData MembershipRow(bool primaryMember)
+        {
+            return new CMSGridRowData(new List<CMSGridDataItem> { new CMSGridDataItem("ID", 1),
+                new CMSGridDataItem("IsMember", primaryMember ? (object)1 : DBNull.Value),
+                new CMSGridDataItem("MemberType", primaryMember ? (object)(int)AddressType.Private : DBNull.Value),
+                new CMSGridDataItem("IsBackupMember", DBNull.Value), new CMSGridDataItem("BackupMemberType", DBNull.Value) },
+                "ID", "Name", "RowVersion");
+        }
+
+        /// <summary>A service's cloud base collections screen with one collection selected.</summary>
+        private class CollectionsScreen : CloudBaseCollections
+        {
+            public CollectionsScreen(NetworkServiceType type, bool primaryMember)
+            {
+                ((NetworkServicesContentHelper)DomainContentHelper).NetworkServiceType = type;
+                PrivateAddressID = 5;
+                CloudBaseCollectionsGrid = new CMSGrid();
+                CloudBaseCollectionsGrid.SelectedRows.Add(MembershipRow(primaryMember));
+                AssignButton = new ToolbarButton(); AssignPrivateAddressButton = new ToolbarButton();
+                AssignPublicAddressButton = new ToolbarButton(); AssignIP6AddressButton = new ToolbarButton();
+                AssignPrivateAddressToBackupButton = new ToolbarButton(); AssignPublicAddressToBackupButton = new ToolbarButton();
+                AssignIP6AddressToBackupButton = new ToolbarButton();
+            }
+
+            public bool PrivateBackupAssignable()
+            {
+                GridRowSelectionChanged();
+                return AssignPrivateAddressToBackupButton.Enabled;
+            }
+        }
+
+        /// <summary>A service's devices screen with one device selected.</summary>
+        private class DevicesScreen : NetworkServices.Devices
+        {
+            public DevicesScreen(NetworkServiceType type, bool primaryMember)
+            {
+                ((NetworkServicesContentHelper)DomainContentHelper).NetworkServiceType = type;
+                PrivateAddressID = 5;
+                DevicesGrid = new CMSGrid();
+                DevicesGrid.SelectedRows.Add(MembershipRow(primaryMember));
+                AssignButton = new ToolbarButton(); AssignPrivateAddressButton = new ToolbarButton();
+                AssignPublicAddressButton = new ToolbarButton(); AssignIP6AddressButton = new ToolbarButton();
+                AssignPrivateAddressToBackupButton = new ToolbarButton(); AssignPublicAddressToBackupButton = new ToolbarButton();
+                AssignIP6AddressToBackupButton = new ToolbarButton();
+            }
+
+            public bool PrivateBackupAssignable()
+            {
+                GridRowSelectionChanged();
+                return AssignPrivateAddressToBackupButton.Enabled;
+            }
+        }
+
+        [Theory]
+        [InlineData(true, true)]
+        [InlineData(false, false)]
+        public void BackupCanFirstBeAssignedToAPrimaryMember(bool primaryMember, bool backupAssignable)
+        {
+            Assert.Equal(backupAssignable, new CollectionsScreen(NetworkServiceType.UDPMulticast, primaryMember).PrivateBackupAssignable());
+            Assert.Equal(backupAssignable, new DevicesScreen(NetworkServiceType.NTPServer, primaryMember).PrivateBackupAssignable());
         }
 
         /// <summary>Runs in the site's own application domain (as WebSiteTests.Host, over its own copy of the

@@ -278,6 +278,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                 case NetworkServiceType.InternetIPTVSDP:
                 case NetworkServiceType.PrimaryBackupIPTVSDP:
                 case NetworkServiceType.WalledGardenIPTVSDP:
+                case NetworkServiceType.DVBIPTVSDP:
                     break;
                 default:
                     throw new InvalidNavigationRequestException(theNavCmd.NavigationUrl);
@@ -357,7 +358,7 @@ namespace Velrarix.CMS.Web.NetworkServices
                 }
                 else if (NetworkServiceType == NetworkServiceType.UDPMulticast)
                 {
-                    if (backupAllocTraversalType != 0 || backupAllocationOverrideType != 0 || backupAllocationOverrideIPV6 != 0)
+                    if (allocTraversalType != 0 || allocationOverrideType != 0 || allocationOverrideIPV6 != 0)
                     {
                         enableBackup = true;
                     }

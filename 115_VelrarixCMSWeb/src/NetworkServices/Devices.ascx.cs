@@ -376,10 +376,10 @@ namespace Velrarix.CMS.Web.NetworkServices
                 bool capableIPv6 = true;
 
                 // For NTP the device types are not checked. Backup eligibility there depends only
-                // on the existing backup membership states.
+                // on the primary membership states.
                 if (NetworkServiceType == NetworkServiceType.NTPServer)
                 {
-                    if (memberStateBackup != 0 || memberStatePublicBackup != 0 || memberStateIP6Backup != 0)
+                    if (memberState != 0 || memberStatePublic != 0 || memberStateIP6 != 0)
                     {
                         deviceTypeAppropriate = true;
                     }
