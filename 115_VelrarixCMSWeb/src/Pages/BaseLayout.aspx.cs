@@ -39,7 +39,7 @@ namespace Velrarix.CMS.Web.Pages
                 // The title is built as "<console title> - <value>" and any i tags are removed
                 // from it before it is placed inside a single-quoted JavaScript string.
                 WebCommon.RegisterClientStartupScript(SetTitle_StartupScriptKey
-                    , string.Format("document.title = '{0}';", Velrarix.CMS.Common.Utils.RemoveTag(string.Format("{0} - {1}", Resources.iManager.iManagerTitle, value), "i")), false, 0);
+                    , string.Format("document.title = '{0}';", HttpUtility.JavaScriptStringEncode(Velrarix.CMS.Common.Utils.RemoveTag(string.Format("{0} - {1}", Resources.iManager.iManagerTitle, value), "i"))), false, 0);
             }
         }
 
