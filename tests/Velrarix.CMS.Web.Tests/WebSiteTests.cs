@@ -93,6 +93,35 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>Sends one request, a POST of the form fields when they are given, and follows no redirect:
+            /// the cookie, the redirect (null when the page answered itself) and the output.</summary>
+            public string[] Send(string page, string cookie, Dictionary<string, string> form)
+            {
+                Request request = form == null ? new Request(page, cookie) : new Request(page, cookie,
+                    string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
+                HttpRuntime.ProcessRequest(request);
+                return new[] { request.Cookie, request.Location, request.Output.ToString() };
+            }
+
+            /// <summary>Runs a statement in a transaction, as the role providers change role memberships, here without
+            /// a database; the error that reaches the caller, or null.</summary>
+            public string RunInTransaction()
+            {
+                try
+                {
+                    Sql.SqlHelper.ExecuteNonQueryWithinTransaction(command =>
+                    {
+                        command.CommandText = "SELECT 1";
+                        command.ExecuteNonQuery();
+                    });
+                    return null;
+                }
+                catch (Exception ex)
+                {
+                    return ex.GetType().Name;
+                }
+            }
+
             /// <summary>The class Mono's precompiled lookup gives for a virtual path (as a page asks for its master).</summary>
             public string CompiledType(string path)
             {
@@ -157,7 +186,20 @@ namespace Velrarix.CMS.Web.Tests
             public readonly StringWriter Output;
             public string Cookie, Location;
 
+            private readonly byte[] _form;
+
             public Request(string page, string cookie) : this(page.Split('?'), new StringWriter(), cookie) { }
+
+            public Request(string page, string cookie, string form) : this(page.Split('?'), new StringWriter(), cookie)
+            {
+                _form = System.Text.Encoding.UTF8.GetBytes(form);
+            }
+
+            public override string GetHttpVerbName() { return _form == null ? base.GetHttpVerbName() : "POST"; }
+
+            public override byte[] GetPreloadedEntityBody() { return _form; }
+
+            public override bool IsEntireEntityBodyIsPreloaded() { return _form != null; }
 
             private Request(string[] url, StringWriter output, string cookie)
                 : base(url[0], url.Length > 1 ? url[1] : "", output)
@@ -168,6 +210,8 @@ namespace Velrarix.CMS.Web.Tests
 
             public override string GetKnownRequestHeader(int index)
             {
+                if (_form != null && index == HeaderContentType) return "application/x-www-form-urlencoded";
+                if (_form != null && index == HeaderContentLength) return _form.Length.ToString();
                 // A browser's user agent, so the page renders its client-side validation as a browser gets it.
                 return index == HeaderCookie ? Cookie : index == HeaderUserAgent ? "Mozilla/5.0 (X11; Linux x86_64) Firefox/128.0"
                     : base.GetKnownRequestHeader(index);
@@ -258,6 +302,35 @@ namespace Velrarix.CMS.Web.Tests
             {
                 Assert.Contains(text, html);
             }
+        }
+
+        [Fact]
+        public void LoginFormPostsBackOnlyWithTheTokensItWasGiven()
+        {
+            // Without a database each request stops at the database check, and the request after it skips the
+            // check: the first GET leaves that pending, the second renders the form, the third leaves it pending
+            // again for the postbacks (which do not clear it).
+            string cookie = Hosted.Value.Send("Login.aspx", null, null)[0];
+            string html = Hosted.Value.Send("Login.aspx", cookie, null)[2];
+            Assert.NotNull(Hosted.Value.Send("Login.aspx", cookie, null)[1]);
+            Dictionary<string, string> form = Regex.Matches(html, "<input[^>]* type=\"hidden\"[^>]*>").Cast<Match>().ToDictionary(
+                m => Regex.Match(m.Value, " name=\"([^\"]*)\"").Groups[1].Value,
+                m => HttpUtility.HtmlDecode(Regex.Match(m.Value, " value=\"([^\"]*)\"").Groups[1].Value));
+            Assert.Contains("__VIEWSTATE", form.Keys);
+            Assert.Contains("ctl00$hiddenVersion", form.Keys);
+
+            // The form posted back with its own view state (which carries the anti-forgery tokens) is answered
+            // by the page; posted without it, the anti-forgery check refuses it and the error page follows.
+            Assert.Null(Hosted.Value.Send("Login.aspx", cookie, form)[1]);
+            form.Remove("__VIEWSTATE");
+            Assert.StartsWith("/Error.aspx", Hosted.Value.Send("Login.aspx", cookie, form)[1]);
+        }
+
+        [Fact]
+        public void TransactionThatFailsInTheDatabaseReachesTheCaller()
+        {
+            // As it is: the role providers read the SqlException for the last security administrator.
+            Assert.Equal("SqlException", Hosted.Value.RunInTransaction());
         }
 
         [Fact]

@@ -27,18 +27,24 @@ namespace Velrarix.CMS.Web.Pages
 		#region Event Handlers
 
         /// <summary>
-        /// Reuses the token already held in ViewState, so a postback keeps the same cookie token,
-        /// and fresh values are stored back for the PreLoad check.
+        /// Generates tokens on the first request and stores them in ViewState; a postback keeps
+        /// the stored values for the PreLoad check.
         /// </summary>
         private void ValidateCrossSiteRequestForgery()
         {
             // The code below helps to protect against XSRF attacks
+            if (!this.IsPostBack)
+            {
             string requestCookie, requestCookieUserName;
             AntiForgery.GetTokens(ViewState["__AntiXsrfToken"] != null ? ViewState["__AntiXsrfToken"].ToString() : null, out requestCookie, out requestCookieUserName);
 
-            // Store the fresh token values in the ViewState.
+            // Store the fresh token values in the ViewState, marked dirty: ViewState is not yet
+            // tracked during Init, so they would not otherwise be saved for the postback.
             ViewState["__AntiXsrfToken"] = requestCookie;
             ViewState["__AntiXsrfUserName"] = requestCookieUserName;
+            ViewState.SetItemDirty("__AntiXsrfToken", true);
+            ViewState.SetItemDirty("__AntiXsrfUserName", true);
+            }
 
             // Validation runs at PreLoad because ViewState has been restored by then, which is not
             // yet true during Init.

@@ -200,12 +200,18 @@ namespace Velrarix.CMS.Web.Pages
         private void ValidateCrossSiteRequestForgery()
         {
             // The code below helps to protect against XSRF attacks
+            if (!this.IsPostBack)
+            {
             string requestCookie, requestCookieUserName;
             AntiForgery.GetTokens(ViewState["__AntiXsrfToken"] != null ? ViewState["__AntiXsrfToken"].ToString() : null, out requestCookie, out requestCookieUserName);
 
-            // Store the fresh token values in the ViewState.
+            // Store the fresh token values in the ViewState, marked dirty: ViewState is not yet
+            // tracked during Init, so they would not otherwise be saved for the postback.
             ViewState["__AntiXsrfToken"] = requestCookie;
             ViewState["__AntiXsrfUserName"] = requestCookieUserName;
+            ViewState.SetItemDirty("__AntiXsrfToken", true);
+            ViewState.SetItemDirty("__AntiXsrfUserName", true);
+            }
 
             Page.PreLoad += master_Page_PreLoad;
         }
