@@ -46,9 +46,9 @@ namespace Velrarix.CMS.Web.Pages
 				}
 				else if (ex is InvalidNavigationRequestException)
 				{
-					// Unlike the other cases this one leaves the exception in session, so it is
-					// shown again on the next check.
+					// Like the other cases this one clears the exception from session once shown.
 					WebCommon.ShowAlertDialog(Resources.Error.BadRequestErrorTitle, string.Format(Resources.Error.InvalidNavigationRequestErrorMsg, ((InvalidNavigationRequestException)ex).NavigationUrl), true);
+					ClearSessionException(Context);
 				}
 				else if (ex is InitialisationException)
 				{
