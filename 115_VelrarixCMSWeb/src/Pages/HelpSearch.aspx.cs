@@ -145,6 +145,11 @@ namespace Velrarix.CMS.Web.Pages
             searchTerms = RemoveCommonWords(searchTerms, commonWordsToExcludeFromSearch);
             score += searchTerms.ToLowerInvariant() == textToSearch.ToLowerInvariant() ? 8 : 0;
 
+            if (searchTerms.Length == 0)
+            {
+                return score;
+            }
+
             // Each whole-phrase occurrence adds 6.
             score += new Regex(string.Format(@"\b({0})\b", Regex.Escape(searchTerms)), RegexOptions.IgnoreCase | RegexOptions.Singleline).Matches(textToSearch).Count * 6;
             string[] hyphenatedParts = searchTerms.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
