@@ -49,7 +49,7 @@ namespace Velrarix.CMS.Web.Pages
 			// previous session.
 			Context.Session[Exception_SessionKey] = null;
 			Context.Session.Clear();
-			Response.Redirect("Default.aspx");
+			Response.Redirect("~/Default.aspx");
 		}
 
 		protected void loginCtrl_LoginError(object sender, EventArgs e)
