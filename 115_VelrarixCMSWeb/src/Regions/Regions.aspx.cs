@@ -296,9 +296,9 @@ namespace Velrarix.CMS.Web.Regions
                 ContentToolbar.SetVisibleComponents(NewButton, DeleteButton, ApplyButton, ToolbarSeparator1, MoveDevicesButton, SyncDevicesButton);
             }
 
-            // The 534N tab is always hidden here, whatever SelectionChanged set earlier.
+            // The 534N tab is shown only when 534N integration is on.
             SB534NTab.Visible =
-                SB534NPage.Visible = false;
+                SB534NPage.Visible = SB534NIntegration.IsIntegrated();
 
             // If page is invisible - select a visible one
             if (!ContentMultiPage.PageViews[ContentMultiPage.SelectedIndex].Visible)
