@@ -190,9 +190,13 @@ namespace Velrarix.CMS.Web.Regions
                 {
                     return null;
                 }
-                // Unlike the control channel address, this uses Parse rather than TryParse, so
-                // malformed text throws instead of returning null.
-                return IPAddress.Parse(txtPoolStartAddress.Text);
+                // Like the control channel address, malformed text gives null.
+                IPAddress result = null;
+                if (IPAddress.TryParse(txtPoolStartAddress.Text, out result))
+                {
+                    return result;
+                }
+                return null;
             }
             private set
             {
