@@ -299,10 +299,10 @@ namespace Velrarix.CMS.Web.SIP
         protected void Page_Load(object sender, EventArgs e)
         {
             PopulateSipTrunkOutboundTypeCombo();
-            // Resets the policy link to the trunk policy type on every load; a change of
-            // destination type or a call to LoadSipTrunk later in the request can switch it to the
-            // gateway policy type.
-            urlPolicy.NavigationTargetRecordType = CMSRecordType.SipTrunkPolicy;
+            // Sets the policy link to match the selected destination type on every load; a change
+            // of destination type or a call to LoadSipTrunk later in the request can switch it to
+            // the other policy type.
+            SetNavigationTarget(urlPolicy);
 
             ddlDestinationPbx.DataBind();
         }
