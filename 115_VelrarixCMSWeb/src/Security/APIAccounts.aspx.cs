@@ -227,11 +227,14 @@ namespace Velrarix.CMS.Web.Security
 			{
 				var user = settings.GetApiAuthorizationDomain().GetUserByName(userName);
 
-				// Only a non-blank email is copied in. A blank one leaves whatever was already in
-				// the box.
+				// Only a non-blank email is copied in. A blank one clears the box.
 				if (user.Email.IsNotNullOrWhiteSpace())
 				{
 					txtUserEmail.Text = user.Email;
+				}
+				else
+				{
+					txtUserEmail.Text = string.Empty;
 				}
 
 				UserName = user.UserName;
