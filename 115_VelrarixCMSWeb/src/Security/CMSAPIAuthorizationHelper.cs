@@ -57,36 +57,41 @@ namespace Velrarix.CMS.Web.Security
         {
             get
             {
-                if (LoginResponseData == null)
+                lock (_tokenLock)
                 {
-                    return CMSAPITokenValidity.None;
-                }
-
-                // Any missing part of the login data makes the state unusable, so the caller must
-                // log in again.
-                if (string.IsNullOrWhiteSpace(LoginResponseData.AccessToken) ||
-                    !LoginResponseData.Expiration.HasValue ||
-                    string.IsNullOrWhiteSpace(LoginResponseData.RefreshToken) ||
-                    string.IsNullOrWhiteSpace(LoginResponseData.TokenType))
-                {
-                    return CMSAPITokenValidity.None;
-                }
-
-                // The 5 second allowance treats a token as already expired shortly before its
-                // stated expiration, so it is not sent in the moment it lapses.
-                if ((DateTime.UtcNow).AddSeconds(_tokenExpirationLatencyAllowanceInSeconds) >= LoginResponseData.Expiration.Value)
-                {
-                    if ((DateTime.UtcNow).AddSeconds(_tokenExpirationLatencyAllowanceInSeconds) < LoginResponseData.Expiration.Value.AddMinutes(_refreshTokenExpirationMinutes - _accessTokenExpirationMinutes))
+                    if (LoginResponseData == null)
                     {
-                        return CMSAPITokenValidity.RefreshToken;
+                        return CMSAPITokenValidity.None;
                     }
 
-                    return CMSAPITokenValidity.None;
-                }
+                    // Any missing part of the login data makes the state unusable, so the caller must
+                    // log in again.
+                    if (string.IsNullOrWhiteSpace(LoginResponseData.AccessToken) ||
+                        !LoginResponseData.Expiration.HasValue ||
+                        string.IsNullOrWhiteSpace(LoginResponseData.RefreshToken) ||
+                        string.IsNullOrWhiteSpace(LoginResponseData.TokenType))
+                    {
+                        return CMSAPITokenValidity.None;
+                    }
 
-                return CMSAPITokenValidity.AccessToken;
+                    // The 5 second allowance treats a token as already expired shortly before its
+                    // stated expiration, so it is not sent in the moment it lapses.
+                    if ((DateTime.UtcNow).AddSeconds(_tokenExpirationLatencyAllowanceInSeconds) >= LoginResponseData.Expiration.Value)
+                    {
+                        if ((DateTime.UtcNow).AddSeconds(_tokenExpirationLatencyAllowanceInSeconds) < LoginResponseData.Expiration.Value.AddMinutes(_refreshTokenExpirationMinutes - _accessTokenExpirationMinutes))
+                        {
+                            return CMSAPITokenValidity.RefreshToken;
+                        }
+
+                        return CMSAPITokenValidity.None;
+                    }
+
+                    return CMSAPITokenValidity.AccessToken;
+                }
             }
         }
+
+        private static readonly object _tokenLock = new object();
 
         private static AuthenticationHeaderValue _currentAuthenticationHeader = null;
 
@@ -99,35 +104,38 @@ namespace Velrarix.CMS.Web.Security
         {
             get
             {
-                // Token data that can be neither used nor refreshed is dropped here.
-                if (CheckTokenValidity == CMSAPITokenValidity.None)
+                lock (_tokenLock)
                 {
-                    LoginResponseData = null;
+                    // Token data that can be neither used nor refreshed is dropped here.
+                    if (CheckTokenValidity == CMSAPITokenValidity.None)
+                    {
+                        LoginResponseData = null;
+                    }
+
+                    // The header is built only when none is cached. It throws BadLogicException if no
+                    // login data or token parts are present.
+                    if (_currentAuthenticationHeader == null)
+                    {
+                        if (LoginResponseData == null)
+                        {
+                            throw new BadLogicException("Not initialized");
+                        }
+
+                        if (string.IsNullOrWhiteSpace(LoginResponseData.TokenType))
+                        {
+                            throw new BadLogicException("empty token type");
+                        }
+
+                        if (string.IsNullOrWhiteSpace(LoginResponseData.AccessToken))
+                        {
+                            throw new BadLogicException("empty access token");
+                        }
+
+                        _currentAuthenticationHeader = new AuthenticationHeaderValue(LoginResponseData.TokenType, LoginResponseData.AccessToken);
+                    }
+
+                    return _currentAuthenticationHeader;
                 }
-
-                // The header is built only when none is cached. It throws BadLogicException if no
-                // login data or token parts are present.
-                if (_currentAuthenticationHeader == null)
-                {
-                    if (LoginResponseData == null)
-                    {
-                        throw new BadLogicException("Not initialized");
-                    }
-
-                    if (string.IsNullOrWhiteSpace(LoginResponseData.TokenType))
-                    {
-                        throw new BadLogicException("empty token type");
-                    }
-
-                    if (string.IsNullOrWhiteSpace(LoginResponseData.AccessToken))
-                    {
-                        throw new BadLogicException("empty access token");
-                    }
-
-                    _currentAuthenticationHeader = new AuthenticationHeaderValue(LoginResponseData.TokenType, LoginResponseData.AccessToken);
-                }
-
-                return _currentAuthenticationHeader;
             }
         }
 
@@ -431,16 +439,19 @@ namespace Velrarix.CMS.Web.Security
             var refreshToken = (string)rootObj["value"]["refreshToken"];
             var expiration = (DateTimeOffset)rootObj["value"]["expiration"];
 
-            LoginResponseData = new CMSAPIAuthorizationLoginResponseData
+            lock (_tokenLock)
             {
-                AccessToken = accessToken,
-                Expiration = expiration,
-                RefreshToken = refreshToken,
-                TokenType = tokenType
-            };
+                LoginResponseData = new CMSAPIAuthorizationLoginResponseData
+                {
+                    AccessToken = accessToken,
+                    Expiration = expiration,
+                    RefreshToken = refreshToken,
+                    TokenType = tokenType
+                };
 
-            // Clears the cached header so the next read builds one from the new access token.
-            _currentAuthenticationHeader = null;
+                // Clears the cached header so the next read builds one from the new access token.
+                _currentAuthenticationHeader = null;
+            }
 
             return success;
         }
@@ -627,7 +638,18 @@ namespace Velrarix.CMS.Web.Security
         {
             if (CheckTokenValidity == CMSAPITokenValidity.RefreshToken)
             {
-                RefreshAllJwtTokens();
+                try
+                {
+                    RefreshAllJwtTokens();
+                }
+                catch (Exception x) when (x is VelrarixException || x is BadLogicException)
+                {
+                    lock (_tokenLock)
+                    {
+                        LoginResponseData = null;
+                        _currentAuthenticationHeader = null;
+                    }
+                }
             }
 
             if (CheckTokenValidity == CMSAPITokenValidity.None)
@@ -656,13 +678,16 @@ namespace Velrarix.CMS.Web.Security
         {
             get
             {
-                if (CheckTokenValidity > CMSAPITokenValidity.None)
+                lock (_tokenLock)
                 {
-                    return LoginResponseData.RefreshToken;
-                }
-                else
-                {
-                    return EmptyString;
+                    if (CheckTokenValidity > CMSAPITokenValidity.None)
+                    {
+                        return LoginResponseData.RefreshToken;
+                    }
+                    else
+                    {
+                        return EmptyString;
+                    }
                 }
             }
         }
