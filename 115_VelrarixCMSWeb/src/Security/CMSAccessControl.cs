@@ -133,8 +133,13 @@ namespace Velrarix.CMS.Web.Security
                 return true;
             }
 
-            // With no site roles in the list this loop does nothing and the method returns true,
-            // even if the earlier check failed.
+            // With no site roles in the list there is nothing left to grant access, so the
+            // method returns false.
+            if (siteRoles.Count == 0)
+            {
+                return false;
+            }
+
             foreach (RoleAccessLevel oneSite in siteRoles)
             {
                 if (!CMSAccessControl.DoesAdministratorHaveAccess(requiredWritePermission,
