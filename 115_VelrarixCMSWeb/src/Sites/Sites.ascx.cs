@@ -304,17 +304,26 @@ namespace Velrarix.CMS.Web.Sites
 			{
 				bool retVal = false;
 
-				using (RequestSettings settings = new RequestSettings())
+				try
 				{
-					BusinessModel.Site site = settings.GetSiteDomain().CreateSite(GeneralDEC.SiteName, GeneralDEC.RemoteSite);
-					// Selecting the new row drives FirstSelectedRecordIDAsInt, which the audit
-					// call below reads.
-					ContentGrid.SelectRow(site.Id.ToString());
-					retVal = true;
+					using (RequestSettings settings = new RequestSettings())
+					{
+						BusinessModel.Site site = settings.GetSiteDomain().CreateSite(GeneralDEC.SiteName, GeneralDEC.RemoteSite);
+						// Selecting the new row drives FirstSelectedRecordIDAsInt, which the audit
+						// call below reads.
+						ContentGrid.SelectRow(site.Id.ToString());
+						retVal = true;
+					}
 				}
-
-				// Only reached on success; if CreateSite throws, no create audit entry is written.
-				AuditLogHelper.AuditCreateRecord(retVal, CMSRecordType.Site, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+				catch (VelrarixException ex)
+				{
+					WebCommon.ShowAlertDialog(ex.Message, true);
+				}
+				finally
+				{
+					// The create is audited whether it succeeded or failed.
+					AuditLogHelper.AuditCreateRecord(retVal, CMSRecordType.Site, ContentGrid.FirstSelectedRecordIDAsInt, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+				}
 			}
 		}
 		protected virtual void CancelButton_Click(object sender, EventArgs e)
