@@ -254,9 +254,11 @@ namespace Velrarix.CMS.Web.Sql
                     }
                 }
             }
-            catch (SqlException sqlEx)
+            catch (SqlException)
             {
-                HandleSqlException(sqlEx);
+                // Rethrown as it is: the role providers read the SqlException (the last security
+                // administrator check), and Global.asax reports one that no caller handles.
+                throw;
             }
         }
         #endregion
