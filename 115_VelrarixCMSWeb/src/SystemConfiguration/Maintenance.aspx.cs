@@ -561,7 +561,7 @@ namespace Velrarix.CMS.Web.SystemConfiguration
 			// An empty field counts as valid here. Whether an address is required at all is left
 			// to validRecipientEmailAddresses, which is enabled only while notifications are
 			// ticked.
-			if (RecipientEmailAddresses.IsNotNullOrEmpty())
+			if (EmailNotificationEnabled && RecipientEmailAddresses.IsNotNullOrEmpty())
 			{
 				validCustomRecipientEmailAddresses.IsValid = RecipientEmailAddresses.Split(',').Select(email => Regex.IsMatch(email, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*")).All(b => b);
 			}
