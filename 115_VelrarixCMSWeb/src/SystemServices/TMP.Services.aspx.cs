@@ -366,6 +366,7 @@ namespace Velrarix.CMS.Web.SystemServices
             if (Page.IsValid)
             {
                 bool success = false;
+                int newSystemServiceID = 0;
                 try
                 {
                     using (RequestSettings settings = new RequestSettings())
@@ -381,6 +382,7 @@ namespace Velrarix.CMS.Web.SystemServices
                         {
                             ServiceTypeFilter.SetSelectedItemToNoFilterValueItem();
                         }
+                        newSystemServiceID = SystemServicesContentHelper.GetRecordIdFromGridId(SystemServicesContentHelper.GetGridIdForSystemServicesPolicy(theNewSystemService));
                         ContentGrid.SelectRow(SystemServicesContentHelper.GetGridIdForSystemServicesPolicy(theNewSystemService));
                         success = true;
                     }
@@ -392,7 +394,7 @@ namespace Velrarix.CMS.Web.SystemServices
                 finally
                 {
                     // The create is audited in finally, so failures are logged too.
-                    AuditLogHelper.AuditCreateRecord(success, GeneralDEC.Type.ConvertSystemServiceTypeToCMSRecordType(), SystemServiceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
+                    AuditLogHelper.AuditCreateRecord(success, GeneralDEC.Type.ConvertSystemServiceTypeToCMSRecordType(), newSystemServiceID, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                 }
             }
         }
