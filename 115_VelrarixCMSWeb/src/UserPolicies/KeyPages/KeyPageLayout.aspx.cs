@@ -1538,6 +1538,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 						if( loadedKeyEntry.EntryType == KeyEntryType.PaginatingKey )
 						{
 							// We don't display paginating keys in fixed keys.
+							bFoundKey = true;
 							break;
 						}
 
@@ -1573,15 +1574,15 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 						theScreenKeyList.Add( keyInfo );
 						break;
 					}
+				}
 
-					// This is an empty key on a non paginating area.
-					if( !bFoundKey )
-					{
-						iD808KeyEntryInfo blankInfo = new iD808KeyEntryInfo();
-						blankInfo.UIKeyIndex = (Int16)loop;
-						blankInfo.IsLocked = true;
-						theScreenKeyList.Add( blankInfo );
-					}
+				// This is an empty key on a non paginating area.
+				if( !bFoundKey )
+				{
+					iD808KeyEntryInfo blankInfo = new iD808KeyEntryInfo();
+					blankInfo.UIKeyIndex = (Int16)loop;
+					blankInfo.IsLocked = true;
+					theScreenKeyList.Add( blankInfo );
 				}
 			}
 		}
