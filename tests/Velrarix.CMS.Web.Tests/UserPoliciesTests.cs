@@ -1,6 +1,7 @@
 using System;
 using Velrarix.CMS.BusinessModel.UserPolicies;
 using Velrarix.CMS.Common;
+using Velrarix.CMS.Web.Controls;
 using Velrarix.CMS.Web.UserPolicies;
 using Xunit;
 
@@ -27,6 +28,24 @@ namespace Velrarix.CMS.Web.Tests
         {
             Assert.Equal(recordType, UserPoliciesContentHelper.ConvertUserPolicyTypeToCMSRecordType(policyType));
             Assert.Equal(policyType, UserPoliciesContentHelper.ConvertCMSRecordTypeToUserPolicyType(recordType));
+        }
+
+        /// <summary>The turret recording settings with the on-demand list as Page_Load fills it.</summary>
+        private class TurretRecording : TurretRecordingSettings
+        {
+            public RecordOnDemandMode? Load(RecordOnDemandMode mode)
+            {
+                ddlRecordOnDemand = new CMSDropDownList();
+                Page_Load(this, EventArgs.Empty);
+                RecordOnDemandMode = mode;
+                return RecordOnDemandMode;
+            }
+        }
+
+        [Fact]
+        public void TurretPolicyShowsItsStoredOnDemandMode()
+        {
+            Assert.Equal(RecordOnDemandMode.RecordOnDemand_DefaultOn, new TurretRecording().Load(RecordOnDemandMode.RecordOnDemand_DefaultOn));
         }
 
         [Theory]

@@ -37,7 +37,7 @@ namespace Velrarix.CMS.Web.UserPolicies
             set
             {
                 // Setting null writes an empty string, which selects no matching enum item.
-                ddlRecordOnDemand.SelectedValue = value.ToString();
+                ddlRecordOnDemand.SelectedValue = value.HasValue ? ((int)value.Value).ToString() : string.Empty;
             }
         }
 
