@@ -57,11 +57,12 @@ namespace Velrarix.CMS.Web.Users.Defaults
         #region Event handlers
 
         /// <summary>
-        /// The list is filled on every load, including postbacks, before any value is selected from
+        /// The list is filled on every init, including postbacks, before any value is selected from
         /// it.
         /// </summary>
-        protected void Page_Load(object sender, EventArgs e)
+        protected override void OnInit(EventArgs e)
         {
+            base.OnInit(e);
             PopulateAccountType();
         }
 
