@@ -419,6 +419,10 @@ namespace Velrarix.CMS.Web.Users.ExternalAccounts
             {
                 this.ddlUser.SelectedValue = selectedValue;
             }
+            else
+            {
+                this.UserId = this.ddlUser.SelectedValueAsInt32;
+            }
         }
 
         private void PopulateAccountType()
