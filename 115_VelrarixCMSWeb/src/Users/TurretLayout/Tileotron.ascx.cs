@@ -165,9 +165,9 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     {
                         if (KeyEntry.IsValidTypeForTile(keyEntry.EntryType))
                         {
-                            tiles +=
-                                GenerateJavascriptToAddTile(
-                                    TileInfo.CreateTileInfoFromKeyEntry(user, keyEntry, GetCurrentPage()));
+                            TileInfo pagedTile = TileInfo.CreateTileInfoFromKeyEntry(user, keyEntry, GetCurrentPage());
+                            UpdateTileInfoWithSpeakerChannelDataIfRequired(dirKeySetupBp, ref pagedTile, keyEntry);
+                            tiles += GenerateJavascriptToAddTile(pagedTile);
                         }
                     }
                 }
