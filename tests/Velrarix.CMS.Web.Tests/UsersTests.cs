@@ -176,6 +176,41 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            private class BulkEdit : ASP.users_users_usersbulkeditwindow_aspx
+            {
+                /// <summary>Whether OK is enabled after the operator, having typed the count of the two users the
+                /// filters give, changes the recording mode.</summary>
+                public bool OKEnabledAfterModeChange()
+                {
+                    // the request a page keeps from the context it processes
+                    typeof(System.Web.UI.Page).GetField("_request", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, HttpContext.Current.Request);
+                    FrameworkInitialize();
+                    // the master page, with this page's content in its placeholders, as a request applies it
+                    typeof(System.Web.UI.Page).GetMethod("ApplyMasterPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+                    // the users the filters give and their count, as RebindUserCount stores them
+                    ViewState["UserIds"] = new[] { 4, 7 };
+                    txtUserCount.Text = "2";
+                    ddlRecordingMode.AddItemByEnum(RecordingMode.AlwaysRecord).Selected = true;
+                    txtUserCountConfirmation.Text = "2";
+                    ddlRecordingMode_SelectedIndexChanged(ddlRecordingMode, EventArgs.Empty);
+                    return Master.InputViewOKButtonEnabled;
+                }
+            }
+
+            public bool BulkEditOKEnabledAfterModeChange()
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("UsersBulkEditWindow.aspx",
+                    "http://127.0.0.1/Users/Users/UsersBulkEditWindow.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    return new BulkEdit().OKEnabledAfterModeChange();
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             /// <summary>The ID of the page view each tab of a screen's tab strip shows when it is clicked (the post-back
             /// its link makes), in tab order; null where the click shows none.</summary>
             public string[] PageViewsShownByTabs(string path, string tabStrip)
@@ -242,6 +277,12 @@ namespace Velrarix.CMS.Web.Tests
             // The user administrator may view the domains but not change them; the system administrator may.
             Assert.True(Hosted.Value.ButtonEnabled(ContentUrl.ActiveDirectoryDomains, "ApplyButton", "System Administrator"));
             Assert.False(Hosted.Value.ButtonEnabled(ContentUrl.ActiveDirectoryDomains, "ApplyButton", "User Administrator"));
+        }
+
+        [Fact]
+        public void BulkEditModeChangeAsksForTheCountAgain()
+        {
+            Assert.False(Hosted.Value.BulkEditOKEnabledAfterModeChange());
         }
 
         private class Merge : MergeUsers

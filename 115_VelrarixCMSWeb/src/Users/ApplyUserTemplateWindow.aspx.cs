@@ -125,6 +125,7 @@ namespace Velrarix.CMS.Web.Users
             int userId = -1;
             int userTemplateId = UserTemplateId;
             bool auditedSuccessfully = false;
+            RecordIfPossible_PortOverrideAllocationOutOfPortsException portWarning = null;
 
             try
             {
@@ -137,14 +138,28 @@ namespace Velrarix.CMS.Web.Users
                     foreach (int currentUserId in UserIds)
                     {
                         userId = currentUserId;
-                        user.ApplyUserTemplateToUser(userTemplateId, userId, chkSyncDevices.Checked, UsersContentHelper.UserTemplateSqlCommandTimeout);
+                        try
+                        {
+                            user.ApplyUserTemplateToUser(userTemplateId, userId, chkSyncDevices.Checked, UsersContentHelper.UserTemplateSqlCommandTimeout);
+                        }
+                        catch (RecordIfPossible_PortOverrideAllocationOutOfPortsException ex)
+                        {
+                            // The template was applied; only the port allocation fell short.
+                            portWarning = ex;
+                        }
                         AuditLogHelper.AuditApplyTemplateToRecord(true, CMSRecordType.User, userId, CMSRecordType.UserTemplate, userTemplateId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
                     }
                 }
 
-                // Set only after every user succeeded; otherwise the finally block writes one
-                // failure audit.
+                // Set only after every user was updated (with a port warning or not); otherwise the
+                // finally block writes one failure audit.
                 auditedSuccessfully = true;
+
+                if (portWarning != null)
+                {
+                    throw portWarning;
+                }
+
                 Master.ShowSuccessView();
             }
             catch (RowDoesNotExistException ex)

@@ -225,6 +225,7 @@ namespace Velrarix.CMS.Web.Users
                 {
                     // Users are updated one at a time with no surrounding transaction in this
                     // method, so after a failure the users before it keep the new mode.
+                    RecordIfPossible_PortOverrideAllocationOutOfPortsException portWarning = null;
                     foreach (int userId in UserIds)
                     {
                         id = userId;
@@ -247,7 +248,14 @@ namespace Velrarix.CMS.Web.Users
                             user.RecordingToneMRD,
                             user.RecordingToneHoot);
 
-                        userData.UpdateUserRecordingSettings(userId, userRecordingParams);
+                        try
+                        {
+                            userData.UpdateUserRecordingSettings(userId, userRecordingParams);
+                        }
+                        catch (RecordIfPossible_PortOverrideAllocationOutOfPortsException ex)
+                        {
+                            portWarning = ex;
+                        }
 
                         AuditLogHelper.AuditAmendRecord(
                             true,
@@ -256,6 +264,11 @@ namespace Velrarix.CMS.Web.Users
                             WebCommon.GetAuditLogIPAddress(),
                             WebCommon.GetAuditLogAccount(),
                             AuditLog.iCMSManager);
+                    }
+
+                    if (portWarning != null)
+                    {
+                        throw portWarning;
                     }
 
                     isSuccess = true;
@@ -338,10 +351,10 @@ namespace Velrarix.CMS.Web.Users
 
             RebindUserCount();
 
-            UpdateControlStates();
             // Any change to the filters or the mode clears the typed confirmation, so the operator
             // must confirm the new count again.
             ResetConfirmationCountState();
+            UpdateControlStates();
         }
 
         protected void RegionFilter_FilterValueChanged(object sender, EventArgs e)
@@ -358,22 +371,22 @@ namespace Velrarix.CMS.Web.Users
 
             RebindUserCount();
 
-            UpdateControlStates();
             ResetConfirmationCountState();
+            UpdateControlStates();
         }
 
         protected void GroupFilter_FilterValueChanged(object sender, EventArgs e)
         {
             RebindUserCount();
 
-            UpdateControlStates();
             ResetConfirmationCountState();
+            UpdateControlStates();
         }
 
         protected void ddlRecordingMode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateControlStates();
             ResetConfirmationCountState();
+            UpdateControlStates();
         }
 
         protected void txtUserCountConfirmation_TextChanged(object sender, EventArgs e)
