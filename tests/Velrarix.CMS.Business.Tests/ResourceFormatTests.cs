@@ -137,7 +137,7 @@ namespace Velrarix.CMS.Business.Tests
 
         private static string SourceFolder([System.Runtime.CompilerServices.CallerFilePath] string thisFile = null)
         {
-            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "..", "104_VelrarixCMS", "src");
+            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "..", "Velrarix.CMS.Business", "src");
         }
     }
 }

@@ -174,7 +174,7 @@ namespace Velrarix.CMS.Web.Tests
         {
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                foreach (string candidate in new[] { Path.Combine(dir.FullName, "115_VelrarixCMSWeb", "Site", "Scripts"),
+                foreach (string candidate in new[] { Path.Combine(dir.FullName, "Velrarix.CMS.Web", "Site", "Scripts"),
                     Path.Combine(dir.FullName, "Velrarix.CMS.Web", "debug", "site", "Scripts"),
                     Path.Combine(dir.FullName, "Velrarix.CMS.Web", "release", "site", "Scripts") })
                 {

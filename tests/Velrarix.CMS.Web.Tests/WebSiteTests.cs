@@ -30,7 +30,7 @@ namespace Velrarix.CMS.Web.Tests
 #endif
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                foreach (string candidate in new[] { Path.Combine(dir.FullName, "115_VelrarixCMSWeb", "bin", configuration, "net48", "site"),
+                foreach (string candidate in new[] { Path.Combine(dir.FullName, "Velrarix.CMS.Web", "bin", configuration, "net48", "site"),
                     Path.Combine(dir.FullName, "Velrarix.CMS.Web", configuration.ToLowerInvariant(), "site") })
                 {
                     if (File.Exists(Path.Combine(candidate, "PrecompiledApp.config")))

@@ -1,7 +1,7 @@
 #!/bin/sh
 # Starts the web site: Debian's mono-fastcgi-server4 serving the built site folder, and nginx in front of it,
 # both on 127.0.0.1 (http://127.0.0.1:8080/Login.aspx). Run after the build:
-#   dotnet build 115_VelrarixCMSWeb/Velrarix.CMS.Web.csproj && 115_VelrarixCMSWeb/host/start-site.sh
+#   dotnet build Velrarix.CMS.Web/Velrarix.CMS.Web.csproj && Velrarix.CMS.Web/host/start-site.sh
 # Usage: start-site.sh [SITE_DIR]   (default: the site folder of the build, bin/Debug/net48/site)
 # Environment: HTTP_PORT (8080), FASTCGI_PORT (9000), RUN_DIR (/tmp/velrarix-cms-web).
 # Stops both with Ctrl+C (or a TERM to this script).
@@ -15,7 +15,7 @@ FASTCGI_PORT=${FASTCGI_PORT:-9000}
 RUN=${RUN_DIR:-/tmp/velrarix-cms-web}
 
 if [ ! -f "$SITE/PrecompiledApp.config" ] || [ ! -f "$SITE/bin/Velrarix.CMS.Web.dll" ]; then
-    echo "start-site.sh: $SITE is not a built site folder (build 115_VelrarixCMSWeb/Velrarix.CMS.Web.csproj first)" >&2
+    echo "start-site.sh: $SITE is not a built site folder (build Velrarix.CMS.Web/Velrarix.CMS.Web.csproj first)" >&2
     exit 1
 fi
 for tool in fastcgi-mono-server4 nginx; do
