@@ -1,5 +1,5 @@
 // Compiled form of the filter drop-down of controls_filters_auditlogactionfilter_ascx: the builder that the control tree in
-// 011_ASP/src/ASP/controls_filters_auditlogactionfilter_ascx.cs calls, written from the filter's code-behind (ddlFilter, its
+// src/ASP/Compiled/controls_filters_auditlogactionfilter_ascx.cs calls, written from the filter's code-behind (ddlFilter, its
 // "no selection" item, ddlFilter_SelectedIndexChanged).
 namespace ASP {
     using System.Diagnostics;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Controls/Filters/CloudBaseCollectionFilter.ascx, written from its markup in 011_ASP
-// (011_ASP/src/Web/Controls/Filters/CloudBaseCollectionFilter.ascx) and its code-behind.
+// (left-out/markup/Controls/Filters/CloudBaseCollectionFilter.ascx) and its code-behind.
 namespace ASP {
     using System;
     using System.Diagnostics;

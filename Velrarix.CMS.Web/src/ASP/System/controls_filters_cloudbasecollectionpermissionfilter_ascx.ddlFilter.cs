@@ -1,5 +1,5 @@
 // Compiled form of the filter drop-down of controls_filters_cloudbasecollectionpermissionfilter_ascx: the builder that the control tree in
-// 011_ASP/src/ASP/b56f00ba-5e04-4b0d-aaf9-8061e002a13c.vsidx.cs calls, written from the filter's code-behind (ddlFilter, its
+// src/ASP/Compiled/controls_filters_cloudbasecollectionpermissionfilter_ascx.cs calls, written from the filter's code-behind (ddlFilter, its
 // "no selection" item, ddlFilter_SelectedIndexChanged).
 namespace ASP {
     using System.Diagnostics;

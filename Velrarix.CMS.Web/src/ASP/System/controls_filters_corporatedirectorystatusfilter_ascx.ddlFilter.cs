@@ -1,5 +1,5 @@
 // Compiled form of the filter drop-down of controls_filters_corporatedirectorystatusfilter_ascx: the builder that the control tree in
-// 011_ASP/src/ASP/0ac8ab42-d718-4b12-b5ef-e2a3137969e4.vsidx.cs calls, written from the filter's code-behind (ddlFilter, its
+// src/ASP/Compiled/controls_filters_corporatedirectorystatusfilter_ascx.cs calls, written from the filter's code-behind (ddlFilter, its
 // "no selection" item, ddlFilter_SelectedIndexChanged).
 namespace ASP {
     using System.Diagnostics;

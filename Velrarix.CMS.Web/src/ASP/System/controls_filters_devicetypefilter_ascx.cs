@@ -1,5 +1,5 @@
 // Compiled form of ~/Controls/Filters/DeviceTypeFilter.ascx, written from its markup in 011_ASP
-// (011_ASP/src/Web/Controls/Filters/DeviceTypeFilter.ascx) and its code-behind.
+// (left-out/markup/Controls/Filters/DeviceTypeFilter.ascx) and its code-behind.
 namespace ASP {
     using System;
     using System.Diagnostics;

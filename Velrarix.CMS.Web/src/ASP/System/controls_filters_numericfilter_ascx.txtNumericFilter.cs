@@ -1,5 +1,5 @@
 // Compiled form of the number box of controls_filters_numericfilter_ascx: the builder that the control
-// tree in 011_ASP/src/ASP/controls_filters_numericfilter_ascx.cs calls, written from the filter's
+// tree in src/ASP/Compiled/controls_filters_numericfilter_ascx.cs calls, written from the filter's
 // code-behind (txtNumericFilter, a ~/Controls/CMSNumericTextBox.ascx).
 namespace ASP {
     using System.Diagnostics;

@@ -1,5 +1,5 @@
 // Compiled form of the filter drop-down of controls_filters_outboundpbxfilter_ascx: the builder that the control tree in
-// 011_ASP/src/ASP/app_web_4qp4nvkc.cs calls, written from the filter's code-behind (ddlFilter, its
+// src/ASP/Compiled/controls_filters_outboundpbxfilter_membershipfilter_devicefilter_ascx.cs calls, written from the filter's code-behind (ddlFilter, its
 // "no selection" item, ddlFilter_SelectedIndexChanged, Filter_SqlDS).
 namespace ASP {
     using System.Diagnostics;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Policies/PreferencesiTurretDataEntry.ascx, written from its markup in 042_ASP
-// (042_ASP/src/Users/Policies/PreferencesiTurretDataEntry.ascx) and its code-behind.
+// (left-out/markup/Users/Policies/PreferencesiTurretDataEntry.ascx) and its code-behind.
 namespace ASP {
     using System;
     using System.Diagnostics;
