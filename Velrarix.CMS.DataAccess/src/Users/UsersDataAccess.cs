@@ -10,7 +10,7 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Velrarix.CMS.Common;
 using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Data.SqlClient; //#2239 - Cross Platform
+using Microsoft.Data.SqlClient;
 
 namespace Velrarix.CMS.DataAccess.Users
 {
@@ -588,7 +588,7 @@ namespace Velrarix.CMS.DataAccess.Users
                         CtiAuthenticationPassword = usr.SipUser.Pin,
                         CtiProxyIpaddress = (usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.DeskstationDevice != null ? 
                             usr.UserDeviceSeatMap.DeskstationDevice.Device.Ipaddress : (usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.ThinClientDevice != null ? usr.UserDeviceSeatMap.ThinClientDevice.Ipaddress : null)),
-                        CtiPort = Velrarix.CMS.Common.Constants.CtiConstants.Port, //#2003 - Upgrade CTI MessageProtocol
+                        CtiPort = Velrarix.CMS.Common.Constants.CtiConstants.Port,
 
                         CtiDeviceType = (byte?)(usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.DeskstationDevice != null ? usr.UserDeviceSeatMap.DeskstationDevice.Device.Type : (byte?)null),
                         CtiDeviceApplicationVersion = ((usr.UserDeviceSeatMap != null && usr.UserDeviceSeatMap.DeskstationDevice != null && usr.UserDeviceSeatMap.DeskstationDevice.Device.DeviceComms != null && usr.UserDeviceSeatMap.DeskstationDevice.Device.DeviceComms.ApplicationVersion != null) ? usr.UserDeviceSeatMap.DeskstationDevice.Device.DeviceComms.ApplicationVersion : null),
@@ -678,8 +678,6 @@ namespace Velrarix.CMS.DataAccess.Users
         /// Handles data access exceptions specific to Users.  A duplicate key on the UserDeviceSeatMap
         /// DeskStationDeviceID index is rethrown as a DeviceAlreadySeatedOnException; everything else
         /// is handled by the base class.
-        /// #1830 - Handle SQL Exceptions Based on SQL Error Codes
-        /// #2063 - Velrarix CMS Exceptions now map to intended HTTP result codes
         /// </summary>
         /// <param name="ex">Data access exception</param>
         protected override void HandleDataAccessException(DataAccessException ex)
