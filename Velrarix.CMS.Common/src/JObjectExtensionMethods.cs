@@ -74,8 +74,7 @@ namespace Velrarix.CMS.Common
             {
                 // A missing key gives null here, and the resulting exception is caught and
                 // reported as false.
-                var xf = settings[key];
-                value = xf.ToObject<T>();
+                value = settings[key].ToObject<T>();
                 return true;
             }
             catch (System.Exception)

@@ -25,8 +25,8 @@ namespace Velrarix.CMS.Common.Helpers
                 return false;
             }
 
-            domainName = splitted.GetValue(0).ToString();
-            accountName = splitted.GetValue(1).ToString();
+            domainName = splitted[0];
+            accountName = splitted[1];
 
             return true;
         }

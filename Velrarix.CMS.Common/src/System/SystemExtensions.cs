@@ -22,8 +22,7 @@ namespace System
         public static long ToUnixTime(this DateTime dateTime)
         {
             // An Unspecified DateTime is treated as local time when the offset is taken.
-            var ticks = new DateTimeOffset(dateTime);
-            return ticks.ToUnixTimeSeconds();
+            return new DateTimeOffset(dateTime).ToUnixTimeSeconds();
         }
     }
 
