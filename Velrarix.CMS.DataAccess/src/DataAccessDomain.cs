@@ -44,20 +44,20 @@ namespace Velrarix.CMS.DataAccess
             // The scope owns the context and is disposed in Dispose; disposing it early would also
             // dispose the context.
             _serviceScope = scopeFactory.CreateScope();
-            var _cmsContext = _serviceScope.ServiceProvider.GetRequiredService<CmsDbContext>();
+            var cmsContext = _serviceScope.ServiceProvider.GetRequiredService<CmsDbContext>();
 
-            if (_cmsContext == null)
+            if (cmsContext == null)
             {
                 throw new BadLogicException(
                     "Trying to construct a DataAccessDomain object with an uninitialised context object is not allowed.");
             }
             // A Framework context needs an outside transaction, which the DI path never supplies,
             // so it is rejected here.
-            if (_cmsContext is NetFrameworkCmsDbContext)
+            if (cmsContext is NetFrameworkCmsDbContext)
             {
                 throw new BadLogicException("Trying to construct a DataAccessDomain object with a NetFrameworkCmsDbContext context object is not allowed. \r\n                    Please use the constructor that takes a DbConnection parameter if calling from .Net Framework code.");
             }
-            _dbContext = _cmsContext;
+            _dbContext = cmsContext;
         }
 
         protected virtual void HandleDataAccessException(

@@ -48,9 +48,7 @@ namespace Velrarix.CMS.DataAccess.ApiAuthorization
         {
             var query = DbContext.CmsapiUsers.Where(u => u.Id == userID);
 
-            var entitie = (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
-
-            return entitie;
+            return (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
         }
 
         /// <summary>

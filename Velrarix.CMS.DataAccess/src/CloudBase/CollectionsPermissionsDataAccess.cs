@@ -103,8 +103,7 @@ namespace Velrarix.CMS.DataAccess.CloudBase
                         p => p.UserId == userId && p.CloudBaseCollectionId == collectionId);
 
                 // Tracking is needed so later property changes or Remove calls reach SaveChanges.
-                var entitie = (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
-                return entitie;
+                return (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
             }
             catch (SqlException e)
             {
@@ -229,8 +228,7 @@ namespace Velrarix.CMS.DataAccess.CloudBase
                     DbContext.GroupCloudBaseCollectionPermission.Where(
                         p => p.GroupId == groupId && p.CloudBaseCollectionId == collectionId);
 
-                var entitie = (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
-                return entitie;
+                return (withTracking ? query.AsTracking() : query.AsNoTracking()).FirstOrDefault();
             }
             catch (SqlException e)
             {
