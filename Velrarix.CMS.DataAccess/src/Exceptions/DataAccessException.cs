@@ -24,10 +24,10 @@ namespace Velrarix.CMS.DataAccess.Exceptions
                     return sqlException.Number;
                 }
 
-                var nf9SqlException = InnerException as Microsoft.Data.SqlClient.SqlException;
-                if (nf9SqlException != null)
+                var microsoftSqlException = InnerException as Microsoft.Data.SqlClient.SqlException;
+                if (microsoftSqlException != null)
                 {
-                    return nf9SqlException.Number;
+                    return microsoftSqlException.Number;
                 }
 
                 return 0;

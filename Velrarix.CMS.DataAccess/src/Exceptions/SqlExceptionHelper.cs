@@ -39,7 +39,7 @@ namespace Velrarix.CMS.DataAccess.Exceptions
       public static void HandleException(Exception ex, bool throwUnknownException)
       {
          var sqlException = ex as System.Data.SqlClient.SqlException;
-         var sqlException2 = ex as Microsoft.Data.SqlClient.SqlException;
+         var microsoftSqlException = ex as Microsoft.Data.SqlClient.SqlException;
          var concurrencyException = ex as DBConcurrencyException;
 
          // Every path of the private HandleSqlException with its default argument throws, so a
@@ -51,9 +51,9 @@ namespace Velrarix.CMS.DataAccess.Exceptions
 
          // The two SqlClient libraries have unrelated exception types, so each needs its own cast,
          // but both share the same number mapping.
-         if (sqlException2 != null)
+         if (microsoftSqlException != null)
          {
-            HandleSqlException(sqlException2.Number, sqlException2);
+            HandleSqlException(microsoftSqlException.Number, microsoftSqlException);
             
          }
          else if (concurrencyException != null)
