@@ -112,7 +112,7 @@ namespace Velrarix.CMS.DataAccess.CmsSystem
          dbVersion = GetCmsDatabaseVersion();
 
          // 4403 for v4.40.x
-         return dbVersion == 4403;
+         return dbVersion == SUPPORTED_DATABASE_VERSION;
       }
 
       /// <summary>
