@@ -149,52 +149,52 @@ namespace Velrarix.CMS.DataAccess.NetworkServices
                 dv.TftpserverIp6addressId = null;
 
             var firmwareDefaults100FileServer = DbContext.FirmwareDefaults.Where(f => f.Id100fileServerAddressId == addressID).ToList();
-            foreach (var fs in firmwareDefaults100FileServer)
-                fs.Id100fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults100FileServer)
+                fd.Id100fileServerAddressId = null;
 
             var firmwareDefaults101FileServer = DbContext.FirmwareDefaults.Where(f => f.Id101fileServerAddressId == addressID).ToList();
-            foreach (var id in firmwareDefaults101FileServer)
-                id.Id101fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults101FileServer)
+                fd.Id101fileServerAddressId = null;
 
             var firmwareDefaults114FileServer = DbContext.FirmwareDefaults.Where(f => f.Id114fileServerAddressId == addressID).ToList();
-            foreach (var bd in firmwareDefaults114FileServer)
-                bd.Id114fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults114FileServer)
+                fd.Id114fileServerAddressId = null;
 
             var firmwareDefaults704FileServer = DbContext.FirmwareDefaults.Where(f => f.Id704fileServerAddressId == addressID).ToList();
-            foreach (var ad in firmwareDefaults704FileServer)
-                ad.Id704fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults704FileServer)
+                fd.Id704fileServerAddressId = null;
 
             var firmwareDefaults712FileServer = DbContext.FirmwareDefaults.Where(f => f.Id712fileServerAddressId == addressID).ToList();
-            foreach (var at in firmwareDefaults712FileServer)
-                at.Id712fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults712FileServer)
+                fd.Id712fileServerAddressId = null;
 
             var firmwareDefaults808FileServer = DbContext.FirmwareDefaults.Where(f => f.Id808fileServerAddressId == addressID).ToList();
-            foreach (var eb in firmwareDefaults808FileServer)
-                eb.Id808fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults808FileServer)
+                fd.Id808fileServerAddressId = null;
 
             var firmwareDefaults924FileServer = DbContext.FirmwareDefaults.Where(f => f.Id924fileServerAddressId == addressID).ToList();
-            foreach (var ld in firmwareDefaults924FileServer)
-                ld.Id924fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults924FileServer)
+                fd.Id924fileServerAddressId = null;
 
             var firmwareDefaults114 = DbContext.FirmwareDefaults.Where(f => f.Ig114fileServerAddressId == addressID).ToList();
-            foreach (var mc in firmwareDefaults114)
-                mc.Ig114fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults114)
+                fd.Ig114fileServerAddressId = null;
 
             var firmwareDefaults124 = DbContext.FirmwareDefaults.Where(f => f.Ig124fileServerAddressId == addressID).ToList();
-            foreach (var md in firmwareDefaults124)
-                md.Ig124fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults124)
+                fd.Ig124fileServerAddressId = null;
 
             var firmwareDefaults214 = DbContext.FirmwareDefaults.Where(f => f.Ig214fileServerAddressId == addressID).ToList();
-            foreach (var ms in firmwareDefaults214)
-                ms.Ig214fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults214)
+                fd.Ig214fileServerAddressId = null;
 
             var firmwareDefaults330 = DbContext.FirmwareDefaults.Where(f => f.Ig330fileServerAddressId == addressID).ToList();
-            foreach (var mx in firmwareDefaults330)
-                mx.Ig330fileServerAddressId = null;
+            foreach (var fd in firmwareDefaults330)
+                fd.Ig330fileServerAddressId = null;
 
             var firmwareDefaultsSe708 = DbContext.FirmwareDefaults.Where(f => f.Se708fileServerAddressId == addressID).ToList();
-            foreach (var sd in firmwareDefaultsSe708)
-                sd.Se708fileServerAddressId = null;
+            foreach (var fd in firmwareDefaultsSe708)
+                fd.Se708fileServerAddressId = null;
 
             var firmwareDefaultsIP6 = DbContext.FirmwareDefaults.Where(f => f.TftpserverIp6addressId == addressID).ToList();
             foreach (var ip6 in firmwareDefaultsIP6)
