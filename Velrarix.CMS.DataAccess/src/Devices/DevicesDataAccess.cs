@@ -109,7 +109,7 @@ namespace Velrarix.CMS.DataAccess.Devices
                 .GroupJoin(
                     DbContext.UserDeviceSeatMap,
                     d => (int?)d.Id,
-                    map => (int?)map.DeskstationDeviceId,
+                    map => map.DeskstationDeviceId,
                     (device, userDeviceSeatMap) => new { device, userDeviceSeatMap })
                 .SelectMany(
                     results => results.userDeviceSeatMap.DefaultIfEmpty(),

@@ -155,7 +155,7 @@ namespace Velrarix.CMS.DataAccess.Models
 				{
 					// The comparison uses UTC. For example, a LockoutEnd one minute from now
 					// returns true; the same instant or any earlier one returns false.
-					return this.LockoutEnd.Value > (DateTimeOffset) DateTime.UtcNow;
+					return this.LockoutEnd.Value > DateTime.UtcNow;
 				}
 				
 				// Lockout disabled or no end time recorded means not locked, whatever
