@@ -69,9 +69,7 @@ namespace Velrarix.CMS.DataAccess
                 return new List<Dictionary<string, object>>(); 
             }
             
-            var listView = JsonSerializer.Deserialize<List<Dictionary<string, object>>>(result.JsonResult);
-            
-            return listView;
+            return JsonSerializer.Deserialize<List<Dictionary<string, object>>>(result.JsonResult);
             
         }
         

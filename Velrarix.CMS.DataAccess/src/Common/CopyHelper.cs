@@ -61,9 +61,7 @@ namespace Velrarix.CMS.DataAccess.Common
       private static string GetSuffixTextForCopy(DbSet<SystemConfiguration> systemDbSet)
       {
          // Requires a SuffixTextForCopy row in the system configuration.
-         var suffix = systemDbSet.Where(sc => sc.KeyValue == "SuffixTextForCopy").FirstOrDefault().StringValue;
-
-         return suffix;
+         return systemDbSet.Where(sc => sc.KeyValue == "SuffixTextForCopy").FirstOrDefault().StringValue;
       }
    }
 }
