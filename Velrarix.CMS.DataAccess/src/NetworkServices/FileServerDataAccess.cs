@@ -145,8 +145,8 @@ namespace Velrarix.CMS.DataAccess.NetworkServices
                 dd.DiagnosticServerAddressId = null;
 
             var deviceDefaultsTFTP6 = DbContext.DeviceDefaults.Where(d => d.TftpserverIp6addressId == addressID).ToList();
-            foreach (var dv in deviceDefaultsTFTP6)
-                dv.TftpserverIp6addressId = null;
+            foreach (var dd in deviceDefaultsTFTP6)
+                dd.TftpserverIp6addressId = null;
 
             var firmwareDefaults100FileServer = DbContext.FirmwareDefaults.Where(f => f.Id100fileServerAddressId == addressID).ToList();
             foreach (var fd in firmwareDefaults100FileServer)
@@ -197,8 +197,8 @@ namespace Velrarix.CMS.DataAccess.NetworkServices
                 fd.Se708fileServerAddressId = null;
 
             var firmwareDefaultsIP6 = DbContext.FirmwareDefaults.Where(f => f.TftpserverIp6addressId == addressID).ToList();
-            foreach (var ip6 in firmwareDefaultsIP6)
-                ip6.TftpserverIp6addressId = null;
+            foreach (var fd in firmwareDefaultsIP6)
+                fd.TftpserverIp6addressId = null;
 
             var ngenAddresses = DbContext.NgenDeskstationDevice.Where(f => f.DiagnosticServerAddressId == addressID).ToList();
             foreach (var na in ngenAddresses)
