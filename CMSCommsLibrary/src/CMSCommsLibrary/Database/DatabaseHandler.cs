@@ -189,7 +189,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 				// The stored request body is compressed, so it is decompressed to read its action.
 				var xmlMessage = new XMLMessage(CompressionHelper.DecompressString(request.Request));
 
-				// Redmine #47325 - if the request was a feature key, and the CMS EMC did not successfully
+				// If the request was a feature key, and the CMS EMC did not successfully
 				// transmit, set the FKStatus to send failed. When the device logs in the CMS EMC will send
 				// out the feature key if the device is capable. If the device is not capable of 'SIP features'
 				// the feature key resend logic in CM3 microservice will clear the field in the database
@@ -1083,7 +1083,6 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			UpdatePublicAddress(message, commsClient as Device);
 			UpdateCurrentIPAddresses(settings, message, commsClient);
 
-			// Redmine bug #36025 fixed next line.
 			UpdateIPv6PrefixLength(headerDetails, commsClient);
 
 			// The flag is only set to true here. Clearing it is left to other code.
@@ -1277,7 +1276,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			}
 			catch (System.Data.StrongTypingException)
 			{
-				// BUG 24020 - Subnet Mask failing to parse - commsClient.SubnetMask may be an invalid string.
+				// Subnet Mask failing to parse - commsClient.SubnetMask may be an invalid string.
 				//             This is now handled here, and provided for by the model with a null check and
 				//             invalidation when the set is attempted.
 				CommsHandlerLogger.Log.InfoFormat("Subnet Mask for MAC Address {0} was missing and is now set to {1}",
