@@ -529,13 +529,13 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			throw new BadLogicException("Cannot determine the comms client for the inbound request.");
 		}
 
-		private void ProcessAnnounceRequest(InboundCommsMessage message, bool firmwareIncompatible)
+		private void ProcessAnnounceRequest(InboundCommsMessage message, bool firmwareCompatible)
 		{
 			var announceHandler =
 				AnnounceHandler.GetHandler(
 				                           CommsClientTypeAttribute.GetCommsClientType(InboundMessageHelper.GetDeviceTypeFromMessage(message)),
 				                           SendRequest, UpdateClientFromHeaderDetails);
-			announceHandler.ProcessAnnounce(message, firmwareIncompatible);
+			announceHandler.ProcessAnnounce(message, firmwareCompatible);
 		}
 
 		private void ProcessLogOnRequest(InboundCommsMessage message)
