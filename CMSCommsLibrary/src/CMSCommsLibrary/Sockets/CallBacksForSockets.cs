@@ -94,7 +94,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                         //ProdReg: Terminate the instance as connection forcefully closes
                         if (lSocketInfo.WorkSocket.Connected)
                         {
-                            bytesRead = (int)lSocketInfo.WorkSocket.EndReceive(anSyncResult, out error);
+                            bytesRead = lSocketInfo.WorkSocket.EndReceive(anSyncResult, out error);
                         }
                     }
                     catch (Exception ex)

@@ -70,19 +70,19 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess
             byte[] permissionBytes = (byte[])sb534nRow["Permission"];
             if (permissionBytes.Length == 1)
             {
-                if (permissionBytes[0] == (byte)0 || permissionBytes[0] == (byte)16)
+                if (permissionBytes[0] == 0 || permissionBytes[0] == 16)
                 {
                     return (int)Permission.Normal;
                 }
-                else if (permissionBytes[0] == (byte)1 || permissionBytes[0] == (byte)17)
+                else if (permissionBytes[0] == 1 || permissionBytes[0] == 17)
                 {
                     return (int)Permission.Supervisor;
                 }
-                else if (permissionBytes[0] == (byte)2 || permissionBytes[0] == (byte)18)
+                else if (permissionBytes[0] == 2 || permissionBytes[0] == 18)
                 {
                     return (int)Permission.SuperUser;
                 }
-                else if (permissionBytes[0] == (byte)3 || permissionBytes[0] == (byte)19)
+                else if (permissionBytes[0] == 3 || permissionBytes[0] == 19)
                 {
                     return (int)Permission.SystemController;
                 }
@@ -183,7 +183,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess
         {
             byte p2PPriority = (byte)sb534nRow["P2PPriority"];
 
-            if (p2PPriority == (byte)0)
+            if (p2PPriority == 0)
             {
                 return false;
             }

@@ -638,16 +638,16 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database.ProfileUpdateHandling
                 // with SubIndex 0 on page 1 index 4 and SubIndex 2 on page 2 index 7 give page 2
                 // and key index 7. First throws if the list is empty, but ExtractPagedKeyDetails
                 // always adds at least one position.
-                page = (short)(from l in pagedKeyPositions orderby l.SubIndex descending select new { l.PageNumber, l.KeyIndex }).First().PageNumber;  //this will return only the page where legend should be placed.
-                keyIndex = (short)(from l in pagedKeyPositions orderby l.SubIndex descending select new {l.PageNumber, l.KeyIndex}).First().KeyIndex;  //this will return only the page where legend should be placed.
+                page = (from l in pagedKeyPositions orderby l.SubIndex descending select new { l.PageNumber, l.KeyIndex }).First().PageNumber;  //this will return only the page where legend should be placed.
+                keyIndex = (from l in pagedKeyPositions orderby l.SubIndex descending select new {l.PageNumber, l.KeyIndex}).First().KeyIndex;  //this will return only the page where legend should be placed.
 
                 // If the key has no distinct positions, set the location to a default location instead.
                 if (!theKeyEntry.HasSubElement(kKeyPositionElementTag))
                 {
                     // Without "pos" elements there is exactly one position (SubIndex -1), so this
                     // gives the same single page and index as the lines above.
-                    page = (short)(from l in pagedKeyPositions orderby l.PageNumber, l.KeyIndex select new {l.PageNumber, l.KeyIndex}).First().PageNumber;
-                    keyIndex = (short)(from l in pagedKeyPositions orderby l.PageNumber, l.KeyIndex select new { l.PageNumber, l.KeyIndex }).First().KeyIndex;
+                    page = (from l in pagedKeyPositions orderby l.PageNumber, l.KeyIndex select new {l.PageNumber, l.KeyIndex}).First().PageNumber;
+                    keyIndex = (from l in pagedKeyPositions orderby l.PageNumber, l.KeyIndex select new { l.PageNumber, l.KeyIndex }).First().KeyIndex;
                 }
 
                 // Only set the ARIA click position if there's one tile definition.
