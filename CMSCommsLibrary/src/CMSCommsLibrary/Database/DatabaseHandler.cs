@@ -926,7 +926,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Database
 			// is connected to a CMS that wasn't the primary for it (typically this results from
 			// missing announces on the client because it has been defaulted).
 
-			SendRequest(request, commsClient, -1);
+			SendRequest(request, commsClient, CommsMessage.kDefaultSocketId);
 		}
 
 		private void SendRequest(CommsRequest request, ICommsClient commsClient, InboundCommsMessage message)

@@ -23,7 +23,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Interface
         /// on this message; socket id -1 makes it SendToAnySocket.
         /// </summary>
         public CloseSocketRequestMessage(string ipAddress, int portNo)
-            : base(ipAddress, portNo, null, null, kCloseSocketRequestId, -1)
+            : base(ipAddress, portNo, null, null, kCloseSocketRequestId, kDefaultSocketId)
         {
             CompressedXML = Common.CompressionHelper.CompressString(BuildCloseSocketRequest());
         }

@@ -30,7 +30,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Interface
         {
             // -1 is CommsMessage.kDefaultSocketId; any other value ties the request to that one
             // socket.
-            get { return (this.SocketId == -1); }
+            get { return (this.SocketId == kDefaultSocketId); }
         }
         public string Action
         {

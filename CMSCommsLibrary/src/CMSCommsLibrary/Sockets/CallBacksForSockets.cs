@@ -151,7 +151,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                         // once we get bytes read we push them onto a stringbuilder buffer   
                         // once we get a full packet on the stringbuilder, then we process it
                         lSocketInfo.ResetReceiveBuffer();
-                        lSocketInfo.WorkSocket.BeginReceive(lSocketInfo.ReceiveBuffer, 0, lSocketInfo.ReceiveBufferSize, 0,
+                        lSocketInfo.WorkSocket.BeginReceive(lSocketInfo.ReceiveBuffer, 0, lSocketInfo.ReceiveBufferSize, SocketFlags.None,
                                                                       new AsyncCallback(ReceiveCallBack), lSocketInfo);
                         
                     }
@@ -213,7 +213,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                 alreadyAdded = SocketInfoList.AddSocketInfo(newSocketInfo, false);
                 CommsSocketsLogger.Log.DebugFormat("{0}: incoming socket accepted with id {1}", newSocketInfo.IPAddress.ToString(), newSocketInfo.SocketID);
 
-                handler.BeginReceive(newSocketInfo.ReceiveBuffer, 0, newSocketInfo.ReceiveBufferSize, 0,
+                handler.BeginReceive(newSocketInfo.ReceiveBuffer, 0, newSocketInfo.ReceiveBufferSize, SocketFlags.None,
                                      new AsyncCallback(ReceiveCallBack), newSocketInfo);
                 closeSocket = false;
             }
@@ -256,7 +256,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
                 CommsSocketsLogger.Log.DebugFormat("{0}: outgoing socket with id {1} connected", lSocketInfo.IPAddress.ToString(), lSocketInfo.SocketID);
 
                 // Start the receive callback function
-                lSocketInfo.WorkSocket.BeginReceive(lSocketInfo.ReceiveBuffer, 0, lSocketInfo.ReceiveBufferSize, 0,
+                lSocketInfo.WorkSocket.BeginReceive(lSocketInfo.ReceiveBuffer, 0, lSocketInfo.ReceiveBufferSize, SocketFlags.None,
                                                           new AsyncCallback(ReceiveCallBack), lSocketInfo);
 
                 // now send request

@@ -539,7 +539,7 @@ namespace Velrarix.CMS.CMSCommsLibrary.Sockets
         /// <summary>
         /// A value to be used as an ID for the sockets
         /// </summary>
-        static int nextID = 1;
+        static int nextID = firstID;
         private const int firstID = 1;
         /// <summary>
         /// This is exclusive: an ID reaching this value is never handed out and resets the counter

@@ -12,7 +12,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataStore
         {
             // Only CMS version 25 with controller version 2 is accepted; any other pairing throws
             // InitialisationException.
-            if (cmsDatabaseVersion == 25 && sb534nDatabaseVersion == 2)            
+            if (cmsDatabaseVersion == DatabaseVersions.kDatabasePushVersion25 && sb534nDatabaseVersion == DatabaseVersions.kDatabasePushVersion2)            
             {                    
                 return new DataStore(cmsDataHandler, sb534nDataHandler);
             }
