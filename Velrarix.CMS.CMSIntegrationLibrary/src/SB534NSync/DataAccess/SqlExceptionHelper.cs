@@ -172,8 +172,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess
         /// </summary>
         internal static string GetConvertedDateTimeColumn(string dateTimeColumn)
         {
-            string convertedDateTColumn = string.Format("CONVERT( NVARCHAR(30), {0}, 126)", dateTimeColumn);
-            return convertedDateTColumn;
+            return string.Format("CONVERT( NVARCHAR(30), {0}, 126)", dateTimeColumn);
         }
 
         /// <summary>
@@ -181,8 +180,7 @@ namespace Velrarix.CMS.CMSIntegrationLibrary.SB534NSync.DataAccess
         /// </summary>
         internal static string GetConvertedStringColumn(string stringColumn)
         {
-            string convertedStQColumn = string.Format("REPLACE( REPLACE( REPLACE({0}, '<', '' ), '>', ''), '\"', '')", stringColumn);
-            return convertedStQColumn;
+            return string.Format("REPLACE( REPLACE( REPLACE({0}, '<', '' ), '>', ''), '\"', '')", stringColumn);
         }
 
         // P R I V A T E

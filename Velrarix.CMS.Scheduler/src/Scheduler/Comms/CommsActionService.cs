@@ -32,8 +32,7 @@ namespace Velrarix.CMS.Scheduler.Comms
                 // A data access instance is resolved per call and disposed when the job returns.
                 using (LogoffScheduleDataAccess logoffScheduleDataAccess = _serviceProvider.GetRequiredService<LogoffScheduleDataAccess>())
                 {
-                    List<CommsAction> commsActions = logoffScheduleDataAccess.ExecuteLogoffScheduleJob(logoffScheduleId, day, rowVersion, executionTime, out result);
-                    return commsActions;
+                    return logoffScheduleDataAccess.ExecuteLogoffScheduleJob(logoffScheduleId, day, rowVersion, executionTime, out result);
                 }
             }
             catch (DataAccessException ex)

@@ -165,8 +165,7 @@ public class LogoffJob : IJob
     /// </summary>
     private static int GetLogoffScheduleIdFromJobKey(JobKey jobKey)
     {
-        var id = int.Parse(jobKey.Name);
-        return id;
+        return int.Parse(jobKey.Name);
     }
 
     /// <summary>
@@ -177,8 +176,7 @@ public class LogoffJob : IJob
     {
         var parts = triggerKey.Name.Split('_');
         var dayString = parts[1];
-        var day = (DayOfWeek)Enum.Parse(typeof(DayOfWeek), dayString);
-        return day;
+        return (DayOfWeek)Enum.Parse(typeof(DayOfWeek), dayString);
     }
 
     private static string GetJobDescriptionForLogging(IJobExecutionContext context)

@@ -14,8 +14,7 @@ public class LogoffJobCreator
     public static JobKey CreateJobKey(LogoffSchedule logoffSchedule)
     {
         var logoffScheduleId = logoffSchedule?.Id ?? 0;
-        JobKey jobKey = JobKey.Create(logoffScheduleId.ToString(), kLogoffScheduleJobGroup);
-        return jobKey;
+        return JobKey.Create(logoffScheduleId.ToString(), kLogoffScheduleJobGroup);
     }
 
     /// <summary>

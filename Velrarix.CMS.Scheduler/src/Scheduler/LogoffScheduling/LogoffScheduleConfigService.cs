@@ -68,8 +68,7 @@ namespace Velrarix.CMS.Scheduler.LogoffScheduling
             try
             {
                 using LogoffScheduleDataAccess dataAccess = _serviceProvider.GetRequiredService<LogoffScheduleDataAccess>();
-                ScheduleStatus scheduleStatus = dataAccess.LoadScheduleStatusById(logoffScheduleId);
-                return scheduleStatus;
+                return dataAccess.LoadScheduleStatusById(logoffScheduleId);
             }
             catch (DataAccessException ex)
             {
