@@ -55,7 +55,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.CloudBase
             try
             {
                 var collectionId = _cloudBaseCollectionDataAccess.GetRealId(id);
-                if (collectionId == -1)
+                if (collectionId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<CloudBaseCollectionDto>(Errors.CloudBaseCollections.NotFound);
                 }

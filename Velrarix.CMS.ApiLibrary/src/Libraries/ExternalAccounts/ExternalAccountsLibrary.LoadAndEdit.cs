@@ -26,7 +26,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
             try
             {
                 var id = _activeDirectoryDomainDataAccess.GetRealId(guid);
-                if (id == -1)
+                if (id == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<ActiveDirectoryDomainDto>(Errors.ActiveDirectoryDomain.NotFound);
                 }
@@ -59,7 +59,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
             try
             {
                 var id = _userAccountMapDataAccess.GetRealId(guid);
-                if (id == -1)
+                if (id == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserAccountMapDto>(Errors.UserAccountMap.NotFound);
                 }
@@ -89,8 +89,8 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
                     return valid.ToType<UserAccountMapDto>();
                 }
 
-                var userId = _serviceProvider.GetService<IUsersDataAccess>()?.GetRealId(valid.Value.UserId) ?? -1;
-                if (userId == -1)
+                var userId = _serviceProvider.GetService<IUsersDataAccess>()?.GetRealId(valid.Value.UserId) ?? NONEXISTANT_ID;
+                if (userId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserAccountMapDto>(Errors.Users.NotFound);
                 }
@@ -136,7 +136,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
                 }
 
                 var id = _userAccountMapDataAccess.GetRealId(guid);
-                if (id == -1)
+                if (id == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserAccountMapDto>(Errors.UserAccountMap.NotFound);
                 }
@@ -184,7 +184,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
             try
             {
                 var id = _userAccountMapDataAccess.GetRealId(guid);
-                if (id == -1)
+                if (id == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserAccountMapDto>(Errors.UserAccountMap.NotFound);
                 }

@@ -63,7 +63,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
         {
             var ActiveDirectoryDomainId = _activeDirectoryDomainDataAccess.GetRealId(ActiveDirectoryDomainGuid);
             // A result of -1 marks an unknown domain guid; the domain id is then returned as null.
-            if (ActiveDirectoryDomainId == -1)
+            if (ActiveDirectoryDomainId == NONEXISTANT_ID)
             {
                 return (null, null, accountName);
             }

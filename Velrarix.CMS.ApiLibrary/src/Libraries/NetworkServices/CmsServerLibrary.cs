@@ -64,7 +64,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
         {
             var loadedId = _cmsServerDataAccess.GetRealId(guid);
             // GetRealId reports an unknown Guid as -1 instead of throwing.
-            if (loadedId == -1)
+            if (loadedId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<CmsserverDto >(Errors.CmsServer.NotFound, default);
             }
@@ -149,7 +149,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 var loadedId = _cmsServerDataAccess.GetRealId(guid);
                 // An unknown Guid on update gives UpdateFailed, unlike Load and Delete, which give
                 // NotFound.
-                if (loadedId == -1)
+                if (loadedId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<CmsserverDto >(Errors.CmsServer.UpdateFailed, default);
                 }
@@ -197,7 +197,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
         try
         {
             var loadedId = _cmsServerDataAccess.GetRealId(guid);
-            if (loadedId == -1)
+            if (loadedId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<CmsserverDto >(Errors.CmsServer.NotFound, default);
             }
@@ -280,7 +280,7 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                 validationResponse.Value.SecondaryCmsServerId.Value);
             // With throwOnRecordIdNotFound false, an unknown secondary server yields -1, and that
             // -1 is returned to the caller as the id.
-            if (secondaryCmsServerId == -1)
+            if (secondaryCmsServerId == NONEXISTANT_ID)
             {
                 if (throwOnRecordIdNotFound)
                 {

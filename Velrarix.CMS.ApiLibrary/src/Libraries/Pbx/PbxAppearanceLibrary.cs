@@ -74,7 +74,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
                 // GetRealId maps the public Guid to the internal key and returns -1 when no row
                 // matches, so an unknown id gives NotFound without calling the domain.
                 var dbId = _pbxAppDataAccess.GetRealId(id);
-                if (dbId == -1)
+                if (dbId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PbxAppearanceDto>(Errors.PbxAppearances.NotFound);
                 }
@@ -114,7 +114,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
                     // The exchange id supplied by the caller is a Guid; -1 means no such exchange
                     // and is reported as an exchange error, not an appearance error.
                     var pbxId = _pbxDataAccess.GetRealId(validate.Value.PbxId);
-                    if (pbxId == -1)
+                    if (pbxId == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<PbxAppearanceDto>(Errors.Pbxs.PbxsNotFound);
                     }
@@ -172,7 +172,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
                     // The id is resolved after validation, so a missing appearance may still be
                     // reported by the validator first.
                     var dbId = _pbxAppDataAccess.GetRealId(pbxAppearanceId);
-                    if (dbId == -1)
+                    if (dbId == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<PbxAppearanceDto>(Errors.PbxAppearances.NotFound);
                     }
@@ -223,7 +223,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
             try
             {
                 var dbId = _pbxAppDataAccess.GetRealId(id);
-                if (dbId == -1)
+                if (dbId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PbxAppearanceDto>(Errors.PbxAppearances.NotFound);
                 }

@@ -57,7 +57,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Pbx
             {
                 // -1 from GetRealId means the Guid has no matching exchange.
                 var dbId = _pbxDataAccess.GetRealId(id);
-                if (dbId == -1)
+                if (dbId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PbxDto>(Errors.Pbxs.PbxsNotFound);
                 }

@@ -83,7 +83,7 @@ public class PbxPermissionLibrary : ApiLibraryBase, IPbxPermissionLibrary
             int realUserId = _usersDataAccess.GetRealId(userId);
             // GetRealId returns -1 for an unknown public Guid. This method reports that case as a
             // missing permission, while the single-item methods report it as a missing user.
-            if (realUserId == -1)
+            if (realUserId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PaginatedList<PbxAppearancePermissionListItemDto>>(Errors.PbxAppearancePermissions.NotFound);
             }
@@ -115,13 +115,13 @@ public class PbxPermissionLibrary : ApiLibraryBase, IPbxPermissionLibrary
         try
         {
             int realUserId = _usersDataAccess.GetRealId(userId);
-            if (realUserId == -1)
+            if (realUserId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PbxAppearancePermissionDto>(Errors.Users.NotFound);
             }
 
             int realAppearanceId = _pbxAppearanceDataAccess.GetRealId(pbxAppearanceId);
-            if (realAppearanceId == -1)
+            if (realAppearanceId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PbxAppearancePermissionDto>(Errors.PbxAppearances.NotFound);
             }
@@ -158,13 +158,13 @@ public class PbxPermissionLibrary : ApiLibraryBase, IPbxPermissionLibrary
         try
         {
             var realUserId = _usersDataAccess.GetRealId(userId);
-            if (realUserId == -1)
+            if (realUserId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<string>(Errors.Users.NotFound);
             }
 
             var realAppearanceId = _pbxAppearanceDataAccess.GetRealId(pbxAppearanceId);
-            if (realAppearanceId == -1)
+            if (realAppearanceId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<string>(Errors.PbxAppearances.NotFound);
             }
@@ -202,13 +202,13 @@ public class PbxPermissionLibrary : ApiLibraryBase, IPbxPermissionLibrary
             if (validation.Success)
             {
                 int realUserId = _usersDataAccess.GetRealId(userId);
-                if (realUserId == -1)
+                if (realUserId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PbxAppearancePermissionDto>(Errors.Users.NotFound);
                 }
 
                 int realPbxId = _pbxAppearanceDataAccess.GetRealId(pbxAppearanceId);
-                if (realPbxId == -1)
+                if (realPbxId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PbxAppearancePermissionDto>(Errors.PbxAppearances.NotFound);
                 }

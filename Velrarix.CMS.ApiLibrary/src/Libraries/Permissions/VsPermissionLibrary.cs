@@ -73,7 +73,7 @@ public class VsPermissionLibrary : ApiLibraryBase, IVsPermissionLibrary
             var userId = GetRealUserId(userGuid);
             // A return of -1 means no user matches the Guid; listing reports this as a list
             // failure rather than an empty page.
-            if (userId == -1) return new ErrorResponse<PaginatedList<UserVoiceServicePermissionListItemDto>>(Errors.VoiceServicePermissions.ListFailed, null);
+            if (userId == NONEXISTANT_ID) return new ErrorResponse<PaginatedList<UserVoiceServicePermissionListItemDto>>(Errors.VoiceServicePermissions.ListFailed, null);
 
             var query = _userVoiceServicePermissionDataAccess.ListDataEntities()
                 .AsNoTracking()
@@ -104,10 +104,10 @@ public class VsPermissionLibrary : ApiLibraryBase, IVsPermissionLibrary
             var userId = GetRealUserId(userGuid);
             // Each missing entity has its own error code, so a caller can tell an unknown user
             // from an unknown voice service or a missing permission.
-            if (userId == -1) return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.Users.NotFound, null);
+            if (userId == NONEXISTANT_ID) return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.Users.NotFound, null);
 
             var voiceServiceId = GetRealVoiceServiceId(voiceServiceGuid);
-            if (voiceServiceId == -1) return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.VoiceServices.NotFound, null);
+            if (voiceServiceId == NONEXISTANT_ID) return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.VoiceServices.NotFound, null);
 
             var dbPermission = _userVoiceServicePermissionDataAccess.ListDataEntities()
                 .AsNoTracking()
@@ -139,11 +139,11 @@ public class VsPermissionLibrary : ApiLibraryBase, IVsPermissionLibrary
             if (validatorToPerform.Success)
             {
                 var userId = GetRealUserId(userGuid);
-                if (userId == -1)
+                if (userId == NONEXISTANT_ID)
                     return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.Users.NotFound, null);
 
                 var voiceServiceId = GetRealVoiceServiceId(voiceServiceGuid);
-                if (voiceServiceId == -1)
+                if (voiceServiceId == NONEXISTANT_ID)
                     return new ErrorResponse<UserVoiceServicePermissionDto>(Errors.VoiceServices.NotFound, null);
 
                 var permission = validatorToPerform.Value.Permission.ToEnumValue<eVoiceServicePermission>();

@@ -74,7 +74,7 @@ public class RegionLibrary : ApiLibraryBase, IRegionLibrary
             var regionId = _regionDataAccess.GetRealId(id);
             // GetRealId signals an unknown public identifier with -1, reported as not-found rather
             // than an exception.
-            if (regionId == -1)
+            if (regionId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<RegionDto>(Errors.Regions.NotFound, null);
             }

@@ -59,7 +59,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Reports
             {
                 var report = _reportsDataAccess.GetRealId(guid);
                 // -1 from GetRealId means no report has this public identifier.
-                if (report == -1)
+                if (report == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<ReportContentsDto>(Reports.NotFound);
                 }

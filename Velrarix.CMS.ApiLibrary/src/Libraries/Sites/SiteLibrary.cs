@@ -64,7 +64,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Sites
                 var siteid = _siteDataAccess.GetRealId(guid);
                 // -1 marks an unknown public identifier. A row that vanishes after this check is
                 // still reported as NotFound, through RowDoesNotExistException.
-                if (siteid == -1)
+                if (siteid == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<SiteDto>(Sites.NotFound);
                 }
@@ -124,7 +124,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Sites
                     // Validation runs before the lookup, so bad input is reported even for an
                     // unknown site.
                     var siteid = _siteDataAccess.GetRealId(guid);
-                    if (siteid == -1)
+                    if (siteid == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<SiteDto>(Sites.NotFound);
                     }
@@ -156,7 +156,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Sites
             try
             {
                 var id = _siteDataAccess.GetRealId(guid);
-                if (id == -1)
+                if (id == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<SiteDto>(Sites.NotFound);
                 }

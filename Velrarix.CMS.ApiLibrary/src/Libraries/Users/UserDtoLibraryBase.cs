@@ -177,7 +177,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
             //Returns -1 if guid is not found
             id = _userDataAccess.GetRealId(guid);
             //Check if the guid is found
-            if (id == -1)
+            if (id == NONEXISTANT_ID)
             {
                 // The not-found error matches the record type the caller asked for, not what the
                 // guid actually is.

@@ -126,7 +126,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                 // no appearance matches, so that value has to be caught here, before it reaches
                 // the domain update.
                 var pbxAppearanceIdParam = ((IRealIdentification)dataAccess).GetRealId(pbxAppearanceId);
-                if (pbxAppearanceIdParam == -1)
+                if (pbxAppearanceIdParam == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserDto>(Errors.PbxAppearances.NotFound);
                 }
@@ -166,7 +166,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                 // run before ClearUserDefaultAppearance so that call only ever gets a resolved
                 // key.
                 var pbxAppearanceIdParam = ((IRealIdentification)dataAccess).GetRealId(pbxAppearanceId);
-                if (pbxAppearanceIdParam == -1)
+                if (pbxAppearanceIdParam == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserDto>(Errors.PbxAppearances.NotFound);
                 }
@@ -369,7 +369,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                     // not check the record type, unlike the other update methods. The only
                     // rejection here is a -1 result, which means no row matched.
                     var diversifyId = ((IRealIdentification)_userDataAccess).GetRealId(userId);
-                    if (diversifyId == -1)
+                    if (diversifyId == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<UserDto>(Errors.Users.NotFound);
                     }

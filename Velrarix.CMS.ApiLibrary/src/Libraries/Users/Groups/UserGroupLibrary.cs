@@ -63,7 +63,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users.Groups
                 var userId = _userGroupDataAccess.GetRealId(id);
                 // GetRealId returns -1 when no group has this public identifier, which maps to
                 // NotFound without any exception being thrown.
-                if (userId == -1)
+                if (userId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserGroupDto>(UserGroup.NotFound);
                 }
@@ -88,7 +88,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users.Groups
                 // The public identifier is first mapped to the internal key, because members are
                 // looked up by the internal key.
                 var grp = _userGroupDataAccess.GetRealId(guid);
-                if (grp == -1)
+                if (grp == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PaginatedList<UserListItemDto>>(UserGroup.NotFound);
                 }

@@ -54,11 +54,11 @@ public class KeyPageLibrary: ApiLibraryBase, IKeyPageLibrary
             // Key page and user are resolved one after the other; the first missing one decides
             // which not-found error is returned.
             var keyPageId = _keyPageDataAccess.GetRealId(keyPageGuid);
-            if (keyPageId == -1)
+            if (keyPageId == NONEXISTANT_ID)
                 return new ErrorResponse<KeyPageDto>(Errors.KeyPage.NotFound);
 
             var userId = _usersDataAccess.GetRealId(userGuid);
-            if (userId == -1)
+            if (userId == NONEXISTANT_ID)
                 return new ErrorResponse<KeyPageDto>(Errors.Users.NotFound);
 
             // The cast to short wraps page numbers outside the short range (-32768..32767) instead
@@ -111,7 +111,7 @@ public class KeyPageLibrary: ApiLibraryBase, IKeyPageLibrary
             var domain = _settings.GetUserPoliciesDomain();
                 
             var keyPageId = _keyPageDataAccess.GetRealId(guid);
-            if ( keyPageId == -1)
+            if ( keyPageId == NONEXISTANT_ID)
                 return new ErrorResponse<KeyPageDto>(Errors.KeyPage.NotFound);
 
             var keyPage = domain.LoadKeyPage(keyPageId);

@@ -52,12 +52,12 @@ public class PreferencesLibrary : ApiLibraryBase, IPreferenceLibrary
             // GetRealId returns -1 for an unknown identifier; every caller here checks that
             // sentinel before using the id.
             int policyRealId = _preferenceDataAccess.GetRealId(policyId);
-            if (policyRealId == -1)
+            if (policyRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PreferencesDto>(Errors.Preferences.NotFound);
             }
             int userRealId = usersDataAccess.GetRealId(userId);
-            if (userRealId == -1)
+            if (userRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PreferencesDto>(Errors.Users.NotFound);
             }
@@ -117,7 +117,7 @@ public class PreferencesLibrary : ApiLibraryBase, IPreferenceLibrary
             // An unknown identifier returns NotFound without calling the domain, and a row that
             // disappears afterwards is caught below as RowDoesNotExistException.
             int realId = _preferenceDataAccess.GetRealId(id);
-            if (realId == -1)
+            if (realId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PreferencesDto>(Errors.Preferences.NotFound);
             }

@@ -69,7 +69,7 @@ public class PrivilegesLibrary : ApiLibraryBase, IPrivilegeLibrary
             // A result of -1 means no row has this identifier, and NotFound is returned before any
             // domain call.
             int realId = _privilegeDataAccess.GetRealId(id);
-            if (realId == -1)
+            if (realId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PrivilegesDto>(Errors.Privileges.NotFound);
             }
@@ -103,12 +103,12 @@ public class PrivilegesLibrary : ApiLibraryBase, IPrivilegeLibrary
             UserPolicies userPoliciesDomain = _settings.GetUserPoliciesDomain();
 
             int policyRealId = _privilegeDataAccess.GetRealId(policyId);
-            if (policyRealId == -1)
+            if (policyRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PrivilegesDto>(Errors.Privileges.NotFound);
             }
             int userRealId = usersDataAccess.GetRealId(userId);
-            if (userRealId == -1)
+            if (userRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<PrivilegesDto>(Errors.Users.NotFound);
             }

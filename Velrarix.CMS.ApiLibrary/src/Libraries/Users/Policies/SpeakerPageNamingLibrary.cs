@@ -48,12 +48,12 @@ public class SpeakerPageNamingLibrary : ApiLibraryBase, ISpeakerPageNamingLibrar
             // -1 is the not-found result; the naming policy is checked before the user, so the
             // policy error wins when both are missing.
             int speakerPageNamingRealId = _speakerPageNamingDataAccess.GetRealId(speakerPageNamingId);
-            if (speakerPageNamingRealId == -1)
+            if (speakerPageNamingRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<SpeakerPageNamingDto>(Errors.SpeakerPageNaming.NotFound);
             }
             int userRealId = usersDataAccess.GetRealId(userId);
-            if (userRealId == -1)
+            if (userRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<SpeakerPageNamingDto>(Errors.Users.NotFound);
             }
@@ -110,7 +110,7 @@ public class SpeakerPageNamingLibrary : ApiLibraryBase, ISpeakerPageNamingLibrar
             // Returns NotFound for -1 before touching the domain. A row deleted later surfaces as
             // RowDoesNotExistException and maps to the same error.
             int realId = _speakerPageNamingDataAccess.GetRealId(id);
-            if (realId == -1)
+            if (realId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<SpeakerPageNamingDto>(Errors.SpeakerPageNaming.NotFound);
             }

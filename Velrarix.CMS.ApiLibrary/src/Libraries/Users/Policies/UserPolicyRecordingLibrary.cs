@@ -118,7 +118,7 @@ public class UserPolicyRecordingLibrary : ApiLibraryBase, IUserPolicyRecordingLi
             // GetRealId maps the public Guid to the internal key and returns -1 when there is no
             // match. That case gives NotFound without loading anything.
             var realId = _userPolicyRecordingDataAccess.GetRealId(id);
-            if (realId == -1)
+            if (realId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<UserPolicyRecordingDto>(Errors.UserRecording.NotFound);
             }
@@ -154,13 +154,13 @@ public class UserPolicyRecordingLibrary : ApiLibraryBase, IUserPolicyRecordingLi
             var policies = _settings.GetUserPoliciesDomain();
 
             var policyRealId = _userPolicyRecordingDataAccess.GetRealId(policyId);
-            if (policyRealId == -1)
+            if (policyRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<UserPolicyRecordingDto>(Errors.UserRecording.NotFound);
             }
 
             var userRealId = userDataAccess.GetRealId(userId);
-            if (userRealId == -1)
+            if (userRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<UserPolicyRecordingDto>(Errors.Users.NotFound);
             }

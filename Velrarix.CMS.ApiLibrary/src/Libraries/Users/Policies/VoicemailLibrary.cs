@@ -43,13 +43,13 @@ public class VoicemailLibrary : ApiLibraryBase, IVoicemailLibrary
             var policies = _settings.GetUserPoliciesDomain();
 
             var policyRealId = _voicemailDataAccess.GetRealId(voicemailId);
-            if (policyRealId == -1)
+            if (policyRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<VoicemailDto>(Errors.Voicemail.NotFound);
             }
 
             var userRealId = userDataAccess.GetRealId(userId);
-            if (userRealId == -1)
+            if (userRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<VoicemailDto>(Errors.Users.NotFound);
             }
@@ -102,7 +102,7 @@ public class VoicemailLibrary : ApiLibraryBase, IVoicemailLibrary
             var policies = _settings.GetUserPoliciesDomain();
             var voicemailRealId = _voicemailDataAccess.GetRealId(guid);
             // -1 from GetRealId means no voicemail has that Guid.
-            if (voicemailRealId == -1)
+            if (voicemailRealId == NONEXISTANT_ID)
             {
                 return new ErrorResponse<VoicemailDto>(Errors.Voicemail.NotFound);
             }

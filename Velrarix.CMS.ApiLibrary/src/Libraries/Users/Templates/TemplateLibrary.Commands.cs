@@ -21,7 +21,7 @@ public partial class TemplateLibrary: UserDtoLibraryBase, ITemplateLibrary
             // Same two checks as LoadTemplate: an unknown id and a non-template id get distinct
             // errors, and nothing is deleted in either case.
             var realId = _userDataAccess.GetRealId(id);
-            if ( realId == -1 )
+            if ( realId == NONEXISTANT_ID )
             {
                 return new ErrorResponse<UserDto>(Errors.Users.UserTemplateNotFound);
             }
@@ -50,7 +50,7 @@ public partial class TemplateLibrary: UserDtoLibraryBase, ITemplateLibrary
             // Same two checks as DeleteTemplate: an unknown id and a non-template id get distinct
             // errors, and no user is created in either case.
             var templateRealId = _userDataAccess.GetRealId(templateId);
-            if ( templateRealId == -1 )
+            if ( templateRealId == NONEXISTANT_ID )
             {
                 return new ErrorResponse<UserDto>(Errors.Users.UserTemplateNotFound);
             }

@@ -72,7 +72,7 @@ public partial class TemplateLibrary: UserDtoLibraryBase, ITemplateLibrary
             // GetRealId maps the public Guid to the internal row id and returns -1 when no row
             // matches.
             var realId = _userDataAccess.GetRealId(id);
-            if ( realId == -1 )
+            if ( realId == NONEXISTANT_ID )
             {
                 return new ErrorResponse<UserDto>(Errors.Users.UserTemplateNotFound);
             }
