@@ -182,13 +182,13 @@ public class VsPermissionLibrary : ApiLibraryBase, IVsPermissionLibrary
     {
         // The same data access service also provides IRealIdentification, which maps an external
         // Guid to the internal integer id.
-        var voiceServicesDataAccess = (IRealIdentification)_serviceProvider.GetService<IVoiceServicesDataAccess>();
+        var voiceServicesDataAccess = _serviceProvider.GetService<IVoiceServicesDataAccess>();
         return voiceServicesDataAccess.GetRealId(guid);
     }
 
     private int GetRealUserId(Guid userGuid)
     {
-        var userDataAccess = (IRealIdentification)_serviceProvider.GetService<IUsersDataAccess>();
+        var userDataAccess = _serviceProvider.GetService<IUsersDataAccess>();
         return userDataAccess.GetRealId(userGuid);
     }
 }

@@ -125,7 +125,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                 // GetRealId maps the public Guid to the internal integer key and returns -1 when
                 // no appearance matches, so that value has to be caught here, before it reaches
                 // the domain update.
-                var pbxAppearanceIdParam = ((IRealIdentification)dataAccess).GetRealId(pbxAppearanceId);
+                var pbxAppearanceIdParam = dataAccess.GetRealId(pbxAppearanceId);
                 if (pbxAppearanceIdParam == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserDto>(Errors.PbxAppearances.NotFound);
@@ -165,7 +165,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                 // GetRealId returns -1 when the Guid has no matching appearance. The check must
                 // run before ClearUserDefaultAppearance so that call only ever gets a resolved
                 // key.
-                var pbxAppearanceIdParam = ((IRealIdentification)dataAccess).GetRealId(pbxAppearanceId);
+                var pbxAppearanceIdParam = dataAccess.GetRealId(pbxAppearanceId);
                 if (pbxAppearanceIdParam == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserDto>(Errors.PbxAppearances.NotFound);
@@ -368,7 +368,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                     // This path resolves the Guid directly through the user data access and does
                     // not check the record type, unlike the other update methods. The only
                     // rejection here is a -1 result, which means no row matched.
-                    var diversifyId = ((IRealIdentification)_userDataAccess).GetRealId(userId);
+                    var diversifyId = _userDataAccess.GetRealId(userId);
                     if (diversifyId == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<UserDto>(Errors.Users.NotFound);
