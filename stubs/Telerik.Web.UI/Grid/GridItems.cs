@@ -133,10 +133,10 @@ namespace Telerik.Web.UI
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, "TelerikStub.rowClick(event, '" + grid.UniqueID + "', '" + ItemIndexHierarchical + "');");
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Cursor, "pointer");
             }
-            string css0 = CssClass;
+            string savedCssClass = CssClass;
             CssClass = string.Empty;
             base.AddAttributesToRender(writer);
-            CssClass = css0;
+            CssClass = savedCssClass;
         }
     }
 

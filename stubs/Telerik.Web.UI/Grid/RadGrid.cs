@@ -442,14 +442,14 @@ namespace Telerik.Web.UI
             int total = MasterTableView.VirtualItemCount;
             int firstRow = total == 0 ? 0 : (MasterTableView.AllowPaging ? current * PageSize : 0) + 1;
             int lastRow = MasterTableView.AllowPaging ? Math.Min((current + 1) * PageSize, total) : total;
-            string text0 = (PagerStyle.PagerTextFormat ?? string.Empty)
+            string pagerText = (PagerStyle.PagerTextFormat ?? string.Empty)
                 .Replace("{0}", (current + 1).ToString(CultureInfo.CurrentCulture))
                 .Replace("{1}", pageCount.ToString(CultureInfo.CurrentCulture))
                 .Replace("{2}", firstRow.ToString(CultureInfo.CurrentCulture))
                 .Replace("{3}", lastRow.ToString(CultureInfo.CurrentCulture))
                 .Replace("{4}", string.Empty)
                 .Replace("{5}", total.ToString(CultureInfo.CurrentCulture));
-            info.Controls.Add(new Label { Text = text0, CssClass = "rgInfoText" });
+            info.Controls.Add(new Label { Text = pagerText, CssClass = "rgInfoText" });
             parts.Controls.Add(info);
 
             parts.Controls.Add(new Panel { CssClass = "rgWrap rgExtraPart" });
