@@ -123,8 +123,8 @@ public class SoftClientConfigService : SoftClientServiceBase
         };
         // The gateway list is passed empty here. GetIgsServersConfiguration returns the gateway
         // settings separately.
-        var foo = new DeviceConfiguration(seatingModel, new List<SoftClientGatewayConfiguration>(), collections);
-        var configurationResponse =  ConfigurationResponse.ReadyToSeat(foo);
+        var deviceConfiguration = new DeviceConfiguration(seatingModel, new List<SoftClientGatewayConfiguration>(), collections);
+        var configurationResponse =  ConfigurationResponse.ReadyToSeat(deviceConfiguration);
         return configurationResponse;
     }
 

@@ -78,8 +78,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Validators
 
                 // The route id is mapped to the stored id before looking up the owning PBX. The
                 // PBX's type then decides which of the following keys are mandatory.
-                var id2 = pbxAppDataAccess.GetRealId(id);
-                var pbx = pbxDataAccess.GetPbxByAppearanceId(id2, false);
+                var appearanceRealId = pbxAppDataAccess.GetRealId(id);
+                var pbx = pbxDataAccess.GetPbxByAppearanceId(appearanceRealId, false);
                 // The final argument is throwExceptionIfNotFound: on ActiveDirectory PBXs a
                 // missing globalMuting throws, and the exception ends up in the catch below.
                 messages.AddRange(pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ICS));
@@ -162,8 +162,8 @@ namespace Velrarix.CMS.ApiLibrary.DTO.Validators
                             messages.Add(message);
                 });
 
-                var id2 = pbxDataAccess.GetRealId(appearanceParameters.PbxId);
-                var pbx = pbxDataAccess.GetPbxById(id2, false);
+                var pbxRealId = pbxDataAccess.GetRealId(appearanceParameters.PbxId);
+                var pbx = pbxDataAccess.GetPbxById(pbxRealId, false);
                 pbxAppParameter.TryConvert("globalMuting", (k, p) => { appearanceParameters.GlobalMuting = p.TryConvertToBoolean(messages, $"Invalid boolean value provided for {k}"); }, pbx.Pbxtype == (int)PBXType.ICS);
                 pbxAppParameter.TryConvert("messageIndication", (k, p) =>
                 {

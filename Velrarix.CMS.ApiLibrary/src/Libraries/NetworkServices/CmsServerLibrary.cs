@@ -173,14 +173,14 @@ public class CmsServerLibrary : ApiLibraryBase, ICmsServerLibrary
                     return new ErrorResponse<CmsserverDto >(Errors.CmsServer.UpdateFailed, default);
                 }
 
-                var updatedCmsServerBjo = networkServicesDomain.UpdateCMSCommunicationsServer(
+                var updatedCmsServer = networkServicesDomain.UpdateCMSCommunicationsServer(
                     loadedId,
                     name,
                     hostname,
                     secondaryCmsServerId,
                     ipAddresses,
                     validationResponse.Value.RowVersion);
-                return new SuccessResponse<CmsserverDto >(ConvertToDto(updatedCmsServerBjo));
+                return new SuccessResponse<CmsserverDto >(ConvertToDto(updatedCmsServer));
             }
 
             return validationResponse.ToType<CmsserverDto >();

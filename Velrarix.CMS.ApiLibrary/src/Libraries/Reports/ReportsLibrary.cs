@@ -57,15 +57,15 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Reports
         {
             try
             {
-                var report = _reportsDataAccess.GetRealId(guid);
+                var reportId = _reportsDataAccess.GetRealId(guid);
                 // -1 from GetRealId means no report has this public identifier.
-                if (report == NONEXISTANT_ID)
+                if (reportId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<ReportContentsDto>(Reports.NotFound);
                 }
                 // The loaded report is cast straight to the contents type. A missing row raises
                 // RowDoesNotExistException and is returned as NotFound.
-                return new SuccessResponse<ReportContentsDto>((ReportContentsDto)_reportsDataAccess.LoadReport(report));
+                return new SuccessResponse<ReportContentsDto>((ReportContentsDto)_reportsDataAccess.LoadReport(reportId));
             }
             catch (RowDoesNotExistException ex)
             {

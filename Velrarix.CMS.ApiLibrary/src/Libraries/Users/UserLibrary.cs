@@ -115,8 +115,8 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 // This resolves the Guid to the internal user key and confirms the row is a plain
                 // user rather than another record type. On failure, error carries the reason and
-                // diversifyId must not be used.
-                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                // userRealId must not be used.
+                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                 if (!shouldCorrespondsError)
                 {
                     return new ErrorResponse<UserDto>(error);
@@ -133,9 +133,9 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 // The user is reloaded after the update so the response shows the stored state
                 // rather than the inputs.
-                _userDomain.UpdateUserDefaultAppearance(diversifyId, pbxAppearanceIdParam);
+                _userDomain.UpdateUserDefaultAppearance(userRealId, pbxAppearanceIdParam);
 
-                var user = _userDomain.LoadUser(diversifyId);
+                var user = _userDomain.LoadUser(userRealId);
 
                 return new SuccessResponse<UserDto>(ConvertUserToDto(user));
             }
@@ -156,7 +156,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
             {
                 var dataAccess = _serviceProvider.GetService<IPbxAppearanceDataAccess>();
 
-                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                 if (!shouldCorrespondsError)
                 {
                     return new ErrorResponse<UserDto>(error);
@@ -171,9 +171,9 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                     return new ErrorResponse<UserDto>(Errors.PbxAppearances.NotFound);
                 }
 
-                _userDomain.ClearUserDefaultAppearance(diversifyId, pbxAppearanceIdParam);
+                _userDomain.ClearUserDefaultAppearance(userRealId, pbxAppearanceIdParam);
 
-                var user = _userDomain.LoadUser(diversifyId);
+                var user = _userDomain.LoadUser(userRealId);
 
                 return new SuccessResponse<UserDto>(ConvertUserToDto(user));
             }
@@ -225,13 +225,13 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
         {
             try
             {
-                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(id, UserRecordType.User, out int diversifyId, out Error error);
+                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(id, UserRecordType.User, out int userRealId, out Error error);
                 if (!shouldCorrespondsError)
                 {
                     return new ErrorResponse<UserDto>(error);
                 }
 
-                var user = _userDomain.LoadUser(diversifyId);
+                var user = _userDomain.LoadUser(userRealId);
 
                 return new SuccessResponse<UserDto>(ConvertUserToDto(user));
             }
@@ -251,13 +251,13 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
         {
             try
             {
-                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                 if (!shouldCorrespondsError)
                 {
                     return new ErrorResponse<TurretCredentialDto>(error);
                 }
 
-                var user = _userDomain.LoadUser(diversifyId);
+                var user = _userDomain.LoadUser(userRealId);
 
                 // Only the logon name and the SIP row version are returned. The row version lets a
                 // caller send a later credential update with concurrency checking.
@@ -306,7 +306,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 if (response.Success)
                 {
-                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                     if (!shouldCorrespondsError)
                     {
                         return new ErrorResponse<UserDto>(error);
@@ -334,10 +334,10 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                     // Both row versions go to the domain, which compares them against the stored
                     // rows. A mismatch surfaces as a ConcurrencyException, caught below.
-                    _userDomain.UpdateUserDetailsFromApi(diversifyId, response.Value.RowVersion, response.Value.SipRowVersion,
+                    _userDomain.UpdateUserDetailsFromApi(userRealId, response.Value.RowVersion, response.Value.SipRowVersion,
                         generalParameters);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -368,8 +368,8 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                     // This path resolves the Guid directly through the user data access and does
                     // not check the record type, unlike the other update methods. The only
                     // rejection here is a -1 result, which means no row matched.
-                    var diversifyId = _userDataAccess.GetRealId(userId);
-                    if (diversifyId == NONEXISTANT_ID)
+                    var userRealId = _userDataAccess.GetRealId(userId);
+                    if (userRealId == NONEXISTANT_ID)
                     {
                         return new ErrorResponse<UserDto>(Errors.Users.NotFound);
                     }
@@ -395,9 +395,9 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                         response.Value.IntercomAudioDevice.ToEnumValue<Id808IntercomAudioDevice>(default, false)
                     );
 
-                    _userDomain.UpdateUserTurretFromApi(diversifyId, userTurretParams);
+                    _userDomain.UpdateUserTurretFromApi(userRealId, userTurretParams);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -425,7 +425,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 if (response.Success)
                 {
-                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                     if (!shouldCorrespondsError)
                     {
                         return new ErrorResponse<UserDto>(error);
@@ -433,10 +433,10 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                     // The row version from the request guards the credential change against
                     // concurrent edits.
-                    _userDomain.UpdateTurretCredentialsFromApi(diversifyId, response.Value.RowVersion,
+                    _userDomain.UpdateTurretCredentialsFromApi(userRealId, response.Value.RowVersion,
                         response.Value.UserName, response.Value.Password);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -464,16 +464,16 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 if (response.Success)
                 {
-                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                     if (!shouldCorrespondsError)
                     {
                         return new ErrorResponse<UserDto>(error);
                     }
 
-                    _userDomain.UpdateIntercomCredentialsFromApi(diversifyId, response.Value.RowVersion,
+                    _userDomain.UpdateIntercomCredentialsFromApi(userRealId, response.Value.RowVersion,
                         response.Value.LogonId, response.Value.LogonPin);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -501,7 +501,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 if (response.Success)
                 {
-                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                     if (!shouldCorrespondsError)
                     {
                         return new ErrorResponse<UserDto>(error);
@@ -517,9 +517,9 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                         response.Value.DialNumber ?? string.Empty,
                         -1,
                         response.Value.TalkLatched);
-                    _userDomain.UpdateUserIntercomFromApi(diversifyId, UserIntercomParams);
+                    _userDomain.UpdateUserIntercomFromApi(userRealId, UserIntercomParams);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -558,7 +558,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 if (response.Success)
                 {
-                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int diversifyId, out Error error);
+                    var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(userId, UserRecordType.User, out int userRealId, out Error error);
                     if (!shouldCorrespondsError)
                     {
                         return new ErrorResponse<UserDto>(error);
@@ -580,9 +580,9 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
                         response.Value.RecordingToneMRD,
                         response.Value.RecordingToneHoot);
 
-                   _userDomain.UpdateUserRecordingSettingsFromApi(diversifyId, UserRecordingParams, response.Value.RowVersion, response.Value.SipRowVersion);
+                   _userDomain.UpdateUserRecordingSettingsFromApi(userRealId, UserRecordingParams, response.Value.RowVersion, response.Value.SipRowVersion);
 
-                    var user = _userDomain.LoadUser(diversifyId);
+                    var user = _userDomain.LoadUser(userRealId);
 
                     return new SuccessResponse<UserDto>(ConvertUserToDto(user));
                 }
@@ -604,7 +604,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
         {
             try
             {
-                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(id, UserRecordType.User, out int diversifyId, out Error error);
+                var shouldCorrespondsError = IdShouldCorrespondsToUserRecordType(id, UserRecordType.User, out int userRealId, out Error error);
                 if (!shouldCorrespondsError)
                 {
                     return new ErrorResponse<UserDto>(error);
@@ -612,7 +612,7 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users
 
                 // A success response carries a null payload because the deleted user can no longer
                 // be loaded.
-                _userDomain.DeleteUser(diversifyId);
+                _userDomain.DeleteUser(userRealId);
 
                 return new SuccessResponse<UserDto>(null);
             }

@@ -60,14 +60,14 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users.Groups
             try
             {
                 var service = _settings.GetUserGroup();
-                var userId = _userGroupDataAccess.GetRealId(id);
+                var userGroupId = _userGroupDataAccess.GetRealId(id);
                 // GetRealId returns -1 when no group has this public identifier, which maps to
                 // NotFound without any exception being thrown.
-                if (userId == NONEXISTANT_ID)
+                if (userGroupId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<UserGroupDto>(UserGroup.NotFound);
                 }
-                return new SuccessResponse<UserGroupDto>(service.LoadUserGroup(userId).ToDto());
+                return new SuccessResponse<UserGroupDto>(service.LoadUserGroup(userGroupId).ToDto());
             }
             catch (RowDoesNotExistException ex)
             {
@@ -87,12 +87,12 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.Users.Groups
             {
                 // The public identifier is first mapped to the internal key, because members are
                 // looked up by the internal key.
-                var grp = _userGroupDataAccess.GetRealId(guid);
-                if (grp == NONEXISTANT_ID)
+                var userGroupId = _userGroupDataAccess.GetRealId(guid);
+                if (userGroupId == NONEXISTANT_ID)
                 {
                     return new ErrorResponse<PaginatedList<UserListItemDto>>(UserGroup.NotFound);
                 }
-                var query = _userGroupDataAccess.ListUsersByUserGroupId(grp);
+                var query = _userGroupDataAccess.ListUsersByUserGroupId(userGroupId);
                 var tmp = (from r in query.OrderBy(r => r.Name).Skip(offset).Take(length)
                             select (UserListItemDto)r).AsEnumerable();
                 var count = query.Count();
