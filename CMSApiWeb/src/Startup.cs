@@ -291,8 +291,7 @@ namespace Velrarix.CMS.ApiWeb
         private bool GetCmsApiEnableSwagger()
         {
             // A missing key reads as false, so the UI stays off unless configured.
-            bool cmsApiEnableSwagger = Configuration.GetValue<bool>("appSettings:cmsApiEnableSwagger");
-            return cmsApiEnableSwagger;
+            return Configuration.GetValue<bool>("appSettings:cmsApiEnableSwagger");
         }
 
         private Action<SwaggerGenOptions> ConfigureSwaggerGenOptions()

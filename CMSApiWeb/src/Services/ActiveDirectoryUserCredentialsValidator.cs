@@ -31,8 +31,7 @@ namespace Velrarix.CMS.ApiWeb.Services
                 bool isAllowedToLogon = userDomain.IsUserAllowedToLogonUsingActiveDirectoryCredentials(userId.Value, authData.ApplicationType);
                 if (isAllowedToLogon)
                 {
-                    bool isValidActiveDirectoryLogon = ValidateActiveDirectoryCredentials(domainAccountName, authData.Password);
-                    return isValidActiveDirectoryLogon;
+                    return ValidateActiveDirectoryCredentials(domainAccountName, authData.Password);
                 }
 
                 return false;

@@ -24,8 +24,7 @@ namespace Velrarix.CMS.ApiWeb.Services
                     return false;                                            
                 }
 
-                bool isAllowedToLogon = userDomain.IsUserAllowedToLogonUsingMicrosoftCredentials(userId.Value, authData.ApplicationType);
-                return isAllowedToLogon;
+                return userDomain.IsUserAllowedToLogonUsingMicrosoftCredentials(userId.Value, authData.ApplicationType);
             }            
         }
     }

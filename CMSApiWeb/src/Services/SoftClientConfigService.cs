@@ -124,8 +124,7 @@ public class SoftClientConfigService : SoftClientServiceBase
         // The gateway list is passed empty here. GetIgsServersConfiguration returns the gateway
         // settings separately.
         var deviceConfiguration = new DeviceConfiguration(seatingModel, new List<SoftClientGatewayConfiguration>(), collections);
-        var configurationResponse =  ConfigurationResponse.ReadyToSeat(deviceConfiguration);
-        return configurationResponse;
+        return ConfigurationResponse.ReadyToSeat(deviceConfiguration);
     }
 
     public async Task<OperationResponse<IList<SoftClientGatewayConfiguration>>> GetIgsServersConfiguration(SoftClientSigninData signinData)

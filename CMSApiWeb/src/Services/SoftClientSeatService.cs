@@ -131,8 +131,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 using (var devicesDAL = _serviceProvider.GetRequiredService<DevicesDataAccess>())
                 {
-                    var deviceInfo = devicesDAL.GetSoftClientHostDeviceInfoByIdAsync(seatedDeviceId).GetAwaiter().GetResult();
-                    return deviceInfo;
+                    return devicesDAL.GetSoftClientHostDeviceInfoByIdAsync(seatedDeviceId).GetAwaiter().GetResult();
                 }
             }
             catch

@@ -125,8 +125,7 @@ namespace Velrarix.CMS.ApiWeb.Services
         public async Task<ICMSResponse<AuthResponse>> Token(SoftClientAuthData request, string scope)
         {
             var username = Encoding.UTF8.GetString(Convert.FromBase64String(request.Username));
-            var response = await GenerateSoftClientToken(username, request.AuthenticationType, request.ApplicationType, scope);
-            return response;
+            return await GenerateSoftClientToken(username, request.AuthenticationType, request.ApplicationType, scope);
         }
 
         public async Task<ICMSResponse<AuthResponse>> TokenRefresh(RefreshRequest request, string authorizationHeader, string scope)

@@ -48,8 +48,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
 
-                string turretLogonName = uamDomain.GetTurretLogonNameByActiveDirectoryAccount(domainAccountName);
-                return turretLogonName;
+                return uamDomain.GetTurretLogonNameByActiveDirectoryAccount(domainAccountName);
             }
         }
 
@@ -59,8 +58,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 User uams = settings.GetUserDomain();
 
-                string turretLogonName = uams.GetTurretLogonNameByIntercomLogon(intercomId);
-                return turretLogonName;
+                return uams.GetTurretLogonNameByIntercomLogon(intercomId);
             }
         }
 
@@ -70,8 +68,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
 
-                string turretLogonName = uamDomain.GetTurretLogonNameByMicrosoftAccount(accountName);
-                return turretLogonName;
+                return uamDomain.GetTurretLogonNameByMicrosoftAccount(accountName);
             }
         }
 
@@ -114,8 +111,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
 
-                int? userId = uamDomain.GetUserIdByActiveDirectoryAccount(domainAccountName);
-                return userId;
+                return uamDomain.GetUserIdByActiveDirectoryAccount(domainAccountName);
             }
         }
 
@@ -125,8 +121,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 User uams = settings.GetUserDomain();
 
-                int? userId = uams.GetUserIdByIntercomLogon(intercomId);
-                return userId;
+                return uams.GetUserIdByIntercomLogon(intercomId);
             }
         }
 
@@ -136,8 +131,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 User uams = settings.GetUserDomain();
 
-                int? userId = uams.GetUserIdByTurretLogonName(turretLogonName);
-                return userId;
+                return uams.GetUserIdByTurretLogonName(turretLogonName);
             }
         }
 
@@ -147,8 +141,7 @@ namespace Velrarix.CMS.ApiWeb.Services
             {
                 UserAccountMapDomain uamDomain = settings.GetUserAccountMapDomain();
 
-                int? userId = uamDomain.GetUserIdByMicrosoftAccount(accountName);
-                return userId;
+                return uamDomain.GetUserIdByMicrosoftAccount(accountName);
             }
         }
 

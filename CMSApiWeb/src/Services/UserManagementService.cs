@@ -287,8 +287,7 @@ namespace Velrarix.CMS.ApiWeb.Services
 		{
 			if (passwordIsPlaintext)
 			{
-				var result = await _dependancyAggregate.UserManager.CheckPasswordAsync(user, request.Password);
-				return result;
+				return await _dependancyAggregate.UserManager.CheckPasswordAsync(user, request.Password);
 			}
 			else
 			{

@@ -34,8 +34,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.CloudBase
         {
             // The task is passed on as returned by the library. The base ResponseAsync maps a
             // missing collection to 404.
-            var result = await ResponseAsync(_cloudBaseCollectionLibrary.LoadCloudBaseCollection(id));
-            return result;
+            return await ResponseAsync(_cloudBaseCollectionLibrary.LoadCloudBaseCollection(id));
         }
 
         [HttpGet("cloudbase/collection")]
@@ -43,8 +42,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.CloudBase
             StatusCodes.Status200OK)]        
         public async Task<IActionResult> List(int offset = 0, int length = 20)
         {
-            var result = await ResponseAsync(_cloudBaseCollectionLibrary.ListCloudBaseCollections(offset, length));
-            return result;
+            return await ResponseAsync(_cloudBaseCollectionLibrary.ListCloudBaseCollections(offset, length));
         }
     }
 }

@@ -37,8 +37,7 @@ public sealed class AuthController : ConfigurationControllerBase
     {
         // The plaintext flag is true here, so the service receives the password as typed rather
         // than as a hash.
-        var response = await PerformLogin(request, true);
-        return response;
+        return await PerformLogin(request, true);
     }
 
     [HttpPost("auth/loginusinghash")]
@@ -51,8 +50,7 @@ public sealed class AuthController : ConfigurationControllerBase
     {
         // Same contract as Login except the password field is passed to the service as a hash
         // rather than as plaintext.
-        var response = await PerformLogin(request, false);
-        return response;
+        return await PerformLogin(request, false);
     }
 
     /// <summary>
@@ -65,8 +63,7 @@ public sealed class AuthController : ConfigurationControllerBase
 
         // Passing AuditAction.Login writes an audit entry whether or not the login succeeded,
         // because the success flag is taken from the service response.
-        var result = await ResponseAsync(serviceResponse, auditAction: AuditAction.Login);
-        return result;
+        return await ResponseAsync(serviceResponse, auditAction: AuditAction.Login);
     }
 
     [HttpPost("auth/refresh")]
@@ -78,8 +75,7 @@ public sealed class AuthController : ConfigurationControllerBase
         // Refresh is not audited; only the service result decides the status code.
         var response = await _userManagementService.Refresh(request);
 
-        var result = await ResponseAsync(response);
-        return result;
+        return await ResponseAsync(response);
     }
 
     [HttpPost("auth/register")]
@@ -93,8 +89,7 @@ public sealed class AuthController : ConfigurationControllerBase
         // class-level Configuration policy.
         var response = await _userManagementService.Register(request);
 
-        var result = await ResponseAsync(response);
-        return result;
+        return await ResponseAsync(response);
     }
 
     [HttpPost("auth/unlock")]
@@ -106,8 +101,7 @@ public sealed class AuthController : ConfigurationControllerBase
     {
         var response = await _userManagementService.Unlock(request);
 
-        var result = await ResponseAsync(response);
-        return result;
+        return await ResponseAsync(response);
     }
 
     [HttpPost("auth/delete")]
@@ -119,8 +113,7 @@ public sealed class AuthController : ConfigurationControllerBase
     {
         var response = await _userManagementService.Delete(request);
 
-        var result = await ResponseAsync(response);
-        return result;
+        return await ResponseAsync(response);
     }
 
     [HttpPost("auth/changepassword")]
@@ -132,7 +125,6 @@ public sealed class AuthController : ConfigurationControllerBase
     {
         var response = await _userManagementService.ChangePassword(request);
 
-        var result = await ResponseAsync(response);
-        return result;
+        return await ResponseAsync(response);
     }
 }

@@ -59,8 +59,7 @@ abstract public class BaseCmsController : ControllerBase
         var username = User?.FindFirstValue("name");
         if (string.IsNullOrWhiteSpace(username)) return null;
 
-        var user = await UserManager.FindByNameAsync(username);
-        return user;
+        return await UserManager.FindByNameAsync(username);
     }
 
     /// <summary>
@@ -71,8 +70,7 @@ abstract public class BaseCmsController : ControllerBase
     {
         // An empty string stands in when there is no HTTP context or remote address, so callers
         // never receive null.
-        var result = HttpContextAccessor?.HttpContext?.Connection?.RemoteIpAddress?.ToString() ?? "";
-        return result;
+        return HttpContextAccessor?.HttpContext?.Connection?.RemoteIpAddress?.ToString() ?? "";
     }
 
     /// <summary>

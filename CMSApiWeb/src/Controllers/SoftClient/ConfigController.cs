@@ -60,8 +60,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.SoftClient
 		{
 			// Marked AllowAnonymous, so no signin details are read here; the service result is
 			// passed through unchanged as the response.
-			var result = await _configService.GetActiveDirectoryDomains();
-			return result;
+			return await _configService.GetActiveDirectoryDomains();
 		}
 
 		/// <summary>
@@ -81,8 +80,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.SoftClient
 		{
 			// Also anonymous and returns the service result as is, so any error status it builds
 			// reaches the client directly.
-			var result = await _configService.GetCloudBaseCollections();
-			return result;
+			return await _configService.GetCloudBaseCollections();
 		}
 
 		/// <summary>
@@ -192,8 +190,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.SoftClient
 
 			// The browser session model goes to the service unchecked, so a null body must be
 			// handled there; its result is returned as is.
-			var result = await _configService.GetIgsSecurityToken(signinData, browserSessionModel);
-			return result;
+			return await _configService.GetIgsSecurityToken(signinData, browserSessionModel);
 		}
 
 		/// <summary>

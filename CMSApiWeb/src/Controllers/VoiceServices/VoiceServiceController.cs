@@ -28,8 +28,7 @@ public class VoiceServiceController: ConfigurationControllerBase
     [ProducesResponseType(StatusCodes.Status400BadRequest, Type = typeof(ProblemDetails))]
     public async Task<IActionResult> List(int offset = 0, int length = 20)
     {
-        var result = await ResponseAsync(_voiceServicesLibrary.ListVoiceServices(offset, length));
-        return result;
+        return await ResponseAsync(_voiceServicesLibrary.ListVoiceServices(offset, length));
     }
 
     [HttpGet("voiceservice/{voiceserviceId:guid}")]
@@ -37,16 +36,14 @@ public class VoiceServiceController: ConfigurationControllerBase
     [ProducesResponseType(StatusCodes.Status400BadRequest, Type = typeof(ProblemDetails))]
     public async Task<IActionResult> Load(Guid voiceserviceId)
     {
-        var result = await ResponseAsync(_voiceServicesLibrary.LoadVoiceService(voiceserviceId));
-        return result;
+        return await ResponseAsync(_voiceServicesLibrary.LoadVoiceService(voiceserviceId));
     }
 
     [HttpGet("voiceservice/{voiceServiceId:guid}/region")]
     [ProducesResponseType(StatusCodes.Status200OK, Type = typeof(SuccessResponse<ApiLibrary.Helpers.PaginatedList<ApiLibrary.DTO.ApiModels.VoiceServiceProvisioningListItemDto>>))]
     public async Task<IActionResult> ListProvisionedVoiceServices(Guid voiceServiceId, int offset = 0, int length = 20)
     {
-        var result = await ResponseAsync(_provisioningLibrary.ListProvisionedVoiceServicesByVoiceService(voiceServiceId, offset, length));
-        return result;
+        return await ResponseAsync(_provisioningLibrary.ListProvisionedVoiceServicesByVoiceService(voiceServiceId, offset, length));
     }
 
     /// <summary>
@@ -59,7 +56,6 @@ public class VoiceServiceController: ConfigurationControllerBase
     {
         // The library takes the region id first and the voice service id second, the reverse of
         // the route order.
-        var result = await ResponseAsync(_provisioningLibrary.LoadProvisionedVoiceService(callRegionId, voiceServiceId));
-        return result;
+        return await ResponseAsync(_provisioningLibrary.LoadProvisionedVoiceService(callRegionId, voiceServiceId));
     }
 }

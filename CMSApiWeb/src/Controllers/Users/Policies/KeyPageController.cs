@@ -82,8 +82,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
                 { IdentifierType.PageNumber, typedPageNumber }
             };
             // The key page assignment is audited as an UPDATE of the KEYPAGE record.
-            var assignKeyPageResponse = await ResponseAsync(_keyPageLibrary.AssignKeyPage(keyPageId, userId, typedPageNumber), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.KeyPage);
-            return assignKeyPageResponse;
+            return await ResponseAsync(_keyPageLibrary.AssignKeyPage(keyPageId, userId, typedPageNumber), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.KeyPage);
         }
         #endregion
     }

@@ -72,8 +72,7 @@ namespace Velrarix.CMS.ApiWeb.Controllers.Users.Policies
                 { IdentifierType.UserId, userId }
             };
             // Assigning privileges is audited as an UPDATE of the privilege group record.
-            var assignPrivilegeResponse = await ResponseAsync(_privilegeLibrary.AssignPrivileges(privilegeId, userId), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.Privileges);
-            return assignPrivilegeResponse;
+            return await ResponseAsync(_privilegeLibrary.AssignPrivileges(privilegeId, userId), identifiers, auditAction: AuditAction.Assign, cmsRecordType: CMSRecordType.Privileges);
         }
         #endregion
     }
