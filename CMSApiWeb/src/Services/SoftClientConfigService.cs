@@ -123,9 +123,8 @@ public class SoftClientConfigService : SoftClientServiceBase
         };
         // The gateway list is passed empty here. GetIgsServersConfiguration returns the gateway
         // settings separately.
-        var foo = new DeviceConfiguration(seatingModel, new List<SoftClientGatewayConfiguration>(), collections);
-        var configurationResponse =  ConfigurationResponse.ReadyToSeat(foo);
-        return configurationResponse;
+        var deviceConfiguration = new DeviceConfiguration(seatingModel, new List<SoftClientGatewayConfiguration>(), collections);
+        return ConfigurationResponse.ReadyToSeat(deviceConfiguration);
     }
 
     public async Task<OperationResponse<IList<SoftClientGatewayConfiguration>>> GetIgsServersConfiguration(SoftClientSigninData signinData)
