@@ -290,7 +290,7 @@ namespace Velrarix.CMS.BusinessModel
 		internal event EventHandler<TestTonesEventArgs> AccessTestTones;
 		
 		/// <summary>
-		/// PH-1402: Forces ID4 to resend its cached feature key
+		/// Forces ID4 to resend its cached feature key
 		/// </summary>
 		public virtual void SendOutFeatureKey()
 		{

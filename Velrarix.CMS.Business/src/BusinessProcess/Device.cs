@@ -774,7 +774,7 @@ namespace Velrarix.CMS.BusinessProcess
         /// <returns></returns>
         public Velrarix.CMS.BusinessModel.Device CreateDeviceOnAnnounce(DeviceType deviceType, string macAddress)
         {
-            //filter out iDUCX devices that can't be discovered SC-2987, due to the iCB code need to pass it up as appliance like any other iDUCX device
+            //filter out iDUCX devices that can't be discovered, due to the iCB code need to pass it up as appliance like any other iDUCX device
             if (deviceType == DeviceType.IDUCX)
             {
                 throw new BadLogicException("Can't create iDUCX device from announce message.");

@@ -327,8 +327,8 @@ namespace Velrarix.CMS.BusinessProcess
                 keyEntry.LineMode = lineMode;
                 keyEntry.ReadOnly = readOnly;
                 keyEntry.Shortcut = 0;
-                keyEntry.PresenceMode = false; // Turning off the veritical presence indicator here because it was required (Issue 29145)
-                keyEntry.AlertEnabled = false; // Turning off the flashing alert indicator here because it was required (Issue 29145)
+                keyEntry.PresenceMode = false; // Turning off the veritical presence indicator here because it was required
+                keyEntry.AlertEnabled = false; // Turning off the flashing alert indicator here because it was required
                 keyEntry.Style = style;
                 keyEntry.LinkType = KeyLinkType.NoLink;
                 keyPosition.SetSubIndex(subIndex);

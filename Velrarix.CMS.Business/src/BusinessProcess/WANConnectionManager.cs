@@ -202,7 +202,7 @@ namespace Velrarix.CMS.BusinessProcess {
           if (destinationGateway.LanMixerMode != eVoiceServiceMode.Off) {
             switch (sourceGateway.GatewayMode) {
               case GatewayMode.TwoVoiceServicesThreeSitesMesh:
-                //#1270: A 3 Mesh should only require a basic hub, not the that 2 VS/3 Mesh
+                //A 3 Mesh should only require a basic hub, not the that 2 VS/3 Mesh
                 // Causing validation errors in CONFIGURATION
                 break;
               case GatewayMode.OneVoiceServiceFiveSitesMesh:
@@ -742,7 +742,7 @@ namespace Velrarix.CMS.BusinessProcess {
 		if (HasRtpAddressAndPortConflictOnThisDevice(sourceGateway, wanConnection.WanLink, rtpConnectionAddressId, port))
 			throw new AddressConflictException(Resources.DeviceConnectionAddressAndPortInUse);
 
-		//#160 - clearing wan links was causing an issue with setting 3rd party relays on
+		//clearing wan links was causing an issue with setting 3rd party relays on
 		//hub-style wanlink connections (like 4 sites) because it would clear all the wan
 		//links, changing the "voiceserviceid" in the "ReconfigureOtherConnections" which
 		//caused it ot not reconfigure the other sites.  we will check the voiceserviceid

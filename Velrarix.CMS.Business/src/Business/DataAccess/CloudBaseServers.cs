@@ -401,7 +401,7 @@ namespace Velrarix.CMS.Business.DataAccess
 					}
 					break;
 
-				// WPF-3246. There are some business cases that mean we can't set the port allocation mode on
+				// There are some business cases that mean we can't set the port allocation mode on
 				// a server to Range until some other servers have configured their ranges within it. Try to identify these
 				// and make a nice message
 				case 50000:

@@ -426,7 +426,7 @@ namespace Velrarix.CMS.Business.DataAccess
         /// <returns>the allocated corporate directory entry external id</returns>
         public int AllocateNextCDEntryExternalID()
         {
-            // SBC-768 - Get the corporate directory entry external id from external Ids cache.
+            // Get the corporate directory entry external id from external Ids cache.
             CacheAvailableCDExternalIds();
             // The lowest free id is handed out, and -1 means that all of 1 to 15000 are taken.
             if (m_AvailableCDExternalIds.Count > 0)
@@ -445,7 +445,7 @@ namespace Velrarix.CMS.Business.DataAccess
         /// <returns>the allocated corporate directory entry external id</returns>
         public int AllocateNextCDEntryExternalID_LDAP()
         {
-            // SBC-768 - Get the corporate directory entry external id from external Ids cache.
+            // Get the corporate directory entry external id from external Ids cache.
             CacheAvailableCDExternalIds();
             // The highest free id is handed out here, so the allocations for LDAP and for the CMS
             // draw from opposite ends of the 1 to 15000 range.
