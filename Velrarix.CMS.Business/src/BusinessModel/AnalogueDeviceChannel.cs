@@ -71,11 +71,11 @@ public class IG214ModePortModeAttribute : Attribute
     private static bool MatchesType(object[] list, eVoiceServiceMode[] vsModes)
     {
         // A member with no attributes gives an empty list and so false.
-        foreach (IG214ModePortModeAttribute ezm in list)
+        foreach (IG214ModePortModeAttribute attribute in list)
         {
-            foreach (eVoiceServiceMode tb in vsModes)
+            foreach (eVoiceServiceMode mode in vsModes)
             {
-                if (tb == ezm._mode)
+                if (mode == attribute._mode)
                 {
                     return true;
                 }

@@ -273,18 +273,18 @@ public class DeviceWanLink
 				OnAssignGateway();
 				// Each gateway is told the other's address, or an empty string when the other has
 				// no gateway link address.
-				string value2 = string.Empty;
+				string gatewayBAddress = string.Empty;
 				if (GatewayDeviceB.HasGatewayLinkAddress)
 				{
-					value2 = WANConnectionManager.GetDestinationGatewayAddressString(GatewayDeviceA, _deviceB);
+					gatewayBAddress = WANConnectionManager.GetDestinationGatewayAddressString(GatewayDeviceA, _deviceB);
 				}
-				GatewayDeviceA.GatewayWanLinkUpdate(this, "DNS_WAN_IP_ADDRESS{0}", value2);
-				string value3 = string.Empty;
+				GatewayDeviceA.GatewayWanLinkUpdate(this, "DNS_WAN_IP_ADDRESS{0}", gatewayBAddress);
+				string gatewayAAddress = string.Empty;
 				if (GatewayDeviceA.HasGatewayLinkAddress)
 				{
-					value3 = WANConnectionManager.GetDestinationGatewayAddressString(_deviceB, _deviceA);
+					gatewayAAddress = WANConnectionManager.GetDestinationGatewayAddressString(_deviceB, _deviceA);
 				}
-				GatewayDeviceB.GatewayWanLinkUpdate(this, "DNS_WAN_IP_ADDRESS{0}", value3);
+				GatewayDeviceB.GatewayWanLinkUpdate(this, "DNS_WAN_IP_ADDRESS{0}", gatewayAAddress);
 			}
 		}
 	}

@@ -18,31 +18,31 @@ namespace Velrarix.CMS.BusinessProcess
         {
             foreach (var position in keyPositionParams)
             {
-                KeyPosition keyPosition2;
+                KeyPosition keyPosition;
 
                 if (supportKeyAlias)
                 {
                     // With alias support each reported position is matched by sub index; entries
                     // with a null slot in KeyPositions are skipped by the null-conditional access.
-                    keyPosition2 = keyEntry.KeyPositions.FirstOrDefault(k => k?.SubIndex == position.SubIndex);
+                    keyPosition = keyEntry.KeyPositions.FirstOrDefault(k => k?.SubIndex == position.SubIndex);
                 }
                 else
                 {
                     // Without alias support the sub index is looked up from stored data for the
                     // whole entry, so every reported position resolves to the same key position.
-                    keyPosition2 = GetLegacyPagedKeyPosition(keyEntry);
+                    keyPosition = GetLegacyPagedKeyPosition(keyEntry);
                 }
 
                 // A reported position with no matching key position is ignored rather than added.
-                if (keyPosition2 != null)
+                if (keyPosition != null)
                 {
 
                     // The alias page check runs only when the device reports a different index or
                     // page, so an unchanged position is not rejected for sharing a page with its
                     // own alias.
-                    if(keyPosition2.KeyIndex != position.KeyIndex || keyPosition2.Page != position.PageNumber)
+                    if(keyPosition.KeyIndex != position.KeyIndex || keyPosition.Page != position.PageNumber)
                     {
-                        EnsureKeyAliasIsNotOnSamePage(position.PageNumber, keyEntry, kKeyText, keyPosition2.Page);
+                        EnsureKeyAliasIsNotOnSamePage(position.PageNumber, keyEntry, kKeyText, keyPosition.Page);
                     }
                     // The fixed key rule is checked for every matched position, whether or not it
                     // moved.
@@ -52,29 +52,29 @@ namespace Velrarix.CMS.BusinessProcess
                     {
                         // Settings are recalculated only when the target page is not a user key
                         // page; on a user key page the existing settings are kept.
-                        var t2 = GetKeySettings(keyEntry.UserID, keyEntry.KeyPageID, position.PageNumber, keyEntry.PagedKeyIdentity);
+                        var keySettings = GetKeySettings(keyEntry.UserID, keyEntry.KeyPageID, position.PageNumber, keyEntry.PagedKeyIdentity);
 
                         // The stored page of the key position is passed, not the page the device
                         // reported, while the index comes from the device.
-                        keyEntry.UpdateKeySettings(position.KeyIndex, keyPosition2.Page, keyEntry.EntryType, t2);
+                        keyEntry.UpdateKeySettings(position.KeyIndex, keyPosition.Page, keyEntry.EntryType, keySettings);
                     }
 
                     // Tile data is taken only when both the stored position already has a tile
                     // position and the device sent one, so a device without tile support cannot
                     // clear existing tile data.
-                    if (keyPosition2.HasTilePosition)
+                    if (keyPosition.HasTilePosition)
                     {
                         if (position.TilePosition.HasValue) // this means that the comms have sent us a tiletype position. So they support it. check if we support it
                         {
 
-                            keyPosition2.TilePosition = position.TilePosition;
-                            keyPosition2.SetTileSize(keyEntry.EntryType, position.TileSize);
+                            keyPosition.TilePosition = position.TilePosition;
+                            keyPosition.SetTileSize(keyEntry.EntryType, position.TileSize);
                         }
                     }
 
                     // The ARIA click position is always overwritten from the device, including
                     // with null.
-                    keyPosition2.ARIAClickKeyPosition = position.ARIAClickKeyPosition;
+                    keyPosition.ARIAClickKeyPosition = position.ARIAClickKeyPosition;
                 }
 
             }

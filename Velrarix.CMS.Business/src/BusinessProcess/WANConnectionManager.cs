@@ -904,14 +904,14 @@ namespace Velrarix.CMS.BusinessProcess {
       }
       else {
         if (destinationGateway.Type == DeviceType.IG330) {
-          IG330 ind = destinationGateway as IG330;
-          if (ind.Redundancy != null && ind.Redundancy.SharedIPAddress != null) {
+          IG330 ig330 = destinationGateway as IG330;
+          if (ig330.Redundancy != null && ig330.Redundancy.SharedIPAddress != null) {
             // IPv6 overrules the shared IP address...
             if (ip6support && (sourceGateway.IP6Address != null) && (destinationGateway.IP6Address != null) 
-              && ind.Redundancy.SharedIP6Address != null)
-              return ind.Redundancy.SharedIP6Address;
-            else if (ind.Redundancy.SharedIPAddress != null)
-              return ind.Redundancy.SharedIPAddress;
+              && ig330.Redundancy.SharedIP6Address != null)
+              return ig330.Redundancy.SharedIP6Address;
+            else if (ig330.Redundancy.SharedIPAddress != null)
+              return ig330.Redundancy.SharedIPAddress;
           }
         }
         if (ip6support) {
