@@ -63,7 +63,7 @@ namespace Velrarix.CMS.BusinessModel
 
         public int UserId
         {
-            get { if (this.PolicyUpdate) throw new BadLogicException("UserId not valid for policy updates"); else return (int)_id; }
+            get { if (this.PolicyUpdate) throw new BadLogicException("UserId not valid for policy updates"); else return _id; }
         }
         /// <summary>
         /// Throws for policy updates; for a user update with no page number the cast throws
@@ -75,7 +75,7 @@ namespace Velrarix.CMS.BusinessModel
         }
         public int PolicyId
         {
-            get { if (!this.PolicyUpdate) throw new BadLogicException("PolicyId not valid for non-policy updates"); else return (int)_id; }
+            get { if (!this.PolicyUpdate) throw new BadLogicException("PolicyId not valid for non-policy updates"); else return _id; }
         }
 
     }

@@ -260,7 +260,7 @@ namespace Velrarix.CMS.BusinessModel
             List<IDirectorySubEntry> subEntries = new List<IDirectorySubEntry>();
             foreach (PersonalDirectorySubEntry se in SubEntries)
             {
-                subEntries.Add((IDirectorySubEntry)se);
+                subEntries.Add(se);
             }
             return subEntries;
         }
@@ -285,7 +285,7 @@ namespace Velrarix.CMS.BusinessModel
             {
                 if (DefaultSubEntryID == se.GetEntryID())
                 {
-                    return (IDirectorySubEntry)se;
+                    return se;
                 }
             }
             throw new BadLogicException("There is no default sub-entry!");

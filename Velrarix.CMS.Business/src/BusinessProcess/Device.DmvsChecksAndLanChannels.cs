@@ -28,7 +28,7 @@ namespace Velrarix.CMS.BusinessProcess
         }
 
         internal static void EnsureNotBackupDevice(BusinessModel.Device device) {
-            if (device as BusinessModel.IG330 is BusinessModel.IG330 ig330 && ((BusinessModel.IG330)(device as BusinessModel.IG330)).IsBackupDevice) {
+            if (device is BusinessModel.IG330 ig330 && ig330.IsBackupDevice) {
                 throw new Exceptions.DeviceNotConfigurableException(Resources.DeviceBackupNotConfigurable);
             }
         }

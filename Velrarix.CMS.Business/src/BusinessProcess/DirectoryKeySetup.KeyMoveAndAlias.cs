@@ -66,7 +66,7 @@ namespace Velrarix.CMS.BusinessProcess
             if (pagedKeyIdentity >= 1)
                 return new DeviceUpdatePagedKey(userId, pageNumber, pagedKeyIdentity);
 
-            IKeySettings keySettings = new PagedKey(userId, (short)pageNumber);
+            IKeySettings keySettings = new PagedKey(userId, pageNumber);
             if (pageNumber == 1000)
                 keySettings = new FixedKey(userId);
 

@@ -729,7 +729,7 @@ namespace Velrarix.CMS.BusinessProcess
                 from audiosource in audiosources
                 join stream in streams on audiosource.StreamNumber equals stream.StreamNumber
                 where stream.Enabled == true    // Only evaluate enabled streams
-                select (IUserRecordingAudioSource)audiosource
+                select audiosource
             ;
         }
 

@@ -322,7 +322,7 @@ namespace Velrarix.CMS.RequestBuilding
                 // IPv6 is chosen only when the device type supports it and the secondary server
                 // actually has an IPv6 address configured.
                 bool isIPv6 = device.Type.SupportsIPv6() && defaultCMSIPv6AddressId.HasValue;
-                var backupCMSAddressId = (int?)Utils.TryGetOptionalValue(defaultCMSAddressId, defaultCMSIPv6AddressId, isIPv6);
+                var backupCMSAddressId = Utils.TryGetOptionalValue(defaultCMSAddressId, defaultCMSIPv6AddressId, isIPv6);
                 var primaryContributor = this._contributorFactory.GetCMSServerContributor(device.CMSServerAddressID, backupCMSAddressId, device.Type, device.FirmwareVersion);
                 this.UpdateDeviceProfile(primaryContributor, device.Id);
             }

@@ -1595,12 +1595,12 @@ namespace Velrarix.CMS.Business.DataAccess
                 // given state, in table order. Merging the two passes, or putting deletes first,
                 // changes the order in which the adapter issues its commands within the
                 // transaction.
-                _auditLogTA.Update(_auditLog.AuditLog.Select((string)null, (string)null,
+                _auditLogTA.Update(_auditLog.AuditLog.Select(null, null,
                                                             System.Data.DataViewRowState.Added | System.Data.DataViewRowState.ModifiedCurrent));
                 // Deleted rows need their own Select call. The Added and ModifiedCurrent view does
                 // not include them, and a deleted row's current values can no longer be read, so
                 // the adapter must be given those rows directly.
-                _auditLogTA.Update(_auditLog.AuditLog.Select((string)null, (string)null, System.Data.DataViewRowState.Deleted));
+                _auditLogTA.Update(_auditLog.AuditLog.Select(null, null, System.Data.DataViewRowState.Deleted));
             }
             catch (Exception ex)
             {

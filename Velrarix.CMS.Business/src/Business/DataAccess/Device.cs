@@ -752,7 +752,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 {
                     // ImportRow copies the row and keeps its state; the copy is found again by ID
                     // because ImportRow returns nothing.
-                    this._ds.Device.ImportRow((DataRow)theDeviceRow);
+                    this._ds.Device.ImportRow(theDeviceRow);
                     deviceRow = _ds.Device.FindByID(theDeviceRow.ID);
                 }
 
@@ -866,7 +866,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (_ds.LANChannel.FindByDeviceIDChannelNumber(row.DeviceID, row.ChannelNumber) == null)
                 {
-                    _ds.LANChannel.ImportRow((DataRow)row);
+                    _ds.LANChannel.ImportRow(row);
                 }
             }
         }
@@ -971,7 +971,7 @@ namespace Velrarix.CMS.Business.DataAccess
                     // imported so that a row is always returned.
                     if (lanchannelRow == null)
                     {
-                        _ds.LANChannel.ImportRow((DataRow)lanchannelTaRow);
+                        _ds.LANChannel.ImportRow(lanchannelTaRow);
                         lanchannelRow = _ds.LANChannel.FindByDeviceIDChannelNumber(
                             lanchannelTaRow.DeviceID, lanchannelTaRow.ChannelNumber);
                     }
@@ -999,7 +999,7 @@ namespace Velrarix.CMS.Business.DataAccess
                         lanchannelTaRow.DeviceID, lanchannelTaRow.ChannelNumber);
                     if (lanchannelRow == null)
                     {
-                        _ds.LANChannel.ImportRow((DataRow)lanchannelTaRow);
+                        _ds.LANChannel.ImportRow(lanchannelTaRow);
                         lanchannelRow = _ds.LANChannel.FindByDeviceIDChannelNumber(
                             lanchannelTaRow.DeviceID, lanchannelTaRow.ChannelNumber);
                     }
@@ -1021,7 +1021,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 // back by a reload.
                 if (FindWanLinkRow(row.ID) == null)
                 {
-                    _ds.WANLink.ImportRow((DataRow)row);
+                    _ds.WANLink.ImportRow(row);
                 }
             }
         }
@@ -1033,7 +1033,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 if (_ds.WANChannel.FindByGatewayDeviceIDWanChannelNumber(
                     row.GatewayDeviceID, row.WanChannelNumber) == null)
                 {
-                    _ds.WANChannel.ImportRow((DataRow)row);
+                    _ds.WANChannel.ImportRow(row);
                 }
             }
         }
@@ -1045,7 +1045,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (_ds.AnalogueChannel.FindByID(row.ID) == null)
                 {
-                    _ds.AnalogueChannel.ImportRow((DataRow)row);
+                    _ds.AnalogueChannel.ImportRow(row);
                 }
             }
         }
@@ -1057,7 +1057,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (_ds.AnalogueSignallingChannel.FindByAnalogueChannel(row.AnalogueChannel) == null)
                 {
-                    _ds.AnalogueSignallingChannel.ImportRow((DataRow)row);
+                    _ds.AnalogueSignallingChannel.ImportRow(row);
                 }
             }
         }
@@ -1428,7 +1428,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (FindDeviceChannelGroupRow(row.ID) == null)
                 {
-                    _ds.DeviceChannelGroup.ImportRow((DataRow)row);
+                    _ds.DeviceChannelGroup.ImportRow(row);
                 }
             }
 
@@ -1604,7 +1604,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 if (FindDigitalChannelRow(
                     row.ChannelGroupID, row.ChannelNumber) == null)
                 {
-                    _ds.DigitalChannel.ImportRow((DataRow)row);
+                    _ds.DigitalChannel.ImportRow(row);
                 }
             }
 
@@ -1644,7 +1644,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theDigitalChannelRow == null)
                 {
-                    _ds.DigitalChannel.ImportRow((DataRow)row);
+                    _ds.DigitalChannel.ImportRow(row);
                     theDigitalChannelRow = _ds.DigitalChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -1674,7 +1674,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theDigitalChannelRow == null)
                 {
-                    _ds.DigitalChannel.ImportRow((DataRow)row);
+                    _ds.DigitalChannel.ImportRow(row);
                     theDigitalChannelRow = _ds.DigitalChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -1817,7 +1817,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theSbRtpChannelRow == null)
                 {
-                    _ds.SbRtpChannel.ImportRow((DataRow)row);
+                    _ds.SbRtpChannel.ImportRow(row);
                     theSbRtpChannelRow = _ds.SbRtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -1845,7 +1845,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theSbRtpChannelRow == null)
                 {
-                    _ds.SbRtpChannel.ImportRow((DataRow)row);
+                    _ds.SbRtpChannel.ImportRow(row);
                     theSbRtpChannelRow = _ds.SbRtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID, row.ChannelNumber);
                 }
@@ -1874,7 +1874,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theSbRtpChannelRow == null)
                 {
-                    _ds.SbRtpChannel.ImportRow((DataRow)row);
+                    _ds.SbRtpChannel.ImportRow(row);
                     theSbRtpChannelRow = _ds.SbRtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -2004,7 +2004,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 if (FindRtpChannelRow(row.ChannelGroupID, row.ChannelNumber) == null)
                 {
                     LoadDeviceChannelGroup(row.ChannelGroupID);
-                    _ds.RtpChannel.ImportRow((DataRow)row);
+                    _ds.RtpChannel.ImportRow(row);
                 }
             }
 
@@ -2042,7 +2042,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theRtpChannelRow == null)
                 {
-                    _ds.RtpChannel.ImportRow((DataRow)row);
+                    _ds.RtpChannel.ImportRow(row);
                     theRtpChannelRow = _ds.RtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -2071,7 +2071,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theRtpChannelRow == null)
                 {
-                    _ds.RtpChannel.ImportRow((DataRow)row);
+                    _ds.RtpChannel.ImportRow(row);
                     theRtpChannelRow = _ds.RtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -2099,7 +2099,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theRtpChannelRow == null)
                 {
-                    _ds.RtpChannel.ImportRow((DataRow)row);
+                    _ds.RtpChannel.ImportRow(row);
                     theRtpChannelRow = _ds.RtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID,
                         row.ChannelNumber);
@@ -2127,7 +2127,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 if (theRtpChannelRow == null)
                 {
                     LoadDeviceChannelGroup(row.ChannelGroupID);
-                    _ds.RtpChannel.ImportRow((DataRow)row);
+                    _ds.RtpChannel.ImportRow(row);
                     theRtpChannelRow = _ds.RtpChannel.FindByChannelGroupIDChannelNumber(
                         row.ChannelGroupID, row.ChannelNumber);
                 }
@@ -2260,7 +2260,7 @@ namespace Velrarix.CMS.Business.DataAccess
             {
                 if (FindWanLinkRow(row.ID) == null)
                 {
-                    _ds.WANLink.ImportRow((DataRow)row);
+                    _ds.WANLink.ImportRow(row);
                 }
             }
 
@@ -2287,7 +2287,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theWanLinkRow == null)
                 {
-                    _ds.WANLink.ImportRow((DataRow)row);
+                    _ds.WANLink.ImportRow(row);
                     theWanLinkRow = _ds.WANLink.FindByID(row.ID);
                 }
 
@@ -2367,7 +2367,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
                 if (theRemoteLoopbackChannelRow == null)
                 {
-                    _ds.RemoteLoopbackChannel.ImportRow((DataRow)row);
+                    _ds.RemoteLoopbackChannel.ImportRow(row);
                     // The lookup result is not used; import is what this loop does.
                     _ds.RemoteLoopbackChannel.FindByDeviceIDChannelNumber(
                         row.DeviceID, row.ChannelNumber);
@@ -2504,7 +2504,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 if (FindDeviceCASPolicyAllocationRow(row.DeviceID,
                     row.CustomCASSignallingID) == null)
                 {
-                    _ds.DeviceCASPolicyAllocation.ImportRow((DataRow)row);
+                    _ds.DeviceCASPolicyAllocation.ImportRow(row);
                 }
             }
 

@@ -1464,13 +1464,13 @@ namespace Velrarix.CMS.BusinessProcess.NetworkServices
                             // pass.
                             if (device.CMSServerAddressID == e.AddressId)
                             {
-                                device.CMSServerAddressID = Utils.TryGetOptionalValue((int?)backupAddressId, backupAddressIdV6, useIPv6Address);
+                                device.CMSServerAddressID = Utils.TryGetOptionalValue(backupAddressId, backupAddressIdV6, useIPv6Address);
                                 continue;
                             }
 
                             if (device.BackupCMSServerAddressID == e.AddressId)
                             {
-                                device.BackupCMSServerAddressID = Utils.TryGetOptionalValue((int?)backupAddressId, backupAddressIdV6, useIPv6Address);
+                                device.BackupCMSServerAddressID = Utils.TryGetOptionalValue(backupAddressId, backupAddressIdV6, useIPv6Address);
                             }
                         }
                        
