@@ -115,14 +115,14 @@ namespace Velrarix.CMS.BusinessModel
         static public void EnsureValidPage(short pageNumber)
         {
             // Accepted range is 1 to 101 inclusive.
-            if (pageNumber < 1 || pageNumber > 101)
+            if (pageNumber < KeyEntry.kFirstPage || pageNumber > KeyEntry.kMaxKeyPage)
                 throw new BadLogicException(string.Format("Invalid page number {0} in EnsureValidPage ", pageNumber));
         }
 
         static public bool IsVirtualPageNumber(short pageNumber)
         {
              // Numbers from 1001 up are virtual and lie outside the range EnsureValidPage accepts.
-             return pageNumber >= 1001;
+             return pageNumber >= KeyEntry.kFirstVirtualKeyPage;
         }
 
         public event EventHandler<PageUpdateEventArgs> KeyPageUpdate;

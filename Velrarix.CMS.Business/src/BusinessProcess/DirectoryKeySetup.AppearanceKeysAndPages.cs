@@ -56,7 +56,7 @@ namespace Velrarix.CMS.BusinessProcess
                     newKey.LineMode = lineMode;
                     // Read-only is applied only when the page is 1000. On other pages the readOnly
                     // argument is ignored at creation.
-                    if (page == 1000) newKey.ReadOnly = readOnly;
+                    if (page == KeyEntry.kFixedKeysPage) newKey.ReadOnly = readOnly;
                     position.SetSubIndex(subIndex);
                     position.TilePosition = tilePosition;
                     position.ARIAClickKeyPosition = ariaClickKeyPosition;
@@ -221,7 +221,7 @@ namespace Velrarix.CMS.BusinessProcess
                     newKey.LineMode = lineMode;
                     // As for voice service keys, read-only is honoured only on page 1000 at
                     // creation.
-                    if (page == 1000) newKey.ReadOnly = readOnly;
+                    if (page == KeyEntry.kFixedKeysPage) newKey.ReadOnly = readOnly;
                     newKey.AlertEnabled = alertEnabled;
                     newKey.AlertNumber = alertNumber;
                     position.SetSubIndex(subIndex);

@@ -124,7 +124,7 @@ namespace Velrarix.CMS.BusinessProcess
 					keyEntry.LineMode = lineMode;
 					// ReadOnly is only set when creating on page 1000; on every other page the
 					// flag passed in is ignored.
-					if (page == 1000) keyEntry.ReadOnly = readOnly;
+					if (page == KeyEntry.kFixedKeysPage) keyEntry.ReadOnly = readOnly;
 					// The function type is kept in Shortcut as its numeric enum value.
 					keyEntry.Shortcut = (short)functionType;
 					keyPosition.SetSubIndex(subIndex);
@@ -219,7 +219,7 @@ namespace Velrarix.CMS.BusinessProcess
 					WireUpKeyEntryUpdate(keyEntry);
 					keyEntry.Style = style;
 					keyEntry.LineMode = lineMode;
-					if (page == 1000) keyEntry.ReadOnly = readOnly;
+					if (page == KeyEntry.kFixedKeysPage) keyEntry.ReadOnly = readOnly;
 					keyPosition.SetSubIndex(subIndex);
 					keyPosition.TilePosition = tilePosition;
 					keyPosition.ARIAClickKeyPosition = ariaClickKeyPosition;
@@ -340,7 +340,7 @@ namespace Velrarix.CMS.BusinessProcess
 					WireUpKeyEntryUpdate(keyEntry);
 					keyEntry.Style = style;
 					keyEntry.LineMode = lineMode;
-					if (page == 1000) keyEntry.ReadOnly = readOnly;
+					if (page == KeyEntry.kFixedKeysPage) keyEntry.ReadOnly = readOnly;
 					keyPosition.SetSubIndex(subIndex);
 					keyPosition.TilePosition = tilePosition;
 					keyPosition.ARIAClickKeyPosition = ariaClickKeyPosition;
@@ -475,7 +475,7 @@ namespace Velrarix.CMS.BusinessProcess
 					WireUpKeyEntryUpdate(keyEntry);
 					keyEntry.Style = style;
 					keyEntry.LineMode = lineMode;
-					if (page == 1000) keyEntry.ReadOnly = readOnly;
+					if (page == KeyEntry.kFixedKeysPage) keyEntry.ReadOnly = readOnly;
 					keyPosition.SetSubIndex(subIndex);
 					keyPosition.TilePosition = tilePosition;
 					keyPosition.ARIAClickKeyPosition = ariaClickKeyPosition;

@@ -67,7 +67,7 @@ namespace Velrarix.CMS.BusinessProcess
                 return new DeviceUpdatePagedKey(userId, pageNumber, pagedKeyIdentity);
 
             IKeySettings keySettings = new PagedKey(userId, pageNumber);
-            if (pageNumber == 1000)
+            if (pageNumber == KeyEntry.kFixedKeysPage)
                 keySettings = new FixedKey(userId);
 
             return keySettings;
@@ -225,7 +225,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         private void EnsureNewKeyPositionIsNotFixedKey(short newPage)
         {
-            if (newPage == 1000)
+            if (newPage == KeyEntry.kFixedKeysPage)
             {
                 throw new VelrarixException(Resources.CannotAliasAsFixedKeyException);
             }
@@ -235,7 +235,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // A key may go to the fixed-key page only if it has a single position. An aliased key
             // with two or more positions cannot be fixed.
-            if (keyToMove.KeyPositions.Count() > 1 && newPage == 1000)
+            if (keyToMove.KeyPositions.Count() > 1 && newPage == KeyEntry.kFixedKeysPage)
             {
                 throw new VelrarixException(errorMessage);
             }
@@ -264,7 +264,7 @@ namespace Velrarix.CMS.BusinessProcess
                 }
                 // Pages with a PolicyId cannot receive tiles moved from another page. The
                 // fixed-key page is exempt and is never loaded as a page.
-                if (keyPositionToMove.Page != page && page != 1000)
+                if (keyPositionToMove.Page != page && page != KeyEntry.kFixedKeysPage)
                 {
                     var pageBusinessModel = LoadPage(userId, page);
                     if (pageBusinessModel.PolicyId != null)
@@ -282,7 +282,7 @@ namespace Velrarix.CMS.BusinessProcess
                 KeyTileSize tileSize = keyPositionToMove.TileSize ?? defaultTileSize;
 
                 // Check for RowVersions being different
-                bool keyPositionChange = keyPositionToMove.Page == 1000 ^ page == 1000;
+                bool keyPositionChange = keyPositionToMove.Page == KeyEntry.kFixedKeysPage ^ page == KeyEntry.kFixedKeysPage;
                 BaseObject.CheckRowVersionsEqual(rowVersion, keyEntry.RowVersion);
                 // When a tile crosses into or out of the fixed-key page, the position's row
                 // version is not compared. Only the key entry's row version is checked in that
@@ -303,11 +303,11 @@ namespace Velrarix.CMS.BusinessProcess
                 short reindex = keyEntry.PagedKeyIdentity;
                 if (keyPositionToMove.Page != page)
                 {
-                    if (page == 1000)
+                    if (page == KeyEntry.kFixedKeysPage)
                     {
                         reindex = 0;
                     }
-                    else if (keyPositionToMove.Page == 1000)
+                    else if (keyPositionToMove.Page == KeyEntry.kFixedKeysPage)
                     {
                         //Always pin the key in paged if being moved from fixed keys
                         reindex = 0;
@@ -344,7 +344,7 @@ namespace Velrarix.CMS.BusinessProcess
 
                 // Aliasing onto a policy page is rejected unless it is the tile's own page or the
                 // fixed-key page.
-                if (tileKeyPositionToAlias.Page != newPageNumber && newPageNumber != 1000)
+                if (tileKeyPositionToAlias.Page != newPageNumber && newPageNumber != KeyEntry.kFixedKeysPage)
                 {
                     var pageBusinessModel = LoadPage(userId, newPageNumber);
                     if (pageBusinessModel.PolicyId != null)
@@ -468,7 +468,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // The fixed-key page 1000 has no paged ordering to shift, so inserts onto it are
             // rejected before any data is read.
-            if (page == 1000)
+            if (page == KeyEntry.kFixedKeysPage)
                 throw new BadLogicException("Trying to insert a key onto the fixed key layout is not allowed");
             KeyOwner owner = new KeyOwner(userId, keyPageId);
             ReadOnlyCollection<KeyEntry> pagedKeyList = _dataAccess.ListKeyEntriesByPage(owner, page, true, layoutType);

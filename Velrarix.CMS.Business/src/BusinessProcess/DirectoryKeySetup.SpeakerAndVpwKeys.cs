@@ -101,7 +101,7 @@ namespace Velrarix.CMS.BusinessProcess
                 // Page 1000 is the page whose position this delegate touches; when the entry has
                 // no position on it, the lambda does nothing and the ARIA click position from the
                 // device is dropped.
-                var key1 = key.GetKeyPositionForPage(1000);
+                var key1 = key.GetKeyPositionForPage(KeyEntry.kFixedKeysPage);
                 if (key1 != null)
                 {
                     // The ARIA click position is copied only for entry types that KeyEntry reports
@@ -283,7 +283,7 @@ namespace Velrarix.CMS.BusinessProcess
         private void SetKeyPositionSettings(KeyEntry keyEntry, KeyPosition keyPosition, short keyIndex, short page, KeyTileSize? tileSize, bool readOnly)
         {
             // Read only at the key level is overwritten by paging read only
-            if (keyPosition.Page == 1000)
+            if (keyPosition.Page == KeyEntry.kFixedKeysPage)
             {
                 keyEntry.ReadOnly = readOnly;
             }
@@ -318,9 +318,9 @@ namespace Velrarix.CMS.BusinessProcess
             {
                 // Speaker channel keys are always created on page 1000 with a paged key identity
                 // of 0.
-                KeyEntry keyEntry = CreateKeyEntry(KeyLinkType.NoLink, keyIndex, userId, null, KeyEntryType.SpeakerChannel, 1000,
+                KeyEntry keyEntry = CreateKeyEntry(KeyLinkType.NoLink, keyIndex, userId, null, KeyEntryType.SpeakerChannel, KeyEntry.kFixedKeysPage,
                     0, out _);
-                KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(1000);
+                KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(KeyEntry.kFixedKeysPage);
 
                 Domains.FileBuilder.WireUpKeyEntryUpdate(keyEntry);
                 keyEntry.AlertNumber = 0;
@@ -356,7 +356,7 @@ namespace Velrarix.CMS.BusinessProcess
         public KeyEntry UpdateKeyEntry_SpeakerChannel(int keyEntryId, string keyEntyRowVersion, string[] speakerKeyRowVersions, KeyLineMode lineMode, bool readOnly, KeyStyle style, bool latchingEnabled, bool autoAnswer, SpeakerPriority priority, bool enableSpeakerPaging, int speakerPage, int? linkedAppearanceId, short keyIndex)
         {
             KeyEntry keyEntry = _dataAccess.LoadKeyEntry(keyEntryId);
-            KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(1000);
+            KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(KeyEntry.kFixedKeysPage);
             // The key position is taken from the entry loaded before LoadRefForKeyEntry, so it
             // belongs to that first instance rather than the one returned.
             keyEntry = LoadRefForKeyEntry(keyEntry);
@@ -496,7 +496,7 @@ namespace Velrarix.CMS.BusinessProcess
 
                 // Read-only is stored on the entry only for page 1000 keys; for other pages the
                 // argument is ignored here.
-                if (page == 1000)
+                if (page == KeyEntry.kFixedKeysPage)
                 {
                     keyEntry.ReadOnly = readOnly;
                 }
@@ -612,7 +612,7 @@ namespace Velrarix.CMS.BusinessProcess
                 keyEntry.AlertEnabled = alertEnabled;
                 keyEntry.AlertNumber = alertNumber;
 
-                if (page == 1000)
+                if (page == KeyEntry.kFixedKeysPage)
                 {
                     keyEntry.ReadOnly = readOnly;
                 }

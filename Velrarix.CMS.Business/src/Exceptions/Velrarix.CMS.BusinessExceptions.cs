@@ -61,7 +61,7 @@ namespace Velrarix.CMS.Exceptions
         {
             // Page 1000 picks the fixed-key message, which takes no page number; any other value
             // is treated as a paged key and passed as the last format argument.
-            if (page == 1000)
+            if (page == KeyEntry.kFixedKeysPage)
             {
                 CustomErrorMessage = string.Format(Business.Properties.Resources.KeyValidationAlreadyOnFixedKey,
                     userName, Business.Properties.Resources.RecordTypeVoiceService, voiceServiceName);
@@ -107,7 +107,7 @@ namespace Velrarix.CMS.Exceptions
         public KeyValidationAppearanceAlreadyExistsException(string userName, string appearanceName,
             int appearanceNumber, int page)
         {
-            if (page == 1000)
+            if (page == KeyEntry.kFixedKeysPage)
             {
                 CustomErrorMessage = string.Format(Business.Properties.Resources.KeyValidationAlreadyOnFixedKey,
                     userName, Business.Properties.Resources.RecordTypeAppearance,
@@ -147,7 +147,7 @@ namespace Velrarix.CMS.Exceptions
     {
         public KeyValidationVpwAlreadyExistsException(string userName, string vpwName, int page)
         {
-            if (page == 1000)
+            if (page == KeyEntry.kFixedKeysPage)
             {
                 CustomErrorMessage = string.Format(Business.Properties.Resources.KeyValidationAlreadyOnFixedKey,
                     userName, Business.Properties.Resources.RecordTypeVpw, vpwName);
@@ -179,7 +179,7 @@ namespace Velrarix.CMS.Exceptions
             string dialNumber, int page)
         {
             // Page 1000 selects the fixed-key message; otherwise the page is added to the message.
-            if (page == 1000)
+            if (page == KeyEntry.kFixedKeysPage)
             {
                 CustomErrorMessage = string.Format(Business.Properties.Resources.KeyValidationAlreadyOnFixedKey,
                     userName, Business.Properties.Resources.RecordTypeIntercomAppearance,

@@ -71,9 +71,9 @@ namespace Velrarix.CMS.BusinessModel.Users
                 if (Page != value)
                 {
                     // Check both private and public range of pages are valid
-                    if (value < 1 || value > 101)
+                    if (value < KeyEntry.kFirstPage || value > KeyEntry.kMaxKeyPage)
                     {
-                        if (value != 1000 && value != -1)
+                        if (value != KeyEntry.kFixedKeysPage && value != KeyEntry.kPolicyKeysPage)
                         {
                             throw new BadLogicException(Constants.KeyPageNumberOutOfRange);
                         }
