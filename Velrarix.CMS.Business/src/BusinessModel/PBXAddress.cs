@@ -54,8 +54,7 @@ namespace Velrarix.CMS.BusinessModel
                 {
                     return null;
                 }
-                IPAddress theIPAddress = IPAddress.Parse(_addressRow.Address);
-                return theIPAddress;
+                return IPAddress.Parse(_addressRow.Address);
             }
             set
             {

@@ -641,8 +641,7 @@ namespace Velrarix.CMS.Business.DataAccess
         /// </summary>
         public int? GetSNMPManagerIdFromAddressId(Int32 addressId)
         {
-            int? result = (int?)_snmpManagerTableAdapter.GetIDFromAddress(addressId);
-            return result;
+            return (int?)_snmpManagerTableAdapter.GetIDFromAddress(addressId);
         }
 
         public void DeleteSNMPManager(Int32 id)

@@ -130,8 +130,7 @@ namespace Velrarix.CMS.Business.DataAccess
             // database identity.
             _dataset.Privileges.AddPrivilegesRow(row);
 
-            Privileges priv = new Privileges(row);
-            return priv;
+            return new Privileges(row);
         }
 
         /// <summary>
@@ -157,8 +156,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.PrivilegesDoesntExist);
             }
 
-            Privileges priv = new Privileges(row);
-            return priv;
+            return new Privileges(row);
 
 
         }
@@ -226,8 +224,7 @@ namespace Velrarix.CMS.Business.DataAccess
             row.Guid = Guid.NewGuid();
             _dataset.Preferences.AddPreferencesRow(row);
 
-            Preferences pref = new Preferences(row);
-            return pref;
+            return new Preferences(row);
         }
 
         /// <summary>
@@ -249,8 +246,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.PreferencesDoesntExist);
             }
 
-            Preferences pref = new Preferences(row);
-            return pref;
+            return new Preferences(row);
 
 
         }
@@ -308,8 +304,7 @@ namespace Velrarix.CMS.Business.DataAccess
             row.Guid = Guid.NewGuid();
             _dataset.Voicemail.AddVoicemailRow(row);
 
-            Voicemail vm = new Voicemail(row);
-            return vm;
+            return new Voicemail(row);
         }
 
         /// <summary>
@@ -331,8 +326,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.VoicemailDoesntExist);
             }
 
-            Voicemail vm = new Voicemail(row);
-            return vm;
+            return new Voicemail(row);
         }
 
         /// <summary>
@@ -397,8 +391,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             _dataset.SpeakerPageNaming.AddSpeakerPageNamingRow(row);
 
-            SpeakerPageNaming speakerPageNaming = new SpeakerPageNaming(row);
-            return speakerPageNaming;
+            return new SpeakerPageNaming(row);
 
         }
 
@@ -421,8 +414,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.SpeakerPageNamingDoesntExist);
             }
 
-            SpeakerPageNaming speakerPageNaming = new SpeakerPageNaming(row);
-            return speakerPageNaming;
+            return new SpeakerPageNaming(row);
         }
 
         /// <summary>
@@ -490,8 +482,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             _dataset.KeyPage.AddKeyPageRow(row);
 
-            KeyPage keyPage = new KeyPage(row);
-            return keyPage;
+            return new KeyPage(row);
         }
 
         /// <summary>
@@ -552,8 +543,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.KeyPageDoesntExist);
             }
 
-            KeyPage keyPage = new KeyPage(row);
-            return keyPage;
+            return new KeyPage(row);
         }
 
         /// <summary>
@@ -731,8 +721,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             _dataset.UserRecording.AddUserRecordingRow(row);
 
-            UserRecording userRecording = new UserRecording(row);
-            return userRecording;
+            return new UserRecording(row);
         }
 
         /// <summary>
@@ -754,8 +743,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 throw new RowDoesNotExistException(Resources.RecordingDoesntExist);
             }
 
-            UserRecording userRecording = new UserRecording(row);
-            return userRecording;
+            return new UserRecording(row);
         }
 
         /// <summary>
@@ -869,8 +857,7 @@ namespace Velrarix.CMS.Business.DataAccess
             DataRowImporter<UserPoliciesDataSet.UserRecordingStreamDataTable, UserPoliciesDataSet.UserRecordingStreamRow> dataRowImporter = new DataRowImporter<UserPoliciesDataSet.UserRecordingStreamDataTable, UserPoliciesDataSet.UserRecordingStreamRow>();
             // The filter finds a cached row that has the same UserRecordingID and StreamNumber as
             // the incoming row.
-            UserPoliciesDataSet.UserRecordingStreamRow[] importedRows = dataRowImporter.Import(_dataset.UserRecordingStream, rowsToImport, UserRecordingStreamRowByDeviceAndStreamFilterExpression);
-            return importedRows;
+            return dataRowImporter.Import(_dataset.UserRecordingStream, rowsToImport, UserRecordingStreamRowByDeviceAndStreamFilterExpression);
         }
 
         private static string UserRecordingStreamRowByDeviceAndStreamFilterExpression(UserPoliciesDataSet.UserRecordingStreamDataTable userRecordingStreamTable,
@@ -893,9 +880,7 @@ namespace Velrarix.CMS.Business.DataAccess
         {
             // ToList materializes the list at once, so the returned list does not change when the
             // cached table changes later.
-            var userRecordingStreams = rows.Select(row => new UserRecordingStream(row)).ToList();
-
-            return userRecordingStreams;
+            return rows.Select(row => new UserRecordingStream(row)).ToList();
         }
 
         #endregion

@@ -601,8 +601,7 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 	
 	private DevicePolicy.Recording CopyRecording(int id)
 	{
-		DevicePolicy.Recording recording = _dataAccess.CopyRecording(id);
-		return recording;
+		return _dataAccess.CopyRecording(id);
 	}
 
 	/// <summary>
@@ -1008,8 +1007,7 @@ public class DevicePoliciesDomain : BusinessProcessUpdater, IDevicePolicyDomain
 	
 	private Velrarix.CMS.BusinessModel.DevicePolicies.CallLogging CopyCallLogging(int id)
 	{
-		Velrarix.CMS.BusinessModel.DevicePolicies.CallLogging callLogging = _dataAccess.CopyCallLogging(id);
-		return callLogging;
+		return _dataAccess.CopyCallLogging(id);
 	}
 	#endregion
 
