@@ -538,7 +538,7 @@ namespace Velrarix.CMS.BusinessProcess
 
         private static void EnsureValidSpeakerPageNumber(int pageNumber)
         {
-            if (pageNumber < 1 || pageNumber > 4) throw new BadLogicException(Constants.SpeakerPageNumberOutOfRange);
+            if (pageNumber < KeyEntry.kFirstSpeakerPage || pageNumber > KeyEntry.kMaxSpeakerPage) throw new BadLogicException(Constants.SpeakerPageNumberOutOfRange);
         }
         #endregion
 

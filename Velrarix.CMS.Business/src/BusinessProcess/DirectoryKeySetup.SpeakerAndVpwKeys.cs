@@ -263,7 +263,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // Indexes run from 0 to 71, or 0 to 151 when virtual key indexes are allowed; both
             // ends are inclusive and a single-key range with equal ends is accepted.
-            var maxKeyIndex = allowVirtualKeyIndexes ? 151 : 71;
+            var maxKeyIndex = allowVirtualKeyIndexes ? KeyEntry.kMaxVirtualFixedKeyIndex : KeyEntry.kMaxPhysicalFixedKeyIndex;
             if (startIndex < 0 || startIndex > maxKeyIndex)
             {
                 throw new BadLogicException("Start index out of range.");

@@ -1152,7 +1152,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             foreach (var entry in theEntries)
             {
-                if ((entry.EntryID < 10000) &&
+                if ((entry.EntryID < PersonalDirectoryEntry.kDeviceEntryRangeMin) &&
                     (entry.EntryID > highestEntryId))
                 {
                     highestEntryId = entry.EntryID;
@@ -1488,7 +1488,7 @@ namespace Velrarix.CMS.Business.DataAccess
 
             foreach (var entry in theEntries)
             {
-                if ((entry.EntryID < 10000) &&
+                if ((entry.EntryID < PersonalDirectorySubEntry.kDeviceEntryRangeMin) &&
                     (entry.EntryID > highestSubEntryId))
                 {
                     highestSubEntryId = entry.EntryID;

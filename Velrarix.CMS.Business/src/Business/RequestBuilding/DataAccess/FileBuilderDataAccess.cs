@@ -440,13 +440,13 @@ namespace Velrarix.CMS.Business.RequestBuilding.DataAccess
                 }
             }
 
-            if (highestExternalId >= 10000)
+            if (highestExternalId >= PersonalDirectoryEntry.kDeviceEntryRangeMin)
             {
                 return highestExternalId + 1;
             }
             else
             {
-                return 10000;
+                return PersonalDirectoryEntry.kDeviceEntryRangeMin;
             }
         }
 
