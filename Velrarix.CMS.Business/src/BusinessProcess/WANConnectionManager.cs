@@ -202,7 +202,7 @@ namespace Velrarix.CMS.BusinessProcess {
           if (destinationGateway.LanMixerMode != eVoiceServiceMode.Off) {
             switch (sourceGateway.GatewayMode) {
               case GatewayMode.TwoVoiceServicesThreeSitesMesh:
-                //#1270: A 3 Mesh should only require a basic hub, not the that 2 VS/3 Mesh
+                //A 3 Mesh should only require a basic hub, not the that 2 VS/3 Mesh
                 // Causing validation errors in CONFIGURATION
                 break;
               case GatewayMode.OneVoiceServiceFiveSitesMesh:
@@ -742,7 +742,7 @@ namespace Velrarix.CMS.BusinessProcess {
 		if (HasRtpAddressAndPortConflictOnThisDevice(sourceGateway, wanConnection.WanLink, rtpConnectionAddressId, port))
 			throw new AddressConflictException(Resources.DeviceConnectionAddressAndPortInUse);
 
-		//#160 - clearing wan links was causing an issue with setting 3rd party relays on
+		//clearing wan links was causing an issue with setting 3rd party relays on
 		//hub-style wanlink connections (like 4 sites) because it would clear all the wan
 		//links, changing the "voiceserviceid" in the "ReconfigureOtherConnections" which
 		//caused it ot not reconfigure the other sites.  we will check the voiceserviceid
@@ -904,14 +904,14 @@ namespace Velrarix.CMS.BusinessProcess {
       }
       else {
         if (destinationGateway.Type == DeviceType.IG330) {
-          IG330 ind = destinationGateway as IG330;
-          if (ind.Redundancy != null && ind.Redundancy.SharedIPAddress != null) {
+          IG330 ig330 = destinationGateway as IG330;
+          if (ig330.Redundancy != null && ig330.Redundancy.SharedIPAddress != null) {
             // IPv6 overrules the shared IP address...
             if (ip6support && (sourceGateway.IP6Address != null) && (destinationGateway.IP6Address != null) 
-              && ind.Redundancy.SharedIP6Address != null)
-              return ind.Redundancy.SharedIP6Address;
-            else if (ind.Redundancy.SharedIPAddress != null)
-              return ind.Redundancy.SharedIPAddress;
+              && ig330.Redundancy.SharedIP6Address != null)
+              return ig330.Redundancy.SharedIP6Address;
+            else if (ig330.Redundancy.SharedIPAddress != null)
+              return ig330.Redundancy.SharedIPAddress;
           }
         }
         if (ip6support) {

@@ -18,31 +18,31 @@ namespace Velrarix.CMS.BusinessProcess
         {
             foreach (var position in keyPositionParams)
             {
-                KeyPosition keyPosition2;
+                KeyPosition keyPosition;
 
                 if (supportKeyAlias)
                 {
                     // With alias support each reported position is matched by sub index; entries
                     // with a null slot in KeyPositions are skipped by the null-conditional access.
-                    keyPosition2 = keyEntry.KeyPositions.FirstOrDefault(k => k?.SubIndex == position.SubIndex);
+                    keyPosition = keyEntry.KeyPositions.FirstOrDefault(k => k?.SubIndex == position.SubIndex);
                 }
                 else
                 {
                     // Without alias support the sub index is looked up from stored data for the
                     // whole entry, so every reported position resolves to the same key position.
-                    keyPosition2 = GetLegacyPagedKeyPosition(keyEntry);
+                    keyPosition = GetLegacyPagedKeyPosition(keyEntry);
                 }
 
                 // A reported position with no matching key position is ignored rather than added.
-                if (keyPosition2 != null)
+                if (keyPosition != null)
                 {
 
                     // The alias page check runs only when the device reports a different index or
                     // page, so an unchanged position is not rejected for sharing a page with its
                     // own alias.
-                    if(keyPosition2.KeyIndex != position.KeyIndex || keyPosition2.Page != position.PageNumber)
+                    if(keyPosition.KeyIndex != position.KeyIndex || keyPosition.Page != position.PageNumber)
                     {
-                        EnsureKeyAliasIsNotOnSamePage(position.PageNumber, keyEntry, kKeyText, keyPosition2.Page);
+                        EnsureKeyAliasIsNotOnSamePage(position.PageNumber, keyEntry, kKeyText, keyPosition.Page);
                     }
                     // The fixed key rule is checked for every matched position, whether or not it
                     // moved.
@@ -52,29 +52,29 @@ namespace Velrarix.CMS.BusinessProcess
                     {
                         // Settings are recalculated only when the target page is not a user key
                         // page; on a user key page the existing settings are kept.
-                        var t2 = GetKeySettings(keyEntry.UserID, keyEntry.KeyPageID, position.PageNumber, keyEntry.PagedKeyIdentity);
+                        var keySettings = GetKeySettings(keyEntry.UserID, keyEntry.KeyPageID, position.PageNumber, keyEntry.PagedKeyIdentity);
 
                         // The stored page of the key position is passed, not the page the device
                         // reported, while the index comes from the device.
-                        keyEntry.UpdateKeySettings(position.KeyIndex, keyPosition2.Page, keyEntry.EntryType, t2);
+                        keyEntry.UpdateKeySettings(position.KeyIndex, keyPosition.Page, keyEntry.EntryType, keySettings);
                     }
 
                     // Tile data is taken only when both the stored position already has a tile
                     // position and the device sent one, so a device without tile support cannot
                     // clear existing tile data.
-                    if (keyPosition2.HasTilePosition)
+                    if (keyPosition.HasTilePosition)
                     {
                         if (position.TilePosition.HasValue) // this means that the comms have sent us a tiletype position. So they support it. check if we support it
                         {
 
-                            keyPosition2.TilePosition = position.TilePosition;
-                            keyPosition2.SetTileSize(keyEntry.EntryType, position.TileSize);
+                            keyPosition.TilePosition = position.TilePosition;
+                            keyPosition.SetTileSize(keyEntry.EntryType, position.TileSize);
                         }
                     }
 
                     // The ARIA click position is always overwritten from the device, including
                     // with null.
-                    keyPosition2.ARIAClickKeyPosition = position.ARIAClickKeyPosition;
+                    keyPosition.ARIAClickKeyPosition = position.ARIAClickKeyPosition;
                 }
 
             }
@@ -101,7 +101,7 @@ namespace Velrarix.CMS.BusinessProcess
                 // Page 1000 is the page whose position this delegate touches; when the entry has
                 // no position on it, the lambda does nothing and the ARIA click position from the
                 // device is dropped.
-                var key1 = key.GetKeyPositionForPage(1000);
+                var key1 = key.GetKeyPositionForPage(KeyEntry.kFixedKeysPage);
                 if (key1 != null)
                 {
                     // The ARIA click position is copied only for entry types that KeyEntry reports
@@ -263,7 +263,7 @@ namespace Velrarix.CMS.BusinessProcess
         {
             // Indexes run from 0 to 71, or 0 to 151 when virtual key indexes are allowed; both
             // ends are inclusive and a single-key range with equal ends is accepted.
-            var maxKeyIndex = allowVirtualKeyIndexes ? 151 : 71;
+            var maxKeyIndex = allowVirtualKeyIndexes ? KeyEntry.kMaxVirtualFixedKeyIndex : KeyEntry.kMaxPhysicalFixedKeyIndex;
             if (startIndex < 0 || startIndex > maxKeyIndex)
             {
                 throw new BadLogicException("Start index out of range.");
@@ -283,7 +283,7 @@ namespace Velrarix.CMS.BusinessProcess
         private void SetKeyPositionSettings(KeyEntry keyEntry, KeyPosition keyPosition, short keyIndex, short page, KeyTileSize? tileSize, bool readOnly)
         {
             // Read only at the key level is overwritten by paging read only
-            if (keyPosition.Page == 1000)
+            if (keyPosition.Page == KeyEntry.kFixedKeysPage)
             {
                 keyEntry.ReadOnly = readOnly;
             }
@@ -318,17 +318,17 @@ namespace Velrarix.CMS.BusinessProcess
             {
                 // Speaker channel keys are always created on page 1000 with a paged key identity
                 // of 0.
-                KeyEntry keyEntry = CreateKeyEntry(KeyLinkType.NoLink, keyIndex, userId, null, KeyEntryType.SpeakerChannel, 1000,
+                KeyEntry keyEntry = CreateKeyEntry(KeyLinkType.NoLink, keyIndex, userId, null, KeyEntryType.SpeakerChannel, KeyEntry.kFixedKeysPage,
                     0, out _);
-                KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(1000);
+                KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(KeyEntry.kFixedKeysPage);
 
                 Domains.FileBuilder.WireUpKeyEntryUpdate(keyEntry);
                 keyEntry.AlertNumber = 0;
                 keyEntry.LineMode = lineMode;
                 keyEntry.ReadOnly = readOnly;
                 keyEntry.Shortcut = 0;
-                keyEntry.PresenceMode = false; // Turning off the veritical presence indicator here because it was required (Issue 29145)
-                keyEntry.AlertEnabled = false; // Turning off the flashing alert indicator here because it was required (Issue 29145)
+                keyEntry.PresenceMode = false; // Turning off the veritical presence indicator here because it was required
+                keyEntry.AlertEnabled = false; // Turning off the flashing alert indicator here because it was required
                 keyEntry.Style = style;
                 keyEntry.LinkType = KeyLinkType.NoLink;
                 keyPosition.SetSubIndex(subIndex);
@@ -356,7 +356,7 @@ namespace Velrarix.CMS.BusinessProcess
         public KeyEntry UpdateKeyEntry_SpeakerChannel(int keyEntryId, string keyEntyRowVersion, string[] speakerKeyRowVersions, KeyLineMode lineMode, bool readOnly, KeyStyle style, bool latchingEnabled, bool autoAnswer, SpeakerPriority priority, bool enableSpeakerPaging, int speakerPage, int? linkedAppearanceId, short keyIndex)
         {
             KeyEntry keyEntry = _dataAccess.LoadKeyEntry(keyEntryId);
-            KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(1000);
+            KeyPosition keyPosition = keyEntry.GetKeyPositionForPageOrFirst(KeyEntry.kFixedKeysPage);
             // The key position is taken from the entry loaded before LoadRefForKeyEntry, so it
             // belongs to that first instance rather than the one returned.
             keyEntry = LoadRefForKeyEntry(keyEntry);
@@ -496,7 +496,7 @@ namespace Velrarix.CMS.BusinessProcess
 
                 // Read-only is stored on the entry only for page 1000 keys; for other pages the
                 // argument is ignored here.
-                if (page == 1000)
+                if (page == KeyEntry.kFixedKeysPage)
                 {
                     keyEntry.ReadOnly = readOnly;
                 }
@@ -612,7 +612,7 @@ namespace Velrarix.CMS.BusinessProcess
                 keyEntry.AlertEnabled = alertEnabled;
                 keyEntry.AlertNumber = alertNumber;
 
-                if (page == 1000)
+                if (page == KeyEntry.kFixedKeysPage)
                 {
                     keyEntry.ReadOnly = readOnly;
                 }
