@@ -130,7 +130,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 
             // Item values are "id,recordType" strings; "-1,-1" marks a non-selectable header, for
             // example "12,<KeyLayout value>" for a real layout.
-            keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("KeyLayoutsHeaderText").ToString())));
+            keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)CMSRecordType.None), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("KeyLayoutsHeaderText").ToString())));
 
             foreach (DataRow dataRow in dataTable.Rows)
             {
@@ -140,7 +140,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             if (dataTable.Rows.Count == 0)
             {
                 // With no layouts, a placeholder row carrying "-1,-1" follows the header.
-                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), String.Format("\u00A0{0}", Resources.iManager.NoEntriesText)));
+                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)CMSRecordType.None), String.Format("\u00A0{0}", Resources.iManager.NoEntriesText)));
             }
 
             return keyLayouts;
@@ -156,7 +156,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             // included, when they have no rows.
             if (dataTable.Rows.Count > 0)
             {
-                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("UsersHeaderText").ToString())));
+                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)CMSRecordType.None), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("UsersHeaderText").ToString())));
 
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
@@ -174,7 +174,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
             DataTable dataTable = SqlHelper.ExecuteQueryCommand("SELECT [ID], [Name] FROM [User] WHERE [IsTemplate] = 1 ORDER BY [Name]");
             if (dataTable.Rows.Count > 0)
             {
-                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)-1), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("TemplatesHeaderText").ToString())));
+                keyLayouts.Add(new KeyLayoutRecord(String.Format("{0},{1}", -1, (int)CMSRecordType.None), CMSDropDownList.FormatHeaderText(GetLocalResourceObject("TemplatesHeaderText").ToString())));
 
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
