@@ -307,13 +307,13 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 		{
 			object result = SqlHelperBase.GetValueFromQueryCommand("SELECT COUNT(*) FROM [KeyEntry] " +
 								"WHERE [EntryType]=@entryType AND [UserID]=@userID",
-					new SqlParameter("entryType", (object)10),
-					new SqlParameter("userID", (object)UserID));
+					new SqlParameter("entryType", (int)KeyEntryType.SpeakerChannel),
+					new SqlParameter("userID", UserID));
 
 			// Any result that is not an Int32, null included, skips the check.
 			if (result != null && result is Int32)
 			{
-				if ((int) result == 24)
+				if ((int) result == KeyEntry.kMaxSpeakerChannels)
 				{
 					throw new MaxSpeakerChannelsReachedException();
 				}
