@@ -100,7 +100,7 @@ namespace Velrarix.CMS.Timers
         {
             // 1000 × 60 gives 60,000 ms, one tick per minute, matching kServerStatusInterval in
             // seconds.
-            this.TimerInterval = (int)1000 * 60;	
+            this.TimerInterval = 1000 * kServerStatusInterval;	
         }
         #endregion
     }
