@@ -477,7 +477,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
 		// Tests to see if the currently selected key is on the base unit.
 		private Boolean IsCurrentKeyOnBaseUnit
 		{
-			get { return (CurrentFixedKeyIndex >= 0 && CurrentFixedKeyIndex <= 23); }
+			get { return (CurrentFixedKeyIndex >= TurretLayoutHelper.kiD808LowestKeyIndex && CurrentFixedKeyIndex <= TurretLayoutHelper.kiD808HighestKeyIndex); }
 		}
 
 		// Tests to see if a key has been selected

@@ -554,8 +554,8 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             {
                 // Indexes 0 to 23 are the three base-unit screens built in CreateScreens. Anything
                 // higher belongs to an expansion unit or the hidden range.
-                if ((CurrentFixedKeyIndex >= 0) &&
-                    (CurrentFixedKeyIndex <= 23))
+                if ((CurrentFixedKeyIndex >= TurretLayoutHelper.kiD808LowestKeyIndex) &&
+                    (CurrentFixedKeyIndex <= TurretLayoutHelper.kiD808HighestKeyIndex))
                 {
                     return true;
                 }
