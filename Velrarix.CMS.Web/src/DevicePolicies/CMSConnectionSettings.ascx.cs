@@ -173,28 +173,28 @@ namespace Velrarix.CMS.Web.DevicePolicies
         {
             // The client-side ranges are set on each load. The timeouts and retries run from 1 to
             // 255, and polling from 1 to 9999; the model messages describe the same limits.
-            valRangeConnectionTimeout.MinimumValue = 1.ToString();
-            valRangeConnectionTimeout.MaximumValue = 255.ToString();
+            valRangeConnectionTimeout.MinimumValue = CMSConnection.kMinConnectTimeout.ToString();
+            valRangeConnectionTimeout.MaximumValue = CMSConnection.kMaxConnectTimeout.ToString();
             valRangeConnectionTimeout.ErrorMessage = CMSConnection.InvalidConnectTimeoutMessage;
             valRequiredConnectionTimeout.ErrorMessage = CMSConnection.InvalidConnectTimeoutMessage;
 
-            valRangeDisconnectionTimeout.MinimumValue = 1.ToString();
-            valRangeDisconnectionTimeout.MaximumValue = 255.ToString();
+            valRangeDisconnectionTimeout.MinimumValue = CMSConnection.kMinDisconnectTimeout.ToString();
+            valRangeDisconnectionTimeout.MaximumValue = CMSConnection.kMaxDisconnectTimeout.ToString();
             valRangeDisconnectionTimeout.ErrorMessage = CMSConnection.InvalidDisconnectTimeoutMessage;
             valRequiredDisconnectionTimeout.ErrorMessage = CMSConnection.InvalidDisconnectTimeoutMessage;
 
-            valRangeReceiveTimeout.MinimumValue = 1.ToString();
-            valRangeReceiveTimeout.MaximumValue = 255.ToString();
+            valRangeReceiveTimeout.MinimumValue = CMSConnection.kMinReceiveTimeout.ToString();
+            valRangeReceiveTimeout.MaximumValue = CMSConnection.kMaxReceiveTimeout.ToString();
             valRangeReceiveTimeout.ErrorMessage = CMSConnection.InvalidReceiveTimeoutMessage;
             valRequiredReceiveTimeout.ErrorMessage = CMSConnection.InvalidReceiveTimeoutMessage;
 
-            valRangeRequestAttempts.MinimumValue = 1.ToString();
-            valRangeRequestAttempts.MaximumValue = 255.ToString();
+            valRangeRequestAttempts.MinimumValue = CMSConnection.kMinNumberRequestAttempts.ToString();
+            valRangeRequestAttempts.MaximumValue = CMSConnection.kMaxNumberRequestAttempts.ToString();
             valRangeRequestAttempts.ErrorMessage = CMSConnection.InvalidNumberRequestAttemptsMessage;
             valRequiredRequestAttempts.ErrorMessage = CMSConnection.InvalidNumberRequestAttemptsMessage;
 
-            valRangePollingInterval.MinimumValue = 1.ToString();
-            valRangePollingInterval.MaximumValue = 9999.ToString();
+            valRangePollingInterval.MinimumValue = CMSConnection.kMinDevicePollingInterval.ToString();
+            valRangePollingInterval.MaximumValue = CMSConnection.kMaxDevicePollingInterval.ToString();
             valRangePollingInterval.ErrorMessage = CMSConnection.InvalidDevicePollingIntervalMessage;
             valRequiredPollingInterval.ErrorMessage = CMSConnection.InvalidDevicePollingIntervalMessage;
         }
