@@ -209,20 +209,20 @@ namespace Velrarix.CMS.Web.DevicePolicies
             // Range limits are 0 to 163 for volume, 0 to 10000 for minimum transmit ring duration,
             // 0 to 60 for minimum receive ring duration, and 1 to 255 for the line idle code. So a
             // zero idle code is rejected, while zero is accepted for the other three.
-            valRangeRingIndicationVolume.MinimumValue = 0.ToString();
-            valRangeRingIndicationVolume.MaximumValue = 163.ToString();
+            valRangeRingIndicationVolume.MinimumValue = DigitalTrunk.kMinRingIndicationVolume.ToString();
+            valRangeRingIndicationVolume.MaximumValue = DigitalTrunk.kMaxRingIndicationVolume.ToString();
             valRangeRingIndicationVolume.ErrorMessage = DigitalTrunk.InvalidRingIndicationVolume;
             valRequiredMRD_MinTxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinTxRingDuration;
-            valRangeMRD_MinTxRingDuration.MinimumValue = 0.ToString();
-            valRangeMRD_MinTxRingDuration.MaximumValue = 10000.ToString();
+            valRangeMRD_MinTxRingDuration.MinimumValue = DigitalTrunk.kMinMRD_TxRingDuration.ToString();
+            valRangeMRD_MinTxRingDuration.MaximumValue = DigitalTrunk.kMaxMRD_TxRingDuration.ToString();
             valRangeMRD_MinTxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinTxRingDuration;
             valRequiredMRD_MinRxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinRxRingDuration;
-            valRangeMRD_MinRxRingDuration.MinimumValue = 0.ToString();
-            valRangeMRD_MinRxRingDuration.MaximumValue = 60.ToString();
+            valRangeMRD_MinRxRingDuration.MinimumValue = DigitalTrunk.kMinMRD_RxRingDuration.ToString();
+            valRangeMRD_MinRxRingDuration.MaximumValue = DigitalTrunk.kMaxMRD_RxRingDuration.ToString();
             valRangeMRD_MinRxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinRxRingDuration;
             valRequiredLineIdleCode.ErrorMessage = DigitalTrunk.InvalidLineIdleCodeMessage;
-            valRangeLineIdleCode.MinimumValue = 1.ToString();
-            valRangeLineIdleCode.MaximumValue = 255.ToString();
+            valRangeLineIdleCode.MinimumValue = DigitalTrunk.kMinLineIdleCode.ToString();
+            valRangeLineIdleCode.MaximumValue = DigitalTrunk.kMaxLineIdleCode.ToString();
             valRangeLineIdleCode.ErrorMessage = DigitalTrunk.InvalidLineIdleCodeMessage; 
             // Population comes after validator setup but within Page_Load, so the lists exist
             // before LoadPolicy sets selections if LoadPolicy runs later in the page cycle.

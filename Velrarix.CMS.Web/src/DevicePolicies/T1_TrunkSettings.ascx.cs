@@ -345,22 +345,22 @@ namespace Velrarix.CMS.Web.DevicePolicies
         protected void Page_Load(object sender, EventArgs e)
         {
             valRequiredRingIndicationVolume.ErrorMessage = DigitalTrunk.InvalidRingIndicationVolume;
-            valRangeRingIndicationVolume.MinimumValue = (0).ToString();
+            valRangeRingIndicationVolume.MinimumValue = DigitalTrunk.kMinRingIndicationVolume.ToString();
             // The limits go to the validators as strings; RangeValidator compares by its Type
             // setting, which is not set in this code.
-            valRangeRingIndicationVolume.MaximumValue = (163).ToString();
+            valRangeRingIndicationVolume.MaximumValue = DigitalTrunk.kMaxRingIndicationVolume.ToString();
             valRangeRingIndicationVolume.ErrorMessage = DigitalTrunk.InvalidRingIndicationVolume;
             valRequiredMRD_MinTxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinTxRingDuration;
-            valRangeMRD_MinTxRingDuration.MinimumValue = (0).ToString();
-            valRangeMRD_MinTxRingDuration.MaximumValue = (10000).ToString();
+            valRangeMRD_MinTxRingDuration.MinimumValue = DigitalTrunk.kMinMRD_TxRingDuration.ToString();
+            valRangeMRD_MinTxRingDuration.MaximumValue = DigitalTrunk.kMaxMRD_TxRingDuration.ToString();
             valRangeMRD_MinTxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinTxRingDuration;
             valRequiredMRD_MinRxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinRxRingDuration;
-            valRangeMRD_MinRxRingDuration.MinimumValue = (0).ToString();
-            valRangeMRD_MinRxRingDuration.MaximumValue = (60).ToString();
+            valRangeMRD_MinRxRingDuration.MinimumValue = DigitalTrunk.kMinMRD_RxRingDuration.ToString();
+            valRangeMRD_MinRxRingDuration.MaximumValue = DigitalTrunk.kMaxMRD_RxRingDuration.ToString();
             valRangeMRD_MinRxRingDuration.ErrorMessage = DigitalTrunk.InvalidMRD_MinRxRingDuration;
             valRequiredLineIdleCode.ErrorMessage = DigitalTrunk.InvalidLineIdleCodeMessage;
-            valRangeLineIdleCode.MinimumValue = (1).ToString();
-            valRangeLineIdleCode.MaximumValue = (255).ToString();
+            valRangeLineIdleCode.MinimumValue = DigitalTrunk.kMinLineIdleCode.ToString();
+            valRangeLineIdleCode.MaximumValue = DigitalTrunk.kMaxLineIdleCode.ToString();
             valRangeLineIdleCode.ErrorMessage = DigitalTrunk.InvalidLineIdleCodeMessage;
 
             // The lists are filled on every load so that they hold items before LoadPolicy or a
