@@ -52,7 +52,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			else
 			{
 				// Load the general Ethernet settings
-				MTU                 = 1500;
+				MTU                 = Ethernet.kDefaultMTUValue;
 				SpanningTreeEnabled = Convert.ToBoolean(DataColumnAttribute.GetDefaultValue(typeof(Ethernet), "SpanningTreeEnabled"));
 				EnableIPv6			= Convert.ToBoolean(DataColumnAttribute.GetDefaultValue(typeof(Ethernet), "EnableIPv6"));
 

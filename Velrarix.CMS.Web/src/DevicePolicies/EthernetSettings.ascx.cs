@@ -50,12 +50,12 @@ namespace Velrarix.CMS.Web.DevicePolicies
 		public int MTU
 		{
 			// Standard always reports 1500, whatever the text box holds.
-			get { return this.IsCustomMTU ? (int)this.txtMTU.Value : 1500; }
+			get { return this.IsCustomMTU ? (int)this.txtMTU.Value : Ethernet.kDefaultMTUValue; }
 			set
 			{
 				// Exactly 1500 selects Standard and any other value selects Custom. The text box
 				// always receives the value, so switching to Custom later shows it.
-				if (value == 1500)
+				if (value == Ethernet.kDefaultMTUValue)
 				{
 					this.ddlMTU.SelectedValue = ((int)MTUType.Standard).ToString();
 				}
@@ -96,7 +96,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			// Page_Load calls this on every request, so this check prevents duplicate items.
 			if (this.ddlMTU.Items.Count == 0)
 			{
-				this.ddlMTU.AddItem(string.Format(GetLocalResourceObject("MTUStandardText").ToString(), 1500), ((int)MTUType.Standard).ToString());
+				this.ddlMTU.AddItem(string.Format(GetLocalResourceObject("MTUStandardText").ToString(), Ethernet.kDefaultMTUValue), ((int)MTUType.Standard).ToString());
 				this.ddlMTU.AddItem(GetLocalResourceObject("MTUCustomText").ToString(), ((int)MTUType.Custom).ToString());
 			}
 		}
@@ -131,14 +131,14 @@ namespace Velrarix.CMS.Web.DevicePolicies
 			{
 				// Turret MTU must be 1280 to 1500. The spanning tree row is shown only for this
 				// type.
-				validRangeMTU.ConfigureRangeValidator(1280, 1500, Ethernet.InvalidTurretMTUMessage);
+				validRangeMTU.ConfigureRangeValidator(Ethernet.kMinTurretMTUValue, Ethernet.kMaxMTUValue, Ethernet.InvalidTurretMTUMessage);
 				this.trSpanningTreeEnabled.Visible = true;
 			}
 			else
 			{
 				// Other policy types accept 1000 to 1500, and values below 1280 trigger the
 				// warning at PreRender.
-				validRangeMTU.ConfigureRangeValidator(1000, 1500, Ethernet.InvalidMTUMessage);
+				validRangeMTU.ConfigureRangeValidator(Ethernet.kMinMTUValue, Ethernet.kMaxMTUValue, Ethernet.InvalidMTUMessage);
 				this.trSpanningTreeEnabled.Visible = false;
 			}
 		}
