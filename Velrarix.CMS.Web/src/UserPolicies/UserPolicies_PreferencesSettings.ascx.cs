@@ -366,12 +366,12 @@ namespace Velrarix.CMS.Web.UserPolicies
 
             // Latch periods are accepted from 1 to 9999; zero is rejected here, while the speaker
             // activity timeout below accepts 0.
-            this.validRangeLatchTOPeriod.ConfigureRangeValidator(1, 9999, CMS.BusinessModel.UserPolicies.Preferences.InvalidLatchedHootTimeoutPeriodMessage);
+            this.validRangeLatchTOPeriod.ConfigureRangeValidator(CMS.BusinessModel.UserPolicies.Preferences.kMinLatchedHootTimeout, CMS.BusinessModel.UserPolicies.Preferences.kMaxLatchedHootTimeout, CMS.BusinessModel.UserPolicies.Preferences.InvalidLatchedHootTimeoutPeriodMessage);
             this.validRequiredLatchTOPeriod.ErrorMessage = CMS.BusinessModel.UserPolicies.Preferences.InvalidLatchedHootTimeoutPeriodMessage;
             this.validCustomLatchWarning.ErrorMessage = CMS.BusinessModel.UserPolicies.Preferences.InvalidLatchedHootWarningPeriodMessage;
 
-            this.valRangeSpeakerActivityTimeout.MinimumValue = 0.ToString();
-            this.valRangeSpeakerActivityTimeout.MaximumValue = 10000.ToString();
+            this.valRangeSpeakerActivityTimeout.MinimumValue = CMS.BusinessModel.UserPolicies.Preferences.kMinSpeakerChannelActivityIndicationTimeout.ToString();
+            this.valRangeSpeakerActivityTimeout.MaximumValue = CMS.BusinessModel.UserPolicies.Preferences.kMaxSpeakerChannelActivityIndicationTimeout.ToString();
             this.valRangeSpeakerActivityTimeout.ErrorMessage = CMS.BusinessModel.UserPolicies.Preferences.InvalidSpeakerChannelActivityIndicationTimeoutMessage;
             this.valRequiredSpeakerActivityTimeout.ErrorMessage = CMS.BusinessModel.UserPolicies.Preferences.InvalidSpeakerChannelActivityIndicationTimeoutMessage;
       }
