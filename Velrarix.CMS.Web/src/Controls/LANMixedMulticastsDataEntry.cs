@@ -99,8 +99,8 @@ namespace Velrarix.CMS.Web.Controls
         {
             // The target delay is limited to the range 2 to 64. The required and range validators
             // share the same message.
-            this.validRangeTargetDelay.MinimumValue = 2.ToString();
-            this.validRangeTargetDelay.MaximumValue = 64.ToString();
+            this.validRangeTargetDelay.MinimumValue = RegionVoiceService.kMinTargetDelay.ToString();
+            this.validRangeTargetDelay.MaximumValue = RegionVoiceService.kMaxTargetDelay.ToString();
             this.validRangeTargetDelay.ErrorMessage = RegionVoiceService.InvalidTargetDelayMessage;
             this.validRequiredTargetDelay.ErrorMessage = RegionVoiceService.InvalidTargetDelayMessage;
 

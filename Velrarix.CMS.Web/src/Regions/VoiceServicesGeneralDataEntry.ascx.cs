@@ -506,8 +506,8 @@ namespace Velrarix.CMS.Web.Regions
 			this.txtMulticastPort.Width = 270;
 
 			// Format of the validator error messages
-			this.validRangeTargetDelay.MinimumValue = 2.ToString();
-			this.validRangeTargetDelay.MaximumValue = 64.ToString();
+			this.validRangeTargetDelay.MinimumValue = BusinessModel.RegionVoiceService.kMinTargetDelay.ToString();
+			this.validRangeTargetDelay.MaximumValue = BusinessModel.RegionVoiceService.kMaxTargetDelay.ToString();
 			this.validRangeTargetDelay.ErrorMessage = BusinessModel.RegionVoiceService.InvalidTargetDelayMessage;
 			this.validRequiredTargetDelay.ErrorMessage = BusinessModel.RegionVoiceService.InvalidTargetDelayMessage;
 

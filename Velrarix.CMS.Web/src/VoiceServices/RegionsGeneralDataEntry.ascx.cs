@@ -476,8 +476,8 @@ namespace Velrarix.CMS.Web.VoiceServices
             txtMulticastPort.Width = 270;
 
             // Setup Validators
-            validRangeTargetDelay.MinimumValue = 2.ToString();
-            validRangeTargetDelay.MaximumValue = 64.ToString();
+            validRangeTargetDelay.MinimumValue = RegionVoiceService.kMinTargetDelay.ToString();
+            validRangeTargetDelay.MaximumValue = RegionVoiceService.kMaxTargetDelay.ToString();
             validRangeTargetDelay.ErrorMessage = RegionVoiceService.InvalidTargetDelayMessage;
             validRequiredTargetDelay.ErrorMessage = RegionVoiceService.InvalidTargetDelayMessage;
 
