@@ -67,7 +67,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
       valRequiredSpeakerDigitalBoost.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage;
 
       // Allowed speaker boost is 0 to 6 here; the turret page allows 0 to 18.
-      valRangeSpeakerDigitalBoost.ConfigureRangeValidator(0, 6, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage);
+      valRangeSpeakerDigitalBoost.ConfigureRangeValidator(Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kMinSpeakerDigitalBoost, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kMaxSpeakerDigitalBoost, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage);
     }
   }
 }

@@ -110,18 +110,18 @@ namespace Velrarix.CMS.Web.DevicePolicies
     {
       // Ranges: speaker boost 0 to 18, and both mic attenuations 0 to 64. The required and range
       // validators share one message per field.
-      valRangeSpeakerDigitalBoost.MinimumValue = 0.ToString();
-      valRangeSpeakerDigitalBoost.MaximumValue = 18.ToString();
+      valRangeSpeakerDigitalBoost.MinimumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMinSpeakerDigitalBoost.ToString();
+      valRangeSpeakerDigitalBoost.MaximumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMaxSpeakerDigitalBoost.ToString();
       valRangeSpeakerDigitalBoost.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidSpeakerDigitalBoostMessage;
       valRequiredSpeakerDigitalBoost.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidSpeakerDigitalBoostMessage;
 
-      valRangeGooseneckMicAttenuationNormal.MinimumValue = 0.ToString();
-      valRangeGooseneckMicAttenuationNormal.MaximumValue = 64.ToString();
+      valRangeGooseneckMicAttenuationNormal.MinimumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMinGooseneckMicAttenuationNormal.ToString();
+      valRangeGooseneckMicAttenuationNormal.MaximumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMaxGooseneckMicAttenuationNormal.ToString();
       valRangeGooseneckMicAttenuationNormal.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidGooseneckMicAttenuationNormalMessage;
       valRequiredGooseneckMicAttenuationNormal.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidGooseneckMicAttenuationNormalMessage;
 
-      valRangeGooseneckMicAttenuationHigh.MinimumValue = 0.ToString();
-      valRangeGooseneckMicAttenuationHigh.MaximumValue = 64.ToString();
+      valRangeGooseneckMicAttenuationHigh.MinimumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMinGooseneckMicAttenuationHigh.ToString();
+      valRangeGooseneckMicAttenuationHigh.MaximumValue = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.kMaxGooseneckMicAttenuationHigh.ToString();
       valRangeGooseneckMicAttenuationHigh.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidGooseneckMicAttenuationHighMessage;
       valRequiredGooseneckMicAttenuationHigh.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomTurretAudio.InvalidGooseneckMicAttenuationHighMessage;
     }
