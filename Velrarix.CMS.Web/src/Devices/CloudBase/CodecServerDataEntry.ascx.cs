@@ -120,14 +120,14 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
 			this.validCodecServerPort.ErrorMessage = Constants.InvalidPortMessage;
 
 			validRangeReservedRecordingResources.ErrorMessage = CloudBaseServer.InvalidReservedRecordingResourcesMessage;
-			validRangeReservedRecordingResources.MinimumValue = 0.ToString();
-			validRangeReservedRecordingResources.MaximumValue = 1000.ToString();
+			validRangeReservedRecordingResources.MinimumValue = CloudBaseServer.kMinReservedRecordingResources.ToString();
+			validRangeReservedRecordingResources.MaximumValue = CloudBaseServer.kMaxReservedRecordingResources.ToString();
 			validReservedRecordingResources.ErrorMessage = CloudBaseServer.InvalidReservedRecordingResourcesMessage;
 
 			// MaxLength is 5 characters, the digit count of 65534.
 			this.txtCodecServerPort.MaxLength = 65534.ToString().Length; // max size of range validator
 		    // MaxLength is 4 characters, the digit count of 1000.
-		    this.txtReservedRecordingResources.MaxLength = 1000.ToString().Length; // max num of resources
+		    this.txtReservedRecordingResources.MaxLength = CloudBaseServer.kMaxReservedRecordingResources.ToString().Length; // max num of resources
 		}
 
 		protected void Page_PreRender(object sender, EventArgs e)

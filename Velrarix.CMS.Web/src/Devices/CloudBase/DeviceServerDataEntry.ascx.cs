@@ -127,13 +127,13 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
         protected void Page_Load(object sender, System.EventArgs e)
         {
             validRangeDeviceCount.ErrorMessage = CloudBaseServer.InvalidDeviceCountMessage;
-            validRangeDeviceCount.MinimumValue = 0.ToString();
-            validRangeDeviceCount.MaximumValue = 1000.ToString();
+            validRangeDeviceCount.MinimumValue = CloudBaseServer.kMinCloudBaseServerDeviceCount.ToString();
+            validRangeDeviceCount.MaximumValue = CloudBaseServer.kMaxCloudBaseServerDeviceCount.ToString();
 
             validDeviceCount.ErrorMessage = CloudBaseServer.InvalidDeviceCountMessage;
 
             // Limits typing to four characters, the length of "1000".
-            txtDeviceCount.MaxLength = 1000.ToString().Length;
+            txtDeviceCount.MaxLength = CloudBaseServer.kMaxCloudBaseServerDeviceCount.ToString().Length;
         }
 
         protected void Page_PreRender(object sender, System.EventArgs e)
