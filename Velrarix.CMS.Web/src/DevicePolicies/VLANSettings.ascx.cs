@@ -108,8 +108,8 @@ namespace Velrarix.CMS.Web.DevicePolicies
                 int.Parse(DataColumnAttribute.GetDefaultValue(typeof(Velrarix.CMS.BusinessModel.DevicePolicies.VLAN), "DataPriority")));
 
             // The VLAN ID is validated from 1 to 4096.
-            rangeValVLANID.MinimumValue = 1.ToString();
-            rangeValVLANID.MaximumValue = 4096.ToString();
+            rangeValVLANID.MinimumValue = VLAN.kMinVLANID.ToString();
+            rangeValVLANID.MaximumValue = VLAN.kMaxVLANID.ToString();
             rangeValVLANID.ErrorMessage = VLAN.InvalidVLANIDMessage;
 		}
 

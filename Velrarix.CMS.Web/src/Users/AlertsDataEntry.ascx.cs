@@ -171,8 +171,8 @@ namespace Velrarix.CMS.Web.Users
 		{
 			// Priority must be between 1 and 32. The same message is used for both the missing
 			// case and the out-of-range case.
-			validRangePriority.MinimumValue = 1.ToString();
-			validRangePriority.MaximumValue = 32.ToString(); //max range of many appearances is same as max appearance.
+			validRangePriority.MinimumValue = BusinessModel.Alert.kMinPriority.ToString();
+			validRangePriority.MaximumValue = BusinessModel.Alert.kMaxPriority.ToString(); //max range of many appearances is same as max appearance.
 			validRangePriority.ErrorMessage = Common.Constants.InvalidAlertPriorityMessage;
 			validRequiredPriority.ErrorMessage = Common.Constants.InvalidAlertPriorityMessage;
 			// The lists are populated on every load so they exist before LoadAlert sets the

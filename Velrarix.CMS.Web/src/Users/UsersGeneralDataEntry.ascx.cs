@@ -576,9 +576,9 @@ namespace Velrarix.CMS.Web.Users
             txtCiscoDeviceNamePrefix.MaxLength = DataColumnAttribute.GetLength(typeof(User), "CiscoDeviceNamePrefix");
 
             // set range limits
-            valRangeAudioRestoreDelay.MinimumValue = 0.ToString();
+            valRangeAudioRestoreDelay.MinimumValue = User.kMinAudioRestoreDelay.ToString();
             // The audio restore delay is limited to 0 through 5 seconds.
-            valRangeAudioRestoreDelay.MaximumValue = 5.ToString();
+            valRangeAudioRestoreDelay.MaximumValue = User.kMaxAudioRestoreDelay.ToString();
             valRangeAudioRestoreDelay.ErrorMessage = User.InvalidAudioRestoreDelayMessage;
             valRequiredAudioRestoreDelay.ErrorMessage = User.AudioRestoreDelayRequiredMessage;
 
