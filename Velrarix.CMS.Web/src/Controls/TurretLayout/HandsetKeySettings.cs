@@ -77,7 +77,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
 
             // All three validators run before Page.IsValid is checked, so every error is reported
             // at once.
-            ValidateHandsetLocation(createKeyParams.Page == 1000);
+            ValidateHandsetLocation(createKeyParams.Page == KeyEntry.kFixedKeysPage);
             // A null old type means the key is new, so any existing handset of the user counts
             // against the one-handset rule.
             ValidateHandset(null, keyEntryType);
@@ -124,7 +124,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
         {
             KeyEntryType keyEntryType = TurretLayoutHelper.ConvertUIKeyTypeToKeyEntryType(updateKeyParams.KeyType);
 
-            ValidateHandsetLocation(updateKeyParams.Page == 1000);
+            ValidateHandsetLocation(updateKeyParams.Page == KeyEntry.kFixedKeysPage);
             // The current entry type is passed so that a key which is already a handset does not
             // count against itself.
             ValidateHandset(updateKeyParams.CurrentKeyEntry.EntryType, keyEntryType);
@@ -151,7 +151,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                         (short)0, // This parameter is DEPRECATED and is no longer used, always pass Blank.
                         keyEntryType,
                         updateKeyParams.LineMode,
-                        (short)1000,
+                        KeyEntry.kFixedKeysPage,
                         updateKeyParams.ReadOnly,
                         0, // This parameter is DEPRECATED and is no longer used, always pass 0.
                         (short)0, // This parameter is DEPRECATED and is no longer used, always pass zero.

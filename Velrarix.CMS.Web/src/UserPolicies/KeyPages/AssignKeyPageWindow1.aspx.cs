@@ -149,7 +149,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                 // The drop-down lists pages 1 to GetMaxPage. Placeholders {0} and {4} wrap the
                 // optional exclusions as EXCEPT ( ... ), and {2} joins them with UNION when both
                 // boxes are checked.
-                e.Command.Parameters["@startPageNumber"].Value = (Int16)1;
+                e.Command.Parameters["@startPageNumber"].Value = KeyEntry.kFirstPage;
                 e.Command.Parameters["@lastPageNumber"].Value = KeyEntry.GetMaxPage(TurretLayoutType.KeyLayout);
                 e.Command.CommandText = string.Format(e.Command.CommandText,
                     (chkHideLinkedPages.Checked == true || chkHidePagesWithKeys.Checked == true) ? "EXCEPT (" : string.Empty,
@@ -158,7 +158,7 @@ namespace Velrarix.CMS.Web.UserPolicies.KeyPages
                         string.Empty,
                     (chkHideLinkedPages.Checked == true && chkHidePagesWithKeys.Checked == true) ? "UNION " : string.Empty,
                     chkHidePagesWithKeys.Checked == true ?
-                        string.Format("SELECT DISTINCT kp.[Page] FROM [dbo].[KeyEntry] ke INNER JOIN [dbo].[KeyPosition] kp ON kp.[KeyEntryID] = ke.[ID] WHERE ke.[UserID] IN ({0}) AND [Page] <> {1} AND ke.[PolicyKeyID] IS NULL", Velrarix.CMS.Common.Utils.IntegersToString(UserIds), (Int16)1000) :
+                        string.Format("SELECT DISTINCT kp.[Page] FROM [dbo].[KeyEntry] ke INNER JOIN [dbo].[KeyPosition] kp ON kp.[KeyEntryID] = ke.[ID] WHERE ke.[UserID] IN ({0}) AND [Page] <> {1} AND ke.[PolicyKeyID] IS NULL", Velrarix.CMS.Common.Utils.IntegersToString(UserIds), KeyEntry.kFixedKeysPage) :
                         string.Empty,
                         (chkHideLinkedPages.Checked == true || chkHidePagesWithKeys.Checked == true) ? ")" : string.Empty);
             }

@@ -735,7 +735,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                     // The row for a pinned tile is looked up on page 1000 rather than on the page
                     // being viewed, the same page number that CreateTile and MoveTile use for
                     // pinned tiles.
-                    short currentPageOrFirst = IsTilePinned ? (short)1000 : CurrentPageNumber;
+                    short currentPageOrFirst = IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber;
 
                     // On virtual pages the tile is found by entry id, because the grid position
                     // there does not identify it. On real pages it is found by the clicked grid
@@ -840,7 +840,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
             IsTilePinned = TileDEC.CurrentKeyType == UIKeyType.SpeakerChannel || TileDEC.IsHandsetTile;
             // -1 is passed as the id because the entry is brand new. The remaining arguments
             // describe the chosen position and size.
-            return TileDEC.CreateKeyEntry(-1, UserID, null, IsTilePinned ? (short)1000 : CurrentPageNumber, 0, true,
+            return TileDEC.CreateKeyEntry(-1, UserID, null, IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber, 0, true,
                                           TilePosition, TileSize);
         }
 
@@ -1126,7 +1126,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 {
                     // A pinned tile stays on page 1000 when moved, so only its grid position
                     // changes.
-                    MoveTile(IsTilePinned ? (short)1000 : CurrentPageNumber);
+                    MoveTile(IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber);
                 }
                 else
                 {
@@ -1330,7 +1330,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 else
                 {
                     Tileotron.JavascriptInitialisationRequired = true;
-                    AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutCreatedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                    AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutCreatedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : kInvalidPosition, IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber, TileDEC.EntryType,
                                                                  WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
 
                     if (!update)
@@ -1550,7 +1550,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // The audit entry is written even on failure, with update false. The key index
                 // falls back from the new position to the original one, and then to -1 when
                 // neither was loaded.
-                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAmendedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newKeyPosition != null ? newKeyPosition.KeyIndex : originalKeyPosition != null ? originalKeyPosition.KeyIndex : kInvalidPosition, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutAmendedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newKeyPosition != null ? newKeyPosition.KeyIndex : originalKeyPosition != null ? originalKeyPosition.KeyIndex : kInvalidPosition, IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber, TileDEC.EntryType,
                                                              WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
@@ -1700,7 +1700,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
 
                 // Moves are always audited. If the move failed, the key index from before the move
                 // is logged.
-                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutMovedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, IsTilePinned ? (short)1000 : CurrentPageNumber, TileDEC.EntryType,
+                AuditLogHelper.AuditUserTurretAmendKeyLayout(AuditLog.TileLayoutMovedTile, update, IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User, UserID, newPosition != null ? newPosition.KeyIndex : CurrentKeyIndex, IsTilePinned ? KeyEntry.kFixedKeysPage : CurrentPageNumber, TileDEC.EntryType,
                                                              WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), AuditLog.iCMSManager);
             }
         }
