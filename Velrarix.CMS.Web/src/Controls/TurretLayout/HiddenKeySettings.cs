@@ -97,7 +97,7 @@ namespace Velrarix.CMS.Web.Controls.TurretLayout
                     UserID,
                     null,
                     (short)72,
-                    (short)151,
+                    KeyEntry.kMaxVirtualFixedKeyIndex,
                     true);
 
                 // Get all Ref records and corresponding Tables for each Key Entry.

@@ -2527,7 +2527,7 @@ namespace Velrarix.CMS.Web.Users.TurretLayout
                 // keys borrow their look from, in stored order.
                 ReadOnlyCollection<KeyEntry> fixedHiddenKeyList =
                     TurretLayoutHelper.GetNonDynamicKeysFromUnfilteredKeyList(TurretLayoutHelper.GetNonPaginatingKeysFromUnfilteredKeyList(
-                        setup.ListFixedKeyEntriesByRange(UserID, null, GetLowestHiddenKeyIndex(), (short)71)));
+                        setup.ListFixedKeyEntriesByRange(UserID, null, GetLowestHiddenKeyIndex(), KeyEntry.kMaxPhysicalFixedKeyIndex)));
                 fixedHiddenKeyList = setup.ListRefForKeyEntries(fixedHiddenKeyList);
 
                 var pagedKeyList =
