@@ -21,9 +21,9 @@ namespace Velrarix.CMS.Web.DevicePolicies
     private short GooseneckMicDigitalBoost
     {
       // Maps the checkbox to one of two levels: checked is 12, unchecked is 6.
-      get { return chkGooseneckMicDigitalBoost.Checked ? (short)12 : (short)6; }
+      get { return chkGooseneckMicDigitalBoost.Checked ? Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOnValue : Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOffValue; }
       // Any stored value other than 12 loads as unchecked, and saving then writes 6.
-      set { chkGooseneckMicDigitalBoost.Checked = value == 12; }
+      set { chkGooseneckMicDigitalBoost.Checked = value == Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOnValue; }
     }
 
     public override void LoadPolicy(IDevicePolicyBusinessModel thePolicy)
