@@ -88,7 +88,7 @@ public partial class FirmwareDownloadDataEntry : System.Web.UI.UserControl
     protected override void OnLoad(EventArgs e)
     {
         // Set on every load so the limit applies on postbacks too.
-        txtFilename.MaxLength = 100;
+        txtFilename.MaxLength = BusinessModel.Device.MaxFirmwareFilenameLength;
 
         base.OnLoad(e);
     }

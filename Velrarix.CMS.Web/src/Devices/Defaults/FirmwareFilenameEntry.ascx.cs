@@ -114,7 +114,7 @@ namespace Velrarix.CMS.Web.Devices.Defaults
             {
                 FileServerAddressDropDownListHelper.PopulateDropDownList(ddlFileServer, DeviceType.DoesDeviceSupportSFTPProtocol(), DeviceType.SupportsIPv6());
             }
-            txtFirmwareFilename.MaxLength = 100;
+            txtFirmwareFilename.MaxLength = BusinessModel.Device.MaxFirmwareFilenameLength;
             validFirmwareFilename.ErrorMessage = String.Format(Resources.Error.InvalidFirmwareFileName, UIDescriptionAttribute.GetString(DeviceType));
             base.OnLoad(e);
         }
