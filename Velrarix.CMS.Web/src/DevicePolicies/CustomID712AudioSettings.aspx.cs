@@ -21,9 +21,9 @@ namespace Velrarix.CMS.Web.DevicePolicies
     private short GooseneckMicDigitalBoost
     {
       // Maps the checkbox to one of two levels: checked is 12, unchecked is 6.
-      get { return chkGooseneckMicDigitalBoost.Checked ? (short)12 : (short)6; }
+      get { return chkGooseneckMicDigitalBoost.Checked ? Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOnValue : Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOffValue; }
       // Any stored value other than 12 loads as unchecked, and saving then writes 6.
-      set { chkGooseneckMicDigitalBoost.Checked = value == 12; }
+      set { chkGooseneckMicDigitalBoost.Checked = value == Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kGooseneckMicDigitalBoostOnValue; }
     }
 
     public override void LoadPolicy(IDevicePolicyBusinessModel thePolicy)
@@ -67,7 +67,7 @@ namespace Velrarix.CMS.Web.DevicePolicies
       valRequiredSpeakerDigitalBoost.ErrorMessage = Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage;
 
       // Allowed speaker boost is 0 to 6 here; the turret page allows 0 to 18.
-      valRangeSpeakerDigitalBoost.ConfigureRangeValidator(0, 6, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage);
+      valRangeSpeakerDigitalBoost.ConfigureRangeValidator(Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kMinSpeakerDigitalBoost, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.kMaxSpeakerDigitalBoost, Velrarix.CMS.BusinessModel.DevicePolicies.CustomID712Audio.InvalidSpeakerDigitalBoostMessage);
     }
   }
 }
