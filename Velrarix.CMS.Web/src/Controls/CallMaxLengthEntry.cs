@@ -6,7 +6,7 @@ namespace Velrarix.CMS.Web.Controls
 {
 	/// <summary>
 	/// The maximum length row of a dial code table (~/Controls/CallMaxLengthEntry.ascx, markup
-	/// MaxLengthEntry.ascx in 010_ASP): a label and a number box that must be given. The controls of
+	/// MaxLengthEntry.ascx in part 010): a label and a number box that must be given. The controls of
 	/// the row and the value its pages read and set.
 	/// </summary>
 	[ValidationProperty("Value")]

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 namespace Velrarix.CMS.Web.Controls
 {
 	/// <summary>
-	/// The prefix row of a dial code table (~/Controls/CallNumberPrefix.ascx, markup in 010_ASP): a
+	/// The prefix row of a dial code table (~/Controls/CallNumberPrefix.ascx, markup in part 010): a
 	/// label and a box that takes digits only. The controls of the row and the value its pages read
 	/// and set.
 	/// </summary>

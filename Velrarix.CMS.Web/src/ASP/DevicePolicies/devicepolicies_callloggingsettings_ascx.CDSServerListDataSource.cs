@@ -1,4 +1,4 @@
-// Part of the compiled form of ~/DevicePolicies/CallLoggingSettings.ascx (091_ASP): the builder of the
+// Part of the compiled form of ~/DevicePolicies/CallLoggingSettings.ascx (part 091): the builder of the
 // CDS server list data source, which that file calls and does not hold; written from its two lists
 // (DataTextField "Name", DataValueField "ID", the CDS server address ID the policy stores).
 namespace ASP {

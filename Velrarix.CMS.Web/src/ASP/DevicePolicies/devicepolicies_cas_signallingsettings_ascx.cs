@@ -1,6 +1,6 @@
 // Compiled form of ~/DevicePolicies/CAS_SignallingSettings.ascx, written from its code-behind
 // (CAS_SignallingSettings and its designer fields): the signalling type list and the on-hook and off-hook
-// flag editors (~/DevicePolicies/CAS_FlagsDataEntry.ascx, compiled in 081_Velrarix).
+// flag editors (~/DevicePolicies/CAS_FlagsDataEntry.ascx, compiled in part 081).
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Part of the compiled form of ~/DevicePolicies/DeviceRecordingSettings.ascx (091_ASP): the builder of
+// Part of the compiled form of ~/DevicePolicies/DeviceRecordingSettings.ascx (part 091): the builder of
 // the voice recorder list data source, which that file calls and does not hold; written from its two
 // lists (DataTextField "Name", DataValueField "ID", the voice recorder address ID the policy stores).
 namespace ASP {

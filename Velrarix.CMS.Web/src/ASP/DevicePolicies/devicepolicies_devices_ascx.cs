@@ -1,6 +1,6 @@
 // Compiled form of ~/DevicePolicies/Devices.ascx, written from its code-behind
 // (Velrarix.CMS.Web.DevicePolicies.Devices: its fields, grid handlers and the {0}/{1}/{2} slots its
-// Selecting handler fills) in the layout of the VLAN policy devices screen compiled in 029_ASP.
+// Selecting handler fills) in the layout of the VLAN policy devices screen compiled in part 029.
 namespace ASP {
     using System;
     using System.Web.UI;

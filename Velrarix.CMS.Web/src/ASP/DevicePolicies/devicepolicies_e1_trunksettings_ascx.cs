@@ -1,5 +1,5 @@
 // Compiled form of ~/DevicePolicies/E1_TrunkSettings.ascx, written from its code-behind (E1_TrunkSettings and
-// its designer fields) in the layout of the T1 trunk settings markup in 081_Velrarix.
+// its designer fields) in the layout of the T1 trunk settings markup in part 081.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

@@ -1,4 +1,4 @@
-// Compiled form of ~/DevicePolicies/EthernetSettings.ascx, written from its markup in 091_ASP
+// Compiled form of ~/DevicePolicies/EthernetSettings.ascx, written from its markup in part 091
 // (src/Velrarix/CMS/Web/DevicePolicies/EthernetSettings.ascx).
 namespace ASP {
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/DevicePolicies/LogoffSchedule/DayOfTheWeekControl.ascx, written from its markup in
-// 074_DevicePolicies (src/DevicePolicies/LogoffSchedule/DayOfTheWeekControl.ascx): one table row per day.
+// part 074 (src/DevicePolicies/LogoffSchedule/DayOfTheWeekControl.ascx): one table row per day.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

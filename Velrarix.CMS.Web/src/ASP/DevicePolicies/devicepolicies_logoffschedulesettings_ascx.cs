@@ -1,5 +1,5 @@
 // Compiled form of ~/DevicePolicies/LogoffScheduleSettings.ascx, written from its markup in
-// 048_VelrarixCMSWebDevicePolicies (src/LogoffScheduleSettings.ascx).
+// part 048 (src/LogoffScheduleSettings.ascx).
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

@@ -1,4 +1,4 @@
-// Compiled form of ~/DevicePolicies/SnmpSettings.ascx, written from its markup in 081_Velrarix
+// Compiled form of ~/DevicePolicies/SnmpSettings.ascx, written from its markup in part 081
 // (src/Velrarix/CMS/Web/DevicePolicies/SnmpSettings.ascx). The markup's manager list data source has no
 // select text; the one here lists the SNMP manager addresses the lists bind (SNMPManagerAddressID, Name).
 namespace ASP {

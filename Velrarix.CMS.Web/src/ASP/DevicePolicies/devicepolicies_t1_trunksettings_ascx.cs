@@ -1,4 +1,4 @@
-// Compiled form of ~/DevicePolicies/T1_TrunkSettings.ascx, written from its markup in 081_Velrarix
+// Compiled form of ~/DevicePolicies/T1_TrunkSettings.ascx, written from its markup in part 081
 // (src/Velrarix/CMS/Web/DevicePolicies/t1_trunksettings.ascx).
 namespace ASP {
     using System.Web.UI;

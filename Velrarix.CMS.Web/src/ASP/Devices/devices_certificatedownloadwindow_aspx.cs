@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/CertificateDownloadWindow.aspx, written from its markup in 055_Velrarix
+// Compiled form of ~/Devices/CertificateDownloadWindow.aspx, written from its markup in part 055
 // (Velrarix/CMS/Web/Devices/CertificateDownloadWindow.aspx).
 namespace ASP {
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/Channels/Channels.ascx, written from its markup in 032_Velrarix
+// Compiled form of ~/Devices/Channels/Channels.ascx, written from its markup in part 032
 // (src/Velrarix/CMS/Web/Devices/Channels.ascx) in the form of the other grid screens.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/CloudBase/CollectionGroupPermissions.ascx, written from its markup in 077_ASP
+// Compiled form of ~/Devices/CloudBase/CollectionGroupPermissions.ascx, written from its markup in part 077
 // (code-behind Velrarix.CMS.Web.Devices.CloudBase.CollectionGroupPermissions) in the form of the other permission screens.
 using System;
 using System.Collections.Generic;

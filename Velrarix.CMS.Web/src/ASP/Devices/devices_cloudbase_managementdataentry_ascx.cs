@@ -1,5 +1,5 @@
 // Compiled form of ~/Devices/CloudBase/ManagementDataEntry.ascx, written from its code-behind; the lists'
-// queries are those of the device management page's compiled markup in 043_ASP.
+// queries are those of the device management page's compiled markup in part 043.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Devices/CloudBase/RecordingDataEntry.ascx, written from its code-behind; the lists'
-// queries are those of the deskstation recording page's compiled markup in 019_ASP.
+// queries are those of the deskstation recording page's compiled markup in part 019.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

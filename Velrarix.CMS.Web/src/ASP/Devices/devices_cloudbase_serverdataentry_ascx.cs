@@ -1,6 +1,6 @@
 // Compiled form of ~/Devices/CloudBase/ServerDataEntry.ascx, written from its code-behind
 // (Velrarix.CMS.Web.Devices.CloudBase.ServerDataEntry); the last contacted CMS server list reads the
-// query of the device management page's compiled markup in 043_ASP.
+// query of the device management page's compiled markup in part 043.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/CreateDataEntry.ascx, written from its markup in 055_Velrarix
+// Compiled form of ~/Devices/CreateDataEntry.ascx, written from its markup in part 055
 // (src/Devices/CreateDataEntry.ascx): the device type, MAC address, site and region of a new device.
 namespace ASP {
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Devices/Defaults/GatewayDataEntry.ascx, written from the control tree that the
-// web folder's copy of its code-behind builds (053_ASP, Velrarix/CMS/Web/Devices/Defaults/GatewayDataEntry.ascx.cs).
+// web folder's copy of its code-behind builds (part 053, Velrarix/CMS/Web/Devices/Defaults/GatewayDataEntry.ascx.cs).
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

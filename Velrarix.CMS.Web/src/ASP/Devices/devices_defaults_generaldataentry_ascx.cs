@@ -1,6 +1,6 @@
 // Compiled form of ~/Devices/Defaults/GeneralDataEntry.ascx, written from its code-behind
 // (Velrarix.CMS.Web.Devices.Defaults.GeneralDataEntry); the site and region queries are those of the
-// CloudBase collection page's compiled markup in 037_ASP. The firmware file name entries are loaded
+// CloudBase collection page's compiled markup in part 037. The firmware file name entries are loaded
 // into FirmwareFilenamesPH by the code-behind.
 namespace ASP {
     using System.Web.UI;

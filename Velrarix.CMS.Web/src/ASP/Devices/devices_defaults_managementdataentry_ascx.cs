@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/Defaults/ManagementDataEntry.ascx. Its code-behind (053_ASP,
+// Compiled form of ~/Devices/Defaults/ManagementDataEntry.ascx. Its code-behind (part 053,
 // Velrarix.CMS.Web.Devices.Defaults.ManagementDataEntry) builds the whole control tree itself, so the
 // compiled form only gives the class its virtual path.
 namespace ASP {

@@ -1,6 +1,6 @@
 // Compiled form of ~/Devices/Deskstations/RecordingStreamPortOverride.ascx, written from its code-behind
 // (Velrarix.CMS.Web.Devices.RecordingStreamPortOverride); the even-port expression is that of the
-// connection page's compiled markup in 004_ASP.
+// connection page's compiled markup in part 004.
 namespace ASP {
     using System.Web.UI;
     using System.Web.UI.WebControls;

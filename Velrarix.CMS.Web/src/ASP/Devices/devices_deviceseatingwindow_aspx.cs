@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/DeviceSeatingWindow.aspx, written from its markup in 076_Velrarix
+// Compiled form of ~/Devices/DeviceSeatingWindow.aspx, written from its markup in part 076
 // (src/Velrarix/CMS/Web/Devices/DeviceSeatingWindow.aspx) in the form of its counterpart
 // ~/Users/Users/UserSeatingWindow.aspx: the device, its CloudBase collection, the user filters and the
 // user list (the users whose logon details the device accepts).

@@ -1,5 +1,5 @@
 // Compiled form of ~/Devices/FeatureKeyImportWindow.aspx, written from its code-behind in the form of the
-// other upload windows (~/Users/CorporateDirectory/CorporateDirectoryImportWindow.aspx, 090_ASP): the
+// other upload windows (~/Users/CorporateDirectory/CorporateDirectoryImportWindow.aspx, part 090): the
 // counts of the imported file's MAC addresses below the upload box.
 namespace ASP {
     using System;

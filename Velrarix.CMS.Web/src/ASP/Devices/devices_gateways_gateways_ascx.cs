@@ -1,4 +1,4 @@
-// Part of the compiled form of ~/Devices/Gateways/Gateways.ascx (087_ASP): the grid's data source, which
+// Part of the compiled form of ~/Devices/Gateways/Gateways.ascx (part 087): the grid's data source, which
 // the rest of the class (src/ASP/Compiled/devices_gateways_gateways_ascx.cs) adds to the grid pane.
 // Its query returns the columns the grid's templates and data keys read, with the joins and aliases
 // (d, c, gd, dssr, cbs, cbc) that the device status conditions of DevicesGrid_SqlDS_Selecting name.

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/Gateways/RedundancyDataEntry.ascx, written from its markup in 051_Velrarix
+// Compiled form of ~/Devices/Gateways/RedundancyDataEntry.ascx, written from its markup in part 051
 // (Velrarix/CMS/Web/Devices/RedundancyDataEntry.ascx).
 namespace ASP {
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/GeneralDataEntry.ascx, written from its markup in 006_ASP
+// Compiled form of ~/Devices/GeneralDataEntry.ascx, written from its markup in part 006
 // (Velrarix/CMS/Web/Devices/generaldataentry.ascx): the controls its code-behind binds.
 namespace ASP {
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Devices/IPSettingsDataEntry.ascx, written from its code-behind; the lists' queries
-// are those of the page's compiled markup in 043_ASP (devices_ipsettingsdataentry_ascx.2.cs,
+// are those of the page's compiled markup in part 043 (devices_ipsettingsdataentry_ascx.2.cs,
 // IPSettingsDataEntry.ascx.Layout.cs).
 namespace ASP {
     using System.Web.UI;

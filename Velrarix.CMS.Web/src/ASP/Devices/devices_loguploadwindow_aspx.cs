@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/LogUploadWindow.aspx, written from its markup in 055_Velrarix
+// Compiled form of ~/Devices/LogUploadWindow.aspx, written from its markup in part 055
 // (Velrarix/CMS/Web/Devices/LogUploadWindow.aspx).
 namespace ASP {
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Devices/MoveDevicesWindow.aspx, written from its markup in 055_Velrarix
+// Compiled form of ~/Devices/MoveDevicesWindow.aspx, written from its markup in part 055
 // (src/Devices/MoveDevicesWindow.aspx) in the form of the other window pages.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Partitions/Domains.ascx, written from its code-behind in the form of the
-// compiled user groups list (057_Velrarix, ~/Users/Groups/UserGroups.ascx): the grid pane with the
+// compiled user groups list (part 057, ~/Users/Groups/UserGroups.ascx): the grid pane with the
 // partitions navigation bar, the toolbar, the grid of partitions and its data source, and the form pane
 // with the partition data entry.
 namespace ASP {

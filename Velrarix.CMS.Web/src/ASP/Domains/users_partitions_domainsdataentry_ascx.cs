@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Partitions/DomainsDataEntry.ascx, written from its code-behind in the form of
-// the compiled user group data entry (015_ASP): the name caption, box and required-value check.
+// the compiled user group data entry (part 015): the name caption, box and required-value check.
 namespace ASP {
     using System;
     using System.Diagnostics;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Partitions/UserMemberships.ascx, written from its code-behind in the form of
-// the compiled group user memberships screen (057_Velrarix, ~/Users/Groups/UserMemberships.ascx), with
+// the compiled group user memberships screen (part 057, ~/Users/Groups/UserMemberships.ascx), with
 // the partition's DomainUserMembers rows in place of the group's members: the grid pane with the
 // partitions navigation bar, the add/remove membership toolbar, the filters, the users grid and its
 // data source (the code-behind fills the {0} filter clause and the {1} intercom text).

@@ -1,4 +1,4 @@
-// Compiled form of ~/Home/MyAccount.ascx, written from its markup in 022_ASP
+// Compiled form of ~/Home/MyAccount.ascx, written from its markup in part 022
 // (Velrarix/CMS/Web/Security/MyAccount.ascx): the splitter, the toolbar and the General page.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/NetworkServices/CMSCommunicationsServerSettings.ascx. Its code-behind in 036_Velrarix
+// Compiled form of ~/NetworkServices/CMSCommunicationsServerSettings.ascx. Its code-behind in part 036
 // builds the control tree itself (CMSCommunicationsServerSettings.FrameworkInitialize), so this class only
 // names the virtual path.
 namespace ASP {

@@ -1,4 +1,4 @@
-// Compiled form of ~/NetworkServices/Regions.ascx, written from its markup in 071_ASP
+// Compiled form of ~/NetworkServices/Regions.ascx, written from its markup in part 071
 // (Velrarix/CMS/Web/NetworkServices/Regions.ascx).
 namespace ASP {
     using System;

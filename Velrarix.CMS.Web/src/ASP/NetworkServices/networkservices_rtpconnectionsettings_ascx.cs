@@ -1,5 +1,5 @@
 // Compiled form of ~/NetworkServices/RTPConnectionSettings.ascx, written from its code-behind and from
-// the sibling address settings (WebRTCGatewaySettings in 100_ASP).
+// the sibling address settings (WebRTCGatewaySettings in part 100).
 namespace ASP {
     using System;
     using System.Diagnostics;

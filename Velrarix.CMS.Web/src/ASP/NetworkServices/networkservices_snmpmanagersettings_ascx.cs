@@ -1,5 +1,5 @@
 // Compiled form of ~/NetworkServices/SNMPManagerSettings.ascx, written from its code-behind and from
-// the sibling SNMPRelaySettings markup in 100_ASP.
+// the sibling SNMPRelaySettings markup in part 100.
 namespace ASP {
     using System;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Compiled form of ~/NetworkServices/SNMPRelaySettings.ascx, written from its markup in 100_ASP.
+// Compiled form of ~/NetworkServices/SNMPRelaySettings.ascx, written from its markup in part 100.
 namespace ASP {
     using System;
     using System.Diagnostics;

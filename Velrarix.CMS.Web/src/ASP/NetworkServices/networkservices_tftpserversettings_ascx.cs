@@ -1,5 +1,5 @@
 // Compiled form of ~/NetworkServices/TFTPServerSettings.ascx, written from its code-behind and from
-// the sibling SFTPServerSettings markup in 100_ASP.
+// the sibling SFTPServerSettings markup in part 100.
 namespace ASP {
     using System;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Compiled form of ~/NetworkServices/TranslationServiceSettings.ascx, written from its markup in 036_Velrarix.
+// Compiled form of ~/NetworkServices/TranslationServiceSettings.ascx, written from its markup in part 036.
 namespace ASP {
     using System;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Regions/MoveDevicesWindow.aspx, written from its markup in 073_ASP
+// Compiled form of ~/Regions/MoveDevicesWindow.aspx, written from its markup in part 073
 // (Velrarix/CMS/Web/Regions/MoveDevicesWindow.aspx) in the form of the other window pages.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Regions/Regions.ascx, written from its code-behind and from the copy of the
-// page in 085_Velrarix (Velrarix/CMS/Web/Regions/Regions.ascx.cs), which builds the same control tree
+// page in part 085 (Velrarix/CMS/Web/Regions/Regions.ascx.cs), which builds the same control tree
 // in code.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Regions/VoiceServiceLanMixing.ascx, written from its code-behind and from the
-// mirror page ~/VoiceServices/Regions/RegionLanMixing.ascx (024_ASP), which shows the same grid and
+// mirror page ~/VoiceServices/Regions/RegionLanMixing.ascx (part 024), which shows the same grid and
 // forms under the voice service.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Regions/VoiceServices.ascx, written from its code-behind and from the mirror
-// page ~/VoiceServices/Regions/Regions.ascx (024_ASP), which lists the regions of a voice service
+// page ~/VoiceServices/Regions/Regions.ascx (part 024), which lists the regions of a voice service
 // with the same provisioning columns.
 namespace ASP {
     using System;

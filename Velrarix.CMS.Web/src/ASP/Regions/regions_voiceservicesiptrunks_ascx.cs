@@ -1,5 +1,5 @@
 // Compiled form of ~/Regions/VoiceServiceSipTrunks.ascx, written from its code-behind and from the
-// mirror page ~/VoiceServices/Regions/RegionSipTrunks.ascx (024_ASP), which shows the same SIP trunk
+// mirror page ~/VoiceServices/Regions/RegionSipTrunks.ascx (part 024), which shows the same SIP trunk
 // mappings under the voice service.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Regions/WebRTCGateways.ascx, written from its markup in 085_Velrarix
+// Compiled form of ~/Regions/WebRTCGateways.ascx, written from its markup in part 085
 // (Velrarix/CMS/Web/Regions/WebRTCGateways.ascx).
 namespace ASP {
     using System;

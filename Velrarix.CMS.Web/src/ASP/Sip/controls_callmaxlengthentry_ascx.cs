@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/CallMaxLengthEntry.ascx, written from its markup in 010_ASP
+// Compiled form of ~/Controls/CallMaxLengthEntry.ascx, written from its markup in part 010
 // (Velrarix/CMS/Web/Controls/MaxLengthEntry.ascx).
 namespace ASP {
     using System;

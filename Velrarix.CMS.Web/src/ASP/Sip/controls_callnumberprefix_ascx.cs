@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/CallNumberPrefix.ascx, written from its markup in 010_ASP
+// Compiled form of ~/Controls/CallNumberPrefix.ascx, written from its markup in part 010
 // (Velrarix/CMS/Web/Controls/CallNumberPrefix.ascx).
 namespace ASP {
     using System;

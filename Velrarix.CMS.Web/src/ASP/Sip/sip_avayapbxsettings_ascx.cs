@@ -1,4 +1,4 @@
-// Compiled form of ~/SIP/AvayaPBXSettings.ascx, written from its markup in 054_ASP (AvayaPBXSettings.ascx).
+// Compiled form of ~/SIP/AvayaPBXSettings.ascx, written from its markup in part 054 (AvayaPBXSettings.ascx).
 namespace ASP {
     using System;
     using System.Web.UI;

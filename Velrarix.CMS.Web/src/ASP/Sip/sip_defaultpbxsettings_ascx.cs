@@ -1,4 +1,4 @@
-// Compiled form of ~/SIP/DefaultPBXSettings.ascx, written from its code-behind (DefaultPBXSettings, fields in 054_ASP).
+// Compiled form of ~/SIP/DefaultPBXSettings.ascx, written from its code-behind (DefaultPBXSettings, fields in part 054).
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/SIP/RTPConnections.ascx, written from its markup in 095_ASP
+// Compiled form of ~/SIP/RTPConnections.ascx, written from its markup in part 095
 // (Velrarix/CMS/Web/SIP/RTPConnections.ascx).
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Compiled form of ~/SipPolicies/Pbxs.ascx, written from its code-behind (SipPolicies.Pbxs) in the
-// form of the SIP policy trunks screen (~/SipPolicies/SipTrunks.ascx, 049_Velrarix).
+// form of the SIP policy trunks screen (~/SipPolicies/SipTrunks.ascx, part 049).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

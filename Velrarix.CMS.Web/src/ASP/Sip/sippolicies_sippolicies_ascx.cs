@@ -1,4 +1,4 @@
-// Compiled form of ~/SipPolicies/SipPolicies.ascx, written from its markup in 049_Velrarix
+// Compiled form of ~/SipPolicies/SipPolicies.ascx, written from its markup in part 049
 // (repo/.../Mediation/SipPolicies.ascx) in the form of the other grid-and-form screens.
 using System;
 using System.Collections.Generic;

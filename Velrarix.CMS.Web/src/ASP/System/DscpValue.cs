@@ -1,5 +1,5 @@
 // Compiled form of ~/Controls/DscpValue.ascx, written from its code-behind (Velrarix.CMS.Web.Controls.DscpValue,
-// 010_ASP): the number box and its required and range checks.
+// part 010): the number box and its required and range checks.
 namespace ASP {
     using System.Diagnostics;
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/Filters/DevicePolicyTypeFilter.ascx, written from its markup in 011_ASP
+// Compiled form of ~/Controls/Filters/DevicePolicyTypeFilter.ascx, written from its markup in part 011
 // (left-out/markup/Controls/Filters/DevicePolicyTypeFilter.ascx) and its code-behind.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/Filters/SystemServiceStatusFilter.ascx, written from its markup in 011_ASP
+// Compiled form of ~/Controls/Filters/SystemServiceStatusFilter.ascx, written from its markup in part 011
 // (left-out/markup/Controls/Filters/SystemServiceStatusFilter.ascx) and its code-behind.
 namespace ASP {
     using System;

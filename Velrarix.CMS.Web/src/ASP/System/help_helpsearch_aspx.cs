@@ -1,4 +1,4 @@
-// Compiled form of ~/Help/HelpSearch.aspx, written from its markup in 072_VelrarixCMSWeb
+// Compiled form of ~/Help/HelpSearch.aspx, written from its markup in part 072
 // (src/Pages/HelpSearch.aspx): the help search box with its Search and Cancel buttons, and the results panel
 // that the code-behind fills with ~/Help/HelpSearchResult.ascx controls. DefaultPage.js opens it in the help frame.
 namespace ASP {

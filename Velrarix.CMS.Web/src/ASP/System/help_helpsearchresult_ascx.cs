@@ -1,4 +1,4 @@
-// Compiled form of ~/Help/HelpSearchResult.ascx, written from its markup in 072_VelrarixCMSWeb
+// Compiled form of ~/Help/HelpSearchResult.ascx, written from its markup in part 072
 // (src/Controls/HelpSearchResult.ascx): one help search result, its title link, its score label and
 // its description. HelpSearch.aspx loads it for each result with LoadControl("~/Help/HelpSearchResult.ascx").
 namespace ASP {

@@ -1,6 +1,6 @@
 // Compiled form of ~/System/Security/Administrators.ascx, written from its code-behind
 // (Velrarix.CMS.Web.Security.Administrators) in the form of its sibling ~/System/Security/AdministratorRoles.ascx
-// (003_ASP): a splitter with one pane holding the administrators navigation bar, the administrators grid
+// (part 003): a splitter with one pane holding the administrators navigation bar, the administrators grid
 // and its SQL data source.
 namespace ASP {
     using System;

@@ -1,6 +1,6 @@
 // Compiled form of ~/System/Security/ChangePasswordWindow.aspx, written from its code-behind
-// (Velrarix.CMS.Web.Security.ChangePasswordWindow, 027_Velrarix) in the form of its sibling window
-// ~/System/Security/APIChangePasswordWindow.aspx (027_Velrarix): the account name, the current password
+// (Velrarix.CMS.Web.Security.ChangePasswordWindow, part 027) in the form of its sibling window
+// ~/System/Security/APIChangePasswordWindow.aspx (part 027): the account name, the current password
 // and the new password in the CMS window.
 namespace ASP {
     using System.Diagnostics;

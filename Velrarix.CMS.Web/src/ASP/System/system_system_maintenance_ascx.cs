@@ -1,6 +1,6 @@
 // Compiled form of ~/System/System/Maintenance.ascx, written from its code-behind
 // (Velrarix.CMS.Web.SystemConfiguration.Maintenance) in the form of its sibling ~/System/System/SyncAutomation.ascx
-// (023_Velrarix): a splitter with one pane holding the system navigation bar, the toolbar (apply, back up now,
+// (part 023): a splitter with one pane holding the system navigation bar, the toolbar (apply, back up now,
 // run data maintenance, send test e-mail) and the form panel with its one tab: the automatic maintenance
 // settings, the data retention periods and the failure notification settings.
 namespace ASP {

@@ -1,4 +1,4 @@
-// Compiled form of ~/System/System/SB534NIntegration.ascx, written from its markup in 023_Velrarix
+// Compiled form of ~/System/System/SB534NIntegration.ascx, written from its markup in part 023
 // (src/Velrarix/CMS/Web/SystemConfiguration/SB534NIntegration.ascx): a splitter with one pane holding the
 // system navigation bar, the toolbar (apply, integrate, break integration, sync, send test e-mail) and the
 // form panel with its one tab: the integrated state and the sync-failure notification settings.

@@ -1,4 +1,4 @@
-// Compiled form of ~/System/SystemServices/CMSSchedulerServerSettings.ascx, written from its markup in 046_ASP (System/SystemServices/CMSSchedulerServerSettings.ascx): the settings field set with the read-only
+// Compiled form of ~/System/SystemServices/CMSSchedulerServerSettings.ascx, written from its markup in part 046 (System/SystemServices/CMSSchedulerServerSettings.ascx): the settings field set with the read-only
 // hostname and last-contacted boxes and the out-of-contact warning image that its code-behind binds.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/System/SystemServices/IntegrationServerSettings.ascx, written from its code-behind in the form of its sibling CMSSchedulerServerSettings.ascx (046_ASP): the settings field set with the read-only
+// Compiled form of ~/System/SystemServices/IntegrationServerSettings.ascx, written from its code-behind in the form of its sibling CMSSchedulerServerSettings.ascx (part 046): the settings field set with the read-only
 // hostname and last-contacted boxes and the out-of-contact warning image that its code-behind binds.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/System/SystemServices/Services.ascx, written from its markup in
-// 084_SystemSystemServices (src/Services.ascx): the services grid pane (toolbar, type and status filters,
+// part 084 (src/Services.ascx): the services grid pane (toolbar, type and status filters,
 // grid and its data source) and the form pane with the service data entry control.
 // The markup's RowType="Unknown" names no CMSRecordType member: the grid keeps CMSRecordType.None (no entity
 // type), the grid's own default, since its rows are of several service types. Its write permissions

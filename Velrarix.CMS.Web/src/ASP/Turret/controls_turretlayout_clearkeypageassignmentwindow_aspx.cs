@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/TurretLayout/ClearKeyPageAssignmentWindow.aspx, written from its markup in 067_Velrarix.
+// Compiled form of ~/Controls/TurretLayout/ClearKeyPageAssignmentWindow.aspx, written from its markup in part 067.
 namespace ASP {
     using System;
     using System.Globalization;

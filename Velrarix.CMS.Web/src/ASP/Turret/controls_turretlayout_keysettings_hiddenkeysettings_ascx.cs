@@ -1,4 +1,4 @@
-// Compiled form of ~/Controls/TurretLayout/KeySettings/HiddenKeySettings.ascx, written from its markup in 039_Velrarix.
+// Compiled form of ~/Controls/TurretLayout/KeySettings/HiddenKeySettings.ascx, written from its markup in part 039.
 namespace ASP {
     using System;
     using System.Globalization;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Policies/KeyPages/DeleteKeyPageWindow.aspx, written from its code-behind (laid out as ~/Controls/TurretLayout/ClearKeyPageAssignmentWindow.aspx in 067_Velrarix, which has the same fields).
+// Compiled form of ~/Users/Policies/KeyPages/DeleteKeyPageWindow.aspx, written from its code-behind (laid out as ~/Controls/TurretLayout/ClearKeyPageAssignmentWindow.aspx in part 067, which has the same fields).
 namespace ASP {
     using System;
     using System.Globalization;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Policies/KeyPages/KeyPageLayout.ascx, written from its code-behind (laid out as the key layout screen, ~/Users/Users/Turret/TurretLayout/KeyLayout.ascx in 083_Velrarix).
+// Compiled form of ~/Users/Policies/KeyPages/KeyPageLayout.ascx, written from its code-behind (laid out as the key layout screen, ~/Users/Users/Turret/TurretLayout/KeyLayout.ascx in part 083).
 namespace ASP {
     using System;
     using System.Globalization;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Policies/KeyPages/PagingControls.ascx, written from its markup in 058_Velrarix.
+// Compiled form of ~/Users/Policies/KeyPages/PagingControls.ascx, written from its markup in part 058.
 namespace ASP {
     using System;
     using System.Globalization;

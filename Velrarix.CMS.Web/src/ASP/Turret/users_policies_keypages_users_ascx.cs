@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Policies/KeyPages/Users.ascx (the key page policy's users), written from its
-// code-behind in the form of the policy users screen beside it (079_ASP users_policies_users_ascx): the
+// code-behind in the form of the policy users screen beside it (part 079 users_policies_users_ascx): the
 // toolbar's Assign and Clear buttons, the filters and the users grid with each user's key page number.
 #pragma warning disable 1591
 namespace ASP {

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Users/Turret/TurretLayout/KeyLayout.ascx, written from its markup in 083_Velrarix.
+// Compiled form of ~/Users/Users/Turret/TurretLayout/KeyLayout.ascx, written from its markup in part 083.
 namespace ASP {
     using System;
     using System.Globalization;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Users/Turret/TurretLayout/SpeakerPageNamingWindow.aspx, written from its markup in 086_Velrarix.
+// Compiled form of ~/Users/Users/Turret/TurretLayout/SpeakerPageNamingWindow.aspx, written from its markup in part 086.
 namespace ASP {
     using System;
     using System.Globalization;

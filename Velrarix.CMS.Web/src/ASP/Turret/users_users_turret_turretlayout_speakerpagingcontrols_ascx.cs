@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/TurretLayout/SpeakerPagingControls.ascx, written from its markup in
-// 086_Velrarix.
+// part 086.
 namespace ASP {
     using System;
     using System.Globalization;

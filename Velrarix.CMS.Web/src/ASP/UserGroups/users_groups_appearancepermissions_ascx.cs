@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Groups/AppearancePermissions.ascx, written from its code-behind in the form of
-// the compiled group voice service permissions screen (057_Velrarix): the splitter with the grid pane
+// the compiled group voice service permissions screen (part 057): the splitter with the grid pane
 // (navigation bar, toolbar, filters, grid of PBX appearances with the group's permission and its data
 // source) and the form pane (permission data entry). The grid's query joins the appearances to the
 // group's GroupPBXAppPermission rows; an appearance with no row shows @DenyPermission.

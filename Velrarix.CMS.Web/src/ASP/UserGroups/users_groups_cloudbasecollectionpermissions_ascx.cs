@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Groups/CloudBaseCollectionPermissions.ascx, written from its code-behind in the
-// form of the compiled group voice service permissions screen (057_Velrarix): the splitter with the
+// form of the compiled group voice service permissions screen (part 057): the splitter with the
 // grid pane (navigation bar, toolbar, permission filter, grid of CloudBase collections with their site,
 // region and the group's permission, and its data source) and the form pane (permission data entry).
 // The grid's query joins the collections to the group's GroupCloudBaseCollectionPermission rows; a

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Policies/PreferencesiTurretDataEntry.ascx, written from its markup in 042_ASP
+// Compiled form of ~/Users/Policies/PreferencesiTurretDataEntry.ascx, written from its markup in part 042
 // (left-out/markup/Users/Policies/PreferencesiTurretDataEntry.ascx) and its code-behind.
 namespace ASP {
     using System;

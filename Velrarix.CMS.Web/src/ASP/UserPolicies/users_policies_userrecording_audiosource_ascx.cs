@@ -1,6 +1,6 @@
 // Compiled form of ~/Users/Policies/UserRecording/AudioSource.ascx, written from its code-behind
 // (Velrarix.CMS.Web.UserPolicies.AudioSource) and the compiled device policies AudioSource.ascx
-// in 081_Velrarix, which has the same two controls. The web-site-project code file of this
+// in part 081, which has the same two controls. The web-site-project code file of this
 // markup is src/UserPolicies/UserPolicies_UserRecording_AudioSource.cs (UserPolicies_UserRecording_AudioSource), an empty
 // subclass of the same code-behind.
 namespace ASP {

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/CorporateDirectory/MergeAllUsersWindow.aspx, written from its markup in 090_ASP
+// Compiled form of ~/Users/CorporateDirectory/MergeAllUsersWindow.aspx, written from its markup in part 090
 // (Velrarix/CMS/Web/CorporateDirectory/MergeAllUsersWindow.aspx): the three action counts in the CMS window.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/CorporateDirectory/UnlinkEntriesConfirmationWindow.aspx, written
-// from its markup in 090_ASP (Velrarix/CMS/Web/Users/CorporateDirectory/UnlinkEntriesConfirmationWindow.aspx): the confirmation icon and warning.
+// from its markup in part 090 (Velrarix/CMS/Web/Users/CorporateDirectory/UnlinkEntriesConfirmationWindow.aspx): the confirmation icon and warning.
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Defaults/GeneralDataEntry.ascx, written from the control tree that its web-folder copy
-// (045_Velrarix, GeneralDataEntry.2.ascx.cs) builds: the general defaults and the recording policy lists.
+// (part 045, GeneralDataEntry.2.ascx.cs) builds: the general defaults and the recording policy lists.
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Users/ApplyUserTemplateWindow.aspx, written from its markup in 080_Velrarix
+// Compiled form of ~/Users/Users/ApplyUserTemplateWindow.aspx, written from its markup in part 080
 // (Velrarix/CMS/Web/Users/ApplyUserTemplateWindow.aspx): the user count, the template list and the sync choice.
 namespace ASP {
     using System;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/GroupMemberships/GroupMemberships.ascx, written from its code-behind in the form of the
-// domain memberships page (038_ASP): every group, with IsMember for the user the code-behind passes.
+// domain memberships page (part 038): every group, with IsMember for the user the code-behind passes.
 namespace ASP {
     using System;
     using System.Web.UI;

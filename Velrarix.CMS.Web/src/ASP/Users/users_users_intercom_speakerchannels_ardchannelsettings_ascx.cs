@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Intercom/SpeakerChannels/ARDChannelSettings.ascx, written from its code-behind in the
-// form of its sibling MRDChannelSettings.ascx (101_ASP): the ring settings field set.
+// form of its sibling MRDChannelSettings.ascx (part 101): the ring settings field set.
 namespace ASP {
     using System;
     using System.Web.UI;

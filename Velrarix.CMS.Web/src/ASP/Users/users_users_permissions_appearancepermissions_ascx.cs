@@ -1,6 +1,6 @@
 // Compiled form of ~/Users/Users/Permissions/AppearancePermissions.ascx, written from its code-behind in the form of the
-// group page (057_Velrarix, UserGroups/AppearancePermissions.ascx); the user and group permissions are read as the user voice
-// service permissions page (096_ASP) reads them: the user's own row, else the highest of its groups' rows.
+// group page (part 057, UserGroups/AppearancePermissions.ascx); the user and group permissions are read as the user voice
+// service permissions page (part 096) reads them: the user's own row, else the highest of its groups' rows.
 namespace ASP {
     using System;
     using System.Web.UI;

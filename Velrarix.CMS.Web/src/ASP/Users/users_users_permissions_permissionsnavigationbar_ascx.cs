@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Permissions/PermissionsNavigationBar.ascx, written from its markup in
-// 034_VelrarixCMSWebUsers (the buttons' content URLs under their present ContentUrl names).
+// part 034 (the buttons' content URLs under their present ContentUrl names).
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/OwnedPBXAppearances/OwnedPBXAppearances.ascx, written from its markup in
-// 070_VelrarixCMSWebUsers (ownedpbxappearances.ascx): the owned appearances grid and the appearance form.
+// part 070 (ownedpbxappearances.ascx): the owned appearances grid and the appearance form.
 namespace ASP {
     using System;
     using System.Web.UI;

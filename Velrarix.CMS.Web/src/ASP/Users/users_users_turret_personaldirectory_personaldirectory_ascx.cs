@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/PersonalDirectory/PersonalDirectory.ascx, written from its code-behind and its
-// web-folder designer (021_VelrarixCMSWebUsers) in the form of the corporate directory screen (012_ASP); the grid reads the
+// web-folder designer (part 021) in the form of the corporate directory screen (part 012); the grid reads the
 // [PersonalDirectory] columns of the business layer's data set, filtered by the user the code-behind passes.
 namespace ASP {
     using System;

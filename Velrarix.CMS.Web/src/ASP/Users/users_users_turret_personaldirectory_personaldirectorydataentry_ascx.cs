@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/PersonalDirectory/PersonalDirectoryDataEntry.ascx, written from its code-behind in
-// the form of ~/Users/CorporateDirectory/CorporateDirectoryDataEntry.ascx (090_ASP): the labels and the external id.
+// the form of ~/Users/CorporateDirectory/CorporateDirectoryDataEntry.ascx (part 090): the labels and the external id.
 namespace ASP {
     using System;
     using System.Web.UI;

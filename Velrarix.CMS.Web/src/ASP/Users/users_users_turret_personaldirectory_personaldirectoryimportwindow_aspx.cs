@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/PersonalDirectory/PersonalDirectoryImportWindow.aspx, written from its code-behind in the
-// form of ~/Users/CorporateDirectory/CorporateDirectoryImportWindow.aspx (090_ASP): the entry counts below the upload box.
+// form of ~/Users/CorporateDirectory/CorporateDirectoryImportWindow.aspx (part 090): the entry counts below the upload box.
 namespace ASP {
     using System;
     using System.Web.UI;

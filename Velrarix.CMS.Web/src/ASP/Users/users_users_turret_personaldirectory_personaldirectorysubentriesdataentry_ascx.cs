@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/PersonalDirectory/PersonalDirectorySubEntriesDataEntry.ascx, written from its
-// markup in 052_VelrarixCMSWebUsers: the sub entry headings and the ten sub entry rows.
+// markup in part 052: the sub entry headings and the ten sub entry rows.
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/Turret/TurretNavigationBar.ascx, written from its markup in
-// 092_VelrarixCMSWebUsers (the buttons' content URLs under their present ContentUrl names).
+// part 092 (the buttons' content URLs under their present ContentUrl names).
 namespace ASP {
     using System;
     using System.Web.UI;

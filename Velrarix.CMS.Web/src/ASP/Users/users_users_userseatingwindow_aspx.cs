@@ -1,5 +1,5 @@
 // Compiled form of ~/Users/Users/UserSeatingWindow.aspx, written from its code-behind in the form of its counterpart
-// ~/Devices/DeviceSeatingWindow.aspx (markup in 076_Velrarix): the user, the device filters, the device list (the
+// ~/Devices/DeviceSeatingWindow.aspx (markup in part 076): the user, the device filters, the device list (the
 // devices that accept the user's logon details, the reverse of the device window's user list) and the base collection.
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/Users/Users/UserTemplates.ascx, written from its markup in 007_ASP
+// Compiled form of ~/Users/Users/UserTemplates.ascx, written from its markup in part 007
 // (CMSWeb/Users/Users/UserTemplates.ascx): the templates grid and the five data entry pages.
 namespace ASP {
     using System;

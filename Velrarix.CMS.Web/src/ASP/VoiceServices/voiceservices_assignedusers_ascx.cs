@@ -1,4 +1,4 @@
-// Compiled form of ~/VoiceServices/AssignedUsers.ascx, written from its markup in 094_Velrarix
+// Compiled form of ~/VoiceServices/AssignedUsers.ascx, written from its markup in part 094
 // (Velrarix/CMS/Web/VoiceServices/AssignedUsers.ascx).
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/VoiceServices/GroupPermissions.ascx, written from its markup in 094_Velrarix
+// Compiled form of ~/VoiceServices/GroupPermissions.ascx, written from its markup in part 094
 // (Velrarix/CMS/Web/VoiceServices/GroupPermissions.ascx).
 namespace ASP {
     using System;

@@ -1,4 +1,4 @@
-// Compiled form of ~/VoiceServices/Regions/RegionSipTrunksDataEntry.ascx, written from its code-behind (Velrarix.CMS.Web.VoiceServices.RegionSipTrunksDEC) and the regions' SIP trunk data entry beside it in 073_ASP (same list query).
+// Compiled form of ~/VoiceServices/Regions/RegionSipTrunksDataEntry.ascx, written from its code-behind (Velrarix.CMS.Web.VoiceServices.RegionSipTrunksDEC) and the regions' SIP trunk data entry beside it in part 073 (same list query).
 namespace ASP {
     using System;
     using System.Diagnostics;

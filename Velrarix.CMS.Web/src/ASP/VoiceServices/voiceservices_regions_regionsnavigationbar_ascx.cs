@@ -1,5 +1,5 @@
 // Compiled form of ~/VoiceServices/Regions/RegionsNavigationBar.ascx, written from its code-behind
-// (Velrarix.CMS.Web.VoiceServices.RegionsNavigationBar) and the regions navigation bar beside it in 073_ASP.
+// (Velrarix.CMS.Web.VoiceServices.RegionsNavigationBar) and the regions navigation bar beside it in part 073.
 namespace ASP {
     using System;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-// Compiled form of ~/VoiceServices/VoiceServices.ascx, written from its markup in 094_Velrarix
+// Compiled form of ~/VoiceServices/VoiceServices.ascx, written from its markup in part 094
 // (Velrarix/VoiceServices/Velrarix/CMS/Web/VoiceServices/VoiceServices.ascx).
 namespace ASP {
     using System;
