@@ -1,5 +1,5 @@
 // Part of the compiled form of ~/Devices/Deskstations/Deskstations.ascx (ASP.devices_deskstations_deskstations_ascx,
-// whose other pieces are in src/ASP/Compiled): the pieces 059 lacks, written from its code-behind
+// whose other pieces are in src/ASP/Compiled): the pieces part 059 lacks, written from its code-behind
 // (Velrarix.CMS.Web.Devices.Deskstations) in the form of the Gateways screen: the tab pages with their data
 // entry controls, the whitespace between them, the grid's data source and the trace hook's method.
 namespace ASP {
