@@ -7,6 +7,7 @@ using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.Business.Properties;
 using Velrarix.CMS.BusinessModel;
 using Velrarix.CMS.BusinessModel.DevicePolicies;
+using Velrarix.CMS.BusinessModel.NetworkServices;
 using Velrarix.CMS.Common;
 using Velrarix.CMS.Common.Exceptions;
 using Velrarix.CMS.DataAccess.Models;
@@ -140,6 +141,30 @@ namespace Velrarix.CMS.Business.Tests
             policy.Version = SNMPVersion.V2;
             Assert.Equal("ops@example.com", row.Contact);
             Assert.Equal(new[] { row.Id, row.Id }, updated);
+        }
+
+        /// <summary>
+        /// A new WebRTC gateway address is announced, so the ICSs whose PBXs use it are flagged.
+        /// </summary>
+        [Fact]
+        public void AChangedWebRTCGatewayAddressIsAnnounced()
+        {
+            var dataSet = new NetworkServicesDataSet();
+            NetworkServicesDataSet.WebRTCGatewayRow gatewayRow = dataSet.WebRTCGateway.NewWebRTCGatewayRow();
+            gatewayRow.Name = "Edge";
+            dataSet.WebRTCGateway.AddWebRTCGatewayRow(gatewayRow);
+            NetworkServicesDataSet.WebRTCGatewayAddressRow row = dataSet.WebRTCGatewayAddress.NewWebRTCGatewayAddressRow();
+            row.WebRTCGatewayID = gatewayRow.ID;
+            row.Type = (short)AddressType.Public;
+            dataSet.WebRTCGatewayAddress.AddWebRTCGatewayAddressRow(row);
+            var address = new WebRTCGatewayAddress(row);
+            var updated = new List<int>();
+            ((INetworkServiceAddressUpdater)address).NetworkServiceAddressUpdate += (sender, e) => updated.Add(e.AddressId);
+
+            address.Address = "192.0.2.10";
+            address.Address = "192.0.2.10";
+            Assert.Equal("192.0.2.10", row.Address);
+            Assert.Equal(new[] { row.ID }, updated);
         }
 
         /// <summary>

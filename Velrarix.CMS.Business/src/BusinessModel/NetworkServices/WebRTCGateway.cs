@@ -224,8 +224,7 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
 	#region WebRTCGatewayAddress
 
 	/// <summary>
-	/// Wraps one WebRTC gateway address row; unlike the other address types, a changed address
-	/// raises no update event.
+	/// Wraps one WebRTC gateway address row; a changed address raises an update event.
 	/// </summary>
 	public class WebRTCGatewayAddress : INetworkServiceAddressUpdater, INetworkServiceURIAddress, INetworkServiceAddress
 	{
@@ -296,6 +295,7 @@ namespace Velrarix.CMS.BusinessModel.NetworkServices
 					}
 
 					_addressRow.Address = lowerCaseAddress;
+					_updater.OnNetworkServiceAddressUpdate();
 				}
 			}
 		}
