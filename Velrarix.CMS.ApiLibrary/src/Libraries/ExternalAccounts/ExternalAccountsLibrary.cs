@@ -62,9 +62,14 @@ namespace Velrarix.CMS.ApiLibrary.Libraries.ExternalAccounts
             string accountName, Guid ActiveDirectoryDomainGuid)
         {
             var ActiveDirectoryDomainId = _activeDirectoryDomainDataAccess.GetRealId(ActiveDirectoryDomainGuid);
-            // A result of -1 marks an unknown domain guid; the domain id is then returned as null.
+            // A result of -1 marks an unknown domain guid: an omitted one (all zeros) gives a null
+            // domain id, any other is refused as not found.
             if (ActiveDirectoryDomainId == NONEXISTANT_ID)
             {
+                if (ActiveDirectoryDomainGuid != Guid.Empty)
+                {
+                    return (new ErrorResponse<UserAccountMapDto>(Errors.ActiveDirectoryDomain.NotFound), null, accountName);
+                }
                 return (null, null, accountName);
             }
             return (null, ActiveDirectoryDomainId, accountName);
