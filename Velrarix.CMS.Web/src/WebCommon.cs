@@ -88,6 +88,13 @@ namespace Velrarix.CMS.Web
         private const int DefaultAsyncPostBackTimeoutInSeconds = 300;
         private const int DefaultReportSqlCommandTimeoutInSeconds = 300;
 
+        /// <summary>The pattern of an address validator for a dotted IPv4 address (that of the ComIT server's host address).</summary>
+        public const string IP4AddressExpression = "\\b(?:(?:25[0-5]|2[0-4][0-9]|10[0-9]|[1]?[1-9]?[0-9])\\.){3}(?:25[0-5]|2[0-4][0-9]|10[0-9]|[1]?[1-9]?[0-9])\\b";
+
+        /// <summary>The pattern of an address validator for an IPv6 address: eight groups of up to four hex digits,
+        /// or fewer with one "::" standing for the missing zero groups.</summary>
+        public const string IP6AddressExpression = "^(?:(?:[0-9A-Fa-f]{1,4}:){7}[0-9A-Fa-f]{1,4}|(?:[0-9A-Fa-f]{1,4}:){1,7}:|(?:[0-9A-Fa-f]{1,4}:){1,6}:[0-9A-Fa-f]{1,4}|(?:[0-9A-Fa-f]{1,4}:){1,5}(?::[0-9A-Fa-f]{1,4}){1,2}|(?:[0-9A-Fa-f]{1,4}:){1,4}(?::[0-9A-Fa-f]{1,4}){1,3}|(?:[0-9A-Fa-f]{1,4}:){1,3}(?::[0-9A-Fa-f]{1,4}){1,4}|(?:[0-9A-Fa-f]{1,4}:){1,2}(?::[0-9A-Fa-f]{1,4}){1,5}|[0-9A-Fa-f]{1,4}:(?::[0-9A-Fa-f]{1,4}){1,6}|:(?:(?::[0-9A-Fa-f]{1,4}){1,7}|:))$";
+
         public static readonly Color Colour_ErrorText = Color.Red;
         public static readonly Color Colour_GridErrorText = Color.Red;
         public static readonly Color Colour_WarnText = Color.DarkOrange;

@@ -122,6 +122,17 @@ namespace Velrarix.CMS.Web.Tests
         {
             Assert.Equal(valid, new TFTPServer().Addresses(privateAddress, publicAddress, ip6Address));
         }
+
+        [Theory]
+        [InlineData("valRegexPrivateIPAddress", "10.0.0.1", true)]
+        [InlineData("valRegexPublicIPAddress", "192.0.2.7", true)]
+        [InlineData("valRegexPublicIPAddress", "192.0.2", false)]
+        [InlineData("valRegexIP6Address", "2001:db8::7", true)]
+        [InlineData("valRegexIP6Address", "10.0.0.1", false)]
+        public void CMSCommunicationsServerAddressesAreCheckedByFamily(string validator, string address, bool valid)
+        {
+            Assert.Equal(valid, WebSiteTests.Hosted.Value.ValidatesTyped("~/NetworkServices/CMSCommunicationsServerSettings.ascx", validator, address));
+        }
         private class NumberBox : CMSNumericTextBox
         {
             public NumberBox(string text)

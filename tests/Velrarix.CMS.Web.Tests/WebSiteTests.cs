@@ -172,6 +172,24 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>Loads a control as a page does, types the value into the box a validator checks and runs
+            /// that validator.</summary>
+            public bool ValidatesTyped(string path, string validator, string value)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    System.Web.UI.WebControls.BaseValidator check = (System.Web.UI.WebControls.BaseValidator)new Page().LoadControl(path).FindControl(validator);
+                    ((ITextControl)check.NamingContainer.FindControl(check.ControlToValidate)).Text = value;
+                    check.Validate();
+                    return check.IsValid;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             public bool StartApplication()
             {
                 ASP.global_asax application = new ASP.global_asax();

@@ -96,6 +96,7 @@ namespace Velrarix.CMS.Web.NetworkServices
 			AddParsed(fieldSet, valRequiredIPAddress);
 			AddParsed(fieldSet, new LiteralControl(Indent));
 			valRegexPrivateIPAddress = CreateRegexValidator("valRegexPrivateIPAddress", "txtPrivateIPAddress", "InvalidIP4");
+			valRegexPrivateIPAddress.ValidationExpression = WebCommon.IP4AddressExpression;
 			AddParsed(fieldSet, valRegexPrivateIPAddress);
 
 			// Public IP address row
@@ -107,6 +108,7 @@ namespace Velrarix.CMS.Web.NetworkServices
 			AddParsed(fieldSet, txtPublicIPAddress);
 			AddParsed(fieldSet, new LiteralControl(Indent));
 			valRegexPublicIPAddress = CreateRegexValidator("valRegexPublicIPAddress", "txtPublicIPAddress", "InvalidIP4");
+			valRegexPublicIPAddress.ValidationExpression = WebCommon.IP4AddressExpression;
 			AddParsed(fieldSet, valRegexPublicIPAddress);
 			AddParsed(fieldSet, new LiteralControl("\r\n            </td>\r\n        </tr>\r\n        "));
 
@@ -172,6 +174,7 @@ namespace Velrarix.CMS.Web.NetworkServices
 			AddParsed(inputCell, txtIP6Address);
 			AddParsed(inputCell, new LiteralControl(Indent));
 			valRegexIP6Address = CreateRegexValidator("valRegexIP6Address", "txtIP6Address", "InvalidIP6");
+			valRegexIP6Address.ValidationExpression = WebCommon.IP6AddressExpression;
 			AddParsed(inputCell, valRegexIP6Address);
 			AddParsed(inputCell, new LiteralControl("\r\n            "));
 			trIP6Address.Cells.Add(inputCell);
