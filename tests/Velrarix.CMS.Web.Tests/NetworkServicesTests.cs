@@ -133,6 +133,16 @@ namespace Velrarix.CMS.Web.Tests
         {
             Assert.Equal(valid, WebSiteTests.Hosted.Value.ValidatesTyped("~/NetworkServices/CMSCommunicationsServerSettings.ascx", validator, address));
         }
+
+        [Theory]
+        [InlineData("2001:db8::7", true)]
+        [InlineData("fe80:0:0:0:0:0:0:1", true)]
+        [InlineData("2001:db8::7::1", false)]
+        public void SoftClientWebServerIP6AddressIsAnIPv6Address(string address, bool valid)
+        {
+            Assert.Equal(valid, WebSiteTests.Hosted.Value.ValidatesTyped("~/NetworkServices/SoftClientWebServerSettings.ascx", "valRegexIP6Address", address));
+        }
+
         private class NumberBox : CMSNumericTextBox
         {
             public NumberBox(string text)

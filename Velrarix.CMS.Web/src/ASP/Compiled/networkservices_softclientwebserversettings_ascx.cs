@@ -732,6 +732,7 @@ namespace ASP {
             // A RegularExpressionValidator treats an empty box as valid, so the IPv6 address stays
             // optional; only text that is actually entered must match the pattern.
             @__ctrl.ControlToValidate = "txtIP6Address";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             // The message comes from the global "Error" resource file, not from the local file
             // that supplies the labels, so a missing key must be added there.
             @__ctrl.ErrorMessage = global::System.Convert.ToString(GetGlobalResourceObject("Error", "InvalidIP6"), global::System.Globalization.CultureInfo.CurrentCulture);
