@@ -143,9 +143,8 @@ namespace Velrarix.CMS.Web.Devices
                     ddlFileServerProtocol.SelectedIndex = 0;
                 }
 
-                // SFTP credentials
+                // SFTP credentials: the stored password is never written into the page, it is typed again
                 this.txtUsername.Text = imyServer.ExportSFTPUsername;
-                this.txtPassword.Attributes["value"] = imyServer.ExportSFTPPassword;
             }
             else
             {
