@@ -43,13 +43,8 @@ namespace Velrarix.CMS.Web.Controls
         /// </summary>
         public void DisableEditing(Boolean disable)
         {
-            // The enabled state is only changed on postbacks. On the first request of the page
-            // this call does nothing.
-            if (Page.IsPostBack)
-            {
-                // Disable all controls in the parameter group
-                txtMaxLength.Enabled = !disable;
-            }
+            // Disable all controls in the parameter group, on the first request as on postbacks
+            txtMaxLength.Enabled = !disable;
         }
 
         /// <summary>
