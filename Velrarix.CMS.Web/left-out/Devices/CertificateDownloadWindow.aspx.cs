@@ -54,8 +54,8 @@ namespace Velrarix.CMS.Web.Devices
         {
             if (!Page.IsPostBack)
             {
-                // These steps depend on their order. The port is filled in while the protocol
-                // index is still 1, and only then is the index set to 0.
+                // These steps depend on their order. The port is filled in for the protocol
+                // set first (index 1), which the file server default then leaves as it is.
                 SetDefaultServerProtocol();
                 SetPreviouslyEnteredCredentials();
                 SetPreviouslyEnteredPort();
@@ -77,7 +77,7 @@ namespace Velrarix.CMS.Web.Devices
 
         private void SetDefaultFileServer()
         {
-            ddlFileServerProtocol.SelectedIndex = 0;
+            ddlFileServer.SelectedIndex = 0;
         }
 
         private void CreateWarningLabel()
