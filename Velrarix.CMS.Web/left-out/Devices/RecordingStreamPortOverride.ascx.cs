@@ -74,10 +74,10 @@ namespace Velrarix.CMS.Web.Devices
         /// </summary>
         public void SaveData()
         {
-            // This assumes the range and even-number validators have passed. Empty or non-numeric
-            // text makes Convert.ToInt32 throw before anything is saved.
-            AudioCodecRPC.SetRecordingStreamPortOverride(Convert.ToInt32(StreamNumber), Convert.ToInt32(txtPort.Text), true);
-            AudioCodecRPC.SetRecordingStreamSecondaryPortOverride(Convert.ToInt32(StreamNumber), Convert.ToInt32(txtSecondaryPort.Text), true);
+            // This assumes the range and even-number validators have passed. An empty box saves
+            // no override (null) instead of failing to convert.
+            AudioCodecRPC.SetRecordingStreamPortOverride(Convert.ToInt32(StreamNumber), string.IsNullOrEmpty(txtPort.Text) ? (int?)null : Convert.ToInt32(txtPort.Text), true);
+            AudioCodecRPC.SetRecordingStreamSecondaryPortOverride(Convert.ToInt32(StreamNumber), string.IsNullOrEmpty(txtSecondaryPort.Text) ? (int?)null : Convert.ToInt32(txtSecondaryPort.Text), true);
 
             // Subscribers are notified only after both ports have been written.
             if (RecordingStreamPortOverrideChanged != null)
