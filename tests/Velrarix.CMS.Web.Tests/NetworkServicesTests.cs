@@ -143,6 +143,24 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal(valid, WebSiteTests.Hosted.Value.ValidatesTyped("~/NetworkServices/SoftClientWebServerSettings.ascx", "valRegexIP6Address", address));
         }
 
+        [Theory]
+        [InlineData("~/NetworkServices/DNSServerSettings.ascx", "valRegexPrivateIPAddress", "10.0.0.1")]
+        [InlineData("~/NetworkServices/TFTPServerSettings.ascx", "valRegexPublicIPAddress", "192.0.2.7")]
+        [InlineData("~/NetworkServices/SNMPManagerSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/SNMPRelaySettings.ascx", "valRegexPrivateIPAddress", "10.0.0.1")]
+        [InlineData("~/NetworkServices/NTPServerSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/RTPConnectionSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/SystemLogServerSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/CDSServerSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/SFTPServerSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/VoiceRecorderSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/WebRTCGatewaySettings.ascx", "valRegexIP6Address", "2001:db8::7")]
+        [InlineData("~/NetworkServices/DefaultGatewaySettings.ascx", "valRegexIPAddress", "192.0.2.1")]
+        public void TypedAddressPassesItsAddressCheck(string path, string validator, string address)
+        {
+            Assert.True(WebSiteTests.Hosted.Value.ValidatesTyped(path, validator, address));
+        }
+
         private class NumberBox : CMSNumericTextBox
         {
             public NumberBox(string text)

@@ -296,6 +296,7 @@ namespace ASP {
             // A RegularExpressionValidator treats empty text as valid, so for a blank box only
             // valRequiredIPAddress reports an error.
             __ctrl.ControlToValidate = "txtIPAddress";
+            __ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             __ctrl.ErrorMessage = System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP4"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,
@@ -500,6 +501,7 @@ namespace ASP {
             // RegularExpressionValidator reports valid on empty input and only checks text that is
             // present.
             __ctrl.ControlToValidate = "txtIP6Address";
+            __ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             __ctrl.ErrorMessage = System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP6"), System.Globalization.CultureInfo.CurrentCulture);
             __PageInspector_SetTraceData(new object[] {
                         __ctrl,

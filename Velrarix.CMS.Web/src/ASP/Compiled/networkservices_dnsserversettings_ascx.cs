@@ -201,6 +201,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "valRegexPrivateIPAddress";
             @__ctrl.ControlToValidate = "txtPrivateIPAddress";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__ctrl.ErrorMessage = global::System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP4"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.__PageInspector_SetTraceData(@__ctrl, null, 855, 191, false);
             return @__ctrl;
@@ -296,6 +297,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "valRegexPublicIPAddress";
             @__ctrl.ControlToValidate = "txtPublicIPAddress";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__ctrl.ErrorMessage = global::System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP4"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.__PageInspector_SetTraceData(@__ctrl, null, 1394, 189, false);
             return @__ctrl;
@@ -434,6 +436,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "valRegexIP6Address";
             @__ctrl.ControlToValidate = "txtIP6Address";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__ctrl.ErrorMessage = global::System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP6"), global::System.Globalization.CultureInfo.CurrentCulture);
             this.__PageInspector_SetTraceData(@__ctrl, null, 1957, 179, false);
             return @__ctrl;

@@ -508,8 +508,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "valRegexIP6Address";
             @__ctrl.ControlToValidate = "txtIP6Address";
-            // The pattern is not set in this builder. If no ValidationExpression is assigned
-            // elsewhere, the validator has nothing to match.
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__ctrl.ErrorMessage = System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP"), global::System.Globalization.CultureInfo.CurrentCulture);
             global::ASP.networkservices_sftpserversettings_ascx.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,

@@ -733,6 +733,7 @@ namespace ASP
             #line 99 "NetworkServices\VoiceRecorderSettings.ascx"
             // The pattern check also skips an empty box, so the IPv6 address stays optional.
             __ctrl.ControlToValidate = "txtIP6Address";
+            __ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
 
             #line default
             #line hidden

@@ -1176,6 +1176,7 @@ namespace ASP
             // A RegularExpressionValidator treats empty input as valid, so this field is optional.
             // Only text that has been entered is matched.
             @__ctrl.ControlToValidate = "txtIP6Address";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__ctrl.ErrorMessage = System.Convert.ToString(this.GetGlobalResourceObject("Error", "InvalidIP6"), System.Globalization.CultureInfo.CurrentCulture);
                 __PageInspector_SetTraceData(new object[] {
                             @__ctrl,

@@ -188,6 +188,7 @@ namespace ASP {
             this.valRegexIP6Address = @__c25;
             @__c25.ApplyStyleSheetSkin(this.Page);
             @__c25.ControlToValidate = "txtIP6Address";
+            @__c25.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__c25.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP6"));
             @__c25.ID = "valRegexIP6Address";
             @__c22.Controls.Add(@__c25);

@@ -91,6 +91,7 @@ namespace ASP {
             this.valRegexIP6Address = @__regexIP6;
             @__regexIP6.ApplyStyleSheetSkin(this.Page);
             @__regexIP6.ControlToValidate = "txtIP6Address";
+            @__regexIP6.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__regexIP6.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP6"));
             @__regexIP6.ID = "valRegexIP6Address";
             @__valueCell.Controls.Add(@__regexIP6);

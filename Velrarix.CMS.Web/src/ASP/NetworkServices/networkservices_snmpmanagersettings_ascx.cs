@@ -67,6 +67,7 @@ namespace ASP {
             @__required.ID = "valRequiredIPAddress";
             @__c.Add(@__required);
             this.valRegexPrivateIPAddress = this.@__BuildRegexValidator("valRegexPrivateIPAddress", "txtPrivateIPAddress", "InvalidIP");
+            this.valRegexPrivateIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__c.Add(this.valRegexPrivateIPAddress);
             @__c.Add(new LiteralControl("\n            </td>\n        </tr>\n        <tr>\n            <td>\n                "));
             this.lblPublicIPAddress = this.@__BuildLabel("lblPublicIPAddress", "PublicIPAddressText");
@@ -76,6 +77,7 @@ namespace ASP {
             this.txtPublicIPAddress = @__txtPublic;
             @__c.Add(@__txtPublic);
             this.valRegexPublicIPAddress = this.@__BuildRegexValidator("valRegexPublicIPAddress", "txtPublicIPAddress", "InvalidIP");
+            this.valRegexPublicIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__c.Add(this.valRegexPublicIPAddress);
             @__c.Add(new LiteralControl("\n            </td>\n        </tr>\n        "));
             global::System.Web.UI.HtmlControls.HtmlTableRow @__row = new global::System.Web.UI.HtmlControls.HtmlTableRow();
@@ -92,6 +94,7 @@ namespace ASP {
             this.txtIP6Address = @__txtIP6;
             @__valueCell.Controls.Add(@__txtIP6);
             this.valRegexIP6Address = this.@__BuildRegexValidator("valRegexIP6Address", "txtIP6Address", "InvalidIP6");
+            this.valRegexIP6Address.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__valueCell.Controls.Add(this.valRegexIP6Address);
             @__c.Add(new LiteralControl("\n        <tr>\n            <td>\n                "));
             this.lblCommunity = this.@__BuildLabel("lblCommunity", "CommunityText");

@@ -47,6 +47,7 @@ namespace ASP {
             this.valRegexPrivateIPAddress = @__c5;
             @__c5.ApplyStyleSheetSkin(this.Page);
             @__c5.ControlToValidate = "txtPrivateIPAddress";
+            @__c5.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__c5.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP"));
             @__c5.ID = "valRegexPrivateIPAddress";
             @__c1.Controls.Add(@__c5);
@@ -70,6 +71,7 @@ namespace ASP {
             this.valRegexPublicIPAddress = @__c8;
             @__c8.ApplyStyleSheetSkin(this.Page);
             @__c8.ControlToValidate = "txtPublicIPAddress";
+            @__c8.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__c8.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP"));
             @__c8.ID = "valRegexPublicIPAddress";
             @__c1.Controls.Add(@__c8);
@@ -103,6 +105,7 @@ namespace ASP {
             this.valRegexIP6Address = @__c14;
             @__c14.ApplyStyleSheetSkin(this.Page);
             @__c14.ControlToValidate = "txtIP6Address";
+            @__c14.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             @__c14.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP6"));
             @__c14.ID = "valRegexIP6Address";
             @__c12.Controls.Add(@__c14);
