@@ -156,6 +156,8 @@ namespace Velrarix.CMS.Web.Tests
         [InlineData("~/NetworkServices/VoiceRecorderSettings.ascx", "valRegexIP6Address", "2001:db8::7")]
         [InlineData("~/NetworkServices/WebRTCGatewaySettings.ascx", "valRegexIP6Address", "2001:db8::7")]
         [InlineData("~/NetworkServices/DefaultGatewaySettings.ascx", "valRegexIPAddress", "192.0.2.1")]
+        [InlineData("~/Devices/IPSettingsDataEntry.ascx", "validRegexSubnetMask", "255.255.255.0")]
+        [InlineData("~/Devices/Gateways/RedundancyDataEntry.ascx", "validRegexSharedIP6Address", "2001:db8::7")]
         public void TypedAddressPassesItsAddressCheck(string path, string validator, string address)
         {
             Assert.True(WebSiteTests.Hosted.Value.ValidatesTyped(path, validator, address));

@@ -767,6 +767,7 @@ namespace ASP {
             #line 1 "..\..\Devices\FirmwareDownloadWindow.aspx"
             // Same target as the required validator, so both messages can report on one field.
             @__ctrl.ControlToValidate = "txtFileServer";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression + "|" + global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             
             #line default
             #line hidden

@@ -139,6 +139,7 @@ namespace ASP {
             this.txtFileServer = BuildTextBox("txtFileServer", 15);
             this.validRequireFileServer = BuildValidator(new RequiredFieldValidator(), "validRequireFileServer", "txtFileServer", GlobalText("Error", "FileServerRequiredError"));
             this.validIPAddress = BuildValidator(new RegularExpressionValidator(), "validIPAddress", "txtFileServer", GlobalText("Error", "InvalidIP"));
+            this.validIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression + "|" + global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             this.trCustomFileServer = BuildRow("trCustomFileServer", this.lblCustomFileServer, this.txtFileServer, this.validRequireFileServer, this.validIPAddress);
             @__parser.AddParsedSubObject(this.trCustomFileServer);
 

@@ -120,12 +120,14 @@ namespace ASP {
             this.lblSharedIPAddress = BuildLabel("lblSharedIPAddress", "SharedIPAddressText");
             this.txtSharedIPAddress = BuildTextBox("txtSharedIPAddress", 15);
             this.validRegexSharedIPAddress = BuildAddressValidator("validRegexSharedIPAddress", "txtSharedIPAddress", "InvalidIP4");
+            this.validRegexSharedIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             this.trSharedIPAddress = BuildRow("trSharedIPAddress", this.lblSharedIPAddress, this.txtSharedIPAddress, this.validRegexSharedIPAddress);
             table.Rows.Add(this.trSharedIPAddress);
 
             this.lblSharedIP6Address = BuildLabel("lblSharedIP6Address", "SharedIP6AddressText");
             this.txtSharedIP6Address = BuildTextBox("txtSharedIP6Address", 39);
             this.validRegexSharedIP6Address = BuildAddressValidator("validRegexSharedIP6Address", "txtSharedIP6Address", "InvalidIP6");
+            this.validRegexSharedIP6Address.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             this.trSharedIP6Address = BuildRow("trSharedIP6Address", this.lblSharedIP6Address, this.txtSharedIP6Address, this.validRegexSharedIP6Address);
             table.Rows.Add(this.trSharedIP6Address);
 

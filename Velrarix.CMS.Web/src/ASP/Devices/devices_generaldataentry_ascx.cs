@@ -115,6 +115,7 @@ namespace ASP {
             this.lblIG330IPAddress = BuildLabel("lblIG330IPAddress", LocalText("IPAddressText"));
             this.txtIG330IPAddress = BuildTextBox("txtIG330IPAddress", 15, false);
             this.validRegexIPAddress = BuildRegexValidator("validRegexIPAddress", "txtIG330IPAddress", "InvalidIP4");
+            this.validRegexIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             this.validIPAddressError = BuildErrorValidator("validIPAddressError");
             this.trIG330IPAddress = BuildRow("trIG330IPAddress", this.lblIG330IPAddress, this.txtIG330IPAddress, this.validRegexIPAddress, this.validIPAddressError);
             this.trIG330IPAddress.Visible = false;
@@ -123,6 +124,7 @@ namespace ASP {
             this.lblIG330IP6Address = BuildLabel("lblIG330IP6Address", LocalText("IP6AddressText"));
             this.txtIG330IP6Address = BuildTextBox("txtIG330IP6Address", 39, false);
             this.validRegexIP6Address = BuildRegexValidator("validRegexIP6Address", "txtIG330IP6Address", "InvalidIP6");
+            this.validRegexIP6Address.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             this.validIP6AddressError = BuildErrorValidator("validIP6AddressError");
             this.trIG330IP6Address = BuildRow("trIG330IP6Address", this.lblIG330IP6Address, this.txtIG330IP6Address, this.validRegexIP6Address, this.validIP6AddressError);
             this.trIG330IP6Address.Visible = false;

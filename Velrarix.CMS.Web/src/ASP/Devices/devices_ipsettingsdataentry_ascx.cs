@@ -176,6 +176,7 @@ namespace ASP {
             this.validRequiredIPAddress = BuildRequiredValidator("validRequiredIPAddress", "txtIPAddress");
             this.validRequiredIPAddress.ErrorMessage = GlobalText("Error", "InvalidIP4");
             this.validRegexIPAddress = BuildRegexValidator("validRegexIPAddress", "txtIPAddress", "InvalidIP4");
+            this.validRegexIPAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             this.validIPAddressError = BuildErrorValidator("validIPAddressError");
             this.trIPAddress = BuildRow("trIPAddress", this.lblIPAddress, this.txtIPAddress, this.validRequiredIPAddress, this.validRegexIPAddress, this.validIPAddressError);
             table.Rows.Add(this.trIPAddress);
@@ -183,12 +184,14 @@ namespace ASP {
             this.lblSubnetMask = BuildLabel("lblSubnetMask", GlobalText("iManager", "SubnetMaskText"));
             this.txtSubnetMask = BuildTextBox("txtSubnetMask", 15, false);
             this.validRegexSubnetMask = BuildRegexValidator("validRegexSubnetMask", "txtSubnetMask", "InvalidIP4");
+            this.validRegexSubnetMask.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             this.trSubnetMask = BuildRow("trSubnetMask", this.lblSubnetMask, this.txtSubnetMask, this.validRegexSubnetMask);
             table.Rows.Add(this.trSubnetMask);
 
             this.lblIPv6Address = BuildLabel("lblIPv6Address", LocalText("IPv6AddressText"));
             this.txtIPv6Address = BuildTextBox("txtIPv6Address", 39, false);
             this.validRegexIPv6Address = BuildRegexValidator("validRegexIPv6Address", "txtIPv6Address", "InvalidIP6");
+            this.validRegexIPv6Address.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             this.validIP6AddressError = BuildErrorValidator("validIP6AddressError");
             this.trIPv6Address = BuildRow("trIPv6Address", this.lblIPv6Address, this.txtIPv6Address, this.validRegexIPv6Address, this.validIP6AddressError);
             table.Rows.Add(this.trIPv6Address);
@@ -257,6 +260,7 @@ namespace ASP {
             this.lblPublicAddress = BuildLabel("lblPublicAddress", GlobalText("iManager", "PublicAddressText"));
             this.txtPublicAddress = BuildTextBox("txtPublicAddress", 39, false);
             this.validRegexPublicAddress = BuildRegexValidator("validRegexPublicAddress", "txtPublicAddress", "InvalidIP4");
+            this.validRegexPublicAddress.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             this.trPublicAddress = BuildRow("trPublicAddress", this.lblPublicAddress, this.txtPublicAddress, this.validRegexPublicAddress);
             table.Rows.Add(this.trPublicAddress);
 
