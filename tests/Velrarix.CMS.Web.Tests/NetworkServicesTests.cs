@@ -158,6 +158,7 @@ namespace Velrarix.CMS.Web.Tests
         [InlineData("~/NetworkServices/DefaultGatewaySettings.ascx", "valRegexIPAddress", "192.0.2.1")]
         [InlineData("~/Devices/IPSettingsDataEntry.ascx", "validRegexSubnetMask", "255.255.255.0")]
         [InlineData("~/Devices/Gateways/RedundancyDataEntry.ascx", "validRegexSharedIP6Address", "2001:db8::7")]
+        [InlineData("~/SIP/CiscoPBXSettings.ascx", "validRegexTFTP_IP6Server", "2001:db8::7")]
         public void TypedAddressPassesItsAddressCheck(string path, string validator, string address)
         {
             Assert.True(WebSiteTests.Hosted.Value.ValidatesTyped(path, validator, address));

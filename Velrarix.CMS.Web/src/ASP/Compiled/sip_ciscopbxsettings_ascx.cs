@@ -694,6 +694,7 @@ __ctrl.ID = "validRegexTFTP_IP6Server";
 // A RegularExpressionValidator treats empty text as valid, so the IPv6 address is optional. Only a
 // non-empty value is matched against the expression.
 __ctrl.ControlToValidate = "txtTFTP_IP6Server";
+__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
 
 #line default
 #line hidden
@@ -1463,6 +1464,7 @@ __ctrl.ID = "validBackupRegexTFTP_IP6Server";
 // As with the primary IPv6 field, an empty backup IPv6 value passes. Only the format of entered
 // text is checked, and nothing here ties it to a primary IPv6 value.
 __ctrl.ControlToValidate = "txtBackupTFTP_IP6Server";
+__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
 
 #line default
 #line hidden

@@ -47,6 +47,7 @@ namespace ASP {
             this.validRegexRegistrarIP6Address = new global::System.Web.UI.WebControls.RegularExpressionValidator();
             this.validRegexRegistrarIP6Address.ID = "validRegexRegistrarIP6Address";
             this.validRegexRegistrarIP6Address.ControlToValidate = "txtRegistrarIP6Address";
+            this.validRegexRegistrarIP6Address.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP6AddressExpression;
             this.validRegistrarIP6AddressError = new global::System.Web.UI.WebControls.CustomValidator();
             this.validRegistrarIP6AddressError.ID = "validRegistrarIP6AddressError";
             this.lblSIPDomain = new global::System.Web.UI.WebControls.Label();
