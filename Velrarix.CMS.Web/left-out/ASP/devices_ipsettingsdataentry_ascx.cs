@@ -397,6 +397,7 @@ namespace ASP {
             // validator passes on empty input, so the required-field check is what stops a blank
             // main address.
             @__ctrl.ControlToValidate = "txtIPAddress";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__ctrl.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP4"), System.Globalization.CultureInfo.CurrentCulture);
             this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 2955, 157, false);
             return @__ctrl;
@@ -633,6 +634,7 @@ namespace ASP {
             // because a regular expression validator skips empty input and only non-empty text is
             // format-checked.
             @__ctrl.ControlToValidate = "txtIPAddress2";
+            @__ctrl.ValidationExpression = global::Velrarix.CMS.Web.WebCommon.IP4AddressExpression;
             @__ctrl.ErrorMessage = System.Convert.ToString(base.GetGlobalResourceObject("Error", "InvalidIP4"), System.Globalization.CultureInfo.CurrentCulture);
             this.__PageInspector_SetTraceData(((object)(@__ctrl)), null, 3567, 159, false);
             return @__ctrl;
