@@ -18,12 +18,8 @@ namespace Velrarix.CMS.Web.Controls
         /// </summary>
         public void DisableEditing(Boolean disable)
         {
-            // The enabled state is only changed on postbacks, never on the first request.
-            if (Page.IsPostBack)
-            {
-                // Disable all controls 
-                dscpNTB.Enabled = !disable;
-            }
+            // Disable all controls, on the first request as on postbacks
+            dscpNTB.Enabled = !disable;
         }
     }
 }
