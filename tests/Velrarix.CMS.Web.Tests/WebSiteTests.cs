@@ -190,6 +190,40 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            private class Administrator : Pages.CMSPage { }
+
+            /// <summary>Pre-renders a go-to link beside its drop-down with a record chosen in the list, as a data entry
+            /// screen does, for an administrator in no role (so no navigation needs the database): the link's
+            /// visibility, or the error that reaches the caller.</summary>
+            public string GotoLinkVisibility(Common.CMSRecordType target)
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    Pages.CMSPage page = new Administrator();
+                    typeof(Pages.CMSPage).GetField("m_AdministratorRoles", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(page, Array.AsReadOnly(new string[0]));
+                    // the handler as Mono's pipeline sets it (Handler, and the current handler it pushes)
+                    HttpContext.Current.Handler = page;
+                    typeof(HttpContext).GetMethod("PushHandler", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(HttpContext.Current, new object[] { page });
+                    Controls.CMSDropDownList list = new Controls.CMSDropDownList { ID = "ddlRecord", EnableNoSelectionItem = true };
+                    list.AddItem("record", "7");
+                    list.SelectedValue = "7";
+                    Controls.CMSLink link = new Controls.CMSLink { ID = "urlRecord", AssociatedDropDownList = "ddlRecord", NavigationTargetRecordType = target };
+                    page.Controls.Add(list);
+                    page.Controls.Add(link);
+                    typeof(Controls.CMSLink).GetMethod("OnPreRender", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty });
+                    return link.Style["visibility"];
+                }
+                catch (TargetInvocationException ex)
+                {
+                    return ex.InnerException.GetType().Name;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             public bool StartApplication()
             {
                 ASP.global_asax application = new ASP.global_asax();
@@ -349,6 +383,18 @@ namespace Velrarix.CMS.Web.Tests
         {
             // As it is: the role providers read the SqlException for the last security administrator.
             Assert.Equal("SqlException", Hosted.Value.RunInTransaction());
+        }
+
+        [Theory]
+        [InlineData(Common.CMSRecordType.MediaSbRTP)]
+        [InlineData(Common.CMSRecordType.NTPServer)]
+        [InlineData(Common.CMSRecordType.SMTPServer)]
+        [InlineData(Common.CMSRecordType.Privileges)]
+        [InlineData(Common.CMSRecordType.SipPolicy_Snmp)]
+        public void GotoLinkShowsForTheRecordChosenInItsList(Common.CMSRecordType target)
+        {
+            // a device policy, a server chosen by its address, a server chosen by itself, a user policy, a SIP policy
+            Assert.Equal("visible", Hosted.Value.GotoLinkVisibility(target));
         }
 
         [Fact]

@@ -246,6 +246,23 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.DevicePolicy:
                     case CMSRecordType.AccessGateway:
                     case CMSRecordType.DevicePolicyFirmwareUpdate:
+                    case CMSRecordType.MediaSbRTP:
+                    case CMSRecordType.MediaRTPSIP:
+                    case CMSRecordType.MediaRTPGateway:
+                    case CMSRecordType.CMSConnection:
+                    case CMSRecordType.IntercomEthernet:
+                    case CMSRecordType.EthernetCascade:
+                    case CMSRecordType.VLAN:
+                    case CMSRecordType.T1_Trunk:
+                    case CMSRecordType.E1_Trunk:
+                    case CMSRecordType.CAS_Signalling:
+                    case CMSRecordType.CallLogging:
+                    case CMSRecordType.CustomTurretAudio:
+                    case CMSRecordType.Snmp:
+                    case CMSRecordType.CustomID712Audio:
+                    case CMSRecordType.DeviceRecording:
+                    case CMSRecordType.LogoffSchedule:
+                    case CMSRecordType.MacAddressRange:
                         ConfigureAsGotoDevicePolicy(selectedDeviceId, DevicePoliciesContentHelper.ConvertCMSRecordTypeToDevicePolicyType(this.NavigationTargetRecordType));
                         break;
                     case CMSRecordType.Address:
@@ -257,6 +274,20 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.QueuingSipDevice:
                     case CMSRecordType.FileServerAddressFTP:
                     case CMSRecordType.FileServerAddressHTTP:
+                    case CMSRecordType.CMSServer:
+                    case CMSRecordType.DNSServer:
+                    case CMSRecordType.NTPServer:
+                    case CMSRecordType.SFTPServer:
+                    case CMSRecordType.SNMPManager:
+                    case CMSRecordType.SNMPRelay:
+                    case CMSRecordType.SoftClientWebServer:
+                    case CMSRecordType.TFTPServer:
+                    case CMSRecordType.TranslationService:
+                    case CMSRecordType.VoiceRecorder:
+                    case CMSRecordType.LDAPDirectory:
+                    case CMSRecordType.SysLogServer:
+                    case CMSRecordType.ComITServer:
+                    case CMSRecordType.WebRTCGateway:
                         if (this.NetWorkServiceNavigationByAddressRecord)
                         {
                             ConfigureAsGotoNetworkService(null, selectedDeviceId, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
@@ -269,6 +300,8 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.CallRecordingManager:
                     case CMSRecordType.RecordingSessionServer:
                     case CMSRecordType.RecordingStorageServer:
+                    case CMSRecordType.DefaultGateway:
+                    case CMSRecordType.SMTPServer:
                         ConfigureAsGotoNetworkService(selectedDeviceId, null, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));
                         break;
                     case CMSRecordType.PBXAppearance:
@@ -318,6 +351,14 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.ConferencingServerCapabilitiesPolicy:
                     case CMSRecordType.FileServerCapabilitiesPolicy:
                     case CMSRecordType.WallPaperCapabilitiesPolicy:
+                    case CMSRecordType.Privileges:
+                    case CMSRecordType.Preferences:
+                    case CMSRecordType.Voicemail:
+                    case CMSRecordType.SpeakerPageNaming:
+                    case CMSRecordType.TurretUserRecording:
+                    case CMSRecordType.ID712UserRecording:
+                    case CMSRecordType.SE708UserRecording:
+                    case CMSRecordType.ID704UserRecording:
                         ConfigureAsGotoUserPolicy(selectedDeviceId, UserPoliciesContentHelper.ConvertCMSRecordTypeToUserPolicyType(this.NavigationTargetRecordType));
                         break;
                     case CMSRecordType.KeyPage:
@@ -333,6 +374,10 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.IPClockConfigPolicy:
                     case CMSRecordType.InformaCastSenderPolicy:
                     case CMSRecordType.MessageOnHoldPolicy:
+                    case CMSRecordType.SipTrunkPolicy:
+                    case CMSRecordType.SpeakerSipTrunkPolicy:
+                    case CMSRecordType.SipPolicy_MediaRtpSip:
+                    case CMSRecordType.SipPolicy_Snmp:
                         ConfigureAsGotoSipPolicy(selectedDeviceId, SipPoliciesContentHelper.ConvertCMSRecordTypeToSipPolicyType(this.NavigationTargetRecordType));
                         break;
                     case CMSRecordType.ActiveDirectoryDomain:
