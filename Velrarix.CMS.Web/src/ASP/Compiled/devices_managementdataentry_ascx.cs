@@ -678,6 +678,7 @@ namespace ASP
             #line default
             #line hidden
             @__ctrl.NavigationTargetRecordType = Velrarix.CMS.Common.CMSRecordType.CMSServer;
+            @__ctrl.NetWorkServiceNavigationByAddressRecord = false;
             __PageInspector_SetTraceData(new object[] {@__ctrl, null, 3910, 156, false});
             return @__ctrl;
         }

@@ -179,6 +179,7 @@ namespace ASP {
             this.ddlLastContactedCMSServer.EnableNoSelectionItem = true;
             this.ddlLastContactedCMSServer.Enabled = false;
             this.urlLastContactCMSServer = BuildLink("urlLastContactCMSServer", "ddlLastContactedCMSServer", global::Velrarix.CMS.Common.CMSRecordType.CMSServer);
+            this.urlLastContactCMSServer.NetWorkServiceNavigationByAddressRecord = false;
             this.LastContactedCMSServer_SqlDS = new CMSSqlDataSource();
             this.LastContactedCMSServer_SqlDS.ID = "LastContactedCMSServer_SqlDS";
             this.LastContactedCMSServer_SqlDS.SelectCommand = "SELECT [ID], [Name] FROM [CMSServer]";
