@@ -1,9 +1,12 @@
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using Velrarix.CMS.Business.DataAccess;
 using Velrarix.CMS.BusinessModel;
+using Velrarix.CMS.BusinessModel.DeviceChannels;
 using Velrarix.CMS.BusinessProcess;
 using Velrarix.CMS.RequestBuilding;
+using Velrarix.CMS.RequestBuilding.Contributors.Device;
 using Xunit;
 using DeviceDataAccess = Velrarix.CMS.Business.DataAccess.Device;
 using Device = Velrarix.CMS.BusinessModel.Device;
@@ -71,6 +74,31 @@ namespace Velrarix.CMS.Business.Tests
             id100.SeatedUser = second;
             Assert.Equal(9, id924.Handset1SpeakerLevel);
             Assert.Equal(9, id100.SpeakerAttenuation);
+        }
+
+        /// <summary>
+        /// Each stored digital channel's entry names its own channel, as the default entry sent when
+        /// it is deleted does, so channels sharing a group do not overwrite each other.
+        /// </summary>
+        [Fact]
+        public void EachDigitalChannelEntryNamesItsOwnChannel()
+        {
+            BusinessProcessFactory factory = Uninitialized.HandlerWithoutDatabase().Factory;
+            DeviceChannelGroup group = factory.Device.DeviceDA.CreateDeviceChannelGroup(1, 2);
+            var channels = new DeviceDataSet().DigitalChannel;
+            var sent = new List<string>();
+            foreach (int channelNumber in new[] { 5, 6 })
+            {
+                DeviceDataSet.DigitalChannelRow row = channels.NewDigitalChannelRow();
+                row.ChannelGroupID = group.Id;
+                row.ChannelNumber = channelNumber;
+                row.CAS_Signalling = (int)eCAS_SignallingMode.No_Signalling;
+                channels.AddDigitalChannelRow(row);
+                new DigitalChannelContributor(factory, new DigitalChannel(row)).Build((tag, value) => sent.Add(tag + "=" + value));
+            }
+
+            Assert.StartsWith("DIGITAL_CHANNEL=<ID>5</ID><CHANNEL_GROUP_1_>2</CHANNEL_GROUP_1_>", sent[0]);
+            Assert.StartsWith("DIGITAL_CHANNEL=<ID>6</ID><CHANNEL_GROUP_1_>2</CHANNEL_GROUP_1_>", sent[1]);
         }
 
         private static User NewUser(UserDataSet.UserDataTable users)

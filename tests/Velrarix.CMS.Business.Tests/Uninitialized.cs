@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Runtime.Serialization;
+using Velrarix.CMS.BusinessProcess;
 
 namespace Velrarix.CMS.Business.Tests
 {
@@ -35,6 +36,17 @@ namespace Velrarix.CMS.Business.Tests
             typeof(SqlTransaction).GetField("_connection", Fields).SetValue(transaction, connection);
             typeof(SqlTransaction).GetField("_internalTransaction", Fields).SetValue(transaction, internalTransaction);
             return transaction;
+        }
+
+        /// <summary>
+        /// A handler whose connection helper holds no connection and no transaction, so its domains
+        /// are created with data access objects that keep their rows in memory.
+        /// </summary>
+        public static BusinessProcessHandler HandlerWithoutDatabase()
+        {
+            BusinessProcessHandler handler = Of<BusinessProcessHandler>();
+            typeof(BusinessProcessHandler).GetField("connectionHelper", Fields).SetValue(handler, Of<ConnectionHelper>());
+            return handler;
         }
 
         private static object Of(Type type)

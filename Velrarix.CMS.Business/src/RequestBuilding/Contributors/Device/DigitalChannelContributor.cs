@@ -38,9 +38,8 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Device
         {
             StringBuilder value = new StringBuilder();
 
-            // ID carries the group number here, not the channel number the default and diagnostics
-            // entries use.
-            value.AppendFormat("<{0}>{1}</{0}>", "ID", _deviceChannelGroup.GroupNumber);
+            // ID carries the channel number, as the default and diagnostics entries do.
+            value.AppendFormat("<{0}>{1}</{0}>", "ID", _digitalChannel.ChannelNumber);
             value.AppendFormat("<{0}>{1}</{0}>", "CHANNEL_GROUP_1_", _deviceChannelGroup.GroupNumber.ToString());
             value.AppendFormat("<{0}>{1}</{0}>", "CHANNEL_EXTERNAL_MODE_1_", (string)(TrueFalseBool)(_digitalChannel.RingMode == eRingMode.External));
             value.AppendFormat("<{0}>{1}</{0}>", "CT_T1E1_TX_VOL_", _digitalChannel.GetCommsTxGain());
