@@ -44,12 +44,12 @@ namespace Velrarix.CMS.RequestBuilding.Contributors.Profiles
             _backupProfileContributors.Add(new IPSettingsContributor(_ig330Device));
             _backupProfileContributors.Add(new DeviceRedundancyContributor(_factory, _ig330Device));
 
-            // For a static IP only the default gateway and primary DNS are added. No backup DNS
-            // contributor is added here.
+            // For a static IP the default gateway, primary DNS and backup DNS are added.
             if (_ig330Device.IPMode == IPAllocationMode.Static)
             {
                 _backupProfileContributors.Add(new DefaultGatewayContributor(device.DefaultGatewayID, factory.NetworkServices, _ig330Device.Type, _ig330Device.FirmwareVersion));
                 _backupProfileContributors.Add(new PrimaryDNSServerContributor(device.DNSServerAddressID, factory.NetworkServices, _ig330Device.Type, _ig330Device.FirmwareVersion));
+                _backupProfileContributors.Add(new BackupDNSServerContributor(device.BackupDNSServerAddressID, factory.NetworkServices, _ig330Device.Type, _ig330Device.FirmwareVersion));
             }
 
             Device primaryDevice = factory.Device.LoadByID(_ig330Device.Redundancy.PrimaryDeviceId);
