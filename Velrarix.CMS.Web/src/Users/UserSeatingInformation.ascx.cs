@@ -100,7 +100,7 @@ namespace Velrarix.CMS.Web.Users
             {
                 // With no host, a placeholder text is shown. A null id is passed, so the link is
                 // hidden.
-                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedSite, null, GetLocalResourceObject("NoHostedAtDeviceText").ToString(), CMSRecordType.Device, null, null);
+                ShowInfoField(trHostedAtDevice, txtHostedAtDevice, urlHostedDevice, null, GetLocalResourceObject("NoHostedAtDeviceText").ToString(), CMSRecordType.Device, null, null);
                 HideInfoField(trHostedAtSite, txtHostedAtSite);
                 HideInfoField(trHostedAtRegion, txtHostedAtRegion);
             }
