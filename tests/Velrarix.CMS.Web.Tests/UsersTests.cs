@@ -211,6 +211,32 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>Whether the seating panel, after showing a user seated at a CMS web device with its browser
+            /// address, still shows that address when it then shows a user seated nowhere.</summary>
+            public bool BrowserAddressShownForUnseatedUser()
+            {
+                HttpContext.Current = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(TextWriter.Null));
+                try
+                {
+                    UserSeatingInformation panel = (UserSeatingInformation)new System.Web.UI.Page().LoadControl("~/Users/Users/UserSeatingInformation.ascx");
+                    // the browser address row as the CMS web seating shows it (that seating's site and region need the database)
+                    Control browserRow = panel.FindControl("trAriaBrowser");
+                    browserRow.Visible = true;
+                    ((ITextControl)panel.FindControl("txtAriaBrowser")).Text = "10.1.2.3";
+                    Business.DataAccess.UserDataSet.UserDataTable users = new Business.DataAccess.UserDataSet().User;
+                    users.AddUserRow(users.NewUserRow());
+                    object user = typeof(User).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic)[0]
+                        .Invoke(new object[] { users[0], null, null, null, null, null, null });
+                    panel.ShowInfo((BusinessModel.Users.UserSeatingInformation)typeof(BusinessModel.Users.UserSeatingInformation)
+                        .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(User) }, null).Invoke(new[] { user }));
+                    return browserRow.Visible;
+                }
+                finally
+                {
+                    HttpContext.Current = null;
+                }
+            }
+
             /// <summary>The ID of the page view each tab of a screen's tab strip shows when it is clicked (the post-back
             /// its link makes), in tab order; null where the click shows none.</summary>
             public string[] PageViewsShownByTabs(string path, string tabStrip)
@@ -283,6 +309,12 @@ namespace Velrarix.CMS.Web.Tests
         public void BulkEditModeChangeAsksForTheCountAgain()
         {
             Assert.False(Hosted.Value.BulkEditOKEnabledAfterModeChange());
+        }
+
+        [Fact]
+        public void UnseatedUserShowsNoBrowserAddressOfTheLastSeating()
+        {
+            Assert.False(Hosted.Value.BrowserAddressShownForUnseatedUser());
         }
 
         private class Merge : MergeUsers

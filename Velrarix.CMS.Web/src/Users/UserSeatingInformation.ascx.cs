@@ -150,6 +150,7 @@ namespace Velrarix.CMS.Web.Users
             // through ConfigureAsGotoRegion.
             string regionName = GetRecordNameForSB534NId(Common.CMSRecordType.Region, user.SB534N_SiteID.Value);
             ShowInfoField(trSeatedAtRegion, txtSeatedAtRegion, urlRegion, user.SB534N_SiteID, regionName, CMSRecordType.Region, null, null);
+            HideInfoField(trAriaBrowser, txtAriaBrowser);
 
             HideHostedAtFields();
         }
@@ -159,6 +160,7 @@ namespace Velrarix.CMS.Web.Users
             SetSeatedAtDeviceText(GetLocalResourceObject("NoSeatedAtDeviceText").ToString());
             HideInfoField(trSeatedAtSite, txtSeatedAtSite);
             HideInfoField(trSeatedAtRegion, txtSeatedAtRegion);
+            HideInfoField(trAriaBrowser, txtAriaBrowser);
 
             HideHostedAtFields();
         }
