@@ -136,7 +136,8 @@ namespace Velrarix.CMS.Web.Users
         }
 
         /// <summary>
-        /// Site and region are looked up by SB534N ids, not CMS ids.
+        /// Site and region are looked up by SB534N ids, not CMS ids; their links take the CMS ids
+        /// of the records found.
         /// </summary>
         private void ShowSeatedAt534N(User user)
         {
@@ -144,12 +145,14 @@ namespace Velrarix.CMS.Web.Users
 
 
             string siteName = GetRecordNameForSB534NId(Common.CMSRecordType.Site, user.SB534N_SiteID.Value);
-            ShowInfoField(trSeatedAtSite, txtSeatedAtSite, urlSite, user.SB534N_SiteID, siteName, Common.CMSRecordType.Site, null, null);
+            int? siteId = (int?)SqlHelperBase.GetValueFromQueryCommand("SELECT [ID] FROM [Site] WHERE [SB534N_ID] = @sb534N_Id", new SqlParameter("@sb534N_Id", user.SB534N_SiteID.Value));
+            ShowInfoField(trSeatedAtSite, txtSeatedAtSite, urlSite, siteId, siteName, Common.CMSRecordType.Site, null, null);
 
-            // The region is looked up with the site's SB534N id. The link also uses that id
-            // through ConfigureAsGotoRegion.
+            // The region is looked up with the site's SB534N id. The link takes the CMS id of
+            // that region through ConfigureAsGotoRegion.
             string regionName = GetRecordNameForSB534NId(Common.CMSRecordType.Region, user.SB534N_SiteID.Value);
-            ShowInfoField(trSeatedAtRegion, txtSeatedAtRegion, urlRegion, user.SB534N_SiteID, regionName, CMSRecordType.Region, null, null);
+            int? regionId = (int?)SqlHelperBase.GetValueFromQueryCommand("SELECT [ID] FROM [Region] WHERE [SB534N_ID] = @sb534N_Id", new SqlParameter("@sb534N_Id", user.SB534N_SiteID.Value));
+            ShowInfoField(trSeatedAtRegion, txtSeatedAtRegion, urlRegion, regionId, regionName, CMSRecordType.Region, null, null);
             HideInfoField(trAriaBrowser, txtAriaBrowser);
 
             HideHostedAtFields();
