@@ -210,7 +210,7 @@ namespace Velrarix.CMS.Web.Appearances
                     // One audit entry is written per selected group, whether the change succeeded
                     // or not; nothing is written if page validation failed.
                     foreach (int userGroupId in ids)
-                        Velrarix.CMS.Audit.AuditLogHelper.AuditPermissionChange(success, Velrarix.CMS.Common.CMSRecordType.User,
+                        Velrarix.CMS.Audit.AuditLogHelper.AuditPermissionChange(success, Velrarix.CMS.Common.CMSRecordType.Group,
                             userGroupId, Velrarix.CMS.Common.CMSRecordType.PBXAppearance, AppearanceID,
                             WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Velrarix.CMS.Business.Audit.AuditLog.iCMSManager);
                 }
