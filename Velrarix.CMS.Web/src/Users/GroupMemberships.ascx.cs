@@ -124,7 +124,7 @@ namespace Velrarix.CMS.Web.Users
         {
             AuditLogHelper.AuditMembershipChange(auditAction,
                 false,
-                CMSRecordType.None,
+                CMSRecordType.Group,
                 znCurrentGroupID,
                 IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                 UserID,
@@ -215,7 +215,7 @@ namespace Velrarix.CMS.Web.Users
                         // matches a completed change.
                         AuditLogHelper.AuditMembershipChange(AuditLog.MembershipRemoved,
                             true,
-                            CMSRecordType.None,
+                            CMSRecordType.Group,
                             aCurrentGroupID,
                             IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                             UserID,
@@ -267,7 +267,7 @@ namespace Velrarix.CMS.Web.Users
                         aGroup.AddMembership(aCurrentGroupID, UserID);
                         AuditLogHelper.AuditMembershipChange(AuditLog.MembershipAdded,
                             true,
-                            CMSRecordType.None,
+                            CMSRecordType.Group,
                             aCurrentGroupID,
                             IsUserTemplate ? CMSRecordType.UserTemplate : CMSRecordType.User,
                             UserID,
