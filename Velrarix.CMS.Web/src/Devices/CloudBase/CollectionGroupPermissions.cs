@@ -294,7 +294,7 @@ namespace Velrarix.CMS.Web.Devices.CloudBase
                     // Audit log creation and modification
                     foreach (int groupId in updatedGroupIds)
                     {
-                        Velrarix.CMS.Audit.AuditLogHelper.AuditPermissionChange(success, CMSRecordType.None, groupId, CMSRecordType.CloudBaseCollection,
+                        Velrarix.CMS.Audit.AuditLogHelper.AuditPermissionChange(success, CMSRecordType.Group, groupId, CMSRecordType.CloudBaseCollection,
                             CollectionId, WebCommon.GetAuditLogIPAddress(), WebCommon.GetAuditLogAccount(), Velrarix.CMS.Business.Audit.AuditLog.iCMSManager);
                     }
                 }
