@@ -69,10 +69,11 @@ using Device = Velrarix.CMS.BusinessModel.Device;
       {
         string storedValueAsString = EnumHelper.ConvertToString(value);
         // A stored mode that the current device or voice service does not offer falls back to
-        // OnHook. For RVoIP_1, OnHook is never added, so it too may be missing from the list.
+        // OnHook. For RVoIP_1, OnHook is never added, so there the current selection is kept.
         if (ddlPortMode.Items.FindByValue(storedValueAsString) == null)
         {
-          ddlPortMode.SelectedValue = ((int)AnalogueChannelMode.AnalogueModeOff).ToString();
+          if (ddlPortMode.Items.FindByValue(((int)AnalogueChannelMode.AnalogueModeOff).ToString()) != null)
+            ddlPortMode.SelectedValue = ((int)AnalogueChannelMode.AnalogueModeOff).ToString();
         }
         else
         {
