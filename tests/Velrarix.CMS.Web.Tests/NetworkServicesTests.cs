@@ -315,6 +315,14 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Equal(backupAssignable, new DevicesScreen(NetworkServiceType.NTPServer, primaryMember).PrivateBackupAssignable());
         }
 
+        [Fact]
+        public void DevicesScreenOpensForATrafficShaper()
+        {
+            // its address row and assign button are handled as a VLAN's (grid id: the type's two digits, then the id)
+            new DevicesScreen(NetworkServiceType.TrafficShaper, false).ValidateInitialisationArguments(
+                new NavigationCommand("NetworkServiceDevices?NetworkServiceID=" + (int)NetworkServiceType.TrafficShaper + "4"));
+        }
+
         /// <summary>Runs in the site's own application domain (as WebSiteTests.Host, over its own copy of the
         /// site), where the voice service data entry loads its settings controls.</summary>
         public class Host : MarshalByRefObject

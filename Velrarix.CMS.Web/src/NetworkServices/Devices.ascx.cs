@@ -298,6 +298,7 @@ namespace Velrarix.CMS.Web.NetworkServices
             {
                 case NetworkServiceType.NTPServer:
                 case NetworkServiceType.VLAN:
+                case NetworkServiceType.TrafficShaper:
                 case NetworkServiceType.SNMPManager:
                 case NetworkServiceType.SysLogServer:
                 case NetworkServiceType.DNSServer:
