@@ -348,7 +348,7 @@ namespace Velrarix.CMS.Web.VoiceServices
         private void InitMulticastAddressAndPortControls()
         {
             // The address and port rows, and their validators, are shown for every protocol except
-            // Multicast.
+            // SIP.
             WebCommon.ShowHtmlTableRows(Protocol != ProvisioningProtocol.SIP, trMulticast, trPort);
             EnableMulticastValidators(Protocol != ProvisioningProtocol.SIP);
         }
@@ -356,8 +356,8 @@ namespace Velrarix.CMS.Web.VoiceServices
         private void SetSipTrunkConfig()
         {
             HtmlTableRow[] rows = new HtmlTableRow[] { trOutboundAddress, trInboundAddress };
-            // Outside Multicast no external connection is possible, so it is forced to None and
-            // locked.
+            // Outside SIP no external connection but the gateway is possible, so it is forced to
+            // Gateway and locked.
             if (Protocol != ProvisioningProtocol.SIP)
             {
                 WebCommon.ShowHtmlTableRows(false, rows);
