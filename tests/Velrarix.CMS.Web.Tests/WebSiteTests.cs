@@ -391,9 +391,11 @@ namespace Velrarix.CMS.Web.Tests
         [InlineData(Common.CMSRecordType.SMTPServer)]
         [InlineData(Common.CMSRecordType.Privileges)]
         [InlineData(Common.CMSRecordType.SipPolicy_Snmp)]
+        [InlineData(Common.CMSRecordType.RTPConnection)]
         public void GotoLinkShowsForTheRecordChosenInItsList(Common.CMSRecordType target)
         {
-            // a device policy, a server chosen by its address, a server chosen by itself, a user policy, a SIP policy
+            // a device policy, a server chosen by its address, a server chosen by itself, a user policy, a SIP policy,
+            // an RTP connection chosen by its address
             Assert.Equal("visible", Hosted.Value.GotoLinkVisibility(target));
         }
 

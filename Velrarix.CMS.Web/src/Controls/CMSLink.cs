@@ -288,6 +288,7 @@ namespace Velrarix.CMS.Web.Controls
                     case CMSRecordType.SysLogServer:
                     case CMSRecordType.ComITServer:
                     case CMSRecordType.WebRTCGateway:
+                    case CMSRecordType.RTPConnection:
                         if (this.NetWorkServiceNavigationByAddressRecord)
                         {
                             ConfigureAsGotoNetworkService(null, selectedDeviceId, NetworkServicesContentHelper.ConvertCMSRecordTypeToNetworkServiceType(this.NavigationTargetRecordType));

@@ -333,6 +333,9 @@ namespace Velrarix.CMS.Web.NetworkServices
 
                 case CMSRecordType.WebRTCGateway:
                     return NetworkServiceType.WebRTCGateway;
+
+                case CMSRecordType.RTPConnection:
+                    return NetworkServiceType.RTPConnection;
                 default:
                     // Types with no mapping, such as any not listed, throw instead of guessing.
                     throw new BadLogicException("Tried to convert an unrecognised CMSRecordType to a NetworkServiceType.");
