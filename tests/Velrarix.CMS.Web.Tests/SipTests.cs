@@ -51,6 +51,14 @@ namespace Velrarix.CMS.Web.Tests
             Assert.Throws<BadLogicException>(() => SipPoliciesContentHelper.GetSipTrunkTableColumnForSipPolicy(SipPolicyType.MediaRtpSip));
         }
 
+        [Fact]
+        public void RtpConnectionKeepsTheVoiceServiceAndAddressChosen()
+        {
+            // posted back after another administrator has added a record that lists first
+            Assert.Equal(new[] { "5", "7" }, WebSiteTests.Hosted.Value.SelectedAfterPostBack("~/SIP/RTPConnectionsDataEntry.ascx",
+                new[] { "ddlVoiceService", "ddlRTPConnectionAddress" }, new[] { "5", "7" }));
+        }
+
         [Theory]
         [InlineData("validRegistrarAddress")]
         [InlineData("validServerAddress")]

@@ -190,6 +190,108 @@ namespace Velrarix.CMS.Web.Tests
                 }
             }
 
+            /// <summary>The records that a control's lists show here in place of the database's.</summary>
+            public class Records
+            {
+                public static int[] Ids;
+
+                public System.Data.DataTable Select()
+                {
+                    System.Data.DataTable rows = new System.Data.DataTable();
+                    rows.Columns.Add("ID", typeof(int));
+                    rows.Columns.Add("Name", typeof(string));
+                    foreach (int id in Ids)
+                    {
+                        rows.Rows.Add(id, "record " + id);
+                    }
+                    return rows;
+                }
+            }
+
+            /// <summary>A page for an administrator in no role holding one control, whose SQL data sources give the records;
+            /// it keeps its view state in memory and renders nothing.</summary>
+            private class PostBackPage : Pages.CMSPage
+            {
+                public string Path;
+                public Control Entry;
+                public object State;
+
+                public PostBackPage()
+                {
+                    AppRelativeVirtualPath = "~/Default.aspx";
+                    typeof(Pages.CMSPage).GetField("m_AdministratorRoles", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, Array.AsReadOnly(new string[0]));
+                }
+
+                /// <summary>Without CMSPage's database checks (no SQL Server here).</summary>
+                protected override void OnInit(EventArgs e)
+                {
+                    Entry = LoadControl(Path);
+                    Entry.ID = "entry";
+                    Controls.Add(Entry);
+                    foreach (Controls.CMSSqlDataSource source in Sources(Entry).ToList())
+                    {
+                        source.Parent.Controls.AddAt(source.Parent.Controls.IndexOf(source), new System.Web.UI.WebControls.ObjectDataSource(
+                            typeof(Records).AssemblyQualifiedName, "Select") { ID = source.ID });
+                        source.Parent.Controls.Remove(source);
+                    }
+                    // as a page's form does
+                    RegisterViewStateHandler();
+                }
+
+                private static IEnumerable<Controls.CMSSqlDataSource> Sources(Control control)
+                {
+                    return control.Controls.Cast<Control>().SelectMany(Sources)
+                        .Concat(control is Controls.CMSSqlDataSource ? new[] { (Controls.CMSSqlDataSource)control } : new Controls.CMSSqlDataSource[0]);
+                }
+
+                protected override object LoadPageStateFromPersistenceMedium() { return State; }
+
+                protected override void SavePageStateToPersistenceMedium(object state) { State = state; }
+
+                protected override void Render(HtmlTextWriter writer) { }
+            }
+
+            /// <summary>Shows a data entry control whose lists hold the records 3, 5 and 7, then posts it back with the given
+            /// record chosen in each list, after another administrator has added record 1, listed first: what each list
+            /// holds selected after the postback, or the error that reaches the caller.</summary>
+            public string[] SelectedAfterPostBack(string path, string[] lists, string[] chosen)
+            {
+                PostBackPage page = null;
+                for (int request = 0; request < 2; request++)
+                {
+                    Records.Ids = request == 0 ? new[] { 3, 5, 7 } : new[] { 1, 3, 5, 7 };
+                    Request worker = new Request("Default.aspx", null);
+                    if (page != null)
+                    {
+                        // the view state field marks the form as a postback; the state itself is kept in memory
+                        Dictionary<string, string> form = new Dictionary<string, string> { { "__VIEWSTATE", "" } };
+                        for (int i = 0; i < lists.Length; i++)
+                        {
+                            form.Add(page.Entry.FindControl(lists[i]).UniqueID, chosen[i]);
+                        }
+                        worker = new Request("Default.aspx", null, string.Join("&", form.Select(f => HttpUtility.UrlEncode(f.Key) + "=" + HttpUtility.UrlEncode(f.Value))));
+                    }
+                    HttpContext.Current = new HttpContext(worker);
+                    // nothing is rendered to check the posted values against
+                    page = new PostBackPage { Path = path, EnableEventValidation = false, State = page == null ? null : page.State };
+                    HttpContext.Current.Handler = page;
+                    typeof(HttpContext).GetMethod("PushHandler", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(HttpContext.Current, new object[] { page });
+                    try
+                    {
+                        ((IHttpHandler)page).ProcessRequest(HttpContext.Current);
+                    }
+                    catch (Exception ex)
+                    {
+                        return new[] { (ex.InnerException ?? ex).GetType().Name + ": " + (ex.InnerException ?? ex).Message };
+                    }
+                    finally
+                    {
+                        HttpContext.Current = null;
+                    }
+                }
+                return lists.Select(list => ((System.Web.UI.WebControls.ListControl)page.Entry.FindControl(list)).SelectedValue).ToArray();
+            }
+
             private class Administrator : Pages.CMSPage { }
 
             /// <summary>Pre-renders a go-to link beside its drop-down with a record chosen in the list, as a data entry

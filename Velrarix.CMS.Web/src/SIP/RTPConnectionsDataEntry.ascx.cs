@@ -129,12 +129,18 @@ namespace Velrarix.CMS.Web.SIP
         protected void Page_Load(object sender, EventArgs e)
         {
             urlVoiceService.NavigationTargetRecordType = CMSRecordType.VoiceService;
-            // The drop-downs are rebound on every load, postbacks included, before any value is
-            // assigned to them.
-            ddlVoiceService.DataBind();
+            // The drop-downs are bound on the first request, before any value is assigned to them.
+            // On a postback they keep their items and the choice posted with the form.
+            if (!IsPostBack)
+            {
+                ddlVoiceService.DataBind();
+            }
             urlRTPConnection.NavigationTargetRecordType =
                 CMSRecordType.RTPConnection;
-            ddlRTPConnectionAddress.DataBind();
+            if (!IsPostBack)
+            {
+                ddlRTPConnectionAddress.DataBind();
+            }
             PopulateCodecList();
         }
 
