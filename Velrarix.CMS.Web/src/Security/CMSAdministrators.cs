@@ -107,8 +107,10 @@ namespace Velrarix.CMS.Web.Security
                 return;
             }
 
-            // One match is allowed because the user being updated may already hold this address.
-            RequiresUniqueEmail(formsAdministratorModel.Email, 1);
+            // One match is allowed only when the user being updated keeps the address it already
+            // holds; a new address must be held by no one.
+            RequiresUniqueEmail(formsAdministratorModel.Email,
+                string.Equals(membershipUser.Email, formsAdministratorModel.Email, StringComparison.OrdinalIgnoreCase) ? 1 : 0);
 
             // Membership.GetUser() returns the user signed in on this request, which may differ
             // from the one being edited.
