@@ -77,7 +77,7 @@ namespace Velrarix.CMS.Business.Tests
         }
 
         /// <summary>
-        /// Each stored digital channel's entry names its own channel, as the default entry sent when
+        /// Each new digital channel's entry names its own channel, as the default entry sent when
         /// it is deleted does, so channels sharing a group do not overwrite each other.
         /// </summary>
         [Fact]
@@ -85,16 +85,12 @@ namespace Velrarix.CMS.Business.Tests
         {
             BusinessProcessFactory factory = Uninitialized.HandlerWithoutDatabase().Factory;
             DeviceChannelGroup group = factory.Device.DeviceDA.CreateDeviceChannelGroup(1, 2);
-            var channels = new DeviceDataSet().DigitalChannel;
             var sent = new List<string>();
             foreach (int channelNumber in new[] { 5, 6 })
             {
-                DeviceDataSet.DigitalChannelRow row = channels.NewDigitalChannelRow();
-                row.ChannelGroupID = group.Id;
-                row.ChannelNumber = channelNumber;
-                row.CAS_Signalling = (int)eCAS_SignallingMode.No_Signalling;
-                channels.AddDigitalChannelRow(row);
-                new DigitalChannelContributor(factory, new DigitalChannel(row)).Build((tag, value) => sent.Add(tag + "=" + value));
+                // created as the device domain creates them, with the standard signalling it first checks
+                DigitalChannel channel = factory.Device.DeviceDA.CreateDigitalChannel(group.Id, channelNumber);
+                new DigitalChannelContributor(factory, channel).Build((tag, value) => sent.Add(tag + "=" + value));
             }
 
             Assert.StartsWith("DIGITAL_CHANNEL=<ID>5</ID><CHANNEL_GROUP_1_>2</CHANNEL_GROUP_1_>", sent[0]);

@@ -1094,7 +1094,7 @@ namespace Velrarix.CMS.Business.DataAccess
                 TableName = "DigitalChannel";
                 DataColumn channelGroupID = Columns.Add("ChannelGroupID", typeof(int));
                 DataColumn channelNumber = Columns.Add("ChannelNumber", typeof(int));
-                Columns.Add("CAS_Signalling", typeof(int));
+                Columns.Add("CAS_Signalling", typeof(int)).DefaultValue = 0;
                 Columns.Add("CustomCAS_SignallingID", typeof(int));
                 Columns.Add("RingMode", typeof(int)).DefaultValue = 0;
                 Columns.Add("RxGain", typeof(int)).DefaultValue = 0;
