@@ -316,7 +316,7 @@ namespace Velrarix.CMS.Web.Tests
         }
 
         [Fact]
-        public void DevicesScreenOpensForATrafficShaper()
+        public void DevicesScreenAcceptsATrafficShaper()
         {
             // its address row and assign button are handled as a VLAN's (grid id: the type's two digits, then the id)
             new DevicesScreen(NetworkServiceType.TrafficShaper, false).ValidateInitialisationArguments(
